@@ -1,0 +1,177 @@
+using System;
+using System.Text;
+using Org.BouncyCastle.Crypto;
+
+using System.IO;
+
+using Org.BouncyCastle.Security;
+
+
+namespace De.BradeFen.CryptoLib
+{
+    /// <summary> Functions for Hashing Bytes and Files
+    /// </summary>
+    ///
+    public class Hasher
+    {
+        public const String MD5 = "MD5";
+        public const String SHA1 = "SHA-1";
+        public const String SHA224 = "SHA-224";
+        public const String SHA512 = "SHA-512";
+
+        /// <summary> Converts any String to its SHA-512 hashed Value</summary>
+        public String GetSHA512HexHash(String textString)
+        {
+            byte[] hashBytes = getHashCodeForString(textString, SHA512);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        /// <summary> Convert the Content of file to a SHA-512 hashed Value</summary>
+        public String GetSHA512HexHashForFile(String filename)
+        {
+            byte[] hashBytes = getHashCodeForFile(filename, SHA512);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        /// <summary> Convert m byte[] to a SHA-512 hashed Value</summary>
+        public String getSHA512HexHashForByteArray(byte[] messageData)
+        {
+            byte[] hashBytes = getHashCodeForByteArray(messageData, SHA512);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        /// <summary> Converts any String to its SHA-224 hashed value </summary>
+        public String getSHA224HexHash(String textString)
+        {
+            byte[] hashBytes = getHashCodeForString(textString, SHA224);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        /// <summary> Converts any String to its MD5 hashed value </summary>
+        public String getMD5HexHash(String textString)
+        {
+            byte[] hashBytes = getHashCodeForString(textString, MD5);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        /// <summary> Hashing the File with SHA-1</summary>
+        public String getSHA1HexHashForFile(String filename)
+        {
+            byte[] hashBytes = getHashCodeForFile(filename, SHA1);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        /// <summary> Hashing the File with SHA-224</summary>
+        public String getSHA224HexHashForFile(String filename)
+        {
+            byte[] hashBytes = getHashCodeForFile(filename, SHA224);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        private byte[] getHashCodeForFile(String filename, string algorithm)
+        {
+            if (!File.Exists(filename))
+            {
+                throw new System.IO.FileNotFoundException("Das File '" + filename +
+
+
+                    "' ist NICHT vorhanden! [getHashCodeForFile()]");
+            }
+
+            IDigest lDigestAlgorithmus = DigestUtilities.GetDigest(algorithm);
+
+            byte[] bytes = File.ReadAllBytes(filename);
+
+            lDigestAlgorithmus.BlockUpdate(bytes, 0, bytes.Length);
+
+            return DigestUtilities.DoFinal(lDigestAlgorithmus);
+
+
+        }
+
+        private byte[] getHashCodeForString(String textString, string algorithm)
+        {
+            IDigest lDigestAlgorithmus = DigestUtilities.GetDigest(algorithm);
+
+            byte[] bytes = System.Text.Encoding.Default.GetBytes(textString);
+
+            lDigestAlgorithmus.BlockUpdate(bytes, 0, bytes.Length);
+
+            return DigestUtilities.DoFinal(lDigestAlgorithmus);
+        }
+
+        /// <summary> Hashing m byte array with SHA-1</summary>
+        public String getSHA1HexHashForByteArray(byte[] messageData)
+        {
+            byte[] hashBytes = getHashCodeForByteArray(messageData, SHA1);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        /// <summary> Hashing m byte array with SHA-224</summary>
+        public String getSHA224HexHashForByteArray(byte[] messageData)
+        {
+            byte[] hashBytes = getHashCodeForByteArray(messageData, SHA224);
+
+            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
+
+            return hexString;
+        }
+
+        private byte[] getHashCodeForByteArray(byte[] messageData, string algorithm)
+        {
+            IDigest lDigestAlgorithmus = DigestUtilities.GetDigest(algorithm);
+
+            lDigestAlgorithmus.BlockUpdate(messageData, 0, messageData.Length);
+
+            return DigestUtilities.DoFinal(lDigestAlgorithmus);
+
+        }
+
+        private String getHexaDecimalFormatDesHashcodes(byte[] hashData)
+        {
+            String result = "";
+            String tmp;
+
+            for (int i = 0; i < hashData.Length; i++)
+            {
+                tmp = ((byte)hashData[i]).ToString("X").ToUpper();
+
+                if (tmp.Length >= 2)
+                {
+                    result += tmp.Substring(tmp.Length - 2);
+                }
+                else
+                {
+                    result += "0" + tmp.Substring(tmp.Length - 1);
+                }
+            }
+
+            return result;
+        }
+
+    }
+}

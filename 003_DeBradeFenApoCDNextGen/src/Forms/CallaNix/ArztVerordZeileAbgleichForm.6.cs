@@ -1,0 +1,849 @@
+using DevExpress.Utils.Extensions;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using De.BradeFen.ApoCDNextGen.Forms.CallaNix.Dialoge;
+using De.BradeFen.ApoCDNextGen.WebServices;
+using De.BradeFen.CommonLib;
+using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.CommonLib.Objects.CallaNix;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
+{
+    public partial class ArztVerordZeileAbgleichForm : XtraForm
+    {
+        /// <summary>
+        /// Copies the "als Rezept" view into currentFlatRezept. With isAdhoc it also marks with
+        /// state 60 every field that differs from the copy in listOfOriginalFlatRezepten with the
+        /// same imageId, and it recomputes isPZNEdited and isAbgabedatumEdited, which
+        /// ExecuteWSAdhocPlausi passes on to the web service.
+        /// </summary>
+        private void RefreshFlatRezeptFromGUIAnsichtAlsRezept(							 FlatRezept currentFlatRezept, bool isAdhoc)
+		{
+			// Skipped while the result of an ad-hoc check is being shown, so that controls
+			// refilled from the response are not read back into the record.
+			if (isAfterAdHoc)
+			{
+				return;
+			}
+			try
+			{
+				currentFlatRezept.pzn1 = Convert.ToInt64(((BaseEdit)this.txtPZN1).EditValue);
+			}
+			catch
+			{
+				// An unparsable or empty product number becomes 0. The same fallback is used for
+				// the packs below.
+				currentFlatRezept.pzn1 = 0L;
+			}
+			try
+			{
+				currentFlatRezept.pzn2 = Convert.ToInt64(((BaseEdit)this.txtPZN2).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.pzn2 = 0L;
+			}
+			try
+			{
+				currentFlatRezept.pzn3 = Convert.ToInt64(((BaseEdit)this.txtPZN3).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.pzn3 = 0L;
+			}
+			try
+			{
+				currentFlatRezept.pzn4 = Convert.ToInt64(((BaseEdit)this.txtPZN4).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.pzn4 = 0L;
+			}
+			try
+			{
+				currentFlatRezept.pzn5 = Convert.ToInt64(((BaseEdit)this.txtPZN5).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.pzn5 = 0L;
+			}
+			try
+			{
+				currentFlatRezept.pzn6 = Convert.ToInt64(((BaseEdit)this.txtPZN6).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.pzn6 = 0L;
+			}
+			try
+			{
+				currentFlatRezept.pzn7 = Convert.ToInt64(((BaseEdit)this.txtPZN7).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.pzn7 = 0L;
+			}
+			try
+			{
+				currentFlatRezept.faktor1 = Convert.ToInt32(((BaseEdit)this.txtPackungen1).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.faktor1 = 0;
+			}
+			try
+			{
+				currentFlatRezept.faktor2 = Convert.ToInt32(((BaseEdit)this.txtPackungen2).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.faktor2 = 0;
+			}
+			try
+			{
+				currentFlatRezept.faktor3 = Convert.ToInt32(((BaseEdit)this.txtPackungen3).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.faktor3 = 0;
+			}
+			try
+			{
+				currentFlatRezept.faktor4 = Convert.ToInt32(((BaseEdit)this.txtPackungen4).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.faktor4 = 0;
+			}
+			try
+			{
+				currentFlatRezept.faktor5 = Convert.ToInt32(((BaseEdit)this.txtPackungen5).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.faktor5 = 0;
+			}
+			try
+			{
+				currentFlatRezept.faktor6 = Convert.ToInt32(((BaseEdit)this.txtPackungen6).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.faktor6 = 0;
+			}
+			try
+			{
+				currentFlatRezept.faktor7 = Convert.ToInt32(((BaseEdit)this.txtPackungen7).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.faktor7 = 0;
+			}
+			if (ApoKonfig.isBetraegeInCent)
+			{
+				// These conversions have no try/catch, unlike the off-cent branch, so an empty or
+				// non-numeric edit throws out of this method.
+				currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(((BaseEdit)this.txtZuzahlung).EditValue);
+				currentFlatRezept.gesamtBrutto = Convert.ToInt32(((BaseEdit)this.txtGesamtBrutto).EditValue);
+				currentFlatRezept.taxe1 = Convert.ToInt32(((BaseEdit)this.txtTaxe1).EditValue);
+				currentFlatRezept.taxe2 = Convert.ToInt32(((BaseEdit)this.txtTaxe2).EditValue);
+				currentFlatRezept.taxe3 = Convert.ToInt32(((BaseEdit)this.txtTaxe3).EditValue);
+				currentFlatRezept.taxe4 = Convert.ToInt32(((BaseEdit)this.txtTaxe4).EditValue);
+				currentFlatRezept.taxe5 = Convert.ToInt32(((BaseEdit)this.txtTaxe5).EditValue);
+				currentFlatRezept.taxe6 = Convert.ToInt32(((BaseEdit)this.txtTaxe6).EditValue);
+				currentFlatRezept.taxe7 = Convert.ToInt32(((BaseEdit)this.txtTaxe7).EditValue);
+			}
+			else
+			{
+				try
+				{
+					// Rounds to two decimals after scaling, not to zero, so a fractional cent
+					// survives until the int cast truncates it: 1.2345 gives 123.45 and then 123.
+					currentFlatRezept.gesamtZuzahlung = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtZuzahlung).EditValue) * 100.0, 2);
+				}
+				catch
+				{
+					currentFlatRezept.gesamtZuzahlung = 0;
+				}
+				try
+				{
+					currentFlatRezept.gesamtBrutto = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtGesamtBrutto).EditValue) * 100.0, 2);
+				}
+				catch
+				{
+					currentFlatRezept.gesamtBrutto = 0;
+				}
+				try
+				{
+					// Off-cent mode: the edit holds euros and is scaled by 100 and rounded to
+					// whole cents, e.g. 12.345 gives 1235 (MidpointRounding.ToEven, so 0.125 gives
+					// 12).
+					currentFlatRezept.taxe1 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe1).EditValue) * 100.0, 0);
+				}
+				catch
+				{
+					currentFlatRezept.taxe1 = 0;
+				}
+				if (currentFlatRezept.isCytoRezept)
+				{
+					try
+					{
+						// Zyto recipes store taxe2 and taxe3 without the factor 100, so the edit
+						// value is taken as-is and only rounded, e.g. 4.6 gives 5. Every other
+						// taxe field is scaled to cents.
+						currentFlatRezept.taxe2 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe2).EditValue), 0);
+					}
+					catch
+					{
+						currentFlatRezept.taxe2 = 0;
+					}
+					try
+					{
+						currentFlatRezept.taxe3 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe3).EditValue), 0);
+					}
+					catch
+					{
+						currentFlatRezept.taxe3 = 0;
+					}
+				}
+				else
+				{
+					try
+					{
+						currentFlatRezept.taxe2 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe2).EditValue) * 100.0, 0);
+					}
+					catch
+					{
+						currentFlatRezept.taxe2 = 0;
+					}
+					try
+					{
+						currentFlatRezept.taxe3 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe3).EditValue) * 100.0, 0);
+					}
+					catch
+					{
+						currentFlatRezept.taxe3 = 0;
+					}
+				}
+				try
+				{
+					currentFlatRezept.taxe4 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe4).EditValue) * 100.0, 0);
+				}
+				catch
+				{
+					currentFlatRezept.taxe4 = 0;
+				}
+				try
+				{
+					currentFlatRezept.taxe5 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe5).EditValue) * 100.0, 0);
+				}
+				catch
+				{
+					currentFlatRezept.taxe5 = 0;
+				}
+				try
+				{
+					currentFlatRezept.taxe6 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe6).EditValue) * 100.0, 0);
+				}
+				catch
+				{
+					currentFlatRezept.taxe6 = 0;
+				}
+				try
+				{
+					currentFlatRezept.taxe7 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe7).EditValue) * 100.0, 0);
+				}
+				catch
+				{
+					currentFlatRezept.taxe7 = 0;
+				}
+			}
+			// This is read from isM16IdEdited as it stands now, before the ad-hoc method resets
+			// it, so the ad-hoc run still sees the edit.
+			currentFlatRezept.isUseFiveRXDataForPosition = isM16IdEdited;
+			try
+			{
+				currentFlatRezept.muster16Id = Convert.ToInt32(((BaseEdit)this.txtMuster16Id).EditValue);
+			}
+			catch
+			{
+				currentFlatRezept.muster16Id = 0;
+			}
+			// Keeps the image record's transaction number in step with the one just entered.
+			currentFlatRezept.getImageCallaNix().setMuster16Id(currentFlatRezept.muster16Id);
+			currentFlatRezept.isGebuehrenfrei = ceGebFreiRezept.Checked;
+			currentFlatRezept.isGebuehrenpflichtig = ceGebPflichtRezept.Checked;
+			currentFlatRezept.isNoctu = ceNoctu.Checked;
+			currentFlatRezept.isArbeitsunfall = ceArbeitunfall.Checked;
+			currentFlatRezept.isAutIdem1 = ceAutIdem1.Checked;
+			currentFlatRezept.isAutIdem2 = ceAutIdem2.Checked;
+			currentFlatRezept.isAutIdem3 = ceAutIdem3.Checked;
+			// This flag string is built here but never assigned, so status6789 is not updated from
+			// these checkboxes in this method.
+			string text = "";
+			if (ce6BVG.Checked)
+			{
+				text += "6";
+			}
+			if (ce7Hilfsmittel.Checked)
+			{
+				text += "7";
+			}
+			if (ce8Impfstoff.Checked)
+			{
+				text += "8";
+			}
+			if (ce9SprStB.Checked)
+			{
+				text += "9";
+			}
+			currentFlatRezept.isBegruendungsplichtig = ceBegrPflicht.Checked;
+			// The placeholder text means no date, which is stored as an empty string. Otherwise
+			// the separator dots are removed, e.g. 01.02.2020 gives 01022020.
+			if (((Control)this.deAbgabedatum).Text.Equals(DATUM_DEFAULT))
+			{
+				currentFlatRezept.abgabeDatum = "";
+			}
+			else
+			{
+				try
+				{
+					currentFlatRezept.abgabeDatum = ((Control)this.deAbgabedatum).Text.Replace(".", "");
+				}
+				catch
+				{
+				}
+			}
+			if (((Control)this.deGeborenAm).Text.Equals(DATUM_DEFAULT))
+			{
+				currentFlatRezept.geburtsDatum = "";
+			}
+			else
+			{
+				try
+				{
+					currentFlatRezept.geburtsDatum = ((Control)this.deGeborenAm).Text.Replace(".", "");
+				}
+				catch
+				{
+				}
+			}
+			if (((Control)this.deAusstelldatum).Text.Equals(DATUM_DEFAULT))
+			{
+				currentFlatRezept.ausstellungsDatum = "";
+			}
+			else
+			{
+				try
+				{
+					currentFlatRezept.ausstellungsDatum = ((Control)this.deAusstelldatum).Text.Replace(".", "");
+				}
+				catch
+				{
+				}
+			}
+			// A confirmation ticked on a visible checkbox clears both the requirement and the
+			// result of the stamp/signature check. An unticked box leaves both values as they
+			// were.
+			if (((Control)this.ceArztStempleUnterschriftSindVorhanden).Visible && ceArztStempleUnterschriftSindVorhanden.Checked)
+			{
+				currentFlatRezept.isPruefungAufArztUnterschriftStempelErforderlich = false;
+				currentFlatRezept.isPruefungAufArztUnterschriftStempel = false;
+			}
+			if (((Control)this.ceFristüberschreitungIO).Visible && ceFristüberschreitungIO.Checked)
+			{
+				currentFlatRezept.isFristCheckErforderlich = false;
+				currentFlatRezept.isPruefungAufFristueberschreitung = false;
+			}
+			// The first and last entries of the list are excluded. For indexes 1 to 6 the fund
+			// type code is fixed by this switch and is not in list order (3 maps to 73, 4 to 72).
+			// In any other case the IK text is parsed, and 0 is kept if that fails.
+			if (((Control)this.cbKassenart).Visible && cbKassenart.SelectedIndex > 0 && cbKassenart.SelectedIndex < ((CollectionBase)cbKassenart.Properties.Items).Count - 1)
+			{
+				switch (cbKassenart.SelectedIndex)
+				{
+				case 1:
+					currentFlatRezept.kassenIK = 70;
+					break;
+				case 2:
+					currentFlatRezept.kassenIK = 71;
+					break;
+				case 3:
+					currentFlatRezept.kassenIK = 73;
+					break;
+				case 4:
+					currentFlatRezept.kassenIK = 72;
+					break;
+				case 5:
+					currentFlatRezept.kassenIK = 74;
+					break;
+				case 6:
+					currentFlatRezept.kassenIK = 75;
+					break;
+				}
+			}
+			else
+			{
+				currentFlatRezept.kassenIK = 0;
+				try
+				{
+					currentFlatRezept.kassenIK = Convert.ToInt32(((Control)this.cbKassenIK).Text);
+				}
+				catch
+				{
+				}
+			}
+			// Without ad hoc, only the values are copied. The comparison with the original and the
+			// state marks happen only for the ad-hoc check.
+			if (!isAdhoc)
+			{
+				return;
+			}
+			FlatRezept flatRezept = null;
+			foreach (FlatRezept listOfOriginalFlatRezept in listOfOriginalFlatRezepten)
+			{
+				if (listOfOriginalFlatRezept.imageId == currentFlatRezept.imageId)
+				{
+					flatRezept = listOfOriginalFlatRezept;
+					break;
+				}
+			}
+			if (flatRezept == null)
+			{
+				return;
+			}
+			// Null dates on the original are turned into empty strings so that the Equals calls
+			// below cannot throw.
+			if (flatRezept.abgabeDatum == null)
+			{
+				flatRezept.abgabeDatum = "";
+			}
+			if (flatRezept.ausstellungsDatum == null)
+			{
+				flatRezept.ausstellungsDatum = "";
+			}
+			if (flatRezept.geburtsDatum == null)
+			{
+				flatRezept.geburtsDatum = "";
+			}
+			if (currentFlatRezept.muster16Id != flatRezept.muster16Id)
+			{
+				currentFlatRezept.stateMuster16Id = 60;
+			}
+			if (currentFlatRezept.gesamtZuzahlung != flatRezept.gesamtZuzahlung)
+			{
+				currentFlatRezept.stateGesamtZuzahlung = 60;
+			}
+			if (currentFlatRezept.gesamtBrutto != flatRezept.gesamtBrutto)
+			{
+				currentFlatRezept.stateGesamtBrutto = 60;
+			}
+			if (currentFlatRezept.wasStatus6789Changed(flatRezept.status6789))
+			{
+				currentFlatRezept.stateStatus6789 = 60;
+			}
+			if (currentFlatRezept.isBegruendungsplichtig != flatRezept.isBegruendungsplichtig)
+			{
+				currentFlatRezept.stateBegruendungsplichtig = 60;
+			}
+			// Reset before comparing so that only product numbers that differ in this run count as
+			// edited.
+			isPZNEdited = false;
+			if (currentFlatRezept.pzn1 != flatRezept.pzn1)
+			{
+				currentFlatRezept.statePZN1 = 60;
+				isPZNEdited = true;
+			}
+			if (currentFlatRezept.pzn2 != flatRezept.pzn2)
+			{
+				currentFlatRezept.statePZN2 = 60;
+				isPZNEdited = true;
+			}
+			if (currentFlatRezept.pzn3 != flatRezept.pzn3)
+			{
+				currentFlatRezept.statePZN3 = 60;
+				isPZNEdited = true;
+			}
+			if (currentFlatRezept.pzn4 != flatRezept.pzn4)
+			{
+				currentFlatRezept.statePZN4 = 60;
+				isPZNEdited = true;
+			}
+			if (currentFlatRezept.pzn5 != flatRezept.pzn5)
+			{
+				currentFlatRezept.statePZN5 = 60;
+				isPZNEdited = true;
+			}
+			if (currentFlatRezept.pzn6 != flatRezept.pzn6)
+			{
+				currentFlatRezept.statePZN6 = 60;
+				isPZNEdited = true;
+			}
+			if (currentFlatRezept.pzn7 != flatRezept.pzn7)
+			{
+				currentFlatRezept.statePZN7 = 60;
+				isPZNEdited = true;
+			}
+			if (currentFlatRezept.faktor1 != flatRezept.faktor1)
+			{
+				currentFlatRezept.stateFaktor1 = 60;
+			}
+			if (currentFlatRezept.faktor2 != flatRezept.faktor2)
+			{
+				currentFlatRezept.stateFaktor2 = 60;
+			}
+			if (currentFlatRezept.faktor3 != flatRezept.faktor3)
+			{
+				currentFlatRezept.stateFaktor3 = 60;
+			}
+			if (currentFlatRezept.faktor4 != flatRezept.faktor4)
+			{
+				currentFlatRezept.stateFaktor4 = 60;
+			}
+			if (currentFlatRezept.faktor5 != flatRezept.faktor5)
+			{
+				currentFlatRezept.stateFaktor5 = 60;
+			}
+			if (currentFlatRezept.faktor6 != flatRezept.faktor6)
+			{
+				currentFlatRezept.stateFaktor6 = 60;
+			}
+			if (currentFlatRezept.faktor7 != flatRezept.faktor7)
+			{
+				currentFlatRezept.stateFaktor7 = 60;
+			}
+			if (currentFlatRezept.taxe1 != flatRezept.taxe1)
+			{
+				currentFlatRezept.stateTaxe1 = 60;
+			}
+			if (currentFlatRezept.taxe2 != flatRezept.taxe2)
+			{
+				currentFlatRezept.stateTaxe2 = 60;
+			}
+			if (currentFlatRezept.taxe3 != flatRezept.taxe3)
+			{
+				currentFlatRezept.stateTaxe3 = 60;
+			}
+			if (currentFlatRezept.taxe4 != flatRezept.taxe4)
+			{
+				currentFlatRezept.stateTaxe4 = 60;
+			}
+			if (currentFlatRezept.taxe5 != flatRezept.taxe5)
+			{
+				currentFlatRezept.stateTaxe5 = 60;
+			}
+			if (currentFlatRezept.taxe6 != flatRezept.taxe6)
+			{
+				currentFlatRezept.stateTaxe6 = 60;
+			}
+			if (currentFlatRezept.taxe7 != flatRezept.taxe7)
+			{
+				currentFlatRezept.stateTaxe7 = 60;
+			}
+			if (currentFlatRezept.isGebuehrenfrei != flatRezept.isGebuehrenfrei)
+			{
+				currentFlatRezept.stateGebuehrenfrei = 60;
+			}
+			if (currentFlatRezept.isGebuehrenpflichtig != flatRezept.isGebuehrenpflichtig)
+			{
+				currentFlatRezept.stateGebuehrenpflichtig = 60;
+			}
+			if (currentFlatRezept.isNoctu != flatRezept.isNoctu)
+			{
+				currentFlatRezept.stateNoctu = 60;
+			}
+			if (currentFlatRezept.isArbeitsunfall != flatRezept.isArbeitsunfall)
+			{
+				currentFlatRezept.stateArbeitsunfall = 60;
+			}
+			if (currentFlatRezept.isAutIdem1 != flatRezept.isAutIdem1)
+			{
+				currentFlatRezept.stateAutIdem1 = 60;
+			}
+			if (currentFlatRezept.isAutIdem2 != flatRezept.isAutIdem2)
+			{
+				currentFlatRezept.stateAutIdem2 = 60;
+			}
+			if (currentFlatRezept.isAutIdem3 != flatRezept.isAutIdem3)
+			{
+				currentFlatRezept.stateAutIdem3 = 60;
+			}
+			isAbgabedatumEdited = false;
+			// A date counts as changed only if the original was not the placeholder and the new
+			// value is not empty. A cleared date is therefore never marked.
+			if (currentFlatRezept.abgabeDatum != flatRezept.abgabeDatum && !flatRezept.abgabeDatum.Equals(DATUM_DEFAULT) && !currentFlatRezept.abgabeDatum.Equals(""))
+			{
+				isAbgabedatumEdited = true;
+				currentFlatRezept.stateAbgabeDatum = 60;
+			}
+			if (currentFlatRezept.ausstellungsDatum != flatRezept.ausstellungsDatum && !flatRezept.ausstellungsDatum.Equals(DATUM_DEFAULT) && !currentFlatRezept.ausstellungsDatum.Equals(""))
+			{
+				currentFlatRezept.stateAusstellungsDatum = 60;
+			}
+			if (currentFlatRezept.geburtsDatum != flatRezept.geburtsDatum && !flatRezept.geburtsDatum.Equals(DATUM_DEFAULT) && !currentFlatRezept.geburtsDatum.Equals(""))
+			{
+				currentFlatRezept.stateGeburtsDatum = 60;
+			}
+		}
+        /// <summary>
+        /// Shows the pharmacy system's electronic record for the transaction number. If none is
+        /// found, only the info panel is shown and the grid stays empty.
+        /// </summary>
+        private void FillFiveRxGrid(int muster16Id, bool isZytoRezept)
+		{
+			FiveRxData fiveRxDataForFlatRezept = callanixHelper.GetFiveRxDataForFlatRezept(muster16Id, listOfFiveRxData);
+			if (fiveRxDataForFlatRezept == null)
+			{
+				((Control)panelFiveRxInfo).Visible = true;
+				((Control)labInfo1).Text = "Zu der Transaktions-Nr. '" + muster16Id + "' ist bisher KEIN elektronischer Datensatz aus Ihrer WaWi bei DORDADEX/AVN eingegangen.";
+				return;
+			}
+			((Control)panelFiveRxInfo).Visible = false;
+			List<Arzneimitteldatensatz> list = new List<Arzneimitteldatensatz>();
+			// Dates before 2014-01-01, including a missing date that yields 0, fall back to today
+			// for the article lookup.
+			int num = fiveRxDataForFlatRezept.getAbgabedatumAsYYYYMMDD();
+			if (num < 20131231)
+			{
+				num = Tools.getDateNowYYYYMMTTAsInt();
+			}
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn1, num, listOfArzneiData));
+			// For zyto recipes positions 2 and 3 are left out, so the grid has 5 rows instead of
+			// 7. The same rule applies in FillGeleseneOCRGrid.
+			if (!isZytoRezept)
+			{
+				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn2, num, listOfArzneiData));
+			}
+			if (!isZytoRezept)
+			{
+				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn3, num, listOfArzneiData));
+			}
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn4, num, listOfArzneiData));
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn5, num, listOfArzneiData));
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn6, num, listOfArzneiData));
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn7, num, listOfArzneiData));
+			((GridControl)gridFiveRx).DataSource = callanixHelper.GenerateDataTableArzneidataForFiveRx(list, fiveRxDataForFlatRezept, plausiConfig.isHerstellerAnzeigen);
+			((Control)btnGeprueft).Enabled = true;
+		}
+        /// <summary>
+        /// Clears the electronic grid and disables the check button first, so a record without a
+        /// transaction number (muster16Id &lt;= 0) does not show stale data from the previous
+        /// record.
+        /// </summary>
+        private void FillGrid(FlatRezept flatRezept)
+		{
+			((GridControl)gridFiveRx).DataSource = null;
+			((Control)btnGeprueft).Enabled = false;
+			FillGeleseneOCRGrid(flatRezept);
+			if (flatRezept.muster16Id > 0)
+			{
+				FillFiveRxGrid(flatRezept.muster16Id, flatRezept.isCytoRezept);
+			}
+		}
+        private void FillGUI(FlatRezept flatRezept)
+		{
+			if (tabAnsichten.SelectedTabPage == pageAnsichtKlassisch)
+			{
+				FillGUIklassischeAnsicht(flatRezept);
+			}
+			else if (tabAnsichten.SelectedTabPage == pageAnsichtAlsRezept)
+			{
+				FillGUIAnsichtAlsRezept(flatRezept);
+			}
+		}
+        private void FillGeleseneOCRGrid(FlatRezept flatRezept)
+		{
+			List<Arzneimitteldatensatz> list = new List<Arzneimitteldatensatz>();
+			int num = flatRezept.getAbgabedatumAsYYYYMMDD();
+			if (num < 20131231)
+			{
+				num = Tools.getDateNowYYYYMMTTAsInt();
+			}
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn1, num, listOfArzneiData));
+			if (!flatRezept.isCytoRezept)
+			{
+				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn2, num, listOfArzneiData));
+			}
+			if (!flatRezept.isCytoRezept)
+			{
+				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn3, num, listOfArzneiData));
+			}
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn4, num, listOfArzneiData));
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn5, num, listOfArzneiData));
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn6, num, listOfArzneiData));
+			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn7, num, listOfArzneiData));
+			ArztVerordZeilen arztVerordZeilenForFlatRezept = callanixHelper.GetArztVerordZeilenForFlatRezept(flatRezept, listOfArztVerordZeilen);
+			((GridControl)gridGelesen).DataSource = callanixHelper.GenerateDataTableArzneidataForFlatRezept(list, flatRezept, plausiConfig.isHerstellerAnzeigen, arztVerordZeilenForFlatRezept);
+			((Control)btnGeprueft).Enabled = true;
+		}
+        /// <summary>
+        /// Runs the immediate plausibility check from the classic view. The order matters: read the
+        /// GUI, send the request, store the result, replace the row in the database, then redisplay
+        /// with isAfterAdHoc set so that ShowCurrent does not read stale controls.
+        /// </summary>
+        internal void AdhocPruefungKlassischeAnsicht()
+		{
+			try
+			{
+				FlatRezept currentFlatRezept;
+				if (!((Control)btnAdhocKlassisch).Enabled)
+				{
+					return;
+				}
+				if (ArePositionsValuesKlassischeAnsichtUnvollstaendig())
+				{
+					return;
+				}
+				((Control)this).Cursor = Cursors.WaitCursor;
+				// Cleared first so that the refresh below is not skipped by a flag left over from
+				// an aborted run.
+				isAfterAdHoc = false;
+				OnBeforeChangeAktualisiereVermerk();
+				currentFlatRezept = currentListOfFlatRezepten.current();
+				RefreshFlatRezeptFromGUIklassischeAnsicht(currentFlatRezept, true);
+				// A changed transaction number is saved on the image before the web service call,
+				// so the service sees the new id.
+				if (isM16IdEdited && currentFlatRezept.muster16Id > 0)
+				{
+					currentFlatRezept.getImageCallaNix().update();
+				}
+				FlatRezept adhocFlatRezept = ExecuteWSAdhocPlausi(currentFlatRezept);
+				// If there is no response or the call fails, the method ends without saving. Local
+				// edits stay in the record, and isAfterAdHoc stays false.
+				if (adhocFlatRezept == null)
+				{
+					return;
+				}
+				ImageCallaNix.UpdatePlausiValues(adhocFlatRezept.imageId, adhocFlatRezept.plausiKategorieId, adhocFlatRezept.plausiText);
+				isAfterAdHoc = true;
+				adhocFlatRezept.setImageCallaNix(currentFlatRezept.getImageCallaNix());
+				adhocFlatRezept.getImageCallaNix().setPlausiState(adhocFlatRezept.plausiKategorieId);
+				adhocFlatRezept.getImageCallaNix().setMuster16Id(adhocFlatRezept.muster16Id);
+				adhocFlatRezept.setHasChanges(false);
+				currentFlatRezept.setHasChanges(false);
+				AktualisiereRelevanteListen(currentFlatRezept, adhocFlatRezept);
+				FlatRezeptSQL flatRezeptSQL = new FlatRezeptSQL(adhocFlatRezept, auftrag, ppok.ApoName);
+				// The stored row is replaced by deleting and then inserting the response record.
+				flatRezeptSQL.delete();
+				flatRezeptSQL.insert();
+				AkualisiereDatenDerAuftragsverarbeitung(adhocFlatRezept);
+				ShowCurrent();
+				try
+				{
+					currentListOfFlatRezepten.current().setHasChanges(false);
+				}
+				catch
+				{
+				}
+				// Both edit flags are reset only after a successful run, so a failed check keeps
+				// them for the next attempt.
+				isM16IdEdited = false;
+				isAfterAdHoc = false;
+				((Form)this).BringToFront();
+			}
+			finally
+			{
+				((Control)this).Cursor = Cursors.Default;
+			}
+		}
+        /// <summary>
+        /// Same flow as AdhocPruefungKlassischeAnsicht, but it also checks the fund IK and fund
+        /// type before any data is read.
+        /// </summary>
+        internal void AdhocPruefungAnsichtAlsRezept()
+		{
+			try
+			{
+				FlatRezept currentFlatRezept;
+				if (!((Control)btnAdhocAlsRezept).Enabled)
+				{
+					return;
+				}
+				if (ArePositionsValuesAnsichtAlsRezeptUnvollstaendig())
+				{
+					return;
+				}
+				if (IsKassenIKOderKassenartUngueltig())
+				{
+					return;
+				}
+				((Control)this).Cursor = Cursors.WaitCursor;
+				isAfterAdHoc = false;
+				OnBeforeChangeAktualisiereVermerk();
+				currentFlatRezept = currentListOfFlatRezepten.current();
+				RefreshFlatRezeptFromGUIAnsichtAlsRezept(currentFlatRezept, true);
+				if (isM16IdEdited && currentFlatRezept.muster16Id > 0)
+				{
+					currentFlatRezept.getImageCallaNix().update();
+				}
+				FlatRezept adhocFlatRezept = ExecuteWSAdhocPlausi(currentFlatRezept);
+				if (adhocFlatRezept == null)
+				{
+					return;
+				}
+				ImageCallaNix.UpdatePlausiValues(adhocFlatRezept.imageId, adhocFlatRezept.plausiKategorieId, adhocFlatRezept.plausiText);
+				isAfterAdHoc = true;
+				adhocFlatRezept.setImageCallaNix(currentFlatRezept.getImageCallaNix());
+				adhocFlatRezept.getImageCallaNix().setPlausiState(adhocFlatRezept.plausiKategorieId);
+				adhocFlatRezept.getImageCallaNix().setMuster16Id(adhocFlatRezept.muster16Id);
+				adhocFlatRezept.setHasChanges(false);
+				currentFlatRezept.setHasChanges(false);
+				AktualisiereRelevanteListen(currentFlatRezept, adhocFlatRezept);
+				FlatRezeptSQL flatRezeptSQL = new FlatRezeptSQL(adhocFlatRezept, auftrag, ppok.ApoName);
+				flatRezeptSQL.delete();
+				flatRezeptSQL.insert();
+				AkualisiereDatenDerAuftragsverarbeitung(adhocFlatRezept);
+				ShowCurrent();
+				try
+				{
+					currentListOfFlatRezepten.current().setHasChanges(false);
+				}
+				catch
+				{
+				}
+				isM16IdEdited = false;
+				isAfterAdHoc = false;
+				((Form)this).BringToFront();
+			}
+			finally
+			{
+				((Control)this).Cursor = Cursors.Default;
+			}
+		}
+        /// <summary>
+        /// Sends only this one record. The fourth flag asks for an article or electronic-data
+        /// lookup whenever a product number, the transaction number or the issue date was edited.
+        /// Any exception or empty response gives null.
+        /// </summary>
+        private FlatRezept ExecuteWSAdhocPlausi(FlatRezept flatRezept)
+		{
+			try
+			{
+				List<FlatRezept> list = new List<FlatRezept>();
+				list.Add(flatRezept);
+				WSCallaNix wsCallaNix = new WSCallaNix();
+				AdhocResponse response = wsCallaNix.doAdhocPlausi(flatRezept.apoIK9Stellig, list, ApoKonfig.IsCallanixTestAnfrage, isPZNEdited || isM16IdEdited || isAbgabedatumEdited, isM16IdEdited, true, this);
+				if (response != null && response.ListOfFlatRezepte != null && response.ListOfFlatRezepte.Count > 0)
+				{
+					// Article, electronic and prescription-line data from the response are merged
+					// before the first returned record is used.
+					VerarbeiteArzneiUndFiveRxDataUndAvzDataDerAdhocResponse(response);
+					return response.ListOfFlatRezepte[0];
+				}
+				return null;
+			}
+			catch
+			{
+				return null;
+			}
+		}
+    }
+}

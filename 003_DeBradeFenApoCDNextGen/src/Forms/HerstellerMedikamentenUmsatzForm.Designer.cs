@@ -1,0 +1,564 @@
+namespace De.BradeFen.ApoCDNextGen.Forms
+{
+    partial class HerstellerMedikamentenUmsatzForm
+    {
+        private void InitializeComponentPart3()
+        {
+            this.gcKumuAlleRezeptanzahl.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahl.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRezeptanzahl.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptanzahl.Caption = "%%Jahr%% <br> Anzahl";
+            this.gcKumuAlleRezeptanzahl.CustomizationCaption = "%%Jahr%% Rezeptanzahl";
+            this.gcKumuAlleRezeptanzahl.DisplayFormat.FormatString = "#,##0";
+            this.gcKumuAlleRezeptanzahl.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptanzahl.FieldName = "Rezeptanzahl";
+            this.gcKumuAlleRezeptanzahl.Name = "gcKumuAlleRezeptanzahl";
+            this.gcKumuAlleRezeptanzahl.SummaryItem.DisplayFormat = "{0:N0}";
+            this.gcKumuAlleRezeptanzahl.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleRezeptanzahl.Visible = true;
+            this.gcKumuAlleRezeptanzahl.Width = 69;
+            // 
+            // gcKumuAlleRezeptanzahlAnteil
+            // 
+            this.gcKumuAlleRezeptanzahlAnteil.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahlAnteil.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRezeptanzahlAnteil.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptanzahlAnteil.Caption = "%%Jahr%% <br>Anteil [%]";
+            this.gcKumuAlleRezeptanzahlAnteil.CustomizationCaption = "%%Jahr%% Rezeptanzahl Anteil [%]";
+            this.gcKumuAlleRezeptanzahlAnteil.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRezeptanzahlAnteil.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptanzahlAnteil.FieldName = "RezeptanzahlAnteil";
+            this.gcKumuAlleRezeptanzahlAnteil.Name = "gcKumuAlleRezeptanzahlAnteil";
+            this.gcKumuAlleRezeptanzahlAnteil.Visible = true;
+            this.gcKumuAlleRezeptanzahlAnteil.Width = 70;
+            // 
+            // gcKumuAlleRezeptanzahl_V
+            // 
+            this.gcKumuAlleRezeptanzahl_V.AppearanceCell.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahl_V.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRezeptanzahl_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahl_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRezeptanzahl_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptanzahl_V.Caption = "%%VorJahr%% <br> Anzahl";
+            this.gcKumuAlleRezeptanzahl_V.CustomizationCaption = "%%VorJahr%% Rezeptanzahl";
+            this.gcKumuAlleRezeptanzahl_V.DisplayFormat.FormatString = "#,##0";
+            this.gcKumuAlleRezeptanzahl_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptanzahl_V.FieldName = "Rezeptanzahl_V";
+            this.gcKumuAlleRezeptanzahl_V.Name = "gcKumuAlleRezeptanzahl_V";
+            this.gcKumuAlleRezeptanzahl_V.SummaryItem.DisplayFormat = "{0:N0}";
+            this.gcKumuAlleRezeptanzahl_V.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleRezeptanzahl_V.Visible = true;
+            this.gcKumuAlleRezeptanzahl_V.Width = 69;
+            // 
+            // gcKumuAlleRezeptanzahlAnteil_V
+            // 
+            this.gcKumuAlleRezeptanzahlAnteil_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahlAnteil_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRezeptanzahlAnteil_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptanzahlAnteil_V.Caption = "%%VorJahr%% <br>Anteil [%]";
+            this.gcKumuAlleRezeptanzahlAnteil_V.CustomizationCaption = "%%VorJahr%% Rezeptanzahl Anteil [%]";
+            this.gcKumuAlleRezeptanzahlAnteil_V.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRezeptanzahlAnteil_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptanzahlAnteil_V.FieldName = "RezeptanzahlAnteil_V";
+            this.gcKumuAlleRezeptanzahlAnteil_V.Name = "gcKumuAlleRezeptanzahlAnteil_V";
+            this.gcKumuAlleRezeptanzahlAnteil_V.Visible = true;
+            this.gcKumuAlleRezeptanzahlAnteil_V.Width = 70;
+            // 
+            // gcKumuAlleRezeptanzahl_P
+            // 
+            this.gcKumuAlleRezeptanzahl_P.AppearanceCell.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahl_P.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRezeptanzahl_P.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahl_P.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleRezeptanzahl_P.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptanzahl_P.Caption = "Änder- <br>ung [%]";
+            this.gcKumuAlleRezeptanzahl_P.CustomizationCaption = "Veränderung in [%] Rezeptanzahl";
+            this.gcKumuAlleRezeptanzahl_P.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRezeptanzahl_P.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptanzahl_P.FieldName = "Rezeptanzahl_P";
+            this.gcKumuAlleRezeptanzahl_P.Name = "gcKumuAlleRezeptanzahl_P";
+            this.gcKumuAlleRezeptanzahl_P.SummaryItem.DisplayFormat = "{0:N2} %";
+            this.gcKumuAlleRezeptanzahl_P.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleRezeptanzahl_P.SummaryItem.Tag = "300";
+            this.gcKumuAlleRezeptanzahl_P.Visible = true;
+            this.gcKumuAlleRezeptanzahl_P.Width = 60;
+            // 
+            // gridBand34
+            // 
+            this.gridBand34.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand34.AppearanceHeader.Options.UseFont = true;
+            this.gridBand34.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand34.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand34.Caption = " Ø-Rezeptwert";
+            this.gridBand34.Columns.Add(this.gcKumuAlleRezeptwert_Q);
+            this.gridBand34.Columns.Add(this.gcKumuAlleRezeptwert_Q_V);
+            this.gridBand34.Columns.Add(this.gcKumuAlleRezeptwert_Q_P);
+            this.gridBand34.MinWidth = 20;
+            this.gridBand34.Name = "gridBand34";
+            this.gridBand34.Visible = false;
+            this.gridBand34.Width = 216;
+            // 
+            // gcKumuAlleRezeptwert_Q
+            // 
+            this.gcKumuAlleRezeptwert_Q.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptwert_Q.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleRezeptwert_Q.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptwert_Q.Caption = "%%Jahr%%<br>[€]";
+            this.gcKumuAlleRezeptwert_Q.CustomizationCaption = "%%Jahr%% Ø-Rezeptwert";
+            this.gcKumuAlleRezeptwert_Q.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRezeptwert_Q.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptwert_Q.FieldName = "Rezeptwert_Q";
+            this.gcKumuAlleRezeptwert_Q.Name = "gcKumuAlleRezeptwert_Q";
+            this.gcKumuAlleRezeptwert_Q.SummaryItem.DisplayFormat = "{0:N2} €";
+            this.gcKumuAlleRezeptwert_Q.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleRezeptwert_Q.SummaryItem.Tag = "2";
+            this.gcKumuAlleRezeptwert_Q.Visible = true;
+            this.gcKumuAlleRezeptwert_Q.Width = 78;
+            // 
+            // gcKumuAlleRezeptwert_Q_V
+            // 
+            this.gcKumuAlleRezeptwert_Q_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptwert_Q_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleRezeptwert_Q_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptwert_Q_V.Caption = "%%VorJahr%%<br>[€]";
+            this.gcKumuAlleRezeptwert_Q_V.CustomizationCaption = "%%VorJahr%% Ø-Rezeptwert [€]";
+            this.gcKumuAlleRezeptwert_Q_V.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRezeptwert_Q_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptwert_Q_V.FieldName = "Rezeptwert_Q_V";
+            this.gcKumuAlleRezeptwert_Q_V.Name = "gcKumuAlleRezeptwert_Q_V";
+            this.gcKumuAlleRezeptwert_Q_V.SummaryItem.DisplayFormat = "{0:N2} €";
+            this.gcKumuAlleRezeptwert_Q_V.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleRezeptwert_Q_V.SummaryItem.Tag = "5";
+            this.gcKumuAlleRezeptwert_Q_V.Visible = true;
+            this.gcKumuAlleRezeptwert_Q_V.Width = 78;
+            // 
+            // gcKumuAlleRezeptwert_Q_P
+            // 
+            this.gcKumuAlleRezeptwert_Q_P.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptwert_Q_P.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleRezeptwert_Q_P.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptwert_Q_P.Caption = "Änder- <br>ung [%]";
+            this.gcKumuAlleRezeptwert_Q_P.CustomizationCaption = "Veränderung in [%] Ø-Rezeptwert";
+            this.gcKumuAlleRezeptwert_Q_P.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRezeptwert_Q_P.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptwert_Q_P.FieldName = "Rezeptwert_Q_P";
+            this.gcKumuAlleRezeptwert_Q_P.Name = "gcKumuAlleRezeptwert_Q_P";
+            this.gcKumuAlleRezeptwert_Q_P.SummaryItem.DisplayFormat = "{0:N2} %";
+            this.gcKumuAlleRezeptwert_Q_P.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleRezeptwert_Q_P.SummaryItem.Tag = "800";
+            this.gcKumuAlleRezeptwert_Q_P.Visible = true;
+            this.gcKumuAlleRezeptwert_Q_P.Width = 60;
+            // 
+            // gridBand35
+            // 
+            this.gridBand35.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand35.AppearanceHeader.Options.UseFont = true;
+            this.gridBand35.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand35.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand35.Caption = "Packungen";
+            this.gridBand35.Columns.Add(this.gcKumuAllePackungsanzahl);
+            this.gridBand35.Columns.Add(this.gcKumuAllePackungsanzahlAnteil);
+            this.gridBand35.Columns.Add(this.gcKumuAllePackungsanzahl_V);
+            this.gridBand35.Columns.Add(this.gcKumuAllePackungsanzahlAnteil_V);
+            this.gridBand35.Columns.Add(this.gcKumuAllePackungsanzahl_P);
+            this.gridBand35.MinWidth = 20;
+            this.gridBand35.Name = "gridBand35";
+            this.gridBand35.Width = 350;
+            // 
+            // gcKumuAllePackungsanzahl
+            // 
+            this.gcKumuAllePackungsanzahl.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAllePackungsanzahl.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAllePackungsanzahl.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAllePackungsanzahl.Caption = "%%Jahr%% <br> Anzahl";
+            this.gcKumuAllePackungsanzahl.CustomizationCaption = "%%Jahr%% Packungsanzahl";
+            this.gcKumuAllePackungsanzahl.DisplayFormat.FormatString = "#,##0";
+            this.gcKumuAllePackungsanzahl.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAllePackungsanzahl.FieldName = "Packungsanzahl";
+            this.gcKumuAllePackungsanzahl.Name = "gcKumuAllePackungsanzahl";
+            this.gcKumuAllePackungsanzahl.SummaryItem.DisplayFormat = "{0:N0}";
+            this.gcKumuAllePackungsanzahl.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAllePackungsanzahl.Visible = true;
+            // 
+            // gcKumuAllePackungsanzahlAnteil
+            // 
+            this.gcKumuAllePackungsanzahlAnteil.AppearanceCell.Options.UseTextOptions = true;
+            this.gcKumuAllePackungsanzahlAnteil.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAllePackungsanzahlAnteil.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAllePackungsanzahlAnteil.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAllePackungsanzahlAnteil.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAllePackungsanzahlAnteil.Caption = "%%Jahr%% <br>Anteil [%]";
+            this.gcKumuAllePackungsanzahlAnteil.CustomizationCaption = "%%Jahr%% Packungsanzahl Anteil [%]";
+            this.gcKumuAllePackungsanzahlAnteil.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAllePackungsanzahlAnteil.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAllePackungsanzahlAnteil.FieldName = "PackungsanzahlAnteil";
+            this.gcKumuAllePackungsanzahlAnteil.Name = "gcKumuAllePackungsanzahlAnteil";
+            this.gcKumuAllePackungsanzahlAnteil.Visible = true;
+            this.gcKumuAllePackungsanzahlAnteil.Width = 70;
+            // 
+            // gcKumuAllePackungsanzahl_V
+            // 
+            this.gcKumuAllePackungsanzahl_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAllePackungsanzahl_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAllePackungsanzahl_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAllePackungsanzahl_V.Caption = "%%VorJahr%% <br> Anzahl";
+            this.gcKumuAllePackungsanzahl_V.CustomizationCaption = "%%VorJahr%% Packungsanzahl";
+            this.gcKumuAllePackungsanzahl_V.DisplayFormat.FormatString = "#,##0";
+            this.gcKumuAllePackungsanzahl_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAllePackungsanzahl_V.FieldName = "Packungsanzahl_V";
+            this.gcKumuAllePackungsanzahl_V.Name = "gcKumuAllePackungsanzahl_V";
+            this.gcKumuAllePackungsanzahl_V.SummaryItem.DisplayFormat = "{0:N0}";
+            this.gcKumuAllePackungsanzahl_V.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAllePackungsanzahl_V.Visible = true;
+            // 
+            // gcKumuAllePackungsanzahlAnteil_V
+            // 
+            this.gcKumuAllePackungsanzahlAnteil_V.AppearanceCell.Options.UseTextOptions = true;
+            this.gcKumuAllePackungsanzahlAnteil_V.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAllePackungsanzahlAnteil_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAllePackungsanzahlAnteil_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAllePackungsanzahlAnteil_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAllePackungsanzahlAnteil_V.Caption = "%%VorJahr%% <br>Anteil [%]";
+            this.gcKumuAllePackungsanzahlAnteil_V.CustomizationCaption = "%%VorJahr%% Packungsanzahl Anteil [%]";
+            this.gcKumuAllePackungsanzahlAnteil_V.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAllePackungsanzahlAnteil_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAllePackungsanzahlAnteil_V.FieldName = "PackungsanzahlAnteil_V";
+            this.gcKumuAllePackungsanzahlAnteil_V.Name = "gcKumuAllePackungsanzahlAnteil_V";
+            this.gcKumuAllePackungsanzahlAnteil_V.Visible = true;
+            this.gcKumuAllePackungsanzahlAnteil_V.Width = 70;
+            // 
+            // gcKumuAllePackungsanzahl_P
+            // 
+            this.gcKumuAllePackungsanzahl_P.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAllePackungsanzahl_P.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAllePackungsanzahl_P.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAllePackungsanzahl_P.Caption = "Änder- <br>ung [%]";
+            this.gcKumuAllePackungsanzahl_P.CustomizationCaption = "Veränderung in [%] Packungsanzahl";
+            this.gcKumuAllePackungsanzahl_P.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAllePackungsanzahl_P.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAllePackungsanzahl_P.FieldName = "Packungsanzahl_P";
+            this.gcKumuAllePackungsanzahl_P.Name = "gcKumuAllePackungsanzahl_P";
+            this.gcKumuAllePackungsanzahl_P.SummaryItem.DisplayFormat = "{0:N2} %";
+            this.gcKumuAllePackungsanzahl_P.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAllePackungsanzahl_P.SummaryItem.Tag = "200";
+            this.gcKumuAllePackungsanzahl_P.Visible = true;
+            this.gcKumuAllePackungsanzahl_P.Width = 60;
+            // 
+            // gridBand36
+            // 
+            this.gridBand36.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand36.AppearanceHeader.Options.UseFont = true;
+            this.gridBand36.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand36.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand36.Caption = "Verordnungen";
+            this.gridBand36.Columns.Add(this.gcKumuAlleVerordnungen);
+            this.gridBand36.Columns.Add(this.gcKumuAlleVerordnungen_V);
+            this.gridBand36.Columns.Add(this.gcKumuAlleVerordnungen_P);
+            this.gridBand36.MinWidth = 20;
+            this.gridBand36.Name = "gridBand36";
+            this.gridBand36.Width = 210;
+            // 
+            // gcKumuAlleVerordnungen
+            // 
+            this.gcKumuAlleVerordnungen.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleVerordnungen.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleVerordnungen.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleVerordnungen.Caption = "%%Jahr%%";
+            this.gcKumuAlleVerordnungen.CustomizationCaption = "%%Jahr%% Verordnungen";
+            this.gcKumuAlleVerordnungen.DisplayFormat.FormatString = "#,##0";
+            this.gcKumuAlleVerordnungen.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleVerordnungen.FieldName = "Verordnungen";
+            this.gcKumuAlleVerordnungen.Name = "gcKumuAlleVerordnungen";
+            this.gcKumuAlleVerordnungen.SummaryItem.DisplayFormat = "{0:N0}";
+            this.gcKumuAlleVerordnungen.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleVerordnungen.Visible = true;
+            // 
+            // gcKumuAlleVerordnungen_V
+            // 
+            this.gcKumuAlleVerordnungen_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleVerordnungen_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleVerordnungen_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleVerordnungen_V.Caption = "%%VorJahr%%";
+            this.gcKumuAlleVerordnungen_V.CustomizationCaption = "%%VorJahr%% Verordnungen";
+            this.gcKumuAlleVerordnungen_V.DisplayFormat.FormatString = "#,##0";
+            this.gcKumuAlleVerordnungen_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleVerordnungen_V.FieldName = "Verordnungen_V";
+            this.gcKumuAlleVerordnungen_V.Name = "gcKumuAlleVerordnungen_V";
+            this.gcKumuAlleVerordnungen_V.SummaryItem.DisplayFormat = "{0:N0}";
+            this.gcKumuAlleVerordnungen_V.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleVerordnungen_V.Visible = true;
+            // 
+            // gcKumuAlleVerordnungen_P
+            // 
+            this.gcKumuAlleVerordnungen_P.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleVerordnungen_P.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleVerordnungen_P.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleVerordnungen_P.Caption = "Änder- <br>ung [%]";
+            this.gcKumuAlleVerordnungen_P.CustomizationCaption = "Veränderung in [%] Verordnungen";
+            this.gcKumuAlleVerordnungen_P.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleVerordnungen_P.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleVerordnungen_P.FieldName = "Verordnungen_P";
+            this.gcKumuAlleVerordnungen_P.Name = "gcKumuAlleVerordnungen_P";
+            this.gcKumuAlleVerordnungen_P.SummaryItem.DisplayFormat = "{0:N2} %";
+            this.gcKumuAlleVerordnungen_P.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleVerordnungen_P.SummaryItem.Tag = "500";
+            this.gcKumuAlleVerordnungen_P.Visible = true;
+            this.gcKumuAlleVerordnungen_P.Width = 60;
+            // 
+            // gridBand37
+            // 
+            this.gridBand37.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand37.AppearanceHeader.Options.UseFont = true;
+            this.gridBand37.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand37.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand37.Caption = "Verordungen pro Rezept";
+            this.gridBand37.Columns.Add(this.gcKumuAlleVerordnungenRezept);
+            this.gridBand37.Columns.Add(this.gcKumuAlleVerordnungenRezept_V);
+            this.gridBand37.Columns.Add(this.gcKumuAlleVerordnungenRezept_P);
+            this.gridBand37.MinWidth = 20;
+            this.gridBand37.Name = "gridBand37";
+            this.gridBand37.Visible = false;
+            this.gridBand37.Width = 210;
+            // 
+            // gcKumuAlleVerordnungenRezept
+            // 
+            this.gcKumuAlleVerordnungenRezept.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleVerordnungenRezept.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleVerordnungenRezept.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleVerordnungenRezept.Caption = "%%Jahr%%";
+            this.gcKumuAlleVerordnungenRezept.CustomizationCaption = "%%Jahr%% Verordn.pro Rezept";
+            this.gcKumuAlleVerordnungenRezept.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleVerordnungenRezept.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleVerordnungenRezept.FieldName = "VerordnungenRezept";
+            this.gcKumuAlleVerordnungenRezept.Name = "gcKumuAlleVerordnungenRezept";
+            this.gcKumuAlleVerordnungenRezept.SummaryItem.DisplayFormat = "{0:N2}";
+            this.gcKumuAlleVerordnungenRezept.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleVerordnungenRezept.SummaryItem.Tag = "1";
+            this.gcKumuAlleVerordnungenRezept.Visible = true;
+            // 
+            // gcKumuAlleVerordnungenRezept_V
+            // 
+            this.gcKumuAlleVerordnungenRezept_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleVerordnungenRezept_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleVerordnungenRezept_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleVerordnungenRezept_V.Caption = "%%VorJahr%%";
+            this.gcKumuAlleVerordnungenRezept_V.CustomizationCaption = "%%VorJahr%% Verordnungen pro Rezept";
+            this.gcKumuAlleVerordnungenRezept_V.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleVerordnungenRezept_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleVerordnungenRezept_V.FieldName = "VerordnungenRezept_V";
+            this.gcKumuAlleVerordnungenRezept_V.Name = "gcKumuAlleVerordnungenRezept_V";
+            this.gcKumuAlleVerordnungenRezept_V.SummaryItem.DisplayFormat = "{0:N2}";
+            this.gcKumuAlleVerordnungenRezept_V.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleVerordnungenRezept_V.SummaryItem.Tag = "4";
+            this.gcKumuAlleVerordnungenRezept_V.Visible = true;
+            // 
+            // gcKumuAlleVerordnungenRezept_P
+            // 
+            this.gcKumuAlleVerordnungenRezept_P.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleVerordnungenRezept_P.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleVerordnungenRezept_P.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleVerordnungenRezept_P.Caption = "Änder- <br>ung [%]";
+            this.gcKumuAlleVerordnungenRezept_P.CustomizationCaption = "Veränderung in [%] Verordnungen pro Rezept";
+            this.gcKumuAlleVerordnungenRezept_P.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleVerordnungenRezept_P.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleVerordnungenRezept_P.FieldName = "VerordnungenRezept_P";
+            this.gcKumuAlleVerordnungenRezept_P.Name = "gcKumuAlleVerordnungenRezept_P";
+            this.gcKumuAlleVerordnungenRezept_P.SummaryItem.DisplayFormat = "{0:N2} %";
+            this.gcKumuAlleVerordnungenRezept_P.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleVerordnungenRezept_P.SummaryItem.Tag = "600";
+            this.gcKumuAlleVerordnungenRezept_P.Visible = true;
+            this.gcKumuAlleVerordnungenRezept_P.Width = 60;
+            // 
+            // gridBand38
+            // 
+            this.gridBand38.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand38.AppearanceHeader.Options.UseFont = true;
+            this.gridBand38.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand38.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand38.Caption = "Rohgewinn Netto";
+            this.gridBand38.Columns.Add(this.gcKumuAlleRohgewinnNetto);
+            this.gridBand38.Columns.Add(this.gcKumuAlleRohgewinnNetto_V);
+            this.gridBand38.Columns.Add(this.gcKumuAlleRohgewinnNetto_P);
+            this.gridBand38.MinWidth = 20;
+            this.gridBand38.Name = "gridBand38";
+            this.gridBand38.Width = 240;
+            // 
+            // gcKumuAlleRohgewinnNetto
+            // 
+            this.gcKumuAlleRohgewinnNetto.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRohgewinnNetto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRohgewinnNetto.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRohgewinnNetto.Caption = "%%Jahr%% <br>[€]";
+            this.gcKumuAlleRohgewinnNetto.CustomizationCaption = "%%Jahr%% Rohgewinn Netto [€]";
+            this.gcKumuAlleRohgewinnNetto.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRohgewinnNetto.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRohgewinnNetto.FieldName = "RohgewinnNetto";
+            this.gcKumuAlleRohgewinnNetto.Name = "gcKumuAlleRohgewinnNetto";
+            this.gcKumuAlleRohgewinnNetto.SummaryItem.DisplayFormat = "{0:c2}";
+            this.gcKumuAlleRohgewinnNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleRohgewinnNetto.Visible = true;
+            this.gcKumuAlleRohgewinnNetto.Width = 90;
+            // 
+            // gcKumuAlleRohgewinnNetto_V
+            // 
+            this.gcKumuAlleRohgewinnNetto_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRohgewinnNetto_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleRohgewinnNetto_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRohgewinnNetto_V.Caption = "%%VorJahr%%<br>[€]";
+            this.gcKumuAlleRohgewinnNetto_V.CustomizationCaption = "%%VorJahr%% Rohgewinn Netto [€]";
+            this.gcKumuAlleRohgewinnNetto_V.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRohgewinnNetto_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRohgewinnNetto_V.FieldName = "RohgewinnNetto_V";
+            this.gcKumuAlleRohgewinnNetto_V.Name = "gcKumuAlleRohgewinnNetto_V";
+            this.gcKumuAlleRohgewinnNetto_V.SummaryItem.DisplayFormat = "{0:c2}";
+            this.gcKumuAlleRohgewinnNetto_V.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleRohgewinnNetto_V.Visible = true;
+            this.gcKumuAlleRohgewinnNetto_V.Width = 90;
+            // 
+            // gcKumuAlleRohgewinnNetto_P
+            // 
+            this.gcKumuAlleRohgewinnNetto_P.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRohgewinnNetto_P.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleRohgewinnNetto_P.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRohgewinnNetto_P.Caption = "Änder- <br>ung [%]";
+            this.gcKumuAlleRohgewinnNetto_P.CustomizationCaption = "Veränderung in [%] Rohgewinn Netto";
+            this.gcKumuAlleRohgewinnNetto_P.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleRohgewinnNetto_P.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRohgewinnNetto_P.FieldName = "RohgewinnNetto_P";
+            this.gcKumuAlleRohgewinnNetto_P.Name = "gcKumuAlleRohgewinnNetto_P";
+            this.gcKumuAlleRohgewinnNetto_P.SummaryItem.DisplayFormat = "{0:N2} %";
+            this.gcKumuAlleRohgewinnNetto_P.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleRohgewinnNetto_P.SummaryItem.Tag = "400";
+            this.gcKumuAlleRohgewinnNetto_P.Visible = true;
+            this.gcKumuAlleRohgewinnNetto_P.Width = 60;
+            // 
+            // gridBand50
+            // 
+            this.gridBand50.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand50.AppearanceHeader.Options.UseFont = true;
+            this.gridBand50.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand50.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand50.Caption = "Sprechstundenbedarf Umsatz";
+            this.gridBand50.Columns.Add(this.gcKumuAlleUmsatzSpr);
+            this.gridBand50.Columns.Add(this.gcKumuAlleUmsatzSprAnteil);
+            this.gridBand50.Columns.Add(this.gcKumuAlleUmsatzSpr_V);
+            this.gridBand50.Columns.Add(this.gcKumuAlleUmsatzSpranteil_V);
+            this.gridBand50.Columns.Add(this.gcKumuAlleUmsatzSpr_P);
+            this.gridBand50.MinWidth = 20;
+            this.gridBand50.Name = "gridBand50";
+            this.gridBand50.Width = 400;
+            // 
+            // gcKumuAlleUmsatzSpr
+            // 
+            this.gcKumuAlleUmsatzSpr.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleUmsatzSpr.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleUmsatzSpr.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleUmsatzSpr.Caption = "%%Jahr%% <br> Umsatz [€]";
+            this.gcKumuAlleUmsatzSpr.CustomizationCaption = "%%Jahr%% Umsatz Spr.-St.-Bedarf [€]";
+            this.gcKumuAlleUmsatzSpr.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleUmsatzSpr.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleUmsatzSpr.FieldName = "UmsatzSpr";
+            this.gcKumuAlleUmsatzSpr.Name = "gcKumuAlleUmsatzSpr";
+            this.gcKumuAlleUmsatzSpr.SummaryItem.DisplayFormat = "{0:c2}";
+            this.gcKumuAlleUmsatzSpr.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleUmsatzSpr.Visible = true;
+            this.gcKumuAlleUmsatzSpr.Width = 100;
+            // 
+            // gcKumuAlleUmsatzSprAnteil
+            // 
+            this.gcKumuAlleUmsatzSprAnteil.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleUmsatzSprAnteil.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleUmsatzSprAnteil.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleUmsatzSprAnteil.Caption = "%%Jahr%% <br>Anteil [%]";
+            this.gcKumuAlleUmsatzSprAnteil.CustomizationCaption = "%%Jahr%% Umsatz Spr.-St.-Bedarf  Anteil [%]";
+            this.gcKumuAlleUmsatzSprAnteil.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleUmsatzSprAnteil.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleUmsatzSprAnteil.FieldName = "UmsatzSprAnteil";
+            this.gcKumuAlleUmsatzSprAnteil.Name = "gcKumuAlleUmsatzSprAnteil";
+            this.gcKumuAlleUmsatzSprAnteil.Visible = true;
+            this.gcKumuAlleUmsatzSprAnteil.Width = 70;
+            // 
+            // gcKumuAlleUmsatzSpr_V
+            // 
+            this.gcKumuAlleUmsatzSpr_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleUmsatzSpr_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleUmsatzSpr_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleUmsatzSpr_V.Caption = "%%VorJahr%% <br> Umsatz [€]";
+            this.gcKumuAlleUmsatzSpr_V.CustomizationCaption = "%%VorJahr%% Umsatz Spr.-St.-Bedarf [€]";
+            this.gcKumuAlleUmsatzSpr_V.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleUmsatzSpr_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleUmsatzSpr_V.FieldName = "UmsatzSpr_V";
+            this.gcKumuAlleUmsatzSpr_V.Name = "gcKumuAlleUmsatzSpr_V";
+            this.gcKumuAlleUmsatzSpr_V.SummaryItem.DisplayFormat = "{0:c2}";
+            this.gcKumuAlleUmsatzSpr_V.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleUmsatzSpr_V.Visible = true;
+            this.gcKumuAlleUmsatzSpr_V.Width = 100;
+            // 
+            // gcKumuAlleUmsatzSpranteil_V
+            // 
+            this.gcKumuAlleUmsatzSpranteil_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleUmsatzSpranteil_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gcKumuAlleUmsatzSpranteil_V.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleUmsatzSpranteil_V.Caption = "%%VorJahr%% <br>Anteil [%]";
+            this.gcKumuAlleUmsatzSpranteil_V.CustomizationCaption = "%%VorJahr%% Umsatz Spr.-St.-Bedarf  Anteil [%]";
+            this.gcKumuAlleUmsatzSpranteil_V.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleUmsatzSpranteil_V.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleUmsatzSpranteil_V.FieldName = "UmsatzSprAnteil_V";
+            this.gcKumuAlleUmsatzSpranteil_V.Name = "gcKumuAlleUmsatzSpranteil_V";
+            this.gcKumuAlleUmsatzSpranteil_V.Visible = true;
+            this.gcKumuAlleUmsatzSpranteil_V.Width = 70;
+            // 
+            // gcKumuAlleUmsatzSpr_P
+            // 
+            this.gcKumuAlleUmsatzSpr_P.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleUmsatzSpr_P.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleUmsatzSpr_P.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleUmsatzSpr_P.Caption = "Änder- <br>ung [%]";
+            this.gcKumuAlleUmsatzSpr_P.CustomizationCaption = "Veränderung in [%] Umsatz Spr.-St.-Bedarf";
+            this.gcKumuAlleUmsatzSpr_P.DisplayFormat.FormatString = "#,##0.00";
+            this.gcKumuAlleUmsatzSpr_P.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleUmsatzSpr_P.FieldName = "UmsatzSpr_P";
+            this.gcKumuAlleUmsatzSpr_P.Name = "gcKumuAlleUmsatzSpr_P";
+            this.gcKumuAlleUmsatzSpr_P.SummaryItem.DisplayFormat = "{0:N2} [%]";
+            this.gcKumuAlleUmsatzSpr_P.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.gcKumuAlleUmsatzSpr_P.SummaryItem.Tag = "700";
+            this.gcKumuAlleUmsatzSpr_P.Visible = true;
+            this.gcKumuAlleUmsatzSpr_P.Width = 60;
+            // 
+            // gridBand51
+            // 
+            this.gridBand51.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand51.AppearanceHeader.Options.UseFont = true;
+            this.gridBand51.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand51.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand51.Caption = "Sprechstundenbedarf Rezeptanzahl";
+            this.gridBand51.Columns.Add(this.gcKumuAlleRezeptanzahlSpr);
+            this.gridBand51.Columns.Add(this.gcKumuAlleRezeptanzahlSpr_V);
+            this.gridBand51.Columns.Add(this.gcKumuAlleRezeptanzahlSpr_P);
+            this.gridBand51.MinWidth = 20;
+            this.gridBand51.Name = "gridBand51";
+            this.gridBand51.Visible = false;
+            this.gridBand51.Width = 210;
+            // 
+            // gcKumuAlleRezeptanzahlSpr
+            // 
+            this.gcKumuAlleRezeptanzahlSpr.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahlSpr.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcKumuAlleRezeptanzahlSpr.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gcKumuAlleRezeptanzahlSpr.Caption = "%%Jahr%% ";
+            this.gcKumuAlleRezeptanzahlSpr.CustomizationCaption = "%%Jahr%% Rezeptanzahl Spr.-St.-Bedarf";
+            this.gcKumuAlleRezeptanzahlSpr.DisplayFormat.FormatString = "#,##0";
+            this.gcKumuAlleRezeptanzahlSpr.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gcKumuAlleRezeptanzahlSpr.FieldName = "RezeptanzahlSpr";
+            this.gcKumuAlleRezeptanzahlSpr.Name = "gcKumuAlleRezeptanzahlSpr";
+            this.gcKumuAlleRezeptanzahlSpr.SummaryItem.DisplayFormat = "{0:N0}";
+            this.gcKumuAlleRezeptanzahlSpr.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuAlleRezeptanzahlSpr.Visible = true;
+            // 
+            // gcKumuAlleRezeptanzahlSpr_V
+            // 
+            this.gcKumuAlleRezeptanzahlSpr_V.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcKumuAlleRezeptanzahlSpr_V.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer {
+    public interface FormIF {
+
+        void ShowFormAgain(bool isRefreshDataTable);
+    }
+}

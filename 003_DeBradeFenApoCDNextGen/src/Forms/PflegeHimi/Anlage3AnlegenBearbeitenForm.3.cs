@@ -1,0 +1,608 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlTypes;
+using System.Drawing;
+using DevExpress.XtraEditors;
+using De.BradeFen.CommonLib;
+using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.ApoCDGUILib.Objects;
+
+namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
+{
+  public partial class Anlage3AnlegenBearbeitenForm : XtraForm
+  {
+    /// <summary>
+    /// Copies the approved quantities of the chosen application into the delivery fields. A PG 51
+    /// position fills only edMenge12. The break there ends the whole scan, so later positions are
+    /// never applied.
+    /// </summary>
+    public void SetGenehmigteMengenIntoGelieferteMengenForAnlage3AusAntrag(int antragNr, int lfdNr, bool isPG51)
+    {
+      // Becomes true once at least one position carries an approved quantity. If it stays false,
+      // the notice at the end is shown.
+      bool isNachricht = false;
+      HIMIAntragPos[] hIMIAntragPosArray = HIMIAntragPos.getHIMIAntragPosForAntragNrAndPG(antragNr, lfdNr, isPG51);
+      foreach (HIMIAntragPos hIMIAntragPos in hIMIAntragPosArray)
+      {
+        if (hIMIAntragPos.IsPG51)
+        {
+          if (hIMIAntragPos.AnzahlErteilt > 0)
+          {
+            this.edMenge12.Text = hIMIAntragPos.AnzahlErteilt.ToString();
+            isNachricht = true;
+            break;
+          }
+        }
+        else
+        {
+          // Matches PG 54 positions to rows by trimmed article number. The break below leaves only
+          // this row loop, so the remaining positions are still processed.
+          for (int i = 0; i < MAX_ANZAHL_PG_ARTIKEL; i++)
+          {
+            if (arArtikelNr[i] != hIMIAntragPos.ArtikelNr.Trim())
+              continue;
+            (tablePanelPG54.Controls["edAnzahlGenehmigt" + i.ToString()] as ComboBoxEdit).Text = hIMIAntragPos.AnzahlErteilt.ToString();
+            ComboBoxEdit mengenComboBoxEdit = (tablePanelPG54.Controls["edMenge" + i.ToString()] as ComboBoxEdit);
+            // The requested quantity is the default. An approved quantity above zero replaces it.
+            mengenComboBoxEdit.Text = hIMIAntragPos.Anzahl.ToString();
+            if (hIMIAntragPos.AnzahlErteilt > 0)
+            {
+              mengenComboBoxEdit.Text = hIMIAntragPos.AnzahlErteilt.ToString();
+              isNachricht = true;
+              break;
+            }
+          }
+        }
+      }
+      // Recomputes the dependent values once, after all fields are set, instead of once per
+      // position.
+      RefreshValues();
+      if (!isNachricht)
+        InfoMessageBox.ShowBox((IWin32Window) null, "Im ausgewähtlen Antrag ist KEIN Artikel als genehmigt eingetragen, obwohl das Genehmigungsdatum gesetzt ist!\n\nAufgrund dessen konnten KEINE Artikel zur Belieferung übernommen werden.", "Hinweis");
+    }
+
+    private void SetKundenInformationenImUI(bool isSetKundenanschrift)
+    {
+      // Falls back to the contact person's name when the customer's own name is empty.
+      this.teVorname.Text = string.IsNullOrEmpty(this.kunde.Vorname) ? (string.IsNullOrEmpty(this.kunde.AnspVorname) ? "" : this.kunde.AnspVorname) : this.kunde.Vorname;
+      this.teNachname.Text = string.IsNullOrEmpty(this.kunde.Nachname) ? (string.IsNullOrEmpty(this.kunde.AnspNachname) ? "" : this.kunde.AnspNachname) : this.kunde.Nachname;
+      if (!isSetKundenanschrift)
+        return;
+      // Each part carries its own separator only when present, for example "Hauptstr. 1, 12345 Ort
+      // ". The result keeps a trailing space when Ort is set.
+      this.teKundenAnschrift.Text = (string.IsNullOrEmpty(this.kunde.Strasse) ? "" : this.kunde.Strasse + ", ") + (string.IsNullOrEmpty(this.kunde.Plz) ? "" : this.kunde.Plz + " ") + (string.IsNullOrEmpty(this.kunde.Ort) ? "" : this.kunde.Ort + " ");
+    }
+
+    private bool IsTypeAnlage3()
+    {
+      // The month is compared as a JJMM number, so 2506 means June 2025 or later. The Anlage 2
+      // check below uses the same threshold.
+      return this.GetAusgewaehltenVersorgungsMonatAsJJMM() >= 2506 && this.formType == 1;
+    }
+
+    private bool IsTypeAntragAnlage2()
+    {
+      return this.GetAusgewaehltenVersorgungsMonatAsJJMM() >= 2506 && this.formType == 0;
+    }
+
+    private void SetFensterTitel()
+    {
+      Log.getInstance().info((object) this, string.Format("Versorgungsmonat: {0}.", (object) this.GetAusgewaehltenVersorgungsMonatAsJJMM()));
+      if (this.formType == 0)
+      {
+        // Applications for months before the June 2025 cutoff are titled Anlage 4, later ones
+        // Anlage 2. Declarations switch from Anlage 2 to Anlage 3 at the same date.
+        string str = this.GetAusgewaehltenVersorgungsMonatFormGUI() < Constants.DATETIME_01_06_2025 ? "4" : "2";
+        this.Text = "Genehmigungsantrag auf Kostenübernahme zur Pflegehilfsmittelversorgung (Anlage " + str + ")";
+      }
+      else
+        this.Text = this.GetAusgewaehltenVersorgungsMonatFormGUI() < Constants.DATETIME_01_06_2025 ? "Erklärung zum Erhalt eines Pflegehilfsmittels (Anlage 2)" : "Erklärung zum Erhalt eines Pflegehilfsmittels (Anlage 3)";
+    }
+
+    private void SetAnzahlGrundeinheitToUIForAnlage2()
+    {
+      for (int index = 0; index < this.arAnzahlGrundeinheitVorgabeFuerAnlage2.Length; ++index)
+        this.arAnzahlGrundmengeAnlage3[index] = this.arAnzahlGrundeinheitVorgabeFuerAnlage2[index];
+    }
+
+    /// <summary>
+    /// Returns "street, zip city, phone" for the pharmacy IK, or "" when the IK is 0 or nothing
+    /// usable is found. The extra data record is tried first, then the most recent master record.
+    /// </summary>
+    private string GetApoAnschriftForApoIK(int apoIK)
+    {
+      // Until the basic data is loaded, only type 2 forms may look up the address.
+      if (apoIK == 0 || !this.isBasicDataLoaded && this.GetTypOfAnlage() != 2)
+        return "";
+      try
+      {
+        // Switches the configured IK before reading, so the configuration values below refer to
+        // this pharmacy.
+        if (apoIK != ApoKonfig.getApoIK())
+          ApoKonfig.initialisiereApoIK(apoIK);
+        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, (byte) 0);
+        if (apothekenForApoIkDatTyp != null)
+        {
+          // The phone number comes from the extra data, else from the configuration. If neither
+          // has one, the address edit dialog is opened.
+          if (string.IsNullOrEmpty(apothekenForApoIkDatTyp.Telefon) || string.IsNullOrWhiteSpace(apothekenForApoIkDatTyp.Telefon))
+          {
+            if (string.IsNullOrEmpty(ApoKonfig.p105ApothekenTelefonnummer))
+              this.ApothekenAdresseBearbeiten();
+            else
+              this.telefonNrDerApotheke = ApoKonfig.p105ApothekenTelefonnummer;
+          }
+          else
+            this.telefonNrDerApotheke = apothekenForApoIkDatTyp.Telefon;
+          // With every part empty the string is ",, ", 3 characters long, so the length check
+          // above 3 rejects an address made only of separators.
+          string str = (apothekenForApoIkDatTyp.Strasse + ", " + apothekenForApoIkDatTyp.PLZ + " " + apothekenForApoIkDatTyp.Ort).Trim() + ", " + this.telefonNrDerApotheke.Trim();
+          if (str.Length > 3)
+            return str;
+        }
+        Apotheke forApoIk = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
+        if (forApoIk != null)
+        {
+          // With no phone number configured, the user is asked for one. On OK it is saved to the
+          // configuration, so the prompt appears only until a number is stored.
+          if (string.IsNullOrEmpty(ApoKonfig.p105ApothekenTelefonnummer))
+          {
+            ApothekenTelefonNrErfassungForm telefonNrErfassungForm = null;
+            try
+            {
+              telefonNrErfassungForm = new ApothekenTelefonNrErfassungForm(this.telefonNrDerApotheke, apoIK);
+              if (((Form) telefonNrErfassungForm).ShowDialog((IWin32Window) this) == DialogResult.OK)
+              {
+                this.telefonNrDerApotheke = telefonNrErfassungForm.TelefonNr;
+                ApoKonfig.p105ApothekenTelefonnummer = telefonNrErfassungForm.TelefonNr;
+                ApoKonfig.save("p105ApothekenTelefonnummer");
+              }
+            }
+            catch (Exception ex)
+            {
+              Log.getInstance().error((object) this, string.Format("Es ist ein Fehler beim Speichern der Apotheken Telefonnummer für das Apo-IK: {0} aufgetreten!", (object) apoIK), ex);
+            }
+            finally
+            {
+              // Disposed even when showing the dialog or saving fails.
+              telefonNrErfassungForm?.Dispose();
+            }
+          }
+          // The same 3-character rule applies as for the extra data record.
+          string str = (forApoIk.Strasse + ", " + forApoIk.Plz + " " + forApoIk.Ort).Trim() + ", " + ApoKonfig.p105ApothekenTelefonnummer.Trim();
+          if (str.Length > 3)
+            return str;
+        }
+      }
+      catch (Exception ex)
+      {
+        Log.getInstance().info((object) this, "Fehler beim Ermitteln der Apothekenadresse.", ex);
+      }
+      return "";
+    }
+
+    /// <summary>
+    /// True when either source has at least one of street, zip or city. The extra data record
+    /// decides alone when it exists, even if it is empty.
+    /// </summary>
+    private bool IsApoAnschriftForApoIKAvaiable(int apoIK)
+    {
+      if (apoIK == 0)
+        return false;
+      try
+      {
+        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, (byte) 0);
+        if (apothekenForApoIkDatTyp != null)
+          return !string.IsNullOrEmpty(apothekenForApoIkDatTyp.Strasse) || !string.IsNullOrEmpty(apothekenForApoIkDatTyp.PLZ) || !string.IsNullOrEmpty(apothekenForApoIkDatTyp.Ort);
+        Apotheke forApoIk = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
+        if (forApoIk != null)
+          return !string.IsNullOrEmpty(forApoIk.Strasse) || !string.IsNullOrEmpty(forApoIk.Plz) || !string.IsNullOrEmpty(forApoIk.Ort);
+      }
+      catch (Exception ex)
+      {
+        Log.getInstance().info((object) this, "Fehler beim Ermitteln der Apothekenadresse.", ex);
+      }
+      return false;
+    }
+
+    public void ShowMeldungPG51undPG54Separat()
+    {
+    }
+
+    public void ShowMeldungPG51AbrechnungNichtMoeglich()
+    {
+      InfoMessageBox.ShowBox((IWin32Window) this, "PG 51 wird bei der Krankenkasse nach §302 abgerechnet.\nDie Felder sind aus diesem Grund zur Eingabe in der Anlage 3 (§105) gesperrt.\nReichen Sie bitte die Genehmigung zusammen mit Ihrer Rechnung für PG 51 bei DORDADEX/AVN ein.", "Hinweis", "OK");
+    }
+
+    /// <summary>
+    /// An insurer IK that is not found is shown in red with a notice, and its address is cleared.
+    /// </summary>
+    private void setKassenDaten(int pflKassenIK, string pflVersNr)
+    {
+      Kassen forKassenIk = Kassen.getKasseForKassenIKCached(pflKassenIK);
+      this.teKassenIK.Text = pflKassenIK.ToString();
+      this.teVersNr.Text = pflVersNr;
+      if (forKassenIk == null)
+      {
+        this.teKassenname.BackColor = Color.Red;
+        this.teKassenname.Text = "Krankenkasse ist nicht angelegt";
+        this.teKassenAnschrift.Text = "";
+      }
+      else
+      {
+        this.teKassenname.BackColor = Color.White;
+        this.teKassenname.Text = forKassenIk.KassenName;
+        // The comma before the phone number is added only when a phone number exists.
+        this.teKassenAnschrift.Text = forKassenIk.Strasse + ", " + forKassenIk.Plz + " " + forKassenIk.Ort + (string.IsNullOrEmpty(forKassenIk.Telefon) ? "" : ", ") + forKassenIk.Telefon;
+      }
+    }
+
+    /// <summary>
+    /// Shared change handler. It revalidates the whole form and enables Save only when every check
+    /// passes. Each failing check colours its field red. The checks run in order, and each one runs
+    /// only while isValid is still true.
+    /// </summary>
+    private void ChangeForAll(object sender, EventArgs e)
+    {
+      // Nothing is validated during setup or in mode 3.
+      if (this.isSetup || this.modus == 3)
+        return;
+      this.isValueChanged = true;
+      if (this.modus != 3)
+      {
+        // For insurers listed in KassenPG_einzelnDIC, PG 51 and PG 54 may not share one form. The
+        // colouring and the message apply only when one of the two boxes triggered the change.
+        if (this.ceIsAntragPG51.Checked && this.ceIsAntragPG54.Checked && PflVersichertenNr.KassenPG_einzelnDIC.ContainsKey(Convert.ToInt32(this.teKassenIK.Text)))
+        {
+          if (sender == this.ceIsAntragPG51 || sender == this.ceIsAntragPG54)
+          {
+            this.ceIsAntragPG51.BackColor = Color.Red;
+            this.ceIsAntragPG54.BackColor = Color.Red;
+            this.ShowMeldungPG51undPG54Separat();
+          }
+          this.isValid = false;
+        }
+        else
+        {
+          if (sender == this.ceIsAntragPG51 || sender == this.ceIsAntragPG54)
+          {
+            if (this.ceIsAntragPG51.BackColor != Color.Transparent)
+              this.ceIsAntragPG51.BackColor = Color.Transparent;
+            if (this.ceIsAntragPG54.BackColor != Color.Transparent)
+              this.ceIsAntragPG54.BackColor = Color.Transparent;
+          }
+          this.isValid = true;
+        }
+        // Also invalid if any PG 51 article number field is not white, meaning it is flagged
+        // elsewhere.
+        this.isValid = this.isValid && (this.ceIsAntragPG51.Checked || this.ceIsAntragPG54.Checked) && (this.edArtNrPG51St1.BackColor == Color.White && this.edArtNrPG51St2.BackColor == Color.White && this.edArtNrPG51St3.BackColor == Color.White);
+        // PG 54 needs at least one position with a quantity above zero. That is the requested
+        // quantity on applications and the delivered quantity on declarations.
+        if (this.isValid && this.ceIsAntragPG54.Checked)
+        {
+          this.isValid = false;
+          for (int index = 0; index < MAX_ANZAHL_PG_ARTIKEL; ++index)
+          {
+            if (this.formType == 0)
+            {
+              if (this.arAnzahlAntrag[index] > 0)
+              {
+                this.isValid = true;
+                break;
+              }
+            }
+            else if (this.arMengen[index] > 0)
+            {
+              this.isValid = true;
+              break;
+            }
+          }
+          if (!this.isValid)
+          {
+            if (this.formType == 0)
+              this.lbBeantragt.BackColor = Color.Red;
+            else
+            {
+              if (this.ceIsAntragPG51.Checked)
+                this.isValid = this.arMengen[MAX_ANZAHL_PG_ARTIKEL] > 0;
+              if (!this.isValid)
+                this.labGeliefert.BackColor = Color.Red;
+            }
+          }
+        }
+        if (this.isValid || !this.ceIsAntragPG54.Checked)
+        {
+          if (this.lbBeantragt.BackColor == Color.Red)
+            this.lbBeantragt.BackColor = Color.Transparent;
+          if (this.labGeliefert.BackColor == Color.Red)
+            this.labGeliefert.BackColor = Color.Transparent;
+        }
+
+        if (this.isValid && this.ceIsAntragPG51.Checked)
+        {
+          // Throws if either PG 51 combo holds a non-number.
+          int int32_1 = Convert.ToInt32(this.edAnzahlAntrag12.EditValue.ToString());
+          int int32_2 = Convert.ToInt32(this.edAnzahlGenehmigt12.EditValue.ToString());
+          if (this.formType == 0)
+          {
+            if (int32_1 + int32_2 == 0)
+            {
+              this.edAnzahlAntrag12.BackColor = Color.Red;
+              this.isValid = false;
+            }
+          }
+          else if (int32_1 + int32_2 + this.arMengen[MAX_ANZAHL_PG_ARTIKEL] == 0)
+          {
+            this.edMenge12.BackColor = Color.Red;
+            this.isValid = false;
+          }
+        }
+        if (this.isValid || !this.ceIsAntragPG51.Checked)
+        {
+          if (this.edAnzahlAntrag12.BackColor != Color.White)
+            this.edAnzahlAntrag12.BackColor = Color.White;
+          if (this.edMenge12.BackColor != Color.White)
+            this.edMenge12.BackColor = Color.White;
+        }
+
+        // Applications require an application date. Declarations skip this check.
+        if (this.isValid && this.formType == 0 && this.deAntragDatum.DateTime == System.DateTime.MinValue)
+        {
+          this.deAntragDatum.BackColor = Color.Red;
+          this.isValid = false;
+        }
+        else if (this.deAntragDatum.BackColor != Color.White)
+          this.deAntragDatum.BackColor = Color.White;
+
+        // Without an approval date, no approved quantity may be entered. The loop runs through
+        // MAX_ANZAHL_PG_ARTIKEL inclusive, so the PG 51 field in panelPG51 is checked too. From
+        // June 2025 on, declarations are exempt.
+        if (this.isValid && this.deGenehmigtAm.DateTime == System.DateTime.MinValue)
+        {
+          for (int index = 0; index <= MAX_ANZAHL_PG_ARTIKEL; ++index)
+          {
+            TableLayoutPanel layoutPanel = this.tablePanelPG54;
+            if (index == MAX_ANZAHL_PG_ARTIKEL)
+              layoutPanel = this.panelPG51;
+            if (Convert.ToInt32((layoutPanel.Controls["edAnzahlGenehmigt" + index.ToString()] as ComboBoxEdit).EditValue.ToString()) > 0 && !this.IsTypeAnlage3())
+            {
+              this.deGenehmigtAm.BackColor = Color.Red;
+              this.isValid = false;
+              break;
+            }
+          }
+          if (this.isValid && this.deGenehmigtAm.BackColor != Color.White)
+            this.deGenehmigtAm.BackColor = Color.White;
+        }
+        else if (this.deGenehmigtAm.BackColor != Color.White)
+          this.deGenehmigtAm.BackColor = Color.White;
+
+        // flag keeps the next check from clearing the red colour set by this one.
+        bool flag = true;
+        // An end date without a start date is invalid.
+        if (this.isValid && this.deGenehmigtAm.DateTime == System.DateTime.MinValue && this.deGenehmigtBis.EditValue != null && (SqlDateTime) this.deGenehmigtBis.DateTime != SqlDateTime.MinValue)
+        {
+          this.deGenehmigtBis.BackColor = Color.Red;
+          this.isValid = false;
+          flag = false;
+        }
+        else if (this.deGenehmigtBis.BackColor != Color.White)
+          this.deGenehmigtBis.BackColor = Color.White;
+
+        // The end date may not lie before the approval date.
+        if (this.isValid && this.deGenehmigtAm.DateTime > System.DateTime.MinValue && (this.deGenehmigtBis.EditValue != null && this.deGenehmigtBis.DateTime < this.deGenehmigtAm.DateTime))
+        {
+          this.deGenehmigtBis.BackColor = Color.Red;
+          this.isValid = false;
+        }
+        else if (flag && this.deGenehmigtBis.BackColor != Color.White)
+          this.deGenehmigtBis.BackColor = Color.White;
+
+        // Declarations require a delivery date.
+        if (this.isValid && this.formType == 1 && this.deAbgabedatum.DateTime == System.DateTime.MinValue)
+        {
+          this.deAbgabedatum.BackColor = Color.Red;
+          this.isValid = false;
+        }
+        else if (this.deAbgabedatum.BackColor != Color.White)
+          this.deAbgabedatum.BackColor = Color.White;
+      }
+      if (this.btnSave.Enabled != this.isValid)
+        this.btnSave.Enabled = this.isValid;
+    }
+
+    /// <summary>
+    /// Asks for the approval code and date. This runs only for type 3 forms outside setup, and only
+    /// when at least one of PG 51 or PG 54 is selected.
+    /// </summary>
+    private void ShowGenehmigungskennzeichenForm()
+    {
+      if (this.isSetup)
+        return;
+      if (this.GetTypOfAnlage() != 3)
+        return;
+      if (!this.ceIsAntragPG51.Checked && !this.ceIsAntragPG54.Checked)
+        return;
+      string genehmigungskennzeichen = this.teGenehmigungskennzeichen.Text;
+      DateTime dateTime = this.deGenehmigtAm.DateTime;
+      // Empty values may be prefilled from stored applications for the insured number. Values
+      // already entered are kept. Dates at or before 1 Jan 1753, the SQL minimum, count as unset.
+      if (Konfiguration.isDetermineGenehmigungsinfosFromDb)
+      {
+        string Genehmigungskennzeichen = "";
+        DateTime Genehmigungsdatum = System.DateTime.MinValue;
+        HIMIAntragKopf.IsAnlage3GenehmigungskennzeichenOrGenehmigtAmExisting(this.teVersNr.Text, this.ceIsAntragPG54.Checked, ref Genehmigungskennzeichen, ref Genehmigungsdatum);
+        if (string.IsNullOrWhiteSpace(genehmigungskennzeichen))
+          genehmigungskennzeichen = Genehmigungskennzeichen;
+        if (dateTime <= Constants.DATETIME_01_01_1753)
+          dateTime = Genehmigungsdatum;
+      }
+      using (GenehnmigungskennzeichenForm kennzeichenForm = new GenehnmigungskennzeichenForm(genehmigungskennzeichen, dateTime, this.ceIsAntragPG54.Checked))
+      {
+        DialogResult dialogResult = kennzeichenForm.ShowDialog((IWin32Window) this);
+        // The form fields change only when the dialog is confirmed with OK.
+        if (dialogResult == DialogResult.OK)
+        {
+          this.teGenehmigungskennzeichen.Text = kennzeichenForm.Genehmigungskennzeichen;
+          this.deGenehmigtAm.DateTime = kennzeichenForm.Genehmigungsdatum;
+        }
+      }
+    }
+
+    /// <summary>
+    /// The delivery date sets the supply month and year. Then articles are shown or hidden, and the
+    /// title is set.
+    /// </summary>
+    private void EdAbgabedatum_DateTimeChanged(object sender, EventArgs e)
+    {
+      if (this.isSetup)
+        return;
+      // The flag is set only while the month and year fields are updated, so their handlers can
+      // tell this change came from the delivery date.
+      this.isFromEdAbgabedatum = true;
+      DateTime dateTime = this.deAbgabedatum.DateTime;
+      this.edVersorgungsMonat.EditValue = (object) dateTime.Month;
+      this.edVersorgungsJahr.EditValue = (object) dateTime.Year;
+      this.Anlage2ArtikelEinAusblenden();
+      this.isFromEdAbgabedatum = false;
+      this.SetFensterTitel();
+    }
+
+    /// <summary>
+    /// Index MAX_ANZAHL_PG_ARTIKEL reads the PG 51 field. Unreadable or non-numeric values count as
+    /// 0.
+    /// </summary>
+    private double getAnzahlGenehmigtForPositionX(int nr)
+    {
+      try
+      {
+        if (nr == MAX_ANZAHL_PG_ARTIKEL)
+          return (double) Convert.ToInt32(this.edAnzahlGenehmigt12.EditValue.ToString());
+        return (double) Convert.ToInt32((this.tablePanelPG54.Controls["edAnzahlGenehmigt" + nr.ToString()] as ComboBoxEdit).EditValue.ToString());
+      }
+      catch
+      {
+        return 0.0;
+      }
+    }
+
+    private double getMengeForPositionX(int nr)
+    {
+      try
+      {
+        if (nr == MAX_ANZAHL_PG_ARTIKEL)
+          return (double) Convert.ToInt32(this.edMenge12.EditValue.ToString());
+        return (double) Convert.ToInt32((this.tablePanelPG54.Controls["edMenge" + nr.ToString()] as ComboBoxEdit).EditValue.ToString());
+      }
+      catch
+      {
+        return 0.0;
+      }
+    }
+
+    /// <summary>
+    /// Goods value of all PG 54 rows before the aid halving.
+    /// </summary>
+    private double GetWarenwertPG54()
+    {
+      double num = 0.0;
+      for (int nr = 0; nr < MAX_ANZAHL_PG_ARTIKEL; ++nr)
+        num += this.getPreisForPositionX(nr, false);
+      return num;
+    }
+
+    private double getPreisForPositionX(int nr)
+    {
+      return this.getPreisForPositionX(nr, true);
+    }
+
+    /// <summary>
+    /// Also stores the parsed quantity into arAnzahlAntrag or arMengen, so computing a price
+    /// updates the arrays the validation reads. Any parse error yields 0.
+    /// </summary>
+    private double getPreisForPositionX(int nr, bool isBeihilfeBeruecksichtigen)
+    {
+      double num1 = 0.0;
+      double num2;
+      SpinEdit spinEdit = (this.tablePanelPG54.Controls["edPreisBrutto" + nr.ToString()] as SpinEdit);
+      try
+      {
+        if (!string.IsNullOrEmpty(spinEdit.EditValue.ToString().Trim()))
+          num1 = double.Parse(spinEdit.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
+      }
+      catch
+      {
+        return 0.0;
+      }
+      try
+      {
+        if (this.formType == 0)
+        {
+          ComboBoxEdit comboBoxEdit = (this.tablePanelPG54.Controls["edAnzahlAntrag" + nr.ToString()] as ComboBoxEdit);
+          this.arAnzahlAntrag[nr] = Convert.ToInt32(comboBoxEdit.EditValue.ToString());
+          // Applications price by the delivery date, or by the selected supply month when no
+          // delivery date is set.
+          num2 = this.pflegeUtils.GetGesamtPreisForPosition(this.arAnzahlAntrag[nr], num1, this.arAnzahlGrundmengeAnlage3[nr], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAntragAnlage2(), this.deAbgabedatum.DateTime <= System.DateTime.MinValue ? this.GetAusgewaehltenVersorgungsMonatFormGUI() : this.deAbgabedatum.DateTime);
+        }
+        else
+        {
+          ComboBoxEdit comboBoxEdit = (this.tablePanelPG54.Controls["edMenge" + nr.ToString()] as ComboBoxEdit);
+          this.arMengen[nr] = Convert.ToInt32(comboBoxEdit.EditValue.ToString());
+          num2 = this.pflegeUtils.GetGesamtPreisForPosition(this.arMengen[nr], num1, this.arAnzahlGrundmengeAnlage3[nr], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAnlage3(), this.deAbgabedatum.DateTime);
+        }
+        // Aid-entitled customers pay half, rounded down to cents, for example 25.99 becomes 12.99.
+        if (this.ceIsBeihilfeberechtigt.Checked & isBeihilfeBeruecksichtigen)
+          num2 = Tools.roundDown(num2 / 2.0, 2);
+      }
+      catch
+      {
+        return 0.0;
+      }
+      return num2;
+    }
+
+    private double getPreisPG51()
+    {
+      double num1 = 0.0;
+      if (!string.IsNullOrEmpty(this.edPreisBrutto12.EditValue.ToString()))
+        num1 = double.Parse(this.edPreisBrutto12.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
+      // warenwertPG51 keeps the full value before halving. On a parse error it stays the raw unit
+      // price.
+      this.warenwertPG51 = num1;
+      try
+      {
+        double num2;
+        if (this.formType == 0)
+        {
+          this.arAnzahlAntrag[MAX_ANZAHL_PG_ARTIKEL] = Convert.ToInt32(this.edAnzahlAntrag12.EditValue.ToString());
+          this.warenwertPG51 = this.pflegeUtils.GetGesamtPreisForPosition(this.arAnzahlAntrag[MAX_ANZAHL_PG_ARTIKEL], num1, this.arAnzahlGrundmengeAnlage3[MAX_ANZAHL_PG_ARTIKEL], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAntragAnlage2(), this.deAbgabedatum.DateTime <= System.DateTime.MinValue ? this.GetAusgewaehltenVersorgungsMonatFormGUI() : this.deAbgabedatum.DateTime);
+          num2 = this.warenwertPG51;
+        }
+        else
+        {
+          this.arMengen[MAX_ANZAHL_PG_ARTIKEL] = Convert.ToInt32(this.edMenge12.EditValue.ToString());
+          this.warenwertPG51 = this.pflegeUtils.GetGesamtPreisForPosition(this.arMengen[MAX_ANZAHL_PG_ARTIKEL], num1, this.arAnzahlGrundmengeAnlage3[MAX_ANZAHL_PG_ARTIKEL], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAnlage3(), this.deAbgabedatum.DateTime);
+          num2 = this.warenwertPG51;
+        }
+        if (this.ceIsBeihilfeberechtigt.Checked)
+          num2 = Tools.roundDown(num2 / 2.0, 2);
+        return num2;
+      }
+      catch
+      {
+        return 0.0;
+      }
+    }
+
+    /// <summary>
+    /// Sum of the PG 54 rows after the aid halving.
+    /// </summary>
+    private double GetZwischenSummePG54()
+    {
+      double num = 0.0;
+      for (int nr = 0; nr < MAX_ANZAHL_PG_ARTIKEL; ++nr)
+        num += this.getPreisForPositionX(nr);
+      return num;
+    }
+  }
+}

@@ -1,0 +1,9 @@
+namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung {
+
+    public interface ERezeptDatensicherungIF {
+
+        void StarteDaemonForTA7Datensicherungsabruf();
+
+        void ShowBestellformularERezeptDatensicherung();
+    }
+}

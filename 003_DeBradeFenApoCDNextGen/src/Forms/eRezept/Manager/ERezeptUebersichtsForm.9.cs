@@ -1,0 +1,622 @@
+using De.BradeFen.CommonLib.Objects.ERezept;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
+{
+    public partial class ERezeptUebersichtsForm : XtraForm, MetaDataIF
+    {
+  /// <summary>
+  /// Restoring a saved layout keeps the grid's own columns; whole rows are tinted where
+  /// RowFormatIdTitelArt equals "0".
+  /// </summary>
+  private void InitializeComponentPart6() {
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ERezeptUebersichtsForm));
+			this.viewDetail.Appearance.GroupRow.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(193)))), ((int)(((byte)(216)))), ((int)(((byte)(247)))));
+			this.viewDetail.Appearance.GroupRow.ForeColor = System.Drawing.Color.Black;
+			this.viewDetail.Appearance.GroupRow.Options.UseBackColor = true;
+			this.viewDetail.Appearance.GroupRow.Options.UseBorderColor = true;
+			this.viewDetail.Appearance.GroupRow.Options.UseFont = true;
+			this.viewDetail.Appearance.GroupRow.Options.UseForeColor = true;
+			this.viewDetail.Appearance.HeaderPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(236)))), ((int)(((byte)(254)))));
+			this.viewDetail.Appearance.HeaderPanel.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(171)))), ((int)(((byte)(228)))));
+			this.viewDetail.Appearance.HeaderPanel.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(236)))), ((int)(((byte)(254)))));
+			this.viewDetail.Appearance.HeaderPanel.ForeColor = System.Drawing.Color.Black;
+			this.viewDetail.Appearance.HeaderPanel.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			this.viewDetail.Appearance.HeaderPanel.Options.UseBackColor = true;
+			this.viewDetail.Appearance.HeaderPanel.Options.UseBorderColor = true;
+			this.viewDetail.Appearance.HeaderPanel.Options.UseForeColor = true;
+			this.viewDetail.Appearance.HideSelectionRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(106)))), ((int)(((byte)(153)))), ((int)(((byte)(228)))));
+			this.viewDetail.Appearance.HideSelectionRow.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(224)))), ((int)(((byte)(251)))));
+			this.viewDetail.Appearance.HideSelectionRow.Options.UseBackColor = true;
+			this.viewDetail.Appearance.HideSelectionRow.Options.UseForeColor = true;
+			this.viewDetail.Appearance.HorzLine.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(99)))), ((int)(((byte)(127)))), ((int)(((byte)(196)))));
+			this.viewDetail.Appearance.HorzLine.Options.UseBackColor = true;
+			this.viewDetail.Appearance.OddRow.BackColor = System.Drawing.Color.White;
+			this.viewDetail.Appearance.OddRow.ForeColor = System.Drawing.Color.Black;
+			this.viewDetail.Appearance.OddRow.Options.UseBackColor = true;
+			this.viewDetail.Appearance.OddRow.Options.UseForeColor = true;
+			this.viewDetail.Appearance.Preview.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(252)))), ((int)(((byte)(255)))));
+			this.viewDetail.Appearance.Preview.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(129)))), ((int)(((byte)(185)))));
+			this.viewDetail.Appearance.Preview.Options.UseBackColor = true;
+			this.viewDetail.Appearance.Preview.Options.UseForeColor = true;
+			this.viewDetail.Appearance.Row.BackColor = System.Drawing.Color.White;
+			this.viewDetail.Appearance.Row.ForeColor = System.Drawing.Color.Black;
+			this.viewDetail.Appearance.Row.Options.UseBackColor = true;
+			this.viewDetail.Appearance.Row.Options.UseForeColor = true;
+			this.viewDetail.Appearance.RowSeparator.BackColor = System.Drawing.Color.White;
+			this.viewDetail.Appearance.RowSeparator.Options.UseBackColor = true;
+			this.viewDetail.Appearance.SelectedRow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(126)))), ((int)(((byte)(217)))));
+			this.viewDetail.Appearance.SelectedRow.ForeColor = System.Drawing.Color.White;
+			this.viewDetail.Appearance.SelectedRow.Options.UseBackColor = true;
+			this.viewDetail.Appearance.SelectedRow.Options.UseForeColor = true;
+			this.viewDetail.Appearance.VertLine.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(99)))), ((int)(((byte)(127)))), ((int)(((byte)(196)))));
+			this.viewDetail.Appearance.VertLine.Options.UseBackColor = true;
+			this.viewDetail.ColumnPanelRowHeight = 40;
+			this.viewDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.colERezeptId,
+			this.colZustandtextPos,
+			this.colStatustextPos,
+			this.colAuge,
+			this.gcERezeptHistorie,
+			this.colStelle,
+			this.colPZNDetail,
+			this.colPackungenDetail,
+			this.colFaktor,
+			this.colEinzelTaxeDetail,
+			this.colZuzahlungDeatil,
+			this.colVersichertenNr,
+			this.colKostentraegerIK,
+			this.colBetriebsstaettenNr,
+			this.colArztNr,
+			this.colGeburtsdatum,
+			this.colAbgabedatum,
+			this.colAusstellungsdatum,
+			this.colPic,
+			this.colJJMM,
+			this.colRowFormatIdTitelArt,
+			this.colFaktorDezimal,
+			this.colChargenNr,
+			this.colChargenPos,
+			this.colEinreichungsdatum,
+			this.colSignierungsdatum,
+			this.colQuittungsdatum,
+			this.colCustomZustand,
+			this.colIsZusatzdatenRow});
+			DevExpress.XtraGrid.GridFormatRule rule = new DevExpress.XtraGrid.GridFormatRule();
+			DevExpress.XtraEditors.FormatConditionRuleValue theStyle = new DevExpress.XtraEditors.FormatConditionRuleValue();
+			DevExpress.XtraGrid.GridFormatRule gridFormatRule6 = new DevExpress.XtraGrid.GridFormatRule();
+			DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue6 = new DevExpress.XtraEditors.FormatConditionRuleValue();
+			rule.ApplyToRow = true;
+			rule.Column = this.colRowFormatIdTitelArt;
+			rule.Description = null;
+			rule.Name = "FormatRuleForAllePositionenEinerERezeptId";
+			theStyle.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(242)))), ((int)(((byte)(254)))));
+			theStyle.Appearance.Options.UseBackColor = true;
+			theStyle.Condition = DevExpress.XtraEditors.FormatCondition.Equal;
+			theStyle.Value1 = "0";
+			rule.Rule = theStyle;
+			gridFormatRule6.Column = this.colAuge;
+			gridFormatRule6.Description = null;
+			gridFormatRule6.Name = "frAugeIsCheckedLightGreen";
+			formatConditionRuleValue6.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(140)))), ((int)(((byte)(237)))), ((int)(((byte)(135)))));
+			formatConditionRuleValue6.Appearance.Options.UseBackColor = true;
+			formatConditionRuleValue6.Condition = DevExpress.XtraEditors.FormatCondition.Equal;
+			formatConditionRuleValue6.Value1 = "True";
+			gridFormatRule6.Rule = formatConditionRuleValue6;
+			this.viewDetail.FormatRules.Add(rule);
+			this.viewDetail.FormatRules.Add(gridFormatRule6);
+			this.viewDetail.GridControl = this.gridDetail;
+			this.viewDetail.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+			new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "GesamtBrutto", null, "Gesamt-Brutto: {0:c2}  "),
+			new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "GesamtZuzahlung", null, "Zuzahlung: {0:c2}"),
+			new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "ApoIK", null, "Rezeptanzahl {0:#,0}"),
+			new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RohgewinnDesRezeptes", null, "Rohgewinn: {0:c2}"),
+			new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ApoRabattDesRezeptes", null, "Apo. Rabatt: {0:c2}"),
+			new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "NettoBetragDesRezeptes", null, "Nettobetrag: {0:c2}")});
+			this.viewDetail.Name = "viewDetail";
+			this.viewDetail.OptionsBehavior.AllowIncrementalSearch = true;
+			this.viewDetail.OptionsFilter.AllowFilterEditor = false;
+			this.viewDetail.OptionsLayout.Columns.AddNewColumns = false;
+			this.viewDetail.OptionsLayout.Columns.RemoveOldColumns = false;
+			this.viewDetail.OptionsPrint.AutoWidth = false;
+			this.viewDetail.OptionsSelection.EnableAppearanceFocusedRow = false;
+			this.viewDetail.OptionsView.AllowHtmlDrawHeaders = true;
+			this.viewDetail.OptionsView.ColumnAutoWidth = false;
+			this.viewDetail.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+			this.viewDetail.OptionsView.ShowFooter = true;
+			this.viewDetail.OptionsView.ShowGroupPanel = false;
+			this.viewDetail.RowHeight = 25;
+			this.viewDetail.CustomRowCellEditForEditing += new CustomRowCellEditEventHandler(this.ViewDetail_CustomRowCellEditForEditing);
+			this.viewDetail.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.ViewDetail_FocusedRowChanged);
+			this.viewDetail.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.ViewDetail_CellValueChanging);
+			this.viewDetail.KeyDown += new System.Windows.Forms.KeyEventHandler(this.view_KeyDown);
+			this.colERezeptId.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colERezeptId.AppearanceCell.Options.UseFont = true;
+			this.colERezeptId.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colERezeptId.AppearanceHeader.Options.UseFont = true;
+			this.colERezeptId.AppearanceHeader.Options.UseTextOptions = true;
+			this.colERezeptId.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colERezeptId.Caption = "E-RezeptId";
+			this.colERezeptId.FieldName = "ERezeptId";
+			this.colERezeptId.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colERezeptId.Name = "colERezeptId";
+			this.colERezeptId.OptionsColumn.AllowEdit = false;
+			this.colERezeptId.Visible = true;
+			this.colERezeptId.VisibleIndex = 1;
+			this.colERezeptId.Width = 150;
+			this.colZustandtextPos.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colZustandtextPos.AppearanceCell.Options.UseFont = true;
+			this.colZustandtextPos.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colZustandtextPos.AppearanceHeader.Options.UseFont = true;
+			this.colZustandtextPos.Caption = "Zustand";
+			this.colZustandtextPos.FieldName = "Zustandtext";
+			this.colZustandtextPos.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colZustandtextPos.Name = "colZustandtextPos";
+			this.colZustandtextPos.OptionsColumn.AllowEdit = false;
+			this.colZustandtextPos.Width = 120;
+			this.colStatustextPos.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colStatustextPos.AppearanceCell.Options.UseFont = true;
+			this.colStatustextPos.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colStatustextPos.AppearanceHeader.Options.UseFont = true;
+			this.colStatustextPos.Caption = "Status";
+			this.colStatustextPos.FieldName = "Statustext";
+			this.colStatustextPos.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colStatustextPos.Name = "colStatustextPos";
+			this.colStatustextPos.OptionsColumn.AllowEdit = false;
+			this.colStatustextPos.Visible = true;
+			this.colStatustextPos.VisibleIndex = 3;
+			this.colStatustextPos.Width = 116;
+			this.gcERezeptHistorie.AppearanceCell.Options.UseTextOptions = true;
+			this.gcERezeptHistorie.AppearanceCell.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.gcERezeptHistorie.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.gcERezeptHistorie.AppearanceHeader.Options.UseFont = true;
+			this.gcERezeptHistorie.AppearanceHeader.Options.UseTextOptions = true;
+			this.gcERezeptHistorie.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.gcERezeptHistorie.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.gcERezeptHistorie.Caption = "E-Rezept<br>Historie";
+			this.gcERezeptHistorie.ColumnEdit = this.btnDropdown;
+			this.gcERezeptHistorie.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.gcERezeptHistorie.Name = "gcERezeptHistorie";
+			this.gcERezeptHistorie.Visible = true;
+			this.gcERezeptHistorie.VisibleIndex = 0;
+			this.gcERezeptHistorie.Width = 70;
+			this.btnDropdown.AutoHeight = false;
+			this.btnDropdown.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)});
+			this.btnDropdown.Name = "btnDropdown";
+			this.btnDropdown.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+			this.btnDropdown.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.BtnDropdown_ButtonClick);
+			this.colStelle.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colStelle.AppearanceCell.Options.UseFont = true;
+			this.colStelle.AppearanceCell.Options.UseTextOptions = true;
+			this.colStelle.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colStelle.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colStelle.AppearanceHeader.Options.UseFont = true;
+			this.colStelle.AppearanceHeader.Options.UseTextOptions = true;
+			this.colStelle.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colStelle.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colStelle.Caption = "Pos.";
+			this.colStelle.FieldName = "Stelle";
+			this.colStelle.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colStelle.Name = "colStelle";
+			this.colStelle.OptionsColumn.AllowEdit = false;
+			this.colStelle.Visible = true;
+			this.colStelle.VisibleIndex = 5;
+			this.colStelle.Width = 54;
+			this.colPZNDetail.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colPZNDetail.AppearanceCell.Options.UseFont = true;
+			this.colPZNDetail.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colPZNDetail.AppearanceHeader.Options.UseFont = true;
+			this.colPZNDetail.AppearanceHeader.Options.UseTextOptions = true;
+			this.colPZNDetail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colPZNDetail.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colPZNDetail.Caption = "PZN";
+			this.colPZNDetail.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.colPZNDetail.FieldName = "PZN";
+			this.colPZNDetail.Name = "colPZNDetail";
+			this.colPZNDetail.OptionsColumn.AllowEdit = false;
+			this.colPZNDetail.Visible = true;
+			this.colPZNDetail.VisibleIndex = 15;
+			this.colPZNDetail.Width = 98;
+			this.colPackungenDetail.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colPackungenDetail.AppearanceCell.Options.UseFont = true;
+			this.colPackungenDetail.AppearanceCell.Options.UseTextOptions = true;
+			this.colPackungenDetail.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colPackungenDetail.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colPackungenDetail.AppearanceHeader.Options.UseFont = true;
+			this.colPackungenDetail.AppearanceHeader.Options.UseTextOptions = true;
+			this.colPackungenDetail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colPackungenDetail.Caption = "Packungen";
+			this.colPackungenDetail.FieldName = "Packungen";
+			this.colPackungenDetail.Name = "colPackungenDetail";
+			this.colPackungenDetail.OptionsColumn.AllowEdit = false;
+			this.colPackungenDetail.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+			new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Packungen", "{0:N0}")});
+			this.colPackungenDetail.Visible = true;
+			this.colPackungenDetail.VisibleIndex = 16;
+			this.colPackungenDetail.Width = 91;
+			this.colFaktor.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colFaktor.AppearanceCell.Options.UseFont = true;
+			this.colFaktor.AppearanceCell.Options.UseTextOptions = true;
+			this.colFaktor.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colFaktor.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colFaktor.AppearanceHeader.Options.UseFont = true;
+			this.colFaktor.AppearanceHeader.Options.UseTextOptions = true;
+			this.colFaktor.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colFaktor.Caption = "Faktor";
+			this.colFaktor.FieldName = "Faktor";
+			this.colFaktor.Name = "colFaktor";
+			this.colFaktor.OptionsColumn.AllowEdit = false;
+			this.colFaktor.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+			new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Faktor", "{0:N0}")});
+			this.colFaktor.Width = 64;
+			this.colEinzelTaxeDetail.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colEinzelTaxeDetail.AppearanceCell.Options.UseFont = true;
+			this.colEinzelTaxeDetail.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colEinzelTaxeDetail.AppearanceHeader.Options.UseFont = true;
+			this.colEinzelTaxeDetail.AppearanceHeader.Options.UseTextOptions = true;
+			this.colEinzelTaxeDetail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colEinzelTaxeDetail.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colEinzelTaxeDetail.Caption = "Taxe";
+			this.colEinzelTaxeDetail.DisplayFormat.FormatString = "{0:c}";
+			this.colEinzelTaxeDetail.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+			this.colEinzelTaxeDetail.FieldName = "EinzelTaxe";
+			this.colEinzelTaxeDetail.Name = "colEinzelTaxeDetail";
+			this.colEinzelTaxeDetail.OptionsColumn.AllowEdit = false;
+			this.colEinzelTaxeDetail.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+			new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "EinzelTaxe", "{0:c}")});
+			this.colEinzelTaxeDetail.Visible = true;
+			this.colEinzelTaxeDetail.VisibleIndex = 8;
+			this.colEinzelTaxeDetail.Width = 105;
+			this.colZuzahlungDeatil.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colZuzahlungDeatil.AppearanceCell.Options.UseFont = true;
+			this.colZuzahlungDeatil.AppearanceCell.Options.UseTextOptions = true;
+			this.colZuzahlungDeatil.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colZuzahlungDeatil.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colZuzahlungDeatil.AppearanceHeader.Options.UseFont = true;
+			this.colZuzahlungDeatil.AppearanceHeader.Options.UseTextOptions = true;
+			this.colZuzahlungDeatil.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colZuzahlungDeatil.Caption = "Zuzahlung";
+			this.colZuzahlungDeatil.DisplayFormat.FormatString = "{0:c}";
+			this.colZuzahlungDeatil.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+			this.colZuzahlungDeatil.FieldName = "Zuzahlung";
+			this.colZuzahlungDeatil.Name = "colZuzahlungDeatil";
+			this.colZuzahlungDeatil.OptionsColumn.AllowEdit = false;
+			this.colZuzahlungDeatil.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+			new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Zuzahlung", "{0:c}")});
+			this.colZuzahlungDeatil.Visible = true;
+			this.colZuzahlungDeatil.VisibleIndex = 9;
+			this.colVersichertenNr.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colVersichertenNr.AppearanceCell.Options.UseFont = true;
+			this.colVersichertenNr.AppearanceCell.Options.UseTextOptions = true;
+			this.colVersichertenNr.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colVersichertenNr.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colVersichertenNr.AppearanceHeader.Options.UseFont = true;
+			this.colVersichertenNr.AppearanceHeader.Options.UseTextOptions = true;
+			this.colVersichertenNr.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colVersichertenNr.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colVersichertenNr.Caption = "Versicherten-<br>Nr.";
+			this.colVersichertenNr.CustomizationCaption = "Versichertennummer";
+			this.colVersichertenNr.FieldName = "VersichertenNr";
+			this.colVersichertenNr.Name = "colVersichertenNr";
+			this.colVersichertenNr.OptionsColumn.AllowEdit = false;
+			this.colVersichertenNr.Visible = true;
+			this.colVersichertenNr.VisibleIndex = 18;
+			this.colVersichertenNr.Width = 112;
+			this.colKostentraegerIK.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colKostentraegerIK.AppearanceCell.Options.UseFont = true;
+			this.colKostentraegerIK.AppearanceCell.Options.UseTextOptions = true;
+			this.colKostentraegerIK.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colKostentraegerIK.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colKostentraegerIK.AppearanceHeader.Options.UseFont = true;
+			this.colKostentraegerIK.AppearanceHeader.Options.UseTextOptions = true;
+			this.colKostentraegerIK.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colKostentraegerIK.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colKostentraegerIK.Caption = "Abrechnungs- Kostenträger-IK";
+			this.colKostentraegerIK.FieldName = "KostentraegerIK";
+			this.colKostentraegerIK.Name = "colKostentraegerIK";
+			this.colKostentraegerIK.OptionsColumn.AllowEdit = false;
+			this.colKostentraegerIK.Visible = true;
+			this.colKostentraegerIK.VisibleIndex = 12;
+			this.colKostentraegerIK.Width = 113;
+			this.colBetriebsstaettenNr.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colBetriebsstaettenNr.AppearanceCell.Options.UseFont = true;
+			this.colBetriebsstaettenNr.AppearanceCell.Options.UseTextOptions = true;
+			this.colBetriebsstaettenNr.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colBetriebsstaettenNr.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colBetriebsstaettenNr.AppearanceHeader.Options.UseFont = true;
+			this.colBetriebsstaettenNr.AppearanceHeader.Options.UseTextOptions = true;
+			this.colBetriebsstaettenNr.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colBetriebsstaettenNr.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colBetriebsstaettenNr.Caption = "Betriebsstätten Nr.";
+			this.colBetriebsstaettenNr.FieldName = "BetriebsstaettenNr";
+			this.colBetriebsstaettenNr.Name = "colBetriebsstaettenNr";
+			this.colBetriebsstaettenNr.OptionsColumn.AllowEdit = false;
+			this.colBetriebsstaettenNr.Visible = true;
+			this.colBetriebsstaettenNr.VisibleIndex = 13;
+			this.colBetriebsstaettenNr.Width = 125;
+			this.colArztNr.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colArztNr.AppearanceCell.Options.UseFont = true;
+			this.colArztNr.AppearanceCell.Options.UseTextOptions = true;
+			this.colArztNr.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colArztNr.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colArztNr.AppearanceHeader.Options.UseFont = true;
+			this.colArztNr.AppearanceHeader.Options.UseTextOptions = true;
+			this.colArztNr.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colArztNr.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colArztNr.Caption = "Arzt Nr.";
+			this.colArztNr.CustomizationCaption = "Arztnummer";
+			this.colArztNr.FieldName = "ArztNr";
+			this.colArztNr.Name = "colArztNr";
+			this.colArztNr.OptionsColumn.AllowEdit = false;
+			this.colArztNr.Visible = true;
+			this.colArztNr.VisibleIndex = 14;
+			this.colArztNr.Width = 111;
+			this.colGeburtsdatum.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colGeburtsdatum.AppearanceCell.Options.UseFont = true;
+			this.colGeburtsdatum.AppearanceCell.Options.UseTextOptions = true;
+			this.colGeburtsdatum.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colGeburtsdatum.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colGeburtsdatum.AppearanceHeader.Options.UseFont = true;
+			this.colGeburtsdatum.AppearanceHeader.Options.UseTextOptions = true;
+			this.colGeburtsdatum.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colGeburtsdatum.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colGeburtsdatum.Caption = "Geburts-<br>datum";
+			this.colGeburtsdatum.CustomizationCaption = "Geburtsdatum";
+			this.colGeburtsdatum.FieldName = "Geburtsdatum";
+			this.colGeburtsdatum.Name = "colGeburtsdatum";
+			this.colGeburtsdatum.OptionsColumn.AllowEdit = false;
+			this.colGeburtsdatum.Visible = true;
+			this.colGeburtsdatum.VisibleIndex = 19;
+			this.colGeburtsdatum.Width = 102;
+			this.colAbgabedatum.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colAbgabedatum.AppearanceCell.Options.UseFont = true;
+			this.colAbgabedatum.AppearanceCell.Options.UseTextOptions = true;
+			this.colAbgabedatum.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colAbgabedatum.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colAbgabedatum.AppearanceHeader.Options.UseFont = true;
+			this.colAbgabedatum.AppearanceHeader.Options.UseTextOptions = true;
+			this.colAbgabedatum.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colAbgabedatum.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colAbgabedatum.Caption = "Abgabe-<br>datum";
+			this.colAbgabedatum.CustomizationCaption = "Abgabedatum";
+			this.colAbgabedatum.FieldName = "Abgabedatum";
+			this.colAbgabedatum.Name = "colAbgabedatum";
+			this.colAbgabedatum.OptionsColumn.AllowEdit = false;
+			this.colAbgabedatum.Visible = true;
+			this.colAbgabedatum.VisibleIndex = 10;
+			this.colAbgabedatum.Width = 80;
+			this.colAusstellungsdatum.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colAusstellungsdatum.AppearanceCell.Options.UseFont = true;
+			this.colAusstellungsdatum.AppearanceCell.Options.UseTextOptions = true;
+			this.colAusstellungsdatum.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colAusstellungsdatum.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colAusstellungsdatum.AppearanceHeader.Options.UseFont = true;
+			this.colAusstellungsdatum.AppearanceHeader.Options.UseTextOptions = true;
+			this.colAusstellungsdatum.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colAusstellungsdatum.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colAusstellungsdatum.Caption = "Ausstell-<br>datum";
+			this.colAusstellungsdatum.CustomizationCaption = "Ausstellungsdatum";
+			this.colAusstellungsdatum.FieldName = "Ausstellungsdatum";
+			this.colAusstellungsdatum.Name = "colAusstellungsdatum";
+			this.colAusstellungsdatum.OptionsColumn.AllowEdit = false;
+			this.colAusstellungsdatum.Visible = true;
+			this.colAusstellungsdatum.VisibleIndex = 11;
+			this.colAusstellungsdatum.Width = 80;
+			this.colPic.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colPic.AppearanceCell.Options.UseFont = true;
+			this.colPic.AppearanceCell.Options.UseTextOptions = true;
+			this.colPic.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colPic.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colPic.AppearanceHeader.Options.UseFont = true;
+			this.colPic.AppearanceHeader.Options.UseTextOptions = true;
+			this.colPic.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colPic.Caption = "PIC-Nr.";
+			this.colPic.FieldName = "PIC";
+			this.colPic.Name = "colPic";
+			this.colPic.OptionsColumn.AllowEdit = false;
+			this.colPic.Width = 96;
+			this.colJJMM.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colJJMM.AppearanceCell.Options.UseFont = true;
+			this.colJJMM.AppearanceCell.Options.UseTextOptions = true;
+			this.colJJMM.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colJJMM.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colJJMM.AppearanceHeader.Options.UseFont = true;
+			this.colJJMM.AppearanceHeader.Options.UseTextOptions = true;
+			this.colJJMM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colJJMM.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+			this.colJJMM.Caption = "Abrechnungs- monat";
+			this.colJJMM.FieldName = "JJMM";
+			this.colJJMM.Name = "colJJMM";
+			this.colJJMM.OptionsColumn.AllowEdit = false;
+			this.colJJMM.Width = 90;
+			this.colFaktorDezimal.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colFaktorDezimal.AppearanceCell.Options.UseFont = true;
+			this.colFaktorDezimal.AppearanceCell.Options.UseTextOptions = true;
+			this.colFaktorDezimal.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colFaktorDezimal.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colFaktorDezimal.AppearanceHeader.Options.UseFont = true;
+			this.colFaktorDezimal.AppearanceHeader.Options.UseTextOptions = true;
+			this.colFaktorDezimal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colFaktorDezimal.Caption = "Faktor";
+			this.colFaktorDezimal.FieldName = "Faktordezimal";
+			this.colFaktorDezimal.Name = "colFaktorDezimal";
+			this.colFaktorDezimal.OptionsColumn.AllowEdit = false;
+			this.colFaktorDezimal.Visible = true;
+			this.colFaktorDezimal.VisibleIndex = 17;
+			this.colFaktorDezimal.Width = 88;
+			this.colChargenNr.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colChargenNr.AppearanceCell.Options.UseFont = true;
+			this.colChargenNr.AppearanceCell.Options.UseTextOptions = true;
+			this.colChargenNr.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colChargenNr.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colChargenNr.AppearanceHeader.Options.UseFont = true;
+			this.colChargenNr.AppearanceHeader.Options.UseTextOptions = true;
+			this.colChargenNr.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colChargenNr.Caption = "Chargen-Nr.";
+			this.colChargenNr.FieldName = "ChargenNr";
+			this.colChargenNr.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colChargenNr.Name = "colChargenNr";
+			this.colChargenNr.OptionsColumn.AllowEdit = false;
+			this.colChargenNr.Visible = true;
+			this.colChargenNr.VisibleIndex = 6;
+			this.colChargenNr.Width = 86;
+			this.colChargenPos.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colChargenPos.AppearanceCell.Options.UseFont = true;
+			this.colChargenPos.AppearanceCell.Options.UseTextOptions = true;
+			this.colChargenPos.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colChargenPos.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colChargenPos.AppearanceHeader.Options.UseFont = true;
+			this.colChargenPos.AppearanceHeader.Options.UseTextOptions = true;
+			this.colChargenPos.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colChargenPos.Caption = "Chargen-Pos.";
+			this.colChargenPos.FieldName = "ChargenPos";
+			this.colChargenPos.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colChargenPos.Name = "colChargenPos";
+			this.colChargenPos.OptionsColumn.AllowEdit = false;
+			this.colChargenPos.Visible = true;
+			this.colChargenPos.VisibleIndex = 7;
+			this.colChargenPos.Width = 88;
+			this.colEinreichungsdatum.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colEinreichungsdatum.AppearanceCell.Options.UseFont = true;
+			this.colEinreichungsdatum.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colEinreichungsdatum.AppearanceHeader.Options.UseFont = true;
+			this.colEinreichungsdatum.Caption = "Einreichungsdatum";
+			this.colEinreichungsdatum.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm:ss";
+			this.colEinreichungsdatum.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+			this.colEinreichungsdatum.FieldName = "EinreichungsDatum";
+			this.colEinreichungsdatum.Name = "colEinreichungsdatum";
+			this.colEinreichungsdatum.OptionsColumn.AllowEdit = false;
+			this.colEinreichungsdatum.Visible = true;
+			this.colEinreichungsdatum.VisibleIndex = 20;
+			this.colEinreichungsdatum.Width = 125;
+			this.colSignierungsdatum.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colSignierungsdatum.AppearanceCell.Options.UseFont = true;
+			this.colSignierungsdatum.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colSignierungsdatum.AppearanceHeader.Options.UseFont = true;
+			this.colSignierungsdatum.Caption = "Signierungsdatum";
+			this.colSignierungsdatum.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm:ss";
+			this.colSignierungsdatum.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+			this.colSignierungsdatum.FieldName = "SignierungsDatum";
+			this.colSignierungsdatum.Name = "colSignierungsdatum";
+			this.colSignierungsdatum.OptionsColumn.AllowEdit = false;
+			this.colSignierungsdatum.Visible = true;
+			this.colSignierungsdatum.VisibleIndex = 21;
+			this.colSignierungsdatum.Width = 125;
+			this.colQuittungsdatum.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colQuittungsdatum.AppearanceCell.Options.UseFont = true;
+			this.colQuittungsdatum.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colQuittungsdatum.AppearanceHeader.Options.UseFont = true;
+			this.colQuittungsdatum.Caption = "Quittungsdatum";
+			this.colQuittungsdatum.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm:ss";
+			this.colQuittungsdatum.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+			this.colQuittungsdatum.FieldName = "QuittungsDatum";
+			this.colQuittungsdatum.Name = "colQuittungsdatum";
+			this.colQuittungsdatum.OptionsColumn.AllowEdit = false;
+			this.colQuittungsdatum.Visible = true;
+			this.colQuittungsdatum.VisibleIndex = 22;
+			this.colQuittungsdatum.Width = 125;
+			this.colCustomZustand.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colCustomZustand.AppearanceCell.Options.UseFont = true;
+			this.colCustomZustand.AppearanceCell.Options.UseTextOptions = true;
+			this.colCustomZustand.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colCustomZustand.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colCustomZustand.AppearanceHeader.Options.UseFont = true;
+			this.colCustomZustand.AppearanceHeader.Options.UseTextOptions = true;
+			this.colCustomZustand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			this.colCustomZustand.Caption = "eigener Zustand";
+			this.colCustomZustand.FieldName = "CustomZustand";
+			this.colCustomZustand.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colCustomZustand.Name = "colCustomZustand";
+			this.colCustomZustand.Visible = true;
+			this.colCustomZustand.VisibleIndex = 2;
+			this.colCustomZustand.Width = 140;
+			this.colIsZusatzdatenRow.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colIsZusatzdatenRow.AppearanceCell.Options.UseFont = true;
+			this.colIsZusatzdatenRow.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.colIsZusatzdatenRow.AppearanceHeader.Options.UseFont = true;
+			this.colIsZusatzdatenRow.Caption = "Zusatzdaten vorhanden";
+			this.colIsZusatzdatenRow.FieldName = "IsZusatzdatenRow";
+			this.colIsZusatzdatenRow.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+			this.colIsZusatzdatenRow.Name = "colIsZusatzdatenRow";
+			this.colIsZusatzdatenRow.OptionsColumn.ReadOnly = true;
+			this.panelControl2.Controls.Add(this.btnShowFilterauswahl);
+			this.panelControl2.Controls.Add(this.btnInfoDropDown);
+			this.panelControl2.Controls.Add(this.btnSpeichernPositionsdaten);
+			this.panelControl2.Controls.Add(this.btnDruckenPositionsdaten);
+			this.panelControl2.Controls.Add(this.btnCopyToClipborad);
+			this.panelControl2.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.panelControl2.Location = new System.Drawing.Point(0, 155);
+			this.panelControl2.Name = "panelControl2";
+			this.panelControl2.Size = new System.Drawing.Size(994, 40);
+			this.panelControl2.TabIndex = 0;
+			this.btnShowFilterauswahl.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnShowFilterauswahl.ImageOptions.Image")));
+			this.btnShowFilterauswahl.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.btnShowFilterauswahl.Appearance.Options.UseFont = true;
+			this.btnShowFilterauswahl.Location = new System.Drawing.Point(302, 3);
+			this.btnShowFilterauswahl.Name = "btnShowFilterauswahl";
+			this.btnShowFilterauswahl.Size = new System.Drawing.Size(199, 35);
+			this.btnShowFilterauswahl.TabIndex = 219;
+			this.btnShowFilterauswahl.Text = "Filternauswahl";
+			this.btnShowFilterauswahl.Click += new System.EventHandler(this.btnShowFilterauswahl_Click);
+			this.btnInfoDropDown.AppearanceDropDown.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.btnInfoDropDown.AppearanceDropDown.Options.UseFont = true;
+			this.btnInfoDropDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnInfoDropDown.DropDownControl = this.dropMenu;
+			this.btnInfoDropDown.Location = new System.Drawing.Point(674, 3);
+			this.btnInfoDropDown.MenuManager = this.barManager;
+			this.btnInfoDropDown.Name = "btnInfoDropDown";
+			this.btnInfoDropDown.Size = new System.Drawing.Size(115, 35);
+			this.btnInfoDropDown.TabIndex = 218;
+			this.btnInfoDropDown.Text = "Tabellen-Layout";
+			this.dropMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+			new DevExpress.XtraBars.LinkPersistInfo(this.bbiSpaltenauswahl),
+			new DevExpress.XtraBars.LinkPersistInfo(this.bbiLayoutSpeichern),
+			new DevExpress.XtraBars.LinkPersistInfo(this.bbiLayoutZuruecksetzen),
+			new DevExpress.XtraBars.LinkPersistInfo(this.bbiLayoutFuerAlleBenutzerSpeichern)});
+			this.dropMenu.Manager = this.barManager;
+			this.dropMenu.Name = "dropMenu";
+			this.btnSpeichernPositionsdaten.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnSpeichernPositionsdaten.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.Save1;
+			this.btnSpeichernPositionsdaten.Location = new System.Drawing.Point(806, 3);
+			this.btnSpeichernPositionsdaten.Name = "btnSpeichernPositionsdaten";
+			this.btnSpeichernPositionsdaten.Size = new System.Drawing.Size(83, 35);
+			this.btnSpeichernPositionsdaten.TabIndex = 72;
+			this.btnSpeichernPositionsdaten.Text = "Speichern";
+			this.btnSpeichernPositionsdaten.Click += new System.EventHandler(this.btnSpeichernPositionsdaten_Click);
+			this.btnDruckenPositionsdaten.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnDruckenPositionsdaten.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.Printer_2;
+			this.btnDruckenPositionsdaten.Location = new System.Drawing.Point(902, 3);
+			this.btnDruckenPositionsdaten.Name = "btnDruckenPositionsdaten";
+			this.btnDruckenPositionsdaten.Size = new System.Drawing.Size(83, 35);
+			this.btnDruckenPositionsdaten.TabIndex = 71;
+			this.btnDruckenPositionsdaten.Text = "Drucken";
+			this.btnDruckenPositionsdaten.Click += new System.EventHandler(this.btnDruckenPositionsdaten_Click);
+			this.btnCopyToClipborad.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+			this.btnCopyToClipborad.Appearance.Options.UseFont = true;
+			this.btnCopyToClipborad.Location = new System.Drawing.Point(9, 3);
+			this.btnCopyToClipborad.Name = "btnCopyToClipborad";
+			this.btnCopyToClipborad.Size = new System.Drawing.Size(261, 35);
+			this.btnCopyToClipborad.TabIndex = 0;
+			this.btnCopyToClipborad.Text = "E-Rezept-Id in die Zwischenablage kopieren";
+			this.btnCopyToClipborad.Click += new System.EventHandler(this.btnCopyToClipborad_Click);
+			this.helpProvider.HelpNamespace = "";
+			this.popupMenuCommon.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+				new DevExpress.XtraBars.LinkPersistInfo(this.bbiDruckenCommon),
+				new DevExpress.XtraBars.LinkPersistInfo(this.bbiSpeichernCommon),
+				new DevExpress.XtraBars.LinkPersistInfo(this.bbiKopiereERezeptId),
+				new DevExpress.XtraBars.LinkPersistInfo(this.bbiERXCheck)});
+			this.popupMenuCommon.Manager = this.barManager;
+		}
+    }
+}
