@@ -28,7 +28,7 @@ namespace De.BradeFen.CryptoLib
 
         public static byte[] createAESKey256Bit()
         {
-            IKeyGenerator generator = GeneratorUtilities.GetKeyGenerator("AES256");
+            CipherKeyGenerator generator = GeneratorUtilities.GetKeyGenerator("AES256");
 
             byte[] keyBytes = generator.GenerateKey();
 
