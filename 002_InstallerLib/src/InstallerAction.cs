@@ -53,7 +53,7 @@ namespace InstallerLib
 
             // Context.Parameters holds the setup parameters passed to this installer; an empty set
             // skips the loop.
-            if (Context.Parameters.Count > 0)
+            if (Context?.Parameters.Count > 0)
             {
                 foreach (string key in Context.Parameters.Keys)
                 {
