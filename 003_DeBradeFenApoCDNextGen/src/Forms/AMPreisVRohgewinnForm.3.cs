@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using DBCoreLib;
+using De.BradeFen.DBCoreLib;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 

@@ -11,26 +11,13 @@ using DevExpress.Printing;
 using System.IO.Compression;
 using De.BradeFen.ApoCDGUILib.Controls;
 using De.BradeFen.CommonLib;
-using De.BradeFen.ApoCDGUILib.Controls.CustomControls;
 using De.BradeFen.ApoCDGUILib.Forms;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.DBCoreLib.Settings;
-using De.BradeFen.ApoCDNextGen.SQLiteDBEDLib;
-using __BaseDataType = De.BradeFen.DBCoreLib.Settings.BaseDataType;
-using __DataType = De.BradeFen.DBCoreLib.Settings.DataType;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {
     public partial class AMPreisVRohgewinnForm : XtraForm
     {
-        /// <summary>
-        /// These maps are keyed by group byte: the price-regulation category, the wholesale price
-        /// band, and the wholesale band of the second scheme. Each group holds one running
-        /// GruppenSatz.
-        /// </summary>
-        Dictionary<byte, GruppenSatz> apoGruppenDatenDIC;
-        Dictionary<byte, GruppenSatz> gHGruppenDatenDIC;
-        Dictionary<byte, GruppenSatz> gHGruppenDaten2012DIC;
 
         /// <summary>
         /// Turns one group's accumulated sums into per-pack averages and shares of the totals. Call

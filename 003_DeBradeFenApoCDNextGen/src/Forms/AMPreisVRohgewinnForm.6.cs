@@ -8,7 +8,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
     using De.BradeFen.CommonLib;
     using De.BradeFen.CommonLib.Objects;
 
-    using WebServiceLib.DBInterface.DBData;
 
     using DevExpress.Printing;
     using DevExpress.XtraBars;

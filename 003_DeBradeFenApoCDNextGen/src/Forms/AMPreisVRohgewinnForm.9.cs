@@ -1,16 +1,10 @@
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using CDNG.CommonLib.Dao;
-using CommonLogic.CommonLib.CommonExceptions;
-using CommonLogic.CommonLib.DBAccess;
-using CommonLogic.CommonLib.Reporting;
-using CommonLogic.CommonLib.Reporting.ReportPreview;
 using DevExpress.XtraReports.UI;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraReports;
 using DevExpress.XtraGrid;
-using CommonLogic.CommonLib.Exports.FileUtils;
 using DevExpress.XtraGrid.Export;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

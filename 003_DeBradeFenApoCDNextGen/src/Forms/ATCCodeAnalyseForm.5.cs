@@ -12,14 +12,9 @@ using DevExpress.XtraPdfViewer;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using CommonTools;
-using GUIFramework;
 
-using DevExpress.Data.Printing;
-using CommonLib;
-using ParseCSV;
-using WebServiceLib;
-using DevExpress.Printing.Core;
+using De.BradeFen.CommonLib;
+using De.BradeFen.WebServiceLib;
 
 
 

@@ -1,14 +1,12 @@
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Properties;
 using De.BradeFen.ApoCDNextGen.UserControls;
-using De.BradeFen.ApoUI;
-using DevExpress.Utils.Frames;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
-using BradeFen.DBCoreLib;
-using BradeFen.CommonLib;
+using De.BradeFen.DBCoreLib;
+using De.BradeFen.CommonLib;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using System.Security.Cryptography;

@@ -3,12 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using De.BradeFen.CommonLib.Template;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraReports.UI;
-using WebServiceLib.ApoUpdate;
-using WebServiceLib.ApoArtikelstamm;
-using WebServiceLib.MVDatenReport;
 using DevExpress.XtraGrid.Views.Printing;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

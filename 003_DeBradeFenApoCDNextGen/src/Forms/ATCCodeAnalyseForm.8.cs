@@ -1,10 +1,8 @@
 #region Using Directives
 
 using De.BradeFen.ApoCDNextGen.Controls;
-using De.BradeFen.ApoCDNextGen.FilterControl;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.LoadAndSave;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 

@@ -4,7 +4,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Interfaces;
 using De.BradeFen.CryptoLib.CredentialDBParser;
 using De.BradeFen.DBCoreLib;
-using De.BradeFen.DBCoreLib.TableObjects;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

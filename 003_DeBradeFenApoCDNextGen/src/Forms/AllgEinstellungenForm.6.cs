@@ -7,14 +7,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using De.BradeFen.CommonLib.Core;
-using De.BradeFen.WebServiceLib.Util;
 using De.BradeFen.DBCoreLib.Core;
 using De.BradeFen.CommonLib.Interfaces;
-using De.BradeFen.ApoCDNextGen.GlobalData;
 using De.BradeFen.CommonLib.Helper;
 using De.BradeFen.CommonLib.Config;
-using De.BradeFen.WebServiceLib.CallWebService;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

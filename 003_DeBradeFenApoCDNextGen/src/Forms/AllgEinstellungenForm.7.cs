@@ -1,33 +1,22 @@
 using De.BradeFen.ApoCDGUILib.styledCustomComboBox;
-using De.BradeFen.ApoCDNextGen.Apotheke;
-using De.BradeFen.ApoCDNextGen.Database;
 using De.BradeFen.ApoCDNextGen.Dialogs;
-using De.BradeFen.ApoCDNextGen.DruckVerarbeitung;
 using De.BradeFen.ApoCDNextGen.Interfaces;
-using De.BradeFen.ApoCDNextGen.IO;
-using De.BradeFen.ApoCDNextGen.Login;
 using De.BradeFen.ApoCDNextGen.Printing;
 using De.BradeFen.ApoCDNextGen.Properties;
 using De.BradeFen.CommonLib.Interfaces;
-using De.BradeFen.CommonLib.KeyValueObjects;
-using De.BradeFen.DBCoreLib.Classes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.CommonLib.Extensions;
 using System.Drawing;
 using System.Windows.Forms;
 using De.BradeFen.CommonLib.Classes;
 using static De.BradeFen.ApoCDGUILib.styledCustomComboBox.CustomComboBox;
-using DevExpress.XtraEditors.Mask.Design;
-using De.BradeFen.CryptoLib.Classes;
 using DevExpress.Office.History;
 using System.Data.Common;
 using System.IO.Compression;
-using De.BradeFen.CommonLib.Jobs.Expressions;
 using DevExpress.XtraRichEdit.Layout;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -13,7 +13,6 @@ using De.BradeFen.CommonLib.EFA;
 using De.BradeFen.CommonLib.FTP;
 using De.BradeFen.CommonLib.Interfaces;
 using De.BradeFen.CommonObjects.ErrorHandler;
-using static De.BradeFen.ApoCDNextGen.Handler.dbHandlerChipKarte;
 using De.BradeFen.ApoCDNextGen.Handler;
 using De.BradeFen.CommonLib.Import;
 using DevExpress.XtraGrid;

@@ -1,11 +1,6 @@
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDNextGen.Download;
-using De.BradeFen.ApoCDNextGen.Forms.EasyFaktura;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.DataPublisher;
 using De.BradeFen.CommonLib.Interfaces;
-using De.BradeFen.CommonLib.Messages;
-using De.BradeFen.CommonLib.Members;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
 using DevExpress.Utils;
@@ -132,7 +127,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private DevExpress.XtraEditors.LabelControl labelControl12;
         private DevExpress.XtraEditors.LabelControl labelControl11;
         private DevExpress.XtraEditors.LabelControl labelControl9;
-        private styledCustomComboBox cbOnlineServer;
         private DevExpress.XtraEditors.GroupControl groupControl4;
         private DevExpress.XtraEditors.GroupControl groupControl5;
         private DevExpress.XtraEditors.SimpleButton btnRebuildIndices;
@@ -225,7 +219,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private DevExpress.XtraEditors.CheckEdit ceRLMModus;
         private DevExpress.XtraEditors.CheckEdit ceAnmeldungMitBenutzernamen;
         private DevExpress.XtraEditors.SimpleButton btnMultiDBInstanzen;
-        private styledCustomComboBox cbSecurityProtocol;
         private DevExpress.XtraEditors.GroupControl gcRechecheDarstellung;
         private DevExpress.XtraEditors.CheckEdit ceGesamtBruttoExportAusblendenAktiviert;
         private DevExpress.XtraEditors.SimpleButton btnAuto;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDGUILib.Popups;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.HimiAnlage2u4;

@@ -335,62 +335,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
         #endregion
 
-        void ApothekenRennerstatistikForm_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape)
-            {
-                Close();
-            }
-        }
 
-        /// <summary>
-        /// Clears the cached lookups once the window is gone, so a closed form does not keep its
-        /// evaluation data reachable through these dictionaries. It then stores the window position
-        /// for the next opening.
-        /// </summary>
-        void ApothekenRennerstatistikForm_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            apothekenDatenDIC.Clear();
-            apoGrpDatenDIC.Clear();
-            apoGrpZuordDatenDIC.Clear();
-            apothekenAuswertSatzDIC.Clear();
-            kumuApothekenAuswertSatzDIC.Clear();
-            grpGrpDatenDIC.Clear();
 
-            WindowMemory.SavePosition(this);
-        }
-
-        void btAuswahlZeitraumApotheken_Click(object sender, EventArgs e)
-        {
-            // A new period cannot be chosen while data is still being prepared.
-            if (isAufbereitung) return;
-            // The selection dialog is shared with the form that opened it, so option visibility is
-            // set again on every use.
-            auswahlForm.IsShowOptionen = true;
-            auswahlForm.ShowDialog(this);
-            // On cancel, the current period and grids stay as they were.
-            if (auswahlForm.IsAbbruch) return;
-            if (auswahlForm.IsAuswertungInNeuemFensterOeffnen)
-            {
-                // The new window gets the same selection dialog instance, so choices made there
-                // carry over between windows.
-                new ApothekenRennerstatistikForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm).Show();
-            }
-            else
-            {
-                // Order matters here. The period must be stored before fillGUI and fillDaten read
-                // it. Grids are filled only when fillDaten reports data, so an empty period leaves
-                // the old grids untouched.
-                auswahlZeitraumApo = auswahlForm.getAuswahlZeitraumApo();
-                fillGUI();
-                fillDaten();
-                if (isDaten)
-                {
-                    fillGrids();
-                }
-            }
-
-        }
 
         void tcTabControl_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {

@@ -39,22 +39,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
         }
 
-        private void ApothekenRennerstatistikForm_Activated(object sender, EventArgs e)
-        {
-            // Activated fires every time the form regains focus. The flag ensures data is loaded
-            // and the grids are built only on the first activation.
-            if (!isFirstActivated)
-            {
-                isFirstActivated = true;
-
-                fillDaten();
-                
-                if (isDaten)
-                {
-                    fillGrids();
-                }
-            }
-        }
 
         private void ApothekenRennerstatistikForm_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -163,18 +147,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             filterValue = iValue;
         }
 
-        private void tiFilter_Tick(object sender, EventArgs e)
-        {
-            tiFilter.Enabled = false;
-            if (isDaten)
-            {
-                // Marks that this refill was triggered by the filter timer rather than by opening
-                // the form.
-                isTimerSender = true;
-                fillGrids();
-            }
-
-        }
 
         /// <summary>
         /// Computes footer values that cannot be summed: ratio footers (tags 1-6) divide one
@@ -305,15 +277,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             gv.FocusedRowHandle = 0;
         }
 
-        private void miCopyCellToClipboard_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            Tools.CopyCellToClipboard((GridView)activeGrid.Views[0]);
-        }
 
-        private void miCopyRowToClipboard_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            Tools.copyRowToClipboard((GridView)activeGrid.Views[0]);
-        }
 
 
         private void miDispAnteile_CheckedChanged(object sender, ItemClickEventArgs e)
@@ -345,11 +309,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
         }
 
-        private void cbFilter_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (cbFilter.SelectedIndex > 0)
-                edFilterValue.Focus();
-        }
 
         protected override void Dispose(bool disposing)
         {

@@ -10,15 +10,12 @@ using System.Globalization;
 // Needed for XML files.
 using System.Runtime;
 
-using CommonLib.Helper;
-using WINAPI = CommonLib.Helper.WINAPI;
-using WebServiceLibSQLiteDB;
-using CommonLib;
+using De.BradeFen.CommonLib.Helper;
+using De.BradeFen.CommonLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraTab.ViewInfo;
-using ApoCDGUILib;
+using De.BradeFen.ApoCDGUILib;
 using System.Collections.Generic;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
@@ -28,12 +25,9 @@ using DevExpress.Xpo.DB.Helpers;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Compression;
-using CryptoLib;
-using ZipExtract;
-using Apotheken_CD_NGConfig;
-using Apotheken_CD_NGConfigTab;
-using ApoCDGUILib.Helper;
-using ApoCDGUILib.Helpers;
+using De.BradeFen.CryptoLib;
+using De.BradeFen.ApoCDGUILib.Helper;
+using De.BradeFen.ApoCDGUILib.Helpers;
 
 #endregion Using Directives
 ///<summary>

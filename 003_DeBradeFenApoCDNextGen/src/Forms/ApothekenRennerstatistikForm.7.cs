@@ -8,9 +8,7 @@ using System.Collections.Generic;
 
 using DevExpress.XtraGrid;
 
-using CommonLib;
-using GUILib;
-using DBLib;
+using De.BradeFen.CommonLib;
 
 using DevExpress.XtraCharts;
 

@@ -10,20 +10,14 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.BasicWriter;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Designer;
-using ApoCD2025.AZDaten;
-using De.BradeFen.ApoCDNextGen.Code.ZytoServices;
 using DevExpress.XtraReports.UI;
-using DBCore;
-using static DevExpress.Utils.Drawing.Helpers.NativeMethods;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using CommonLib.Abstract;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

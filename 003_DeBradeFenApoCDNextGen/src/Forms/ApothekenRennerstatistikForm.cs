@@ -239,14 +239,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             popupMenu.ShowPopup(new System.Drawing.Point(100, edFilterValue.Top));
         }
 
-        /// <summary>
-        /// Only sets the flag that getData checks when it enables the buttons.
-        /// </summary>
-        private void btAbbruch_Click(object sender, EventArgs e)
-        {
-            // getData reads the flag only when it enables the buttons.
-            isAbbruch = true;
-        }
 
         private void btAuswahlZeitraumApotheken_Click(object sender, EventArgs e)
         {

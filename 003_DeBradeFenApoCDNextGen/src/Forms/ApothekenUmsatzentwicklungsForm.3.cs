@@ -1,10 +1,8 @@
 using DevExpress.Data.Filtering;
-using DevExpress.Pdf;
 using DevExpress.Printing;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.UI;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Rows;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDGUILib.HelperClasses;
 using De.BradeFen.ApoCDGUILib.Forms;
-using De.BradeFen.ApoCDWebserviceLib.ListElements;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.UI;
@@ -16,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
-using DevExpress.XtraCharts.Native;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 
 using System.Windows.Forms;
 
-using DevExpress.Charts;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -27,9 +26,6 @@ using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDNextGen.Reports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
-using De.BradeFen.ApoCDCoreLib;
-using De.BradeFen.ApoWebServiceLib;
-using De.BradeFen.ApoCDCryptoLib;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Drawing;
 

@@ -19,10 +19,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     using DevExpress.XtraTab;
     using DevExpress.XtraVerticalGrid.Rows;
 
-    using Formatter;
-    using Infodialogs;
-    using Messagebox;
-    using Validator;
 
     /// <summary>
     /// Einkaufsstatistik für Ärzte analysieren 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using De.BradeFen.CommonLib;
 using De.BradeFen.DBCoreLib.Core;
-using De.BradeFen.DBCoreLib.Interfaces;
 using De.BradeFen.CommonLib.Objects;
 
 using DevExpress.XtraEditors;
@@ -17,8 +16,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     public partial class BetriebsstaettenRennerstatistikForm : XtraForm
     {
         #region private Deklarationen
-        private AuswahlZeitraumApo         auswahlZeitraumApo;
-        private AuswahlZeitraumApoForm     auswahlForm;
 
         // Datenobjekte
         //
@@ -35,37 +32,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private Dictionary<string, string>                     pseudoBetriebsNrDIC         = new Dictionary <string, string>();
 
         #region Summen Felder
-        private double umsatzGesamt = 0;
-        private double umsatzSprGesamt = 0;
-        private int packungsanzahlGesamt = 0;
-        private int rezeptanzahlGesamt = 0;
-        private int verordnungenGesamt = 0;
-        private double rohgewinnNettoGesamt = 0;
-        private int rezeptanzahlSprGesamt = 0;
 
-        private double arztUmsatzGesamt = 0;
-        private double arztUmsatzSprGesamt = 0;
-        private int arztPackungsanzahlGesamt = 0;
-        private int arztRezeptanzahlGesamt = 0;
-        private int arztVerordnungenGesamt = 0;
-        private double arztRohgewinnNettoGesamt = 0;
-        private int arztRezeptanzahlSprGesamt = 0;
 
-        private double kumuUmsatzGesamt = 0;
-        private double kumuUmsatzSprGesamt = 0;
-        private int kumuPackungsanzahlGesamt = 0;
-        private int kumuRezeptanzahlGesamt = 0;
-        private int kumuVerordnungenGesamt = 0;
-        private double kumuRohgewinnNettoGesamt = 0;
-        private int kumuRezeptanzahlSprGesamt = 0;
 
-        private double kumuUmsatz_VGesamt = 0;
-        private double kumuUmsatzSpr_VGesamt = 0;
-        private int kumuPackungsanzahl_VGesamt = 0;
-        private int kumuRezeptanzahl_VGesamt = 0;
-        private int kumuVerordnungen_VGesamt = 0;
-        private double kumuRohgewinnNetto_VGesamt = 0;
-        private int kumuRezeptanzahlSpr_VGesamt = 0;
         #endregion
         #endregion
 
@@ -80,9 +49,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private List<Control> lControlsToIgnore = new List<Control>();
         #endregion
         #region Sonstiges
-        private bool isDaten = false;
-        private bool isAufbereitung = false;
-        private bool isAbbruch = false;
 
         private string textDruck = "";
         private bool isPrintZeitraum = true;

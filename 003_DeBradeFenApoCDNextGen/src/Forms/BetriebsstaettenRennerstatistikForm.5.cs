@@ -181,13 +181,5 @@ FROM
             WindowMemory.LoadPosition(this);
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

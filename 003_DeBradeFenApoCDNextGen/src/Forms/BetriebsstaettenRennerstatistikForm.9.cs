@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Net.Mail;
 
-using CommonLib;
-using DBCoreLib;
+using De.BradeFen.CommonLib;
+using De.BradeFen.DBCoreLib;
 using System.Collections.Generic;
 
-using ApoCDGUILib;
+using De.BradeFen.ApoCDGUILib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -7,9 +7,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     /// </summary>
     private System.ComponentModel.IContainer components = null;
 
-    private DevExpress.XtraBars.Ribbon.RibbonStatusBar statusBar;
-    private DevExpress.XtraBars.BarStaticItem barStaticItem1;
-    private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
 
     /// <summary>
     /// Verwendete Ressourcen bereinigen.

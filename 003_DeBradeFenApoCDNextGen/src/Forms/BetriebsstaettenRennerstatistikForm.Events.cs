@@ -1,6 +1,3 @@
-using De.BradeFen.ApoCDNextGen.Databinding;
-using De.BradeFen.ApoCDNextGen.Programs;
-using De.BradeFen.CommonLib.Client;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

@@ -13,12 +13,8 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Utils;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.TransferObjects;
-using De.BradeFen.CommonLib.BC_Objects;
-using De.BradeFen.CommonLib.Components;
-using De.BradeFen.CommonLib.Printing;
 using De.BradeFen.WebServiceLib;
 using De.BradeFen.WebServiceLib.Objects;
-using De.BradeFen.WebServiceLib.Parameters;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {
@@ -172,7 +168,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         //----------------------------------------------------------------------
         #endregion
 
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraBars.Ribbon.RibbonStatusBar statusBar;
         private DevExpress.XtraEditors.PanelControl paBottom;
         private System.Windows.Forms.HelpProvider helpProvider;

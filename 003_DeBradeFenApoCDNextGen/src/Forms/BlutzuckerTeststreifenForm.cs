@@ -24,7 +24,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
 		MenueFunktion gewaehlteMenueFunktion = null;
 
-		BlutzuckerTeststreifen blutzuckerTeststreifen = null;
 
 		/// <summary>
 		/// The grid of the page currently shown and the grid that was shown before it.
@@ -58,7 +57,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		int selectedRowsCountMerker = 0;
 		int anzahlSelectedApotheken = 0;
 
-		Dictionary<JJMMPicStelle, BlutzuckerTeststreifenDatensatz> blutzuckerTeststreifenDIC = null;
 
 		/// <summary>
 		/// These dictionaries map a key to a row that is already in a result table, keyed by
@@ -68,7 +66,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		Dictionary<string, DataRow> medRowDIC = new Dictionary<string, DataRow>();
 		Dictionary<string, DataRow> kassRowDIC = new Dictionary<string, DataRow>();
 
-		Dictionary<PznGueltigVonBis, OnlineArzneimitteldatensatz> arzneiDataCacheDIC = null;
 
 		string vdekTestStreifenKennzeichen = null;
 

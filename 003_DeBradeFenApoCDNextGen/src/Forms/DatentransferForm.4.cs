@@ -21,22 +21,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     /// </summary>
     public partial class DatentransferForm : DevExpress.XtraEditors.XtraForm, GuiIF
     {
-        private class VersKundeSatz
-        {
-            public int KundenNr;
-            public DateTime LastRezept;
-
-            string versichertenid;
-            string kassenidv;
-
-            public VersKundeSatz(int kundenNr, DateTime lastRezept, string _versichertenid, string _kassenidv)
-            {
-                KundenNr = kundenNr;
-                LastRezept = lastRezept;
-                versichertenid = _versichertenid;
-                kassenidv = _kassenidv;
-            }
-        }
 
         #region Import Daten ...
 

@@ -4,7 +4,7 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Interfaces;
 using De.BradeFen.CommonLib.Objects;
-using de.bradefen.commonlib.De.BradeFen.CommonLib.Exceptions;
+using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.WebServiceLib;

@@ -22,8 +22,6 @@ using De.BradeFen.DBCoreLib;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDNextGen.Business;
 
-using De.IxleRia.Jdtf.Utils.JDEC;
-using Apotheken_CD_Next_Generation.Business;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -1,11 +1,7 @@
 using DevExpress.XtraEditors;
 using System;
 using De.BradeFen.CommonLib;
-using De.BradeFen.ApoCDGUILib.ControlPanel;
-using De.BradeFen.ApoCDGUILib.HTML;
-using De.BradeFen.ApoCDGUILib.Klassen;
 using De.BradeFen.ApoCDGUILib.Reports;
-using De.BradeFen.ApoCDGUILib.Verarbeitung;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.CryptoLib;
 using De.BradeFen.CommonLib.Interfaces;

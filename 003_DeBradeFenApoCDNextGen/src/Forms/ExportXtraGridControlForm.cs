@@ -3,7 +3,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
   using System;
   using System.IO;
   using System.Windows.Forms;
-  using CommonLib;
+  using De.BradeFen.CommonLib;
   using DevExpress.Utils;
   using DevExpress.XtraEditors;
   using DevExpress.XtraExport;

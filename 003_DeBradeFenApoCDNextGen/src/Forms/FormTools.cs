@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using De.BradeFen.CommonLib.Objects;
 using System.Collections.Generic;
-using De.BradeFen.ApoCD.GUILib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

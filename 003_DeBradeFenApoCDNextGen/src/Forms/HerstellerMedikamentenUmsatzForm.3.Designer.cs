@@ -9,7 +9,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTab;
     using De.BradeFen.ApoCDNextGen.Common;
-    using De.BradeFen.ApoCDNextGen.Common.Classes.Statistics;
     using System.Windows.Forms;
 
     public partial class HerstellerMedikamentenUmsatzForm

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraGrid.Views.Grid;
-using De.BradeFen.ApoCDNextGen.Reporting_print;
 using De.BradeFen.CommonLib;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;

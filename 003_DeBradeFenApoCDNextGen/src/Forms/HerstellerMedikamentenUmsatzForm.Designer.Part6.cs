@@ -10,9 +10,7 @@ using System.Drawing;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Repository;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDNextGen.GlobalVars;
 using System.Collections.Generic;
-using De.BradeFen.ApoCDWebserviceProxy;
 using De.BradeFen.DBCore;
 using System.Windows.Forms;
 

@@ -13,7 +13,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.Data;
 using DevExpress.Drawing;
 using De.BradeFen.ApoCDNextGen;

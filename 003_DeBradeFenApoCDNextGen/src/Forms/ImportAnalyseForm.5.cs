@@ -22,8 +22,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using De.BradeFen.ApoCDGUILib;
-using De.Galdenix.Conweb;
-using WebServiceLib;
+using De.BradeFen.WebServiceLib;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 

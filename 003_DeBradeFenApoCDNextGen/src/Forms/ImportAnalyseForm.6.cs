@@ -13,13 +13,11 @@ using System.Windows.Forms;
 
 
 
-using CommonLib;
+using De.BradeFen.CommonLib;
 
-using CommonLib.SettingsClasses;
 
-using CommonLib.Structures;
 
-using DBCoreLib;
+using De.BradeFen.DBCoreLib;
 
 
 

@@ -159,9 +159,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
         }
 
-        private void btKostentraegerGrpZuord_Click(object sender, EventArgs e)
-        {
-        }
 
         private void miKostentraegerAnlegen_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -1,4 +1,4 @@
-using DBCoreLib;
+using De.BradeFen.DBCoreLib;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -35,23 +35,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         }
 
-       private void btAbbruch_Click(object sender, EventArgs e) {
-            this.Close();
-        }
 
 
 
-        private void btKostentraegerAnlegen_Click(object sender, EventArgs e) {
-            Cursor.Current = Cursors.WaitCursor;
-            switch (tcTabControl.SelectedTabPage.Name) {
-                case "tpKostentraegerstamm":
-                    tcTabControl.SelectedTabPage = tpKostentraegerstamm;
-                    break;
-                default:
-                    break;
-            }
-            Cursor.Current = Cursors.Default;
-        }
 
         private void btKostentraegerGrpZuord_Click(object sender, EventArgs e) {
             tcTabControl.SelectedTabPage = tpKostentraegerGrp;
@@ -93,9 +79,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         #region States
 
-        private void tcTabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e) {
-            UpdateControlsContext();
-        }
 
         private void UpdateControlsContext() {
             // Reset first so that leaving the group tab shows the button again; only that tab
@@ -129,13 +112,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             EnableDisableContextButtons();
         }
 
-        /// <summary>
-        /// The RowCountChanged events of all three lists share this handler, so button states
-        /// follow every row change.
-        /// </summary>
-        private void gvAlle_RowCountChanged(object sender, EventArgs e) {
-            EnableDisableContextButtons();
-        }
         #endregion        
 
         #region Layout

@@ -16,18 +16,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
-using DevExpress.XtraGrid.Drawing;
-using DevExpress.XtraGrid.Editors;
 using DevExpress.XtraGrid.Repository;
 
-using De.BradeFen.ApoCD.Reporting;
-using De.BradeFen.ApoCD.GuiLib;
-using De.BradeFen.ApoCD.CommonLib;
-using De.BradeFen.ApoCD.DBCoreLib;
-using De.BradeFen.ApoCD.CryptoLib;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDGUILib.PlugIn;
 
 
 namespace De.BradeFen.ApoCDNextGen.Forms

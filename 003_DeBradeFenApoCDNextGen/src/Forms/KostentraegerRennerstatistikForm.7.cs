@@ -7,17 +7,12 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using De.BradeFen.ApoCDGUILib.UserControls;
-using De.BradeFen.ApoCDGUILib.UserControls.Gridcontrol;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Database.Element;
 using System.Collections.Generic;
 using DevExpress.Data;
 using DevExpress.XtraPrintingLinks;
-using De.BradeFen.ApoCDCommonLib.De.BradeFen.ApoCDCommonLib;
-using De.BradeFen.ApoCDNextGen.Database.SqliteSpecials;
 using De.BradeFen.ApoCDGUILib.Common;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

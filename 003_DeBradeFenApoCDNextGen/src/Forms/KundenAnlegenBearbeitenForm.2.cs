@@ -20,8 +20,7 @@ using De.BradeFen.DBCoreLib;
 using De.BradeFen.WebServiceLib;
 
 
-using DevExpress.XtraBars.Alerter;
-using WebServiceLib;
+using De.BradeFen.WebServiceLib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

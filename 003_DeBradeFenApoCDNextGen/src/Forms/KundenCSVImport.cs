@@ -39,7 +39,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 
 using De.BradeFen.DBCoreLib;
-using De.BradeFen.WSCoreLib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

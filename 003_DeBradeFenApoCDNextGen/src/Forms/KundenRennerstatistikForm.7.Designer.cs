@@ -7,9 +7,7 @@ using System.Windows.Forms;
 
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Control;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 

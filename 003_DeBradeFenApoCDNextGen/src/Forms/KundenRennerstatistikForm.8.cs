@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using BasicServiceLib;
-using ConnectionLib;
-using CommonClassLib;
-using CommonClassLib.Daten;
-using CommonClassLib.Params;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
@@ -15,16 +10,13 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraRichEdit.Menu;
 using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
-using De.BradeFen.ApoCDGuiLib;
 using DevExpress.XtraGrid.Views.WinExplorer;
 using System.Security.Cryptography;
-using CommonClassLib.Klassen;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -57,10 +57,6 @@ using De.BradeFen.ApoCDNextGen.Forms.DIGABench;
 using De.BradeFen.ApoCDNextGen.Forms.Retax;
 using De.BradeFen.ApoCDNextGen.Forms.QrPosit;
 using System.Security.Cryptography.X509Certificates;
-using Abstractions.ArkaRech;
-using Core;
-using DatabaseInAccess;
-using Abstractions.Core;
 using System.Linq;
 using De.BradeFen.CommonLib.Objects.ERezept;
 using De.BradeFen.CommonLib.Forms.DigaBench;
@@ -72,7 +68,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 {
     public partial class MainForm : RibbonForm, IMessageFilter, MainFormMenueIF
     {
-        private readonly static Log LOGGER = Log.getInstance();
 
         #region Grafikbuilder
 

@@ -11,7 +11,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 {
   public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageFilter, MainFormMenueIF
   {
-    private static Log LOGGER;
 
     private DevExpress.XtraEditors.XtraScrollableControl getXtraScrollableControl4TabPage(XtraTabPage tabPage)
     {

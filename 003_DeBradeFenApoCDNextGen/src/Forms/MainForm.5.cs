@@ -18,12 +18,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     /// </summary>
     public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageFilter,MainFormMenueIF
     {
-        /// <summary>
-        /// Logger
-        /// </summary>
-        private static Log LOGGER;
-        private static int passwortEingabeErrorCnt = 0;
-        private static List<HimiZugangsdaten> listOfHimiZugangsdaten = new List<HimiZugangsdaten>();
 
         private void MainForm_KeyDown(object sender, KeyEventArgs e)
         {

@@ -14,13 +14,12 @@ using De.BradeFen.CommonLib.Objects.Online;
 using De.BradeFen.CommonLib.Objects.Online.Mitteilungssystem;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.WebServiceLib;
-using RubrikenFilter = global::CommonLib.Objects.Online.Mitteilungssystem.RubrikenFilter;
+using RubrikenFilter = global::De.BradeFen.CommonLib.Objects.Online.Mitteilungssystem.RubrikenFilter;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {
   public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageFilter, MainFormMenueIF
   {
-    private static Log LOGGER;
 
     /// <summary>
     /// Only one instance should poll the data centre. While another one still beats the heartbeat,

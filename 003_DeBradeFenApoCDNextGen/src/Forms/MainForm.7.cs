@@ -21,12 +21,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 {
     public partial class MainForm : RibbonForm, IMessageFilter, MainFormMenueIF
     {
-        private DateTime lastPipeClient = DateTime.Now;
-        private string apoCDCardReader;
-        private bool isExecDBUpdate = false;
-        private string pipeName;
-        private CancellationTokenSource housekeepingOnlineKeysCts;
-        private Task housekeepingOnlineKeysTask;
         
         private void CheckIsSoftwareUpdateAvailable()
         {
@@ -799,10 +793,5 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
         }
 
-        /// <summary>
-        /// This static logger is the same Log.getInstance() instance that the other methods call
-        /// directly.
-        /// </summary>
-        private static Log LOGGER = Log.getInstance();
     }
 }

@@ -34,9 +34,7 @@ using System.Windows.Forms;
 namespace De.BradeFen.ApoCDNextGen.Forms {
     public partial class MainForm : RibbonForm, IMessageFilter, MainFormMenueIF {
 
-        private static Log LOGGER = Log.getInstance();
 
-        static private List<HimiZugangsdaten> listOfHimiZugangsdaten = new List<HimiZugangsdaten>();
 
         private void AktualisiereP105Kundenstamm() {
             try {

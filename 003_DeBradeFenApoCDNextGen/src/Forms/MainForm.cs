@@ -14,7 +14,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 {
     public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageFilter, MainFormMenueIF
     {
-        private static De.BradeFen.CommonLib.Log LOGGER = De.BradeFen.CommonLib.Log.getInstance();
         /// <summary>
         /// Lower limit for the form size.
         /// </summary>
@@ -54,7 +53,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private bool isInHouseSystemByUsername;
 
         private int idleTicks = 0;
-        public static MainForm mainForm;
 
         private RemoteParamManager remoteParamManager;
 

@@ -1,4 +1,3 @@
-using De.BradeFen.ApoCDNextGen.CompUserControls;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -13,13 +13,8 @@ using DevExpress.XtraTab;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraCharts;
-using De.BradeFen.ApoCDNextGen.Forms.Diagnostics;
 using DevExpress.XtraBars;
-using DevExpress.Charts.Model;
 using DevExpress.XtraRichEdit;
-using PdfSharp.Pdf;
-using DevExpress.XtraCharts.Printing;
-using LandeTro.Util.Collections;
 using System.Resources;
 using DevExpress.Export;
 using DevExpress.XtraGrid.Export;
@@ -27,18 +22,8 @@ using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraPdfViewer;
 using System.Security.Authentication.ExtendedProtection;
 
-using LandeTro.Util.Database.Export;
-using Newtonsoft.Json;
-using De.BradeFen.ApoCDNextGen.Utilities.Statistics;
-using De.BradeFen.ApoCDNextGen.Logic.Modul;
 
-using De.BradeFen.ApoPrinting.Model;
-using LandeTro.Util.Database.DBContext;
-using LandeTro.Util.Database.Adapter;
 using De.BradeFen.ApoCDNextGen.Forms.Statistiken;
-using De.BradeFen.ApoCDNextGen.Utilities.Messages;
-using EnumsUtilLib.Enums;
-using LandeTro.Util.Database;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -12,11 +12,8 @@ using De.BradeFen.DBCoreLib;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
-using De.BradeFen.CommonLib.interfaces;
-using De.BradeFen.CommonLib.Objects.Tax;
 using DevExpress.XtraBars;
 using System.ComponentModel;
-using De.BradeFen.DataGeneric;
 using System.Data;
 using De.BradeFen.ApoCDGUILib;
 

@@ -1,5 +1,4 @@
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.Forms.Helper;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
 using DevExpress.XtraEditors;

@@ -11,9 +11,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
-using De.BradeFen.CommonLib.BasicClasses;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Services;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

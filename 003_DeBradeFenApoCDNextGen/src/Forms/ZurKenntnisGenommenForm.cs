@@ -12,7 +12,6 @@ using De.BradeFen.CommonLib.Objects;
 using Apotheken_CD_Next_Generation.Properties;
 using DevExpress.Export;
 using De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus;
-using De.BradeFen.CommonLib.Objects.DBMessages;
 using De.BradeFen.CommonLib.Objects.Online;
 using De.BradeFen.CommonLib.Types;
 using DevExpress.Xpo;

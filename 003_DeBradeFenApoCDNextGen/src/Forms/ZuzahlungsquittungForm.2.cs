@@ -121,7 +121,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void btnDatenErmitteln_Click(object sender, EventArgs e)
         {
             bool flag = false;
-            de.bradefen.commonlib.De.BradeFen.CommonLib.Objects.OnlineZuzahlungsquittungRawData zuzahlungsquittungRawData = null;
+            De.BradeFen.CommonLib.Objects.OnlineZuzahlungsquittungRawData zuzahlungsquittungRawData = null;
             this.btPrintMediList.Enabled = false;
             this.btnPrintQuittung.Enabled = false;
             this.btnFiktiveZuzahlungsListeDrucken.Enabled = false;

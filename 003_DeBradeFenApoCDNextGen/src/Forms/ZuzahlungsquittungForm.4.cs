@@ -15,8 +15,7 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Online.DTOs;
 using De.BradeFen.CommonLib.Objects.Mehrkosten;
-using de.bradefen.commonlib.De.BradeFen.CommonLib.Objects;
-using ReadChipdrive;
+using De.BradeFen.CommonLib.Objects;
 using System.Linq;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -4,17 +4,13 @@ using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.Mehrkosten;
-using De.BradeFen.CommonLib.Objects.Versicherte;
-using De.BradeFen.CommonLib.Objects.Stammdaten;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Columns;
-using De.BradeFen.ApoCDNextGen.Resources;
 using De.BradeFen.ApoCDNextGen.Reports;
 using System.Drawing.Printing;
 using System.Drawing;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Objects.Mehrkosten.Logfile;
 using DevExpress.XtraReports.UI;
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -7,13 +7,11 @@ using System.Collections;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Mehrkosten;
-using ReadChipdrive;
 using DevExpress.XtraEditors;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using Database;
 
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -6,9 +6,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 
-using GeneralTools.Misc;
 
-using SqlRecords;
 
 namespace De.BradeFen.ApoCDNextGen.Reports
 {

@@ -7,14 +7,9 @@ using System.Text.RegularExpressions;
 
 using DevExpress.XtraReports.UI;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Helpers;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Mehrkosten;
-using De.BradeFen.CommonLib.Configurations;
-using De.BradeFen.CommonLib.Dienste;
-using De.BradeFen.CommonLib.Neu_EAA;
 
-using De.BradeFen.ApoCDGUILib.Localization;
 using De.BradeFen.ApoCDGUILib.Helpers;
 using System.ComponentModel;
 using DevExpress.Drawing.Printing;

@@ -7,12 +7,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 {
     #region Imports
 
-    using ApoCDGUILib.Objects;
-    using CommonLib;
-    using CommonLib.Exceptions;
-    using CommonLib.Objects;
-    using CommonLib.Objects.apoarchiv;
-    using WebServiceLib;
+    using De.BradeFen.ApoCDGUILib.Objects;
+    using De.BradeFen.CommonLib;
+    using De.BradeFen.CommonLib.Exceptions;
+    using De.BradeFen.CommonLib.Objects;
+    using De.BradeFen.CommonLib.Objects.apoarchiv;
+    using De.BradeFen.WebServiceLib;
 
     #endregion
 

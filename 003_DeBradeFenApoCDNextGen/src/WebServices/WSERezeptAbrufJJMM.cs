@@ -10,7 +10,7 @@ using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept.DTOs;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 using DevExpress.XtraEditors;
-using BradeFen.CommonLib.Objects;
+using De.BradeFen.CommonLib.Objects;
 
 using De.BradeFen.WebServiceLib;
 

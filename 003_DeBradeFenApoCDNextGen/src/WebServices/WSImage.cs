@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.Xpo.DB.Exceptions;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.WebServiceLib;
 using De.BradeFen.CommonLib.Exceptions;
@@ -9,7 +8,6 @@ using De.BradeFen.CommonLib.Objects;
 using Apotheken_CD_Next_Generation.Properties;
 using System;
 using System.Collections.Generic;
-using De.BradeFen.CommonLib.Objects.DataTransferObjects;
 using De.BradeFen.CommonLib.Objects.ERezept;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 using De.BradeFen.CommonLib.Objects.ERezept.DTOs;

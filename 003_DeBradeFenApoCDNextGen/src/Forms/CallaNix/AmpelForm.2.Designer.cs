@@ -736,17 +736,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         public DevExpress.XtraEditors.PanelControl panelRechts;
         public DevExpress.XtraEditors.GroupControl gcApotheke;
         public System.Windows.Forms.Panel panelAdhoc;
-        private System.Windows.Forms.Label labBTM;
         private DevExpress.XtraEditors.LabelControl labPlausiCounterInfo;
         public DevExpress.XtraEditors.SimpleButton btnAdhoc;
         public System.Windows.Forms.Panel panel1Bis7;
-        private System.Windows.Forms.Label labPos7;
-        private System.Windows.Forms.Label labPos6;
-        private System.Windows.Forms.Label labPos5;
-        private System.Windows.Forms.Label labPos4;
-        private System.Windows.Forms.Label labPos3;
-        private System.Windows.Forms.Label labPos2;
-        private System.Windows.Forms.Label labPos1;
         private DevExpress.XtraEditors.SimpleButton btnPreisanker3;
         private DevExpress.XtraEditors.SimpleButton btnPreisanker2;
         private DevExpress.XtraEditors.SimpleButton btnPreisanker6;

@@ -5,14 +5,12 @@ using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Localization;
-using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraEditors;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
-using PharmacyEntity;
 using Apotheken_CD_Next_Generation.Properties;
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

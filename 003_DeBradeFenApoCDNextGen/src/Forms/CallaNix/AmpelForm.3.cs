@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using De.BradeFen.Apotheken_CD_Next_Generation.Properties;
+using Apotheken_CD_Next_Generation.Properties;
 using DevExpress.XtraEditors;
 using De.BradeFen.CommonLib.Objects;
 using System.Drawing.Imaging;
@@ -17,7 +17,6 @@ using System.Data.Common;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.WebServiceLib.ServicesProxy;
 using De.BradeFen.CryptoLib;
-using static De.BradeFen.CryptoLib.StaticStringAesCryptography.StaticStringAesCryptographyException;
 using De.BradeFen.CommonLib.MemoryUsage;
 using System.Runtime.Remoting.Messaging;
 using De.BradeFen.WebServiceLib.Response;

@@ -1,13 +1,9 @@
-using de.bradefen.admin.rgf.apo_cd.libs.commongui;
-using de.bradefen.admin.rgf.apo_cd.libs.exceptions;
 using DevExpress.XtraEditors;
 
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using De.BradeFen.ApoCDNextGen.Blueprints;
-using De.BradeFen.ApoCDNextGen.DatabaseAccess;
 using De.BradeFen.ApoCDNextGen.Utils;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix

@@ -1,16 +1,8 @@
-using BusinessLogic.Helpers;
-using CommonLib;
-using CommonLib.Helpers;
-using DBTabellen;
-using DBTabellen.BasisTabellen;
-using DBTabellen.ZusatzTabellen;
-using De.BradeFen.ApoCDNextGen.DataSets;
+using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDNextGen.Dialogs;
-using De.BradeFen.ApoCDNextGen.Forms.ApoStammdaten;
 using De.BradeFen.ApoCDNextGen.Printing;
 using De.BradeFen.ApoCDNextGen.Properties;
 using DevExpress.Utils;
-using DevExpress.Utils.Flyout;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -11,14 +11,10 @@ using De.BradeFen.CommonLib;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.API.Native;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.Forms.CallaNix.Vermerke;
-using De.BradeFen.ApoCDNextGen.Forms.CallaNix.Preisverhandlung;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraTab;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using De.BradeFen.CommonLib.Reports;
-using De.BradeFen.ApoCDNextGen.Forms.CallaNix.Preisanker;
-using De.BradeFen.CommonLib.Reports.CommonReport;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {
@@ -106,27 +102,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private DateEdit deGeborenAm;
 		private TextEdit teArztNr;
 		private TextEdit teBetrStNr;
-		private DateEdit deAusstelldatum;
-		private DateEdit deAbgabedatum;
-		private PanelControl panelRechts;
-		private GroupControl gcApotheke;
-		private Panel panel1Bis7;
-		private TextEdit teZuzahlung;
-		private TextEdit teGesamtBrutto;
-		private TextEdit tePackungen7;
-		private TextEdit tePackungen6;
-		private TextEdit tePackungen5;
-		private TextEdit tePackungen4;
-		private TextEdit tePackungen3;
-		private TextEdit tePackungen2;
-		private TextEdit tePackungen1;
-		private TextEdit teTaxe6;
-		private TextEdit teTaxe7;
-		private TextEdit teTaxe5;
-		private TextEdit teTaxe4;
-		private TextEdit teTaxe3;
-		private TextEdit teTaxe2;
-		private TextEdit teTaxe1;
 		private TextEdit tePZN7;
 		private TextEdit tePZN6;
 		private TextEdit tePZN5;
@@ -166,9 +141,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private CheckEdit ceUnfall;
 		private CheckEdit ceSonstige;
 		private SimpleButton btnRoller;
-		private SimpleButton btnSummierung;
-		private SimpleButton btnDown;
-		private SimpleButton btnUp;
 		private CheckBox ceArztStempleUnterschriftSindVorhanden;
 		private CheckBox ceFristüberschreitungIO;
 		private CheckBox ceBetrStNrArztBelegNrIO;
@@ -176,9 +148,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private SimpleButton btnInfoFristueberschreitung;
 		private LabelControl labInfoMove;
 		private Panel panelM16;
-		private Panel panelAdhoc;
-		private LabelControl labPlausiCounterInfo;
-		private SimpleButton btnAdhoc;
 		private LabelControl labM16;
 		private TextEdit teM16;
 		private SimpleButton btnInfoM16;
@@ -228,13 +197,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private CheckBox ceBTMHoechstmengen;
 		private CheckBox ceTRezept;
 		private CheckBox cePreisanker;
-		private SimpleButton btnPreisanker3;
-		private SimpleButton btnPreisanker2;
-		private SimpleButton btnPreisanker6;
-		private SimpleButton btnPreisanker7;
-		private SimpleButton btnPreisanker5;
-		private SimpleButton btnPreisanker4;
-		private SimpleButton btnPreisanker1;
 		private System.Windows.Forms.Label labPos7;
 		private System.Windows.Forms.Label labPos6;
 		private System.Windows.Forms.Label labPos5;

@@ -9,7 +9,7 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects.CallaNix;
-using CryptoLib;
+using De.BradeFen.CryptoLib;
 using De.BradeFen.ApoCDNextGen.Forms.CallaNix.Helper;
 using De.BradeFen.ApoCDGUILib.Helper;
 using De.BradeFen.ApoCDGUILib.Objects.CallaNix;

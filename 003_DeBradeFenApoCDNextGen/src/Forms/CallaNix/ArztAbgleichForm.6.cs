@@ -3,15 +3,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Apotheken_CD_Next_Generation.Classes;
-using CryptoLib;
-using CryptoLib.Asn;
-using CryptoLib.Json.Nfdm;
+using De.BradeFen.CryptoLib;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraRichEdit.Import.Html;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Xpo;
-using Apotheken_CD_Next_Generation.Driver;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

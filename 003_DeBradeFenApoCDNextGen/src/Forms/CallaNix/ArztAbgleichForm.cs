@@ -9,8 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 
-using DBA;
-using DBA.DbClasses; 
 
 using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDGUILib;

@@ -1,9 +1,3 @@
-using De.BradeFen.AbrechnungBase.Data;
-using De.BradeFen.AbrechnungBase.MedPoolHandling;
-using De.BradeFen.ApoCD.ApoCDCommonLib.GUI_Modules;
-using De.BradeFen.ApoCD.ApoCDGUILib.ApoCDWinLib.Modules;
-using De.BradeFen.ApoCD.ApoCDGUILib.ApoCDWinLib.Modules.ConfigSys;
-using De.BradeFen.ApoCDNextGen.GUIHelper;
 using DevExpress.XtraEditors;
 using System.Drawing;
 using System.Windows.Forms;

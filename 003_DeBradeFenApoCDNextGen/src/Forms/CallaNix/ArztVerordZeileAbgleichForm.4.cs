@@ -2,17 +2,11 @@ using DevExpress.XtraEditors;
 using System;
 using System.Text;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDGUILib.Misc;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDGUILib.Services;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.General;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using static De.BradeFen.CommonLib.Misc.SqlUtils;
-using De.BradeFen.WebServiceLib.WSKomponeten.OMGService;
-using SystemObjekte = De.BradeFen.ApoCDGUILib.Misc.SystemObjekte;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

@@ -89,8 +89,6 @@ using System.Linq;
 using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using static DevExpress.XtraExport.Helpers.SettingsHelper;
-using static De.BradeFen.ApoCDGUILib.Networking.DBAccess.MessageArzneimittelberatung;
-using static De.BradeFen.ApoCDGUILib.Networking.DM_Communication.Interfaces.ISLZentraleMessageService;
 using static DevExpress.Utils.Svg.CommonSvgImages;
 using System.Reflection.Emit;
 using De.BradeFen.CommonLib.CallaNix;

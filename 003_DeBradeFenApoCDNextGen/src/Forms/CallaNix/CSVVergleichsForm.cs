@@ -45,7 +45,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
         private bool                                                    isDoNoShowImage;
         private bool                                                    IsEasytaxRezeptkontrolle { get; set; }
 
-        private System.ComponentModel.IContainer                        components;
         private BarManager                                              barManager;
         private BarDockControl                                          barDockControlTop;
         private BarDockControl                                          barDockControlBottom;

@@ -594,14 +594,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       // are ready.
       if (this.isInit)
         return;
-      this.tab_SelectedPageChanged(sender, (XtraTabPageChangedEventArgs) null);
+      this.tab_SelectedPageChanged(sender, (DevExpress.XtraTab.TabPageChangedEventArgs) null);
     }
 
     private void cbArt_SelectedIndexChanged(object sender, EventArgs e)
     {
       if (this.isInit)
         return;
-      this.tab_SelectedPageChanged(sender, (XtraTabPageChangedEventArgs) null);
+      this.tab_SelectedPageChanged(sender, (DevExpress.XtraTab.TabPageChangedEventArgs) null);
     }
 
     private void labFlag_DoubleClick(object sender, EventArgs e)

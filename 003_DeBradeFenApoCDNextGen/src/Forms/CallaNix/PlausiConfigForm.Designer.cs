@@ -2179,17 +2179,13 @@ partial class PlausiConfigForm
 
 	private DevExpress.XtraEditors.SimpleButton btnSenden;
 
-	private DevExpress.XtraTab.XtraTabControl tab;
 
-	private DevExpress.XtraTab.XtraTabPage pagAllg;
 
 	private DevExpress.XtraEditors.GroupControl gcSonstiges;
 
 	private DevExpress.XtraEditors.CheckEdit ceBlinken;
 
-	private DevExpress.XtraTab.XtraTabPage pageArt;
 
-	private DevExpress.XtraTab.XtraTabPage pagePlausi;
 
 	private DevExpress.XtraEditors.CheckEdit cePruefeZuzahlungGebPflicht;
 
@@ -2216,7 +2212,6 @@ partial class PlausiConfigForm
 	private DevExpress.XtraEditors.SimpleButton btnOpenScanDir;
 	private DevExpress.XtraEditors.LabelControl labScanDir;
 	private DevExpress.XtraEditors.SimpleButton btnScanDir;
-	private DevExpress.XtraTab.XtraTabPage pageScanner;
 	private DevExpress.XtraEditors.GroupControl groupControl3;
 	private DevExpress.XtraEditors.ComboBoxEdit cbScanArt;
 	private DevExpress.XtraEditors.LabelControl labelControl10;
@@ -2272,20 +2267,11 @@ partial class PlausiConfigForm
 	private DevExpress.XtraEditors.CheckEdit cePruefeHinweisDosierung9999011;
 	private DevExpress.XtraEditors.ComboBoxEdit cbDosierungBtmFertigarznei;
 	private DevExpress.XtraEditors.LabelControl labelControl17;
-	private System.Windows.Forms.Label labBtmFertigarzneimittel;
 	private DevExpress.XtraEditors.CheckEdit ceDosierungCheckOfBTMs;
 	private DevExpress.XtraEditors.SimpleButton btnInfoDosierung;
 	private De.BradeFen.ApoCDGUILib.MySimpleButton btnDosierPatternEdit;
 	private DevExpress.XtraEditors.GroupControl gcAuswahlVonC;
-	private System.Windows.Forms.CheckBox ceAllowSubstitutionProduktname;
-	private System.Windows.Forms.CheckBox ceAbgleichViaProduktname;
-	private System.Windows.Forms.CheckBox ceAllowSubsitutionPZN;
-	private System.Windows.Forms.CheckBox ceAbgleichViaPZN;
 	private DevExpress.XtraEditors.GroupControl gcAuswahlVonBoderC;
-	private System.Windows.Forms.CheckBox cePreisankerCheckerActive;
-	private System.Windows.Forms.CheckBox ceOhneFiveRxAnzeigen;
-	private System.Windows.Forms.CheckBox ceMitFiveRxAnsichtStarten;
-	private System.Windows.Forms.CheckBox ceArztReihenfolge;
 	private DevExpress.XtraEditors.LabelControl labelControl8;
 	private DevExpress.XtraEditors.LabelControl labelControl11;
 	private DevExpress.XtraEditors.ComboBoxEdit cbKassennameAnzeigen;

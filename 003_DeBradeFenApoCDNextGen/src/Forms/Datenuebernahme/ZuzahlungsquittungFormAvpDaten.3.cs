@@ -18,7 +18,6 @@ using DevExpress.Data;
 using DevExpress.Drawing;
 
 
-using De.BradeFen.DbCore;
 using De.BradeFen.ApoCDGUILib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
@@ -42,73 +41,26 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 
         #endregion
 
-        private DevExpress.XtraEditors.GroupControl grKunde;
         private MySimpleButton btAuswahlZeitraumApotheken;
-        private CheckEdit cbIsEinwilligung;
-        private DevExpress.XtraEditors.SimpleButton btViewRezept;
-        private DevExpress.XtraEditors.SimpleButton btReadChipCard;
-        private DevExpress.XtraEditors.SimpleButton btKundenEdit;
         /// <summary>
         /// Values are 0 = n/a, 1 = Frau, 2 = Mann. Like the address and name fields, it shares
         /// edTitel_EditValueChanging, so one handler sees changes from every customer field.
         /// </summary>
         private DevExpress.XtraEditors.RadioGroup rgSex;
-        private DevExpress.XtraEditors.GroupControl gcVersNr;
-        private GridControl VersNrBrow;
-        private GridView VersNrView;
-        private GridColumn gcChecked;
         /// <summary>
         /// EditValueChanged fires for each checkbox toggle in the IsChecked column of the insurance
         /// number grid.
         /// </summary>
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit riIsVersNrChecked;
-        private GridColumn gcKassenVersNr;
-        private GridColumn gcKassenKurzBez;
-        private GridColumn gcKassenDatum_Ab;
-        private GridColumn gcKassenDatum_Bis;
-        private GridColumn gcKassenIsAktuell;
-        private GridColumn gcKassenNrVersAusweis;
-        private DevExpress.XtraEditors.SimpleButton btSaveKunden;
-        private DevExpress.XtraEditors.SimpleButton btKundenAuswahl;
-        private DevExpress.XtraEditors.TextEdit edApothekenCardNr;
         /// <summary>
         /// The ribbon itself is hidden; it is kept so that statusBar and the MenuManager of
         /// edPrinterName and edMinBetrag have an owner.
         /// </summary>
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
-        private BarStaticItem barStaticItem1;
-        private BarStaticItem barDataInfo;
-        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
-        private DevExpress.XtraBars.Ribbon.RibbonStatusBar statusBar;
-        private LabelControl labelControl15;
-        private DevExpress.XtraEditors.DateEdit edGeburtstag;
-        private LabelControl labelControl11;
-        private LabelControl labelControl10;
-        private DevExpress.XtraEditors.TextEdit edTitel;
-        private LabelControl labelControl6;
-        private DevExpress.XtraEditors.TextEdit edOrt;
-        private DevExpress.XtraEditors.TextEdit edPlz;
-        private LabelControl labelControl5;
-        private DevExpress.XtraEditors.TextEdit edStrasse;
-        private LabelControl labelControl4;
-        private DevExpress.XtraEditors.TextEdit edVorname;
-        private LabelControl labelControl3;
-        private DevExpress.XtraEditors.TextEdit edNachname;
-        private LabelControl labelControl2;
-        /// <summary>
-        /// Hidden and disabled, yet it can still hold the customer number in code.
-        /// </summary>
-        private DevExpress.XtraEditors.TextEdit edKundenNr;
-        private LabelControl labelControl1;
-        private LabelControl lbKassenName;
-        private DevExpress.XtraEditors.TextEdit edVersNr;
-        private LabelControl labelControl20;
         /// <summary>
         /// Disabled, and input is limited to at most nine digits.
         /// </summary>
         private DevExpress.XtraEditors.ButtonEdit edKassenIK;
-        private LabelControl labelControl21;
-        private DevExpress.XtraEditors.GroupControl rgDruckOpt;
         /// <summary>
         /// Starts at "Mit Medikamenten"; the only other choice is "Ohne Medikamente".
         /// </summary>
@@ -120,42 +72,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
         /// </summary>
         private DevExpress.XtraEditors.ComboBoxEdit cbStempelDruck;
         private MySimpleButton btEditLayout;
-        private CheckEdit cbPrintBelegNr;
-        private CheckEdit cbPrintTaxe;
-        private LabelControl labelControl9;
-        private DevExpress.XtraEditors.ComboBoxEdit cbDruckLayout;
-        private HelpProvider helpProvider;
-        private CheckEdit ceOnline;
-        private DevExpress.XtraEditors.GroupControl gcQuittung;
-        private DevExpress.XtraTab.XtraTabControl tab;
-        private DevExpress.XtraTab.XtraTabPage pageZuzahlung;
-        private GridControl grQuittung;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvQuittung;
-        private GridColumn gcJahr;
-        private GridColumn gcMonat;
-        private GridColumn gcAusstellungsdatum;
-        private GridColumn gcRezeptNr;
-        private GridColumn gcGesamtZuzahlungEUR;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private DevExpress.XtraTab.XtraTabPage pageMehrkosten;
-        private GridControl gridMehrkosten;
-        private DevExpress.XtraGrid.Views.Grid.GridView viewMehrkosten;
-        private GridColumn gridColumn1;
-        private GridColumn gridColumn2;
-        private GridColumn gridColumn3;
-        private GridColumn gridColumn4;
-        private GridColumn gridColumn5;
-        private GridView gridView1;
-        private DevExpress.XtraEditors.GroupControl gcDrucken;
         private MySimpleButton btnMehrkosten;
-        private DevExpress.XtraEditors.TextEdit edPrinterName;
-        private DevExpress.XtraEditors.GroupControl grAutoPrint;
-        private LabelControl labelControl8;
         /// <summary>
         /// Starts at 0, so without a change every amount meets the minimum.
         /// </summary>
         private DevExpress.XtraEditors.SpinEdit edMinBetrag;
-        private LabelControl labelControl7;
         /// <summary>
         /// DialogResult is OK and no Click handler is wired, so when the form is shown modally this
         /// button closes it with OK.

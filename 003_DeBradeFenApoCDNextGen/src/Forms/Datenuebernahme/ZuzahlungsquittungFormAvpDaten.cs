@@ -64,15 +64,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 		/// Pipe Server wurde initalisieret
 		/// </summary>
 		private bool isRegPipeServer_MessageReceived;
-		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.LabelControl lbKassenName;
 		public DevExpress.XtraEditors.TextEdit edVersNr;
 		private DevExpress.XtraEditors.LabelControl labelControl20;
-		private DevExpress.XtraEditors.ButtonEdit edKassenIK;
 		private DevExpress.XtraEditors.LabelControl labelControl21;
 		private DevExpress.XtraEditors.DateEdit edGeburtstag;
 		private DevExpress.XtraEditors.LabelControl labelControl11;
-		private DevExpress.XtraEditors.RadioGroup rgSex;
 		private DevExpress.XtraEditors.LabelControl labelControl10;
 		private DevExpress.XtraEditors.TextEdit edTitel;
 		private DevExpress.XtraEditors.LabelControl labelControl6;
@@ -89,7 +86,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 		private DevExpress.XtraEditors.LabelControl labelControl1;
 		private DevExpress.XtraEditors.TextEdit edApothekenCardNr;
 		private DevExpress.XtraEditors.LabelControl labelControl15;
-		private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
 		private DevExpress.XtraBars.BarStaticItem barStaticItem1;
 		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
 		private DevExpress.XtraBars.Ribbon.RibbonStatusBar statusBar;
@@ -101,14 +97,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 		private DevExpress.XtraEditors.CheckEdit cbPrintBelegNr;
 		private DevExpress.XtraEditors.CheckEdit cbPrintTaxe;
 		private MySimpleButton btSaveKunden;
-		private MySimpleButton btEditLayout;
-		private DevExpress.XtraEditors.ComboBoxEdit cbStempelDruck;
 		private System.Windows.Forms.HelpProvider helpProvider;
 		private DevExpress.XtraEditors.GroupControl gcVersNr;
 		private DevExpress.XtraGrid.GridControl VersNrBrow;
 		private DevExpress.XtraGrid.Views.Grid.GridView VersNrView;
 		private DevExpress.XtraGrid.Columns.GridColumn gcChecked;
-		private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit riIsVersNrChecked;
 		private DevExpress.XtraGrid.Columns.GridColumn gcKassenVersNr;
 		private DevExpress.XtraGrid.Columns.GridColumn gcKassenKurzBez;
 		private DevExpress.XtraGrid.Columns.GridColumn gcKassenDatum_Ab;
@@ -117,29 +110,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 		private DevExpress.XtraEditors.GroupControl gcQuittung;
 		private MySimpleButton btKundenEdit;
 		private DevExpress.XtraEditors.GroupControl gcDrucken;
-		private MySimpleButton btPrintMediList;
-		private DevExpress.XtraEditors.RadioGroup rgPrintPreview;
-		private MySimpleButton btPrintQuittung;
-		private MySimpleButton btDatenAufbereit;
 		private MySimpleButton btReadChipCard;
 		private DevExpress.XtraGrid.Columns.GridColumn gcKassenNrVersAusweis;
 		private DevExpress.XtraEditors.CheckEdit cbIsEinwilligung;
-		private MySimpleButton btPrintEinwilligunsErklaerung;
 		private MySimpleButton btViewRezept;
-		private MySimpleButton btAuswahlZeitraumApotheken;
-		private System.Windows.Forms.Timer tiVersNrChange;
 		private DevExpress.XtraEditors.CheckEdit ceOnline;
-		private DevExpress.XtraEditors.ComboBoxEdit cbDruckDetails;
 		private DevExpress.XtraEditors.GroupControl grAutoPrint;
-    private MySimpleButton btAutoPrint;
     private DevExpress.XtraEditors.LabelControl labelControl7;
-		private DevExpress.XtraEditors.SpinEdit edMinBetrag;
 		
 		private bool isDatumGueltig = true;
 		private DevExpress.XtraEditors.LabelControl labelControl8;
 		private DevExpress.XtraEditors.TextEdit edPrinterName;
 		private DevExpress.XtraBars.BarStaticItem barDataInfo;
-		private System.Windows.Forms.Timer tiFillFromChipCard;
 
 		private System.Collections.Generic.List<Control> lControlsToIgnore = new System.Collections.Generic.List<Control>();
 		private System.Collections.ArrayList alControlsToSave = new System.Collections.ArrayList();
@@ -157,7 +139,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 		private string protocolPrint;
 		private string protocolNotPrint;
 
-		ApoCDGUILib.MySimpleButton btnMehrkosten;
 
 		DevExpress.XtraTab.XtraTabControl tab;
 		DevExpress.XtraTab.XtraTabPage pageZuzahlung;

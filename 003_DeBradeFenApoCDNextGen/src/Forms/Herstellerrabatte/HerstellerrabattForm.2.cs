@@ -13,21 +13,16 @@ using DevExpress.XtraTab;
 namespace De.BradeFen.ApoCDNextGen.Forms.Herstellerrabatte {
     public partial class HerstellerrabattForm : XtraForm {
         private System.Windows.Forms.Panel panelMain;
-        private MySimpleButton btnDrucken;
         /// <summary>
         /// Tabs appear in the order Info, Default, Betriebsstätten. Default is selected at start.
         /// Page changes go to tab_SelectedPageChanged.
         /// </summary>
         private XtraTabControl tabMain;
-        private XtraTabPage pageDefault;
-        private XtraTabPage pageInfo;
         private System.Windows.Forms.RichTextBox rtInfo;
         /// <summary>
         /// This is the form's CancelButton with DialogResult Cancel, so Escape closes the form.
         /// </summary>
         private SimpleButton btnClose;
-        private MySimpleButton btnSpeichern;
-        private XtraTabPage pageBetrSt;
         private DevExpress.XtraEditors.PanelControl panelAuftraege;
         private DevExpress.XtraGrid.GridControl grid;
         /// <summary>
@@ -46,19 +41,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Herstellerrabatte {
         /// </summary>
         private DevExpress.XtraGrid.Views.Grid.GridView viewBetrSt;
         private DevExpress.XtraEditors.PanelControl panelControl2;
-        private MySimpleButton btnDruckenBetrSt;
         private DevExpress.XtraGrid.GridControl gridBetrStDetails;
         /// <summary>
         /// Detail rows sort by HerstellerName. HerstellerNr, Strasse, Plz and Ort start hidden.
         /// </summary>
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView viewBetrStDetails;
         private DevExpress.XtraEditors.PanelControl panelControl3;
-        private MySimpleButton btnDruckenBetrStDetail;
-        private MySimpleButton btnSpeichernBetrStDetail;
-        private MySimpleButton btnSpeichernBetrSt;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.PanelControl panelBottom;
-        private MySimpleButton btnSortierungWiederherstellen;
         private DevExpress.XtraGrid.Columns.GridColumn colRowNr;
         private DevExpress.XtraGrid.Columns.GridColumn colKey;
         private DevExpress.XtraGrid.Columns.GridColumn colBetrStNr;

@@ -9,7 +9,6 @@ using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Hochpreis;
-using DevExpress.XtraVerticalGrid.Events;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -19,11 +18,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
 {
     public partial class HPUebersichtsForm : XtraForm
     {
-        /// <summary>
-        /// Static, so the PZN lists survive closing and reopening this form; every instance shares
-        /// and overwrites the same list.
-        /// </summary>
-        private static List<HochpreisArzneiListe> listOfHochpreisArzneimittel = null;
 
         #region Form Events
         private void btnBestellListeGenerieren_Click(object sender, EventArgs e)

@@ -1,8 +1,3 @@
-using De.BradeFen.ApoCDGuiLib.Utilities.RefreshSearch;
-using De.BradeFen.ApoCDNextGen.DesktopManager.DataManager;
-using De.BradeFen.ApoCDNextGen.DesktopManager.GUIManager;
-using De.BradeFen.ApoCDNextGen.DesktopManager.ServiceManager;
-using De.BradeFen.ApoCDNextGen.ManagerLib;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -18,7 +18,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
     public partial class HPUebersichtsForm : DevExpress.XtraEditors.XtraForm
     {
         private AuswahlZeitraumApo auswahlZeitraumApotheke;
-        private static List<HochpreisArzneiListe> listOfHochpreisArzneimittel;
 
         private List<ApothekenId> listOfApothekenIds = new List<ApothekenId>();
         private DataPool dataPool;
@@ -26,7 +25,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
         private short vonJJMM;
         private short bisJJMM;
         private bool isInit;
-        public static HPUebersichtsForm hpUebersichtsForm;
         private bool isShown;
         private bool isModusOnlineData;
         private int apoIKOnline;

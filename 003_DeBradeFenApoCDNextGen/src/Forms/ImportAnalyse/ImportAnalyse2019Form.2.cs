@@ -12,7 +12,6 @@ using De.BradeFen.CommonLib.Objects.ImportAnalyse;
 using Apotheken_CD_Next_Generation.Properties;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.WebServices;
-using De.BradeFen.CommonLib.Enums.Online;
 using De.BradeFen.CommonLib.Objects.Online.MultiImage;
 using DevExpress.XtraEditors;
 using De.BradeFen.CommonLib.Exceptions;

@@ -4,9 +4,7 @@ using System.ComponentModel;
 
 using System.Windows.Forms;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Managements;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Ui;
 
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.WebServices;

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Forms.Abda;
-using De.BradeFen.CommonLib.Gui;
 using De.BradeFen.CommonLib.Helper;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Archiv;
 using De.BradeFen.CommonLib.Objects.Online;
-using De.BradeFen.CommonLib.Communication.DatabaseAccess.Connection;
-using De.BradeFen.CommonLib.Communication.DatabaseAccess;
 
 
 namespace De.BradeFen.ApoCDNextGen.Forms.Online

@@ -1,4 +1,3 @@
-using De.BradeFen.CommonLib.Interface;
 using De.BradeFen.CommonLib.Objects.PKVManager;
 using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDNextGen.Reports;

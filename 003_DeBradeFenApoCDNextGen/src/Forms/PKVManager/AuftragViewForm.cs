@@ -1,4 +1,4 @@
-using CommonLib.Objects.PKVManager;
+using De.BradeFen.CommonLib.Objects.PKVManager;
 using DevExpress.XtraEditors;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Reports;

@@ -251,10 +251,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
         /// createdPkvAuftrag, which doSaveAndSend later saves. Created, LastStateChange and
         /// LastDataChange all get the same time.
         /// </summary>
-        private global::CommonLib.Objects.PKVManager.PkvAuftrag createdPkvAuftragFromGUI()
+        private global::De.BradeFen.CommonLib.Objects.PKVManager.PkvAuftrag createdPkvAuftragFromGUI()
         {
             DateTime dateTimeNow = DBWork.getDateTimeNow();
-            createdPkvAuftrag = new global::CommonLib.Objects.PKVManager.PkvAuftrag();
+            createdPkvAuftrag = new global::De.BradeFen.CommonLib.Objects.PKVManager.PkvAuftrag();
             createdPkvAuftrag.AuftragsId = currentPKVAuftragsId;
             createdPkvAuftrag.IndexOfAufragsStatus = 1;
             createdPkvAuftrag.ApoIK = getSelectedApoIK();

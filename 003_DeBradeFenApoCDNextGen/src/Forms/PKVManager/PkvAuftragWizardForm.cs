@@ -10,7 +10,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 
 		private De.BradeFen.CommonLib.Objects.PKVManager.PkvAdresse pkvAdresse;
 
-		private global::CommonLib.Objects.PKVManager.PkvAuftrag createdPkvAuftrag;
+		private global::De.BradeFen.CommonLib.Objects.PKVManager.PkvAuftrag createdPkvAuftrag;
 
 		private bool isAuftragSuccessful;
 
@@ -298,7 +298,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 
 		private DevExpress.XtraEditors.LabelControl labDateForderAbtret;
 
-		public global::CommonLib.Objects.PKVManager.PkvAuftrag CreatedPkvAuftrag {
+		public global::De.BradeFen.CommonLib.Objects.PKVManager.PkvAuftrag CreatedPkvAuftrag {
 			get {
 				return createdPkvAuftrag;
 			}
@@ -714,7 +714,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 				}
 				// If building the order fails, the error is logged and the user stays on this
 				// page. No check is run and the send page is not shown.
-				global::CommonLib.Objects.PKVManager.PkvAuftrag pkvAuftrag = null;
+				global::De.BradeFen.CommonLib.Objects.PKVManager.PkvAuftrag pkvAuftrag = null;
 				try
 				{
 					pkvAuftrag = createdPkvAuftragFromGUI();

@@ -10,24 +10,19 @@ using DevExpress.Utils;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDGUILib;
-using CryptoLib;
+using De.BradeFen.CryptoLib;
 using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Views.Grid;
-using De.BradeFen.WebServiceAdapter.GBA;
-using De.BradeFen.CommonLib.Gba;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.ApoCDGUILib.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Globalization;
-using De.BradeFen.ApoCDNextGen.Objects.Prescription106a;
-using De.BradeFen.CommonLib.Objects.Prescription106a.DTO.Lokal;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 {
     public partial class Anlage2AnlegenBearbeitenForm : DevExpress.XtraEditors.XtraForm
     {
-        public static string[] arArtikelNr;
 
         #region PublicMethods
         public void ShowMeldungPG51undPG54Separat()

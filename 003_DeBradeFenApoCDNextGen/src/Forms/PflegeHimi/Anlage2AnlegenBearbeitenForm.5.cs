@@ -413,13 +413,5 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 			ShowMeldungPG51AbrechnungNichtMoeglich();
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

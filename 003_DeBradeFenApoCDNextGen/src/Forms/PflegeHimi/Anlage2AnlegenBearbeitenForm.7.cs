@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using De.BradeFen.ApoCDNextGen.DBLib.PflegeHimiDbLib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 {

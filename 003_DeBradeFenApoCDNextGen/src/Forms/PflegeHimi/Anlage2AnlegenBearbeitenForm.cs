@@ -218,7 +218,6 @@ public partial class Anlage2AnlegenBearbeitenForm : XtraForm
 
 		private bool isFromEdLieferdatum;
 
-		private IContainer components;
 
 		private PanelControl grAnsp;
 

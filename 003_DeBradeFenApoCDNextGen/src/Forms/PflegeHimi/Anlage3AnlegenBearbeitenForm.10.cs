@@ -6,16 +6,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using De.Bradefen.Apo.BusinessObjects.Interfaces;
-using De.Bradefen.Apo.Utils;
-using De.Bradefen.Apo.WebServices;
 using De.BradeFen.ApoCDNextGen.Extensions;
 using De.BradeFen.ApoCDNextGen.Properties;
 using De.BradeFen.ApoCDNextGen.Utils;
-using De.Bradefen.Cryptography;
 using Apotheken_CD_Next_Generation;
 using DevExpress.XtraEditors.DXErrorProvider;
-using De.Bradefen.Common.ExtendException;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 {

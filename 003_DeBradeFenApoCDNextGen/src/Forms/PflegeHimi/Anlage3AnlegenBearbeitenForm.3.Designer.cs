@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.DataAccess.Sql;
-using De.BradeFen.ApoLib;
-using De.BradeFen.ApoCDLib;
 using DevExpress.XtraSplashScreen;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi

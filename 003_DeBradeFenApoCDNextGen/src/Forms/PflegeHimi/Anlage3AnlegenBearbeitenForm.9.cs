@@ -5,27 +5,14 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Reports;
-using De.BradeFen.ApoCDNextGen.Forms.Kassen;
-using De.BradeFen.WebServiceLib.ApoCDService;
-using De.BradeFen.WebServiceLib.WebServiceFactory;
 using System.Collections.Generic;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraGrid.Columns;
-using De.BradeFen.ApoCDGUILib.MaskedEditTextEdits;
-using De.BradeFen.ApoCDGUILib.Pflegehimi.Ruecklastschrift;
 using DevExpress.XtraEditors.Controls;
-using De.BradeFen.DataBaseCoreLib;
 using DevExpress.Data.Filtering;
-using De.BradeFen.ApoCDNextGen.Forms.Patient;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraBars.Docking.Helpers;
-using De.BradeFen.ApoCDGUILib.CustomControl;
-using De.BradeFen.ApoCDNextGen.Config;
-using De.BradeFen.ApoCDNextGen.MeldestelleMailService;
-using De.BradeFen.ApoCDNextGen.Mail;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraReports;
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraGrid;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi

@@ -6,22 +6,13 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib.Objects.P105.Anlage3;
-using De.BradeFen.CommonLib.Objects.P105.Anlage4Validator;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
-using De.BradeFen.CommonLib.Objects.P105.ReportObjects;
 using System;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Forms.HilfsmittelVerwaltung;
 using DevExpress.XtraGrid.Views.Base;
-using De.BradeFen.CommonLib.Objects.P105.Reports;
 using DevExpress.XtraCharts;
-using De.BradeFen.ApoCDNextGen.Forms.SonstigeRechnungen;
-using De.BradeFen.CommonLib.Objects.P105.WebServices;
-using De.BradeFen.CommonLib.Objects.P105.PG54;
 using System.Collections.Generic;
-using De.BradeFen.CommonLib.Objects.P105.Anlage4;
-using De.BradeFen.CommonLib.Objects.P105.PG51;
 
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi

@@ -13,7 +13,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraVerticalGrid;
-using ApoCDGUILib.De.BradeFen.ApoCDGUILib.Objects;
+using De.BradeFen.ApoCDGUILib.Objects;
 using System.Collections.Generic;
 using De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager;
 using De.BradeFen.ApoCDNextGen.Forms.eRezept;

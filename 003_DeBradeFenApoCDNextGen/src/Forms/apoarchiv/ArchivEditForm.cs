@@ -15,7 +15,7 @@ using System.Windows.Forms;
 using De.BradeFen.CommonLib;
 
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ApoCDGUILib.Objects;
+using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 

@@ -2,9 +2,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using CommonLib;
-    using CommonLib.Objects.apoarchiv;
-    using ApoCDGUILib.Objects;
+    using De.BradeFen.CommonLib;
+    using De.BradeFen.CommonLib.Objects.apoarchiv;
+    using De.BradeFen.ApoCDGUILib.Objects;
     using WebServices;
     using System;
     using System.Collections.Generic;

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using WebServiceLib.De.BradeFen.NTS;
+using De.BradeFen.WebServiceLib.De.BradeFen.NTS;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.app
 {

@@ -1,5 +1,4 @@
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Supplements;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

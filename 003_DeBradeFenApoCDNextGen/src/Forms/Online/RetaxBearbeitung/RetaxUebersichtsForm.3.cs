@@ -5,17 +5,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using WebServiceLib;
-using static De.BradeFen.CommonLib.Objects.Constants.RetaxOnlineConstants;
+using De.BradeFen.WebServiceLib;
 using static De.BradeFen.ApoCDGUILib.Objects.FehlerMeldungen;
-using static De.BradeFen.CommonLib.Objects.Constants.WebServiceByDefault;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.Online.SammelRetaxation;
 using De.BradeFen.CommonLib.Objects.Online.SammelRetaxation.DTOs;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using DevExpress.XtraGrid.Columns;
-using De.BradeFen.ApoCDNextGen.Forms.Online.RetaxKorrigieren;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 

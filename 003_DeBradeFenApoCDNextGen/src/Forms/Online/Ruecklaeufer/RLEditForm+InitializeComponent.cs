@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using CommonTools;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;

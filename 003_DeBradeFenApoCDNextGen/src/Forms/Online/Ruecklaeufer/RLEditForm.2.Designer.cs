@@ -8,9 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
 
-using BradeFen.ApoCDNextGen;
-using BradeFen.ApoCDNextGen.CtrlLib;
-using BradeFen.ApoCDNextGen.CtrlLib.Online;
+using De.BradeFen.ApoCDNextGen;
 
 using static De.BradeFen.ApoCDNextGen.Gid;
 

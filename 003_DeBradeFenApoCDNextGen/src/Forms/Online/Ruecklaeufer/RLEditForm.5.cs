@@ -7,25 +7,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using DevExpress.Data.Utils;
-using De.BradeFen.ApoCDAddOn.Vorlauf;
-using De.BradeFen.ApoCDAddOn.Vorlauf.ApoCD;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDNextGen.Forms.Admin;
 using De.BradeFen.ApoCDNextGen.Misc;
-using De.BradeFen.ApoCDNextGen.BillingModel;
-using De.BradeFen.ApoCDNextGen.Forms.AbrSysLib;
-using De.BradeFen.ApoCDNextGen.Misc.Printing;
-using De.BradeFen.ApoCDNextGen.Misc.Printing.RLPosTypeAnalyse;
-using De.BradeFen.ApoCDNextGen.Misc.Config;
-using De.BradeFen.ApoCDNextGen.Misc.ABDA;
-using De.BradeFen.ApoCDNextGen.Misc.PZR;
-using De.BradeFen.ApoCDNextGen.Misc.BillingPrices;
 using DevExpress.XtraEditors;
-using De.BradeFen.ApoCDNextGen.Misc.ContractData;
 using De.BradeFen.CryptoLib;
-using ArchivSysLib = De.BradeFen.ApoCDNextGen.Misc.Archiv.ArchivSysLib;
-using RSAPrivateKey = De.BradeFen.CryptoLib.RSAPrivateKey;
 
 // RLEditForm.cs : The Online Billing GUI
 //

@@ -18,7 +18,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
     public partial class RLEditForm : XtraForm {
         // Referenzen auf die Rückläufer
         private Dictionary<JJMMPic, Referenz> dicOfReferenzen = new Dictionary<JJMMPic, Referenz>();
-        private RuecklaeuferDaten ruecklaeuferDaten;
         // Aktueller Monat
         private short currentJJMM;
         // Apo

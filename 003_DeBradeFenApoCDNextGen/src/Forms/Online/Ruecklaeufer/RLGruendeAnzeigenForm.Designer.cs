@@ -1030,7 +1030,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             this.btnSaveVermerk.Appearance.Options.UseFont = true;
             this.btnSaveVermerk.Appearance.Options.UseTextOptions = true;
             this.btnSaveVermerk.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.btnSaveVermerk.ImageOptions.Image = global::De.BradeFen.Apotheken_CD_Next_Generation.Properties.Resources.HakenLightGreen24x24;
+            this.btnSaveVermerk.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.HakenLightGreen24x24;
             this.btnSaveVermerk.Location = new System.Drawing.Point(8, 211);
             this.btnSaveVermerk.Name = "btnSaveVermerk";
             this.btnSaveVermerk.Size = new System.Drawing.Size(215, 45);
@@ -1057,7 +1057,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             this.btnReferenzImageAnzeigen.Appearance.Options.UseFont = true;
             this.btnReferenzImageAnzeigen.Appearance.Options.UseTextOptions = true;
             this.btnReferenzImageAnzeigen.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.btnReferenzImageAnzeigen.ImageOptions.Image = global::De.BradeFen.Apotheken_CD_Next_Generation.Properties.Resources.RezeptRot34x24;
+            this.btnReferenzImageAnzeigen.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.RezeptRot34x24;
             this.btnReferenzImageAnzeigen.Location = new System.Drawing.Point(8, 70);
             this.btnReferenzImageAnzeigen.Name = "btnReferenzImageAnzeigen";
             this.btnReferenzImageAnzeigen.Size = new System.Drawing.Size(154, 35);
@@ -1071,7 +1071,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             this.btnImageAnzeigen.Appearance.Options.UseFont = true;
             this.btnImageAnzeigen.Appearance.Options.UseTextOptions = true;
             this.btnImageAnzeigen.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.btnImageAnzeigen.ImageOptions.Image = global::De.BradeFen.Apotheken_CD_Next_Generation.Properties.Resources.ImageAnzeige34x24;
+            this.btnImageAnzeigen.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.ImageAnzeige34x24;
             this.btnImageAnzeigen.Location = new System.Drawing.Point(8, 27);
             this.btnImageAnzeigen.Name = "btnImageAnzeigen";
             this.btnImageAnzeigen.Size = new System.Drawing.Size(154, 35);
@@ -1105,7 +1105,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             this.btnDrucken.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDrucken.Appearance.Options.UseTextOptions = true;
             this.btnDrucken.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.btnDrucken.ImageOptions.Image = global::De.BradeFen.Apotheken_CD_Next_Generation.Properties.Resources.Printer_2;
+            this.btnDrucken.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.Printer_2;
             this.btnDrucken.Location = new System.Drawing.Point(366, 238);
             this.btnDrucken.Name = "btnDrucken";
             this.btnDrucken.Size = new System.Drawing.Size(32, 29);
@@ -1179,7 +1179,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             // 
             this.bbiDrucken.Caption = "Drucken";
             this.bbiDrucken.Id = 44;
-            this.bbiDrucken.ImageOptions.Image = global::De.BradeFen.Apotheken_CD_Next_Generation.Properties.Resources.Printer3;
+            this.bbiDrucken.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.Printer3;
             this.bbiDrucken.ItemAppearance.Normal.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.bbiDrucken.ItemAppearance.Normal.Options.UseFont = true;
             this.bbiDrucken.Name = "bbiDrucken";
@@ -1189,7 +1189,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             // 
             this.bbiSave.Caption = "Speichern";
             this.bbiSave.Id = 45;
-            this.bbiSave.ImageOptions.Image = global::De.BradeFen.Apotheken_CD_Next_Generation.Properties.Resources.Save1;
+            this.bbiSave.ImageOptions.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.Save1;
             this.bbiSave.ItemAppearance.Normal.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.bbiSave.ItemAppearance.Normal.Options.UseFont = true;
             this.bbiSave.Name = "bbiSave";

@@ -1,6 +1,6 @@
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.Apotheken_CD_Next_Generation.Properties;
+using Apotheken_CD_Next_Generation.Properties;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Exceptions;

@@ -38,7 +38,6 @@ using De.BradeFen.CommonLib.Objects.ERezept.IMAP;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.DBCoreLib.Objects;
 using De.BradeFen.DBCoreLib.Queries;
-using SqlKata;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraExport.Helpers;
 using De.BradeFen.CommonLib.Objects.Enums.ERezept;

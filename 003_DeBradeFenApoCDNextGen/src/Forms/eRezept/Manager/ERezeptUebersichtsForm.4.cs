@@ -1055,7 +1055,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
             this.cbFilterERezeptIdsMitZusatzendaten.SelectedIndex = 0;
             ExecuteSearch();
         }
-        private CheckedComboBoxEdit currentEditor;
         private void CheckedComboBoxEdit_QueryPopUp(object sender, CancelEventArgs e)
         {
             currentEditor = sender as CheckedComboBoxEdit;

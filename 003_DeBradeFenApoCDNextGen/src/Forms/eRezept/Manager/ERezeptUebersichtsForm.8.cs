@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Forms.Workflow;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -12,16 +11,10 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
-using De.BradeFen.CommonLib.WM;
 using DevExpress.XtraGrid.Views.Grid;
-using De.BradeFen.ApoCDNextGen.Forms.Detail;
-using De.BradeFen.ApoCDGUILib.PrintEngine;
-using De.BradeFen.ApoCDGUILib.PrintEngineViews;
 using De.BradeFen.ApoCDGUILib.PrintEngine.Extensions;
 using De.BradeFen.ApoCDNextGen.Properties;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Pdf;
-using De.BradeFen.ApoCDGUILib.Shared;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
 {

@@ -7,12 +7,8 @@ using DevExpress.XtraEditors;
 
 using De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Systematik;
 using De.BradeFen.CommonLib.Objects.CallaNix;
-using De.BradeFen.CommonLib.Objects.Timeline;
 
-using De.BradeFen.DBCoreLib.DBQueries;
-using De.BradeFen.DBCoreLib.DBCore;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.CryptoLib;
 

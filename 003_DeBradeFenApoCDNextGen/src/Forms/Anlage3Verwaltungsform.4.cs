@@ -12,7 +12,6 @@ using De.BradeFen.CommonLib.Enums;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
-using static De.BradeFen.ApoCDNextGen.FormIF.FormBase;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {
