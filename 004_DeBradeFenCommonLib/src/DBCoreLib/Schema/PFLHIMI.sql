@@ -1,0 +1,32 @@
+-- db: Tabellen, die die SQL-Texte der Formulare lesen
+CREATE TABLE HimiAntragKopf (
+    KundenNr int NOT NULL,
+    AntragNr int NOT NULL,
+    LfdNr int NOT NULL,
+    RzID nvarchar(50) NULL,
+    AngelegtAm datetime NULL,
+    UebertragenAm datetime NULL,
+    AntragDatum datetime NULL,
+    LieferDatum datetime NULL,
+    GenehmigtAm datetime NULL,
+    GenehmigtBis datetime NULL,
+    VersNr varchar(20) NULL,
+    KassenIK int NULL,
+    IsPGAntrag54 bit NULL,
+    IsPGAntrag51 bit NULL,
+    KassenArt tinyint NULL,
+    KassenName nvarchar(100) NULL,
+    KassenAnschrift nvarchar(300) NULL,
+    VersorgungsMonat int NULL,
+    ApoIK int NULL,
+    ApoName nvarchar(100) NULL,
+    KundenDaten nvarchar(max) NULL,
+    GUID varchar(36) NULL,
+    Genehmigungskennzeichen nvarchar(50) NULL,
+    AbrechnungsStatus int NULL,
+    AbgerechnetInYYMM int NULL,
+    TypeOfAnlage int NULL,
+    Grund nvarchar(300) NULL,
+    TA1 int NULL
+)
+GO
