@@ -10,6 +10,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -457,7 +457,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // 
             // tabMain
             // 
-            this.tabMain.AllowHtmlDraw = true;
+            this.tabMain.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
             this.tabMain.AppearancePage.Header.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
             this.tabMain.AppearancePage.Header.Options.UseFont = true;
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;

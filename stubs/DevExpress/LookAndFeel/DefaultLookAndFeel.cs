@@ -1,0 +1,13 @@
+// Stand-in for DevExpress (not served here): the component holding the application-wide look and feel.
+using System.ComponentModel;
+
+namespace DevExpress.LookAndFeel
+{
+    public class DefaultLookAndFeel : Component
+    {
+        public DefaultLookAndFeel() { }
+        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
+
+        public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
+    }
+}
