@@ -7,7 +7,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
-using DevExpress.Printing;
 using System.IO.Compression;
 using De.BradeFen.ApoCDGUILib.Controls;
 using De.BradeFen.CommonLib;

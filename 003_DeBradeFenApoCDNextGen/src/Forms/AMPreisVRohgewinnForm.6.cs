@@ -9,7 +9,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
     using De.BradeFen.CommonLib.Objects;
 
 
-    using DevExpress.Printing;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;
@@ -23,7 +22,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
     using DevExpress.Utils;
 
     using GridCtrl = DevExpress.XtraGrid.GridControl;
-    using DevExpress.XtraBars.Docking;
 
     using Apotheken_CD_Next_Generation.Properties;
 

@@ -5,7 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Views.Printing;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

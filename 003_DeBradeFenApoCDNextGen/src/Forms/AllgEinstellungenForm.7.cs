@@ -14,10 +14,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using De.BradeFen.CommonLib.Classes;
 using static De.BradeFen.ApoCDGUILib.styledCustomComboBox.CustomComboBox;
-using DevExpress.Office.History;
 using System.Data.Common;
 using System.IO.Compression;
-using DevExpress.XtraRichEdit.Layout;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

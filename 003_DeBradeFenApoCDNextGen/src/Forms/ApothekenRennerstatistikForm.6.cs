@@ -1,6 +1,5 @@
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraPrinting;
 using System;
 

@@ -1,7 +1,5 @@
 using DevExpress.Data.Filtering;
-using DevExpress.Printing;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.Collections.Generic;

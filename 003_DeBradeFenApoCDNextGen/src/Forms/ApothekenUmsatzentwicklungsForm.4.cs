@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;

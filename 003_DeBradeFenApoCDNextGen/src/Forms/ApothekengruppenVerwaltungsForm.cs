@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Reports;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
 

@@ -9,7 +9,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     using DevExpress.LookAndFeel;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
-    using DevExpress.XtraBars.Docking;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;

@@ -13,7 +13,6 @@ using DevExpress.XtraBars;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 
 namespace De.BradeFen.ApoCDNextGen.Forms

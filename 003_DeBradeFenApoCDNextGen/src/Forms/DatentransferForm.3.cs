@@ -1,15 +1,12 @@
-using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.XtraPdfViewer.Commands;
 using De.BradeFen.ApoCDGUILib.forms;
 using De.BradeFen.ApoCDGUILib.util;
 using De.BradeFen.CommonLib;

@@ -1,10 +1,8 @@
 #nullable disable
-using DevExpress.Printing;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Collections.Generic;

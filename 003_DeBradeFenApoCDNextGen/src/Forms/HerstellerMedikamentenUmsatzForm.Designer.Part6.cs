@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraVerticalGrid;
 using System.Drawing;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Repository;
 using De.BradeFen.ApoCDGUILib;
 using System.Collections.Generic;
 using De.BradeFen.DBCore;

@@ -9,12 +9,9 @@ using De.BradeFen.Daten;
 using De.BradeFen.Forms.Datenbank;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
-using DevExpress.BarCodes;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Export.Rtf;
-using DevExpress.XtraPrinting.Export.HTML;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using De.BradeFen.WebService.Reporting;
@@ -22,7 +19,6 @@ using De.BradeFen.PlugIns.Klassen_LIB;
 using De.BradeFen.PlugIns.Formulare;
 
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraGrid.Localization;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraLayout;
 
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;

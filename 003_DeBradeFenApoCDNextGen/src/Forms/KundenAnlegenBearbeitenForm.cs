@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 
@@ -15,7 +14,6 @@ using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 
-using DevExpress.XtraRichEdit.Layout;
 using System.Data.SqlClient;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -2,7 +2,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
@@ -17,7 +16,6 @@ using System.Collections.Generic;
 using System.IO.Compression;
 
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 
 namespace De.BradeFen.ApoCDNextGen.Forms {
     public partial class KundenRennerstatistikForm : DevExpress.XtraEditors.XtraForm {

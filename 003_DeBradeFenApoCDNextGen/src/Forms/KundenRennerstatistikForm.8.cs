@@ -10,12 +10,10 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
-using DevExpress.XtraGrid.Views.WinExplorer;
 using System.Security.Cryptography;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -9,7 +9,6 @@ using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraSplashScreen;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

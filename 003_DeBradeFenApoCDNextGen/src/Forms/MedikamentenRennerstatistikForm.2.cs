@@ -12,13 +12,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
-using DevExpress.Printing;
 using System.Collections.Generic;
 using System.Collections;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraGrid.Views.Layout;
 using static System.Net.Mime.MediaTypeNames;
 

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting.BarCode;
-using DevExpress.Xpo.DB.Helpers;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraEditors;
 

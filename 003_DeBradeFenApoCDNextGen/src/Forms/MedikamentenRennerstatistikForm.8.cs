@@ -3,8 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 using System.Drawing;
@@ -16,10 +14,7 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraBars;
 using DevExpress.XtraRichEdit;
 using System.Resources;
-using DevExpress.Export;
 using DevExpress.XtraGrid.Export;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.XtraPdfViewer;
 using System.Security.Authentication.ExtendedProtection;
 
 

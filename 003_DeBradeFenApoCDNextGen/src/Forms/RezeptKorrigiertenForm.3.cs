@@ -17,7 +17,6 @@ using static De.BradeFen.CommonLib.Konfiguration;
 using System.Data.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using DevExpress.XtraReports.Parameters;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

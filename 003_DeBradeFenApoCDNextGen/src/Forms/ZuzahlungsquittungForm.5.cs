@@ -5,7 +5,6 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.Mehrkosten;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Columns;
 using De.BradeFen.ApoCDNextGen.Reports;
 using System.Drawing.Printing;

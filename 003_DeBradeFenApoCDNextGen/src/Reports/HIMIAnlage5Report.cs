@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.P105.Anlage3;
-using DevExpress.BonusSkins;
 using DevExpress.XtraReports.UI;
 
 namespace De.BradeFen.ApoCDNextGen.Reports

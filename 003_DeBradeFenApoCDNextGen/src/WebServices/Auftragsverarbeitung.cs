@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using DevExpress.Drawing.Internal;
 using DevExpress.XtraEditors;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;

@@ -6,14 +6,11 @@ using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ApokorrekturPlus;
 using De.BradeFen.WebServiceLib;
-using DevExpress.XtraEditors.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Apotheken_CD_Next_Generation.Properties;
-using DevExpress.XtraEditors.SVGImages;
-using DevExpress.Printing;
 using De.BradeFen.CommonLib.Objects.ApoRadar.DTOs;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus

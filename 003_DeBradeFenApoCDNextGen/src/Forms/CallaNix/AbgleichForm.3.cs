@@ -1,5 +1,3 @@
-using DevExpress.Office.History;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;

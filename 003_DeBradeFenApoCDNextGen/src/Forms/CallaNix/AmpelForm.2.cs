@@ -11,7 +11,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraReports.UI;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraEditors;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPdfViewer;
 using DevExpress.XtraTab;
 
 using De.BradeFen.ApoCDGUILib.Objects;

@@ -11,7 +11,6 @@ using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using DevExpress.XtraEditors.Repository;
 using De.BradeFen.ApoCDGUILib.Objects;
-using DevExpress.XtraBars.Docking;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.CommonLib.Objects.PrecheckAPI;
 using De.BradeFen.ApoCDNextGen.Forms.CallaNix;

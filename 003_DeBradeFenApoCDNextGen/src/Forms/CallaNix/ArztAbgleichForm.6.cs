@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using De.BradeFen.CryptoLib;
-using DevExpress.Utils.Extensions;
-using DevExpress.XtraRichEdit.Import.Html;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Xpo;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraVerticalGrid;

@@ -9,7 +9,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.MwSt;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;

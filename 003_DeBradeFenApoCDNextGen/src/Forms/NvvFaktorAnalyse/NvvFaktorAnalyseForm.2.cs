@@ -17,16 +17,13 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.Buttons;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using static De.BradeFen.CommonLib.Constants.Listen;
 using static De.BradeFen.CommonLib.Objects.NvvFaktorAnalyse.NvvHelper;
-using DevExpress.XtraBars.Helpers;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.NvvFaktorAnalyse
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraReports.UI;
 using De.BradeFen.ApoCDGUILib.Reports;
 using De.BradeFen.ApoCDGUILib.Objects;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager {
     public partial class AuftragViewForm {

@@ -17,7 +17,6 @@ using De.BradeFen.DBCoreLib;
 using De.BradeFen.ApoCDGUILib.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Globalization;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 {

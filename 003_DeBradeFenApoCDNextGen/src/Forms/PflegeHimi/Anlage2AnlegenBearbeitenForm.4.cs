@@ -5,7 +5,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraReports.UI;
     using System;
     using System.Collections.Generic;

@@ -9,7 +9,6 @@ using De.BradeFen.CommonLib.Extension_Methods;
 using DevExpress.XtraPrinting.Preview;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
 
 #pragma warning disable 0659

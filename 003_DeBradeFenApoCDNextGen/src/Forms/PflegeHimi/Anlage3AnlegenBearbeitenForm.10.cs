@@ -10,7 +10,6 @@ using De.BradeFen.ApoCDNextGen.Extensions;
 using De.BradeFen.ApoCDNextGen.Properties;
 using De.BradeFen.ApoCDNextGen.Utils;
 using Apotheken_CD_Next_Generation;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 {

@@ -13,10 +13,7 @@ using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Model;
 
 #endregion
 

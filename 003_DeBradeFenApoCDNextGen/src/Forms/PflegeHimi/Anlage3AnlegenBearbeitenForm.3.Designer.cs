@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.DataAccess.Sql;
-using DevExpress.XtraSplashScreen;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 {

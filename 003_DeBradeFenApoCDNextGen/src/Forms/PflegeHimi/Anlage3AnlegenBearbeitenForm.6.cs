@@ -19,7 +19,6 @@ using De.BradeFen.CommonLib.Objects.Extensions;
 using De.BradeFen.CommonLib.Objects.HimiAnlage2u4;
 using De.BradeFen.ApoCDGUILib.Extensions;
 using De.BradeFen.ApoCDNextGen.Reports;
-using DevExpress.XtraPdfViewer.Accessibility.UIA;
 using De.BradeFen.ApoCDNextGen.Objects;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using DevExpress.XtraGrid.Views.Layout;

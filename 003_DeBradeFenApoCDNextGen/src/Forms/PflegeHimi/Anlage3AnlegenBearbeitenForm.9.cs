@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Xpo.DB;
 using DevExpress.XtraReports;
 using DevExpress.XtraGrid;
 

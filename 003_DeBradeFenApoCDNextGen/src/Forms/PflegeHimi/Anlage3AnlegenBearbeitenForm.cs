@@ -7,7 +7,6 @@ using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib.Objects.P105.Anlage3;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;

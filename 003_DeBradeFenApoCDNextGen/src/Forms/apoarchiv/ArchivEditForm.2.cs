@@ -4,7 +4,6 @@ using De.BradeFen.CommonLib.Objects.apoarchiv;
 using De.BradeFen.CryptoLib;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.Buttons;
 using System;
 using System.Collections.Generic;
 using System.Data;

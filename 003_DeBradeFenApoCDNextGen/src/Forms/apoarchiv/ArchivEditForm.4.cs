@@ -18,7 +18,6 @@ using De.BradeFen.CryptoLib;
 using De.BradeFen.CryptoLib.CryptoObjects;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPdfViewer;
 using DevExpress.XtraTab;
 using DevExpress.XtraRichEdit;
 

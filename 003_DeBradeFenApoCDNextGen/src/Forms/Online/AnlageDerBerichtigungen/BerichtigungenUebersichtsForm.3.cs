@@ -10,10 +10,8 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Online.Retax;
 using De.BradeFen.CommonLib.Objects.Online.AnlageDerBerichtigungen;
-using DevExpress.XtraPdfViewer;
 using System.IO;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraRichEdit.Export.Rtf;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
 {

@@ -8,7 +8,6 @@ using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 using De.BradeFen.CommonLib.Objects.Online.Ruecklaeufer;
 using De.BradeFen.WebServiceLib;
-using DevExpress.Printing;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -1,6 +1,5 @@
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Export;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;

@@ -1,8 +1,0 @@
-// Stand-in for DevExpress (not served here): the namespace DevExpress.XtraEditors.Mask.Design, which the program's files import
-// but of which they use nothing.
-namespace DevExpress.XtraEditors.Mask.Design
-{
-    internal static class Namespace
-    {
-    }
-}
