@@ -8,6 +8,7 @@ CREATE TABLE Rezeptdaten (
     KassenNrVersAusweis int NULL,
     Geburtsdatum datetime NULL,
     ArztNr varchar(20) NULL,
+    BetriebsstaettenNr varchar(20) NULL,
     TA1LfdNr int NULL,
     Ausstellungsdatum int NULL,
     Abgabedatum int NULL,

@@ -7,6 +7,7 @@ CREATE TABLE Arzneidaten (
     Menge nvarchar(20) NULL,
     Einheit nvarchar(10) NULL,
     Form nvarchar(10) NULL,
+    PackungsGroesse nvarchar(10) NULL,
     ATCCode varchar(10) NULL,
     AnbieterNr int NULL,
     GrosshandelEK int NULL,

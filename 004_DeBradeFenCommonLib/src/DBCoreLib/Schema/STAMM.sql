@@ -5,7 +5,26 @@ CREATE TABLE DBKonfiguration (
 GO
 -- db: Tabellen und Sichten, die die SQL-Texte der Formulare lesen und schreiben
 CREATE TABLE Apotheken (
-    ApoIK int NOT NULL
+    ApoIK int NOT NULL,
+    AbrechnungsMonatJJJJMM int NULL,
+    Inhaber nvarchar(100) NULL,
+    InhaberNr nvarchar(20) NULL,
+    Kammer nvarchar(100) NULL,
+    ApoName nvarchar(100) NULL,
+    Strasse nvarchar(100) NULL,
+    Plz nvarchar(10) NULL,
+    Ort nvarchar(100) NULL,
+    Telefon nvarchar(50) NULL,
+    Bundesland int NULL,
+    IsHauptApo bit NULL,
+    HauptApoIK int NULL,
+    IsFilialApo bit NULL,
+    IsDummy bit NULL,
+    IsDemo bit NULL,
+    IsMesse bit NULL,
+    IsBestandsabgleichTester bit NULL,
+    IsInaktiv bit NULL,
+    Bemerkung nvarchar(max) NULL
 )
 GO
 CREATE TABLE AkteHeartbeat (
@@ -29,9 +48,24 @@ CREATE TABLE Kunden (
     Geburtstag datetime NULL,
     IsAmLeben bit NULL,
     IsBeihilfeberechtigt bit NULL,
-    ApothekenCardNr nvarchar(50) NULL,
+    ApothekenCardNr bigint NULL,
     IsHausApoModel bit NULL,
-    LastRezept datetime NULL
+    LastRezept datetime NULL,
+    Fax nvarchar(50) NULL,
+    EMail nvarchar(100) NULL,
+    AnspNachname nvarchar(100) NULL,
+    AnspVorname nvarchar(100) NULL,
+    AnspTelefon nvarchar(50) NULL,
+    Bemerkung nvarchar(max) NULL,
+    AngelegtAm datetime NULL,
+    AngelegtVon int NULL,
+    BearbeitetAm datetime NULL,
+    BearbeitetVon int NULL,
+    MahnungsZaehler int NULL,
+    IsEinwilligung bit NULL,
+    ZuzahlungBisJJJJMM int NULL,
+    LockVon int NULL,
+    LockAm datetime NULL
 )
 GO
 CREATE TABLE VersichertenNr (
@@ -47,17 +81,21 @@ CREATE TABLE PflVersichertenNr (
     PflVersNr varchar(20) NOT NULL,
     PflKassenIK int NULL,
     KundenNr int NULL,
-    PflDatum_Ab datetime NULL
+    PflDatum_Ab datetime NULL,
+    PflDatum_Bis datetime NULL,
+    IsAktuell bit NULL
 )
 GO
 CREATE TABLE KundenGrp (
     GrNr int NOT NULL,
-    Gruppenname nvarchar(100) NULL
+    Gruppenname nvarchar(100) NULL,
+    Bemerkung nvarchar(max) NULL
 )
 GO
 CREATE TABLE KundenGrpZuord (
     GrNr int NOT NULL,
-    KundenNr int NOT NULL
+    KundenNr int NOT NULL,
+    Bemerkung nvarchar(max) NULL
 )
 GO
 CREATE TABLE Kassen (
@@ -71,19 +109,29 @@ CREATE TABLE Kassen (
     Strasse nvarchar(100) NULL,
     Plz nvarchar(10) NULL,
     Ort nvarchar(100) NULL,
-    IsValid bit NULL
+    IsValid bit NULL,
+    Telefon nvarchar(50) NULL,
+    Fax nvarchar(50) NULL,
+    StandJJMM int NULL
 )
 GO
 CREATE VIEW KassenDistinct AS
 SELECT KassenIK, MAX(KassenName) AS KassenName FROM Kassen GROUP BY KassenIK
 GO
-CREATE TABLE PflegeKassen (
-    PflKassenIK int NOT NULL,
+CREATE TABLE PflegeKassen (    PflKassenIK int NOT NULL,
+    PflKassenArt int NULL,
     PflKassenName1 nvarchar(100) NULL,
     PflKurzBez nvarchar(50) NULL,
     Strasse nvarchar(100) NULL,
     Plz nvarchar(10) NULL,
-    Ort nvarchar(100) NULL
+    Ort nvarchar(100) NULL,
+    Telefon nvarchar(50) NULL,
+    Fax nvarchar(50) NULL,
+    EMail nvarchar(100) NULL,
+    PflKassenName2 nvarchar(100) NULL,
+    WebSeite nvarchar(200) NULL,
+    Hotline nvarchar(50) NULL,
+    Bemerkung nvarchar(max) NULL
 )
 GO
 CREATE TABLE Arzt (
@@ -98,12 +146,24 @@ CREATE TABLE Arzt (
     Telefon nvarchar(50) NULL,
     FAX nvarchar(50) NULL,
     Fachgebiet nvarchar(100) NULL,
-    Bemerkung nvarchar(max) NULL
+    Bemerkung nvarchar(max) NULL,
+    Sex tinyint NULL,
+    EMail nvarchar(100) NULL,
+    AnspVorname nvarchar(100) NULL,
+    AnspNachname nvarchar(100) NULL,
+    AnspTelefon nvarchar(50) NULL,
+    AngelegtAm datetime NULL,
+    AngelegtVon int NULL,
+    BearbeitetAm datetime NULL,
+    BearbeitetVon int NULL,
+    LockVon int NULL,
+    LockAm datetime NULL
 )
 GO
 CREATE TABLE ArztGrp (
     GrNr int NOT NULL,
-    Gruppenname nvarchar(100) NULL
+    Gruppenname nvarchar(100) NULL,
+    Bemerkung nvarchar(max) NULL
 )
 GO
 CREATE TABLE ArztGrpZuord (
@@ -116,17 +176,29 @@ CREATE TABLE Betriebsstaetten (
     Bezeichnung nvarchar(100) NULL,
     Strasse nvarchar(100) NULL,
     Plz nvarchar(10) NULL,
-    Ort nvarchar(100) NULL
+    Ort nvarchar(100) NULL,
+    Telefon nvarchar(50) NULL,
+    Fax nvarchar(50) NULL,
+    EMail nvarchar(100) NULL,
+    Bemerkung nvarchar(max) NULL,
+    AngelegtAm datetime NULL,
+    AngelegtVon int NULL,
+    BearbeitetAm datetime NULL,
+    BearbeitetVon int NULL,
+    LockVon int NULL,
+    LockAm datetime NULL
 )
 GO
 CREATE TABLE ArztBetrieb (
     ArztNr varchar(20) NOT NULL,
-    BetriebsNr varchar(20) NOT NULL
+    BetriebsNr varchar(20) NOT NULL,
+    Bemerkung nvarchar(max) NULL
 )
 GO
 CREATE TABLE BetriebsstaettenGrp (
     GrNr int NOT NULL,
-    Gruppenname nvarchar(100) NULL
+    Gruppenname nvarchar(100) NULL,
+    Bemerkung nvarchar(max) NULL
 )
 GO
 CREATE TABLE BetriebsstaettenGrpZuord (
@@ -137,7 +209,34 @@ GO
 CREATE TABLE FormularTexte (
     TextNr int NOT NULL,
     Bezeichnung nvarchar(100) NULL,
-    PrinterName nvarchar(260) NULL
+    PrinterName nvarchar(260) NULL,
+    Kopftext nvarchar(max) NULL,
+    KopftextTop int NULL,
+    KopftextLeft int NULL,
+    KopftextHeight int NULL,
+    KopftextWidth int NULL,
+    Fusstext nvarchar(max) NULL,
+    FusstextTop int NULL,
+    FusstextLeft int NULL,
+    FusstextHeight int NULL,
+    FusstextWidth int NULL,
+    Brieffenstertext nvarchar(400) NULL,
+    ZusatztextQuittungen nvarchar(max) NULL,
+    Kopflogo varbinary(max) NULL,
+    KopflogoTop int NULL,
+    KopflogoLeft int NULL,
+    KopflogoHeight int NULL,
+    KopflogoWidth int NULL,
+    Fusslogo varbinary(max) NULL,
+    FusslogoTop int NULL,
+    FusslogoLeft int NULL,
+    FusslogoHeight int NULL,
+    FusslogoWidth int NULL,
+    OrtsangabeStempel nvarchar(100) NULL,
+    PageTopMargin int NULL,
+    PageLeftMargin int NULL,
+    PageRightMargin int NULL,
+    PageBottomMargin int NULL
 )
 GO
 -- core: Benutzer, Benutzergruppen und Zugriffsrechte; die Einrichtung legt den Administrator
@@ -211,7 +310,10 @@ GO
 CREATE TABLE Apothekengruppe (
     ApoGrNr int NOT NULL PRIMARY KEY,
     ApoGruppenname nvarchar(100) NOT NULL,
-    IsPseudoGruppe bit NOT NULL
+    IsPseudoGruppe bit NOT NULL,
+    Bemerkung nvarchar(max) NULL,
+    IsAktiv bit NULL,
+    PseudoApoIK int NULL
 )
 GO
 CREATE TABLE ApothekengruppeZuord (
@@ -249,5 +351,448 @@ CREATE TABLE WindowMemory (
     Hoehe int NOT NULL,
     FensterStatus int NOT NULL,
     PRIMARY KEY (BenutzerNr, FormName)
+)
+GO
+-- ws: Online-Keys der Apotheken (PrivatePublicOnlineKey)
+CREATE TABLE OnlineKeys (
+    Id int IDENTITY(1,1) NOT NULL,
+    ApoIK int NOT NULL,
+    GueltigJJJJMMTT int NOT NULL,
+    PublicKey varbinary(max) NOT NULL,
+    PrivateKey varbinary(max) NOT NULL,
+    ApoName nvarchar(200) NULL,
+    SendHeaderPIN nvarchar(50) NULL,
+    KeyLaenge int NOT NULL DEFAULT 2
+)
+GO
+-- objB: Kundenakte und apotresor (Akten, Anschriften, Dokumente, Dateien, verschlüsselte Inhalte, Transferaufträge, Bezeichnungen)
+CREATE TABLE Akte (
+    AkteId bigint NOT NULL PRIMARY KEY,
+    ApoIK int NULL,
+    TypeOfAkte tinyint NULL,
+    EGK nvarchar(50) NULL,
+    Pic int NULL,
+    Jjmm smallint NULL,
+    TransaktionsNr bigint NULL,
+    ImageId bigint NULL,
+    Bezeichnung nvarchar(100) NULL,
+    Anmerkung nvarchar(max) NULL,
+    AnzahlDocs smallint NULL,
+    AnzahlFiles smallint NULL,
+    DataSizeBytes bigint NULL,
+    Sha224Hash nvarchar(64) NULL,
+    CreateDate nvarchar(19) NULL,
+    LastChangeDate nvarchar(19) NULL,
+    LastAction nvarchar(1) NULL,
+    Workstationname nvarchar(100) NULL,
+    Username nvarchar(100) NULL
+)
+GO
+CREATE TABLE AkteAdresse (
+    AkteId bigint NOT NULL PRIMARY KEY,
+    EGK nvarchar(50) NULL,
+    Vorname nvarchar(100) NULL,
+    Nachname nvarchar(100) NULL,
+    Strasse nvarchar(100) NULL,
+    Plz nvarchar(10) NULL,
+    Ort nvarchar(100) NULL,
+    Geburtstag nvarchar(10) NULL,
+    Telefon nvarchar(50) NULL,
+    EMail nvarchar(100) NULL,
+    Sex tinyint NULL,
+    Sha224Hash nvarchar(64) NULL
+)
+GO
+CREATE TABLE AkteDoc (
+    DocId bigint NOT NULL PRIMARY KEY,
+    AkteId bigint NOT NULL,
+    ApoIK int NULL,
+    Tags nvarchar(max) NULL,
+    Bezeichnung nvarchar(100) NULL,
+    DataSizeBytes bigint NULL,
+    Sha224Hash nvarchar(64) NULL,
+    LastAction nvarchar(1) NULL,
+    DateiEndung nvarchar(20) NULL,
+    Isvisible tinyint NULL,
+    ViewState tinyint NULL,
+    AddingDate nvarchar(19) NULL,
+    LastChangeDate nvarchar(19) NULL,
+    StoringDate nvarchar(19) NULL,
+    SchemaName nvarchar(20) NULL
+)
+GO
+CREATE TABLE AkteFile (
+    FileId bigint NOT NULL PRIMARY KEY,
+    AkteId bigint NOT NULL,
+    ApoIK int NULL,
+    Tags nvarchar(max) NULL,
+    IsOriginal bit NULL,
+    DataSizeBytes bigint NULL,
+    Dateiname nvarchar(260) NULL,
+    OriginalDateipfad nvarchar(260) NULL,
+    Erstellungsdatum nvarchar(19) NULL,
+    AddingDate nvarchar(19) NULL,
+    StoringDate nvarchar(19) NULL,
+    LastChangeDate nvarchar(19) NULL,
+    Sha224Hash nvarchar(64) NULL,
+    LastAction nvarchar(1) NULL,
+    Isvisible tinyint NULL,
+    ViewState tinyint NULL,
+    SchemaName nvarchar(20) NULL
+)
+GO
+CREATE TABLE AkteData (
+    AkteId bigint NOT NULL,
+    Id bigint NOT NULL,
+    ApoIK int NULL,
+    SchemaName nvarchar(20) NOT NULL,
+    DataSizeBytes bigint NULL,
+    Data varbinary(max) NULL,
+    StoringDate datetime NULL
+)
+GO
+CREATE TABLE AkteTrans (
+    AkteId bigint NOT NULL,
+    Id bigint NOT NULL,
+    ApoIK int NULL,
+    TransState nvarchar(10) NOT NULL,
+    CreateDate datetime NOT NULL,
+    SendDate datetime NULL,
+    IsDoc bit NOT NULL
+)
+GO
+CREATE TABLE AkteBezeichnungen (
+    Bezeichnung nvarchar(32) NOT NULL PRIMARY KEY
+)
+GO
+CREATE TABLE DocBezeichnungen (
+    Bezeichnung nvarchar(32) NOT NULL PRIMARY KEY
+)
+GO
+-- objB: aporadar (Kacheln je Apotheke und Funktion)
+CREATE TABLE AporadarData (
+    FunktionsName nvarchar(50) NOT NULL,
+    ApoIK int NOT NULL,
+    Jjmm int NULL,
+    Anzahl1 int NULL,
+    Anzahl2 int NULL,
+    Anzahl3 int NULL,
+    Anzahl4 int NULL,
+    Anzahl5 int NULL,
+    InfoText1 nvarchar(max) NULL,
+    InfoText2 nvarchar(max) NULL,
+    InfoText3 nvarchar(max) NULL,
+    InfoText4 nvarchar(max) NULL,
+    InfoText5 nvarchar(max) NULL,
+    AbrufZeitpunktInMS bigint NULL,
+    IsAlarm bit NULL
+)
+GO
+-- objB: PDF-Abrechnungen der Dauerverordnungen (gepackt)
+CREATE TABLE PDFDauerverordnung (
+    ApoIK int NOT NULL,
+    JJJJMM int NOT NULL,
+    PdfZip varbinary(max) NULL,
+    StoringDate datetime NULL
+)
+GO
+-- objB: Belegerfassung (erfasste und gesendete Belege)
+CREATE TABLE Beleg (
+    BelegID int NOT NULL PRIMARY KEY,
+    ApoIK int NOT NULL,
+    FuerMonat int NULL,
+    Belegart int NULL,
+    Anzahl1 int NULL,
+    Anzahl2 int NULL,
+    Anzahl3 int NULL,
+    Anzahl4 int NULL,
+    Anzahl16 int NULL,
+    Anzahl17 int NULL,
+    Anzahl18 int NULL,
+    Anzahl19 int NULL,
+    Anzahl20 int NULL,
+    Anzahl21 int NULL,
+    Anzahl22 int NULL,
+    Anzahl23 int NULL,
+    Anzahl24 int NULL,
+    Anzahl25 int NULL,
+    Anzahl26 int NULL,
+    Anzahl27 int NULL,
+    Anzahl5ManuelleGenesZert int NULL,
+    Anzahl6AutoGenesZert int NULL,
+    Gesamtbetrag1InCent int NULL,
+    Gesamtbetrag2InCent int NULL,
+    Betrag3Laien int NULL,
+    Betrag4UeberSelbst int NULL,
+    Betrag5ManuelleGenesZert int NULL,
+    Betrag6AutoGenesZert int NULL,
+    Status int NULL,
+    Workstation nvarchar(100) NULL,
+    UserName nvarchar(100) NULL,
+    CreateDate datetime NULL,
+    GesendetAm datetime NULL,
+    HinweisGelesen datetime NULL,
+    Abgerechnet datetime NULL,
+    Ausgezahlt datetime NULL,
+    Formularversion int NULL
+)
+GO
+-- objB: PKV-Manager (Kunden, Fürsorge, Versicherungen, Aufträge, Belege)
+CREATE TABLE PkvKunde (
+    Oid int NOT NULL PRIMARY KEY,
+    IndexOfAnrede int NULL,
+    Vorname nvarchar(100) NULL,
+    Nachname nvarchar(100) NULL,
+    Strasse nvarchar(100) NULL,
+    HausNr nvarchar(20) NULL,
+    Plz nvarchar(10) NULL,
+    Ort nvarchar(100) NULL,
+    Geboren datetime NULL,
+    VersichertenNr nvarchar(50) NULL,
+    OidOfPkv int NULL,
+    IndexOfVersichertenstatus int NULL,
+    Anteil int NULL,
+    HasKaskadierendeAbrech bit NULL,
+    TypeOfFuersorge int NULL,
+    OidOfFuersorge int NULL,
+    LastChangeDate datetime NULL
+)
+GO
+CREATE TABLE PkvFuersorge (
+    Oid int NOT NULL PRIMARY KEY,
+    TypeOfFuersorge int NULL,
+    IndexOfAnrede int NULL,
+    Vorname nvarchar(100) NULL,
+    Nachname nvarchar(100) NULL,
+    Strasse nvarchar(100) NULL,
+    HausNr nvarchar(20) NULL,
+    Plz nvarchar(10) NULL,
+    Ort nvarchar(100) NULL,
+    Geboren datetime NULL,
+    LastChangeDate datetime NULL
+)
+GO
+CREATE TABLE PkvAdresse (
+    Oid int NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NULL,
+    Strasse nvarchar(100) NULL,
+    HausNr nvarchar(20) NULL,
+    Plz nvarchar(10) NULL,
+    Ort nvarchar(100) NULL
+)
+GO
+CREATE TABLE PkvAuftrag (
+    Oid int NOT NULL PRIMARY KEY,
+    AuftragsId bigint NULL,
+    IndexOfAufragsStatus int NULL,
+    ApoIK int NULL,
+    Aponame nvarchar(200) NULL,
+    AnzahlBelege int NULL,
+    Created datetime NULL,
+    LastStateChange datetime NULL,
+    LastDataChange datetime NULL,
+    PkvName nvarchar(200) NULL,
+    PkvStrasse nvarchar(100) NULL,
+    PkvHausNr nvarchar(20) NULL,
+    PkvPlz nvarchar(10) NULL,
+    PkvOrt nvarchar(100) NULL,
+    AnredeKunde nvarchar(20) NULL,
+    VornameKunde nvarchar(100) NULL,
+    NachnameKunde nvarchar(100) NULL,
+    StrasseKunde nvarchar(100) NULL,
+    HausNrKunde nvarchar(20) NULL,
+    PlzKunde nvarchar(10) NULL,
+    OrtKunde nvarchar(100) NULL,
+    GeborenKunde datetime NULL,
+    VersichertenNr nvarchar(50) NULL,
+    IndexOfVersichertenstatus int NULL,
+    Anteil int NULL,
+    HasKaskadierendeAbrech bit NULL,
+    TypeOfFuersorge int NULL,
+    AnredeFuersorge nvarchar(20) NULL,
+    VornameFuersorge nvarchar(100) NULL,
+    NachnameFuersorge nvarchar(100) NULL,
+    StrasseFuersorge nvarchar(100) NULL,
+    HausNrFuersorge nvarchar(20) NULL,
+    PlzFuersorge nvarchar(10) NULL,
+    OrtFuersorge nvarchar(100) NULL,
+    GeborenFuersorge datetime NULL,
+    GesamtBrutto decimal(12,2) NULL,
+    Pzn1 nvarchar(20) NULL,
+    Pzn2 nvarchar(20) NULL,
+    Pzn3 nvarchar(20) NULL,
+    Packungen1 int NULL,
+    Packungen2 int NULL,
+    Packungen3 int NULL,
+    Taxe1 decimal(12,2) NULL,
+    Taxe2 decimal(12,2) NULL,
+    Taxe3 decimal(12,2) NULL,
+    AustellungsDatum datetime NULL,
+    AbgabeDatum datetime NULL
+)
+GO
+CREATE TABLE PkvBeleg (
+    Oid int NOT NULL PRIMARY KEY,
+    AuftragsId bigint NULL,
+    LfdNr int NULL,
+    IndexOfViewingMode int NULL,
+    CryptedDataFront varbinary(max) NULL,
+    CryptedDataBack varbinary(max) NULL
+)
+GO
+-- objA: Stammdaten-Objekte (Extradaten der Apotheken, Sachbearbeiter); die Spalten Lock*/Bearbeitet* sperren Kunden, Ärzte und Betriebsstätten beim Bearbeiten
+CREATE TABLE ApothekenExtraDaten (
+    ApoIK int NOT NULL,
+    DatTyp tinyint NOT NULL,
+    Telefon nvarchar(50) NULL,
+    Fax nvarchar(50) NULL,
+    EMail nvarchar(100) NULL,
+    WebPage nvarchar(200) NULL,
+    Bankname nvarchar(100) NULL,
+    BIC nvarchar(20) NULL,
+    IBAN nvarchar(40) NULL,
+    StNr nvarchar(40) NULL,
+    UStIdNr nvarchar(40) NULL,
+    CreditorID nvarchar(40) NULL,
+    Strasse nvarchar(100) NULL,
+    PLZ nvarchar(10) NULL,
+    Ort nvarchar(100) NULL,
+    PRIMARY KEY (ApoIK, DatTyp)
+)
+GO
+CREATE TABLE Mitarbeiter (
+    Name nvarchar(100) NOT NULL PRIMARY KEY
+)
+GO
+-- gui: Hinweise, die ein Benutzer nicht mehr sehen will (DontShowDocNr)
+CREATE TABLE DontShowDocNr (
+    BenutzerNr int NOT NULL,
+    DocNr int NOT NULL,
+    PRIMARY KEY (BenutzerNr, DocNr)
+)
+GO
+-- gui: gespeicherte Spaltenanordnung der Tabellen je Benutzer, Fenster und Tabelle (BenutzerNr 0: für alle Benutzer)
+CREATE TABLE GridLayout (
+    BenutzerNr int NOT NULL,
+    FormName nvarchar(200) NOT NULL,
+    GridName nvarchar(200) NOT NULL,
+    Layout nvarchar(max) NOT NULL,
+    PRIMARY KEY (BenutzerNr, FormName, GridName)
+)
+GO
+-- objA: AlterDB (erledigte Datenbankanpassungen je Programmversion)
+CREATE TABLE AlterDBVersion (
+    AppVersion nvarchar(50) NOT NULL PRIMARY KEY,
+    Status int NOT NULL,
+    Datum datetime NOT NULL
+)
+GO
+-- prog: Herzschlag der Hintergrundabrufe je Aufgabe (Forms.Online.HeartBeat)
+CREATE TABLE HeartBeat (
+    Aufgabe nvarchar(100) NOT NULL PRIMARY KEY,
+    WorkstationName nvarchar(100) NOT NULL,
+    LastBeat datetime NOT NULL
+)
+GO
+-- objA: Monatsabrechnungen als gepacktes PDF (PDFAbrechnung)
+CREATE TABLE PDFAbrechnung (
+    ApoIK int NOT NULL,
+    JJJJMM int NOT NULL,
+    PdfZip varbinary(max) NOT NULL,
+    PRIMARY KEY (ApoIK, JJJJMM)
+)
+GO
+-- objA: Abrechnungen der Pflegehilfsmittel als gepacktes PDF (PflegeAbrechnung)
+CREATE TABLE PflegeAbrechnung (
+    ApoIK int NOT NULL,
+    JJJJMM int NOT NULL,
+    PdfZip varbinary(max) NOT NULL,
+    PRIMARY KEY (ApoIK, JJJJMM)
+)
+GO
+-- objA: installierte Programmversion je Rechner (ApplicationVersion)
+CREATE TABLE ApplicationVersion (
+    Rechnername nvarchar(100) NOT NULL PRIMARY KEY,
+    VersionNr int NOT NULL,
+    VersionText nvarchar(50) NOT NULL,
+    Datum datetime NOT NULL
+)
+GO
+-- prog: Rezeptmemos (RezeptMemoForm)
+CREATE TABLE RezeptMemo (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Pic bigint NOT NULL,
+    JJMM int NOT NULL,
+    ApoIK int NOT NULL,
+    Headline nvarchar(200) NULL,
+    Kategorie nvarchar(100) NULL,
+    Status nvarchar(50) NULL,
+    DateFrom datetime NOT NULL,
+    Kommentar nvarchar(max) NULL,
+    KorrHinw nvarchar(max) NULL
+)
+GO
+-- objB: App (noch zu bestätigende Geräte-Registrierungen und zu löschende Tokens)
+CREATE TABLE AppTokenDeviceToConfirm (
+    ApoIK int NOT NULL,
+    ApoName nvarchar(200) NULL,
+    Token nvarchar(200) NOT NULL,
+    DeviceId nvarchar(200) NULL,
+    DeviceName nvarchar(200) NULL,
+    CreateDate datetime NULL,
+    Workstation nvarchar(100) NULL,
+    Username nvarchar(100) NULL
+)
+GO
+CREATE TABLE TokenToRemove (
+    Token nvarchar(200) NOT NULL,
+    ApoIK int NOT NULL,
+    CreateDate datetime NULL
+)
+GO
+-- objA: Apothekenabschlag je Apotheke und Monat (ApoRabattInfo)
+CREATE TABLE ApoRabattInfo (
+    JJJJMM int NOT NULL,
+    ApoIK int NOT NULL,
+    ApoRabattInCent int NOT NULL,
+    IsRohgewinnVorhanden bit NOT NULL,
+    PRIMARY KEY (JJJJMM, ApoIK)
+)
+GO
+-- objB: CSV-Abgleich (Zuordnungen der Warenwirtschaftszeilen) und Prüfstatus der easytax-Datensätze
+CREATE TABLE CsvZuordnung (
+    Sha224Hashcode nvarchar(64) NOT NULL,
+    ApoIK int NOT NULL,
+    Jjmm int NOT NULL,
+    Status int NOT NULL,
+    ImageId bigint NULL,
+    JjmmZugeordnet int NULL,
+    PositionZugeordnet int NULL,
+    VorgangsId nvarchar(100) NULL,
+    Muster16Id int NULL,
+    Datum datetime NULL
+)
+GO
+CREATE TABLE EasytaxPruefstatus (
+    ApoIK int NOT NULL,
+    TransaktionsNr int NOT NULL,
+    Abgabedatum datetime NOT NULL,
+    Status int NOT NULL
+)
+GO
+-- ws: Abrechnungen der verrechneten Zahlungen als gepacktes PDF (VerrechneteZahlungenAbrechnung)
+CREATE TABLE VerrechneteZahlungenAbrechnung (
+    ApoIK int NOT NULL,
+    JJJJMM int NOT NULL,
+    PdfZip varbinary(max) NULL
+)
+GO
+-- ws: Konstanten der Abrechnung mit ihrer Gültigkeit (DordadexKonstante)
+CREATE TABLE DordadexKonstanten (
+    Konstante nvarchar(100) NOT NULL,
+    Wert nvarchar(100) NULL,
+    GueltigVon datetime NOT NULL,
+    GueltigBis datetime NOT NULL,
+    AbrufAm datetime NOT NULL
 )
 GO

@@ -412,7 +412,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- display ----
 
-        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             if (!IsValidRowHandle(rowHandle) || column == null) return "";
             return GetDisplayText(rows[rowHandle], column);

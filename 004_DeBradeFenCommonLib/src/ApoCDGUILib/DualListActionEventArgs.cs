@@ -1,0 +1,11 @@
+using System;
+
+namespace De.BradeFen.ApoCDGUILib
+{
+    /// <summary>
+    /// Das Ereignis nach dem Verschieben der Einträge einer DualList.
+    /// </summary>
+    public class DualListActionEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace De.BradeFen.CommonLib.Objects.MedCheck
+{
+    /// <summary>
+    /// Eine medCheck-Auswertung, die das Rechenzentrum zur Auswahl anbietet.
+    /// </summary>
+    public class MedCheckAuswertung
+    {
+        // prog: what the program's MedCheckAuswahlForm shows and sends; owner extends
+        public int auswertungsId;
+        public string bezeichnung;
+
+        public override string ToString()
+        {
+            return bezeichnung;
+        }
+    }
+}

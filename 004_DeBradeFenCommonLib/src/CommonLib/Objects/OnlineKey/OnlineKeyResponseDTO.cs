@@ -1,0 +1,18 @@
+namespace De.BradeFen.CommonLib.Objects.OnlineKey
+{
+    /// <summary>
+    /// Ein vom Dienst hausintern gelieferter Online-Key.
+    /// </summary>
+    public class OnlineKeyResponseDTO
+    {
+        // prog: the fields the program's OnlineKeyZugriffsForm stores as the clerk's access key; owner extends
+        public int id;
+        public int apoIK;
+        public string apoName;
+        public int gueltigJJJJMMTT;
+        public string publicKeyBase64;
+        public string privateKeyBase64;
+        public string sendHeaderPIN;
+        public int keyLaenge;
+    }
+}

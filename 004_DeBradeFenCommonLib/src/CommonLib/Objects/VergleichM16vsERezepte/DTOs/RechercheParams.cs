@@ -1,0 +1,13 @@
+namespace De.BradeFen.CommonLib.Objects.VergleichM16vsERezepte.DTOs
+{
+    /// <summary>
+    /// Die Vorgaben einer Rezeptrecherche zu Muster-16-Rezepten aus dem Cockpit.
+    /// </summary>
+    public class RechercheParams
+    {
+        // prog: what the program's RechercheForm searches for; owner extends
+        public int ApoIK;
+        public int VonJJJJMM;
+        public int BisJJJJMM;
+    }
+}

@@ -1,0 +1,9 @@
+namespace De.BradeFen.CommonLib.Objects.apocash.DTOs
+{
+    /// <summary>
+    /// Das Ergebnis der Gebührenberechnung des Rechenzentrums für eine Sonderzahlung.
+    /// </summary>
+    public class GebuehrResult
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace De.BradeFen.CommonLib.Objects.apocash
+{
+    /// <summary>
+    /// Ein 'apocash'-Auftrag, der als XML an das Rechenzentrum geht.
+    /// </summary>
+    public class SonderzahlungsauftragV2
+    {
+        public int apoIK;
+    }
+}

@@ -1,0 +1,10 @@
+namespace De.BradeFen.WebServiceLib
+{
+    /// <summary>
+    /// Die Dosiermuster.
+    /// </summary>
+    public class DosierPatternResponse
+    {
+        public DosierPatternType[] DosierPattern { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace De.BradeFen.WebServiceLib
+{
+    /// <summary>
+    /// Die Sonderkennzeichen.
+    /// </summary>
+    public class SonderkennzeichenResponse
+    {
+        public SonderkennzeichenType[] SonderkennzeichenDTO { get; set; }
+    }
+}

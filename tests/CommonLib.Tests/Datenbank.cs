@@ -1,0 +1,103 @@
+using System;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using De.BradeFen.CryptoLib.CredentialDBParser;
+using De.BradeFen.DBCoreLib;
+using Xunit;
+
+namespace De.BradeFen.CommonLib.Tests
+{
+    [CollectionDefinition("DB")]
+    public class DBCollection : ICollectionFixture<Datenbank>
+    {
+    }
+
+    /// <summary>
+    /// Der SQL-Server-Ersatz aus Credential.dat (stubs/SqlServer/start startet ihn, wenn er nicht
+    /// läuft) mit dem Katalog STAMM; fehlen dort die Tabellen dieses Teils, werden sie aus dessen
+    /// Block im Schema-Skript angelegt.
+    /// </summary>
+    public class Datenbank
+    {
+        public Datenbank()
+        {
+            string[] server = CredentialDB.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Credential.dat")).Server.Split(',');
+            if (!isErreichbar(server[0], int.Parse(server[1])))
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (dir != null && !File.Exists(Path.Combine(dir, "stubs", "SqlServer", "start")))
+                {
+                    dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+                }
+                Process.Start(new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "SqlServer", "start") + " " + server[1]) { UseShellExecute = false }).WaitForExit();
+                for (int i = 0; i < 120 && !isErreichbar(server[0], int.Parse(server[1])); i++)
+                {
+                    Thread.Sleep(1000);
+                }
+            }
+            DBWork.Initialisierung();
+            if (!DBWork.isTableExistingInCatalog("Benutzer", "STAMM"))
+            {
+                using (Stream stream = typeof(DBWork).Assembly.GetManifestResourceStream("De.BradeFen.DBCoreLib.Schema.STAMM.sql"))
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    StringBuilder bloecke = new StringBuilder();
+                    bool isCoreBlock = false;
+                    foreach (string zeile in reader.ReadToEnd().Split('\n'))
+                    {
+                        Match kopf = Regex.Match(zeile, @"^-- (\w+):");
+                        isCoreBlock = kopf.Success ? kopf.Groups[1].Value == "core" : isCoreBlock;
+                        if (isCoreBlock)
+                        {
+                            bloecke.Append(zeile).Append('\n');
+                        }
+                    }
+                    DBWork.executeSQLScriptAsSTAMM(bloecke.ToString());
+                }
+            }
+        }
+
+        private static bool isErreichbar(string host, int port)
+        {
+            try
+            {
+                using (TcpClient client = new TcpClient())
+                {
+                    client.Connect(host, port);
+                    return true;
+                }
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        public static object Wert(string sql, string parameter, object wert)
+        {
+            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
+            {
+                con.Open();
+                using (SqlCommand cmd = new SqlCommand(sql, con))
+                {
+                    cmd.Parameters.AddWithValue(parameter, wert);
+                    return cmd.ExecuteScalar();
+                }
+            }
+        }
+
+        public static void Ausfuehren(string sql)
+        {
+            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
+            {
+                con.Open();
+                DBWork.executeSQLStm(con, sql);
+            }
+        }
+    }
+}
