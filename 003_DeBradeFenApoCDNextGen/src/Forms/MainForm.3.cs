@@ -373,7 +373,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     break;
 
                 case (int)MenueFunktion.MenueEnum.DatenVerwaltung:
-                    DatenVerwaltungsForm datenVerwForm = new DatenVerwaltungsForm(gewaehlteMenueFunktion);
+                    DatenbestaendeVerwaltungForm datenVerwForm = new DatenbestaendeVerwaltungForm(gewaehlteMenueFunktion);
                     datenVerwForm.ShowDialog(this);
 
                     //Einträge in der CPU Liste müssen ggf. noch einmal von der Datenbank aus geholt werden

@@ -11,6 +11,7 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.App;
 using De.BradeFen.CommonLib.Objects.Online;
+using De.BradeFen.ApoCDNextGen.Forms.Online;
 using De.BradeFen.CommonLib.Objects.Online.Mitteilungssystem;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.WebServiceLib;

@@ -1,10 +1,12 @@
 using DevExpress.XtraEditors;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.WebServiceLib;
+using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using System;
 using System.Collections.Generic;
+using De.BradeFen.CommonLib.Objects.Online;
 using De.BradeFen.CommonLib.Objects.Online.Mitteilungssystem;
 using De.BradeFen.CommonLib.Objects.ImportAnalyse;
 

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.WebServiceLib;
+using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Online.DTOs;

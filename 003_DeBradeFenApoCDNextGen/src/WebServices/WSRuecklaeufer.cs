@@ -18,6 +18,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 {
   class WSRuecklaeufer : WSCore
   {
+    private const string Trenner2 = "\n\n";
+
     /// <summary>
     /// Returns the unpacked data for the given pharmacies, or null after the user has been shown
     /// why there is none.

@@ -16,3 +16,8 @@ CREATE TABLE Nachrichten (
     NachrichtByteData varbinary(max) NULL
 )
 GO
+-- ws: ausgeblendete Rubriken des Postfachs (RubrikenFilter)
+CREATE TABLE RubrikenFilter (
+    MessageTyp int NOT NULL PRIMARY KEY
+)
+GO

@@ -796,3 +796,144 @@ CREATE TABLE DordadexKonstanten (
     AbrufAm datetime NOT NULL
 )
 GO
+-- ws: Einzel-Retax-Vorgänge (RetaxV5)
+CREATE TABLE RetaxV5 (
+    vorgangsId bigint NULL,
+    apoIK int NULL,
+    jjjjmm int NULL,
+    ta1 int NULL,
+    pic int NULL,
+    belegNummer bigint NULL,
+    stapelId bigint NULL,
+    kostentraegerIK int NULL,
+    kostentraegerName nvarchar(max) NULL,
+    typeOfRetax int NULL,
+    angelegtAm bigint NULL,
+    retaxVom bigint NULL,
+    einspruchVom bigint NULL,
+    checkedAm bigint NULL,
+    buchungAmJJMM int NULL,
+    buchungsBetrag int NULL,
+    rueckforderungsbetragKasse int NULL,
+    akzeptierterBetragApo int NULL,
+    retaxGrund nvarchar(max) NULL,
+    retaxStatus nvarchar(max) NULL,
+    gutschriftStatus nvarchar(max) NULL,
+    einspruchStatus nvarchar(max) NULL,
+    kategorie nvarchar(max) NULL,
+    sachbearbeiter nvarchar(max) NULL,
+    userNameErledigt nvarchar(max) NULL,
+    memoText nvarchar(max) NULL,
+    pruefZentrumName nvarchar(max) NULL,
+    strasse nvarchar(max) NULL,
+    plz nvarchar(max) NULL,
+    ort nvarchar(max) NULL,
+    optionalTextPruefzentrum nvarchar(max) NULL,
+    optionalBetreff nvarchar(max) NULL,
+    betreff nvarchar(max) NULL,
+    anschreibenBase64 nvarchar(max) NULL,
+    isChecked bit NULL,
+    isDeleted bit NULL,
+    isEinspruch bit NULL,
+    isTransmited bit NULL
+)
+GO
+-- ws: Vermerk "erledigt" zu Rezepten der Anlage der Berichtigungen ohne Retax-Vorgang (ADBChecked)
+CREATE TABLE ADBChecked (
+    jjjjmm int NULL,
+    ta1 int NULL,
+    userNameErledigt nvarchar(max) NULL
+)
+GO
+-- ws: Absenderanschrift der Apotheke für Einsprüche (ApothekenAlternativAdressen)
+CREATE TABLE ApothekenAlternativAdressen (
+    apoIK int NULL,
+    apoName nvarchar(max) NULL,
+    inhaber nvarchar(max) NULL,
+    strasse nvarchar(max) NULL,
+    plz nvarchar(max) NULL,
+    ort nvarchar(max) NULL,
+    sonstigeAngaben nvarchar(max) NULL
+)
+GO
+-- ws: Auswahltexte der Retax-Bearbeitung (RetaxKategorie)
+CREATE TABLE RetaxKategorien (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Kategorie nvarchar(400) NOT NULL
+)
+GO
+-- ws: Auswahltexte der Retax-Bearbeitung (RetaxGrund)
+CREATE TABLE RetaxGruende (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    GrundText nvarchar(400) NOT NULL
+)
+GO
+-- ws: Auswahltexte der Retax-Bearbeitung (RetaxStatus)
+CREATE TABLE RetaxStatusTexte (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    StatusText nvarchar(400) NOT NULL
+)
+GO
+-- ws: Betreffzeilen für Einsprüche (EinspruchBetreffVorlage)
+CREATE TABLE EinspruchBetreffVorlagen (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bezeichnung nvarchar(400) NOT NULL,
+    Betreff1 nvarchar(400) NULL,
+    Betreff2 nvarchar(400) NULL
+)
+GO
+-- ws: Betreffzeilen für Einsprüche (SammelEinspruchBetreffVorlage)
+CREATE TABLE SammelEinspruchBetreffVorlagen (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bezeichnung nvarchar(400) NOT NULL,
+    Betreff1 nvarchar(400) NULL,
+    Betreff2 nvarchar(400) NULL
+)
+GO
+-- ws: Anschriften der Prüfzentren (PruefZentrum)
+CREATE TABLE PruefZentren (
+    PruefZentrumsId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PruefZentrumName nvarchar(400) NULL,
+    Strasse nvarchar(200) NULL,
+    Plz nvarchar(20) NULL,
+    Ort nvarchar(200) NULL,
+    OptionalText nvarchar(max) NULL
+)
+GO
+-- ws: Vorlagen für Einspruchsschreiben (EinspruchsText, SammelEinspruchsText)
+CREATE TABLE EinspruchsTexte (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bezeichnung nvarchar(400) NOT NULL,
+    RtfBase64 nvarchar(max) NULL
+)
+GO
+CREATE TABLE SammelEinspruchsTexte (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bezeichnung nvarchar(400) NOT NULL,
+    RtfGepackt varbinary(max) NULL,
+    Laenge int NOT NULL
+)
+GO
+-- ws: PDF-Dokumente zu Retax-Vorgängen (RetaxScanDoc, SammelRetaxScanDoc)
+CREATE TABLE RetaxScanDocs (
+    Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BelegNummer bigint NOT NULL,
+    DocName nvarchar(400) NULL,
+    DocData varbinary(max) NULL,
+    DocSize int NOT NULL,
+    TypeOfRetax int NOT NULL
+)
+GO
+CREATE TABLE SammelRetaxScanDocs (
+    Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SammelRetaxId bigint NOT NULL,
+    DocName nvarchar(400) NULL,
+    DocData varbinary(max) NULL,
+    HinzugefuegtAm datetime NOT NULL
+)
+GO
+-- ws: Tage der Abfrage neuer Server-/Sicherheitsvorgaben (CheckUrlSecurity)
+CREATE TABLE CheckUrlSecurity (
+    CheckDatum datetime NOT NULL
+)
+GO

@@ -7,6 +7,7 @@ using System.Threading;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 using De.BradeFen.CommonLib.Objects.Online;
+using De.BradeFen.ApoCDNextGen.Forms.Online;
 using De.BradeFen.ApoCDNextGen.WebServices;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung

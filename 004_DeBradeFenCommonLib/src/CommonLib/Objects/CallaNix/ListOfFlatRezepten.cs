@@ -133,6 +133,26 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
             }
         }
 
+        public bool contains(FlatRezept flatRezept)
+        {
+            return indexVon(flatRezept) >= 0;
+        }
+
+        /// <summary>
+        /// Ersetzt das alte Rezept durch das neue, sonst fügt es das neue an.
+        /// </summary>
+        public void replaceOrAdd(FlatRezept alt, FlatRezept neu)
+        {
+            if (contains(alt))
+            {
+                replace(alt, neu);
+            }
+            else
+            {
+                add(neu);
+            }
+        }
+
         public void replace(FlatRezept alt, FlatRezept neu)
         {
             int index = indexVon(alt);

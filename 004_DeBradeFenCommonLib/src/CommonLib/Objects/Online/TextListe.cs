@@ -35,7 +35,7 @@ namespace De.BradeFen.CommonLib.Objects.Online
             {
                 while (reader.Read())
                 {
-                    liste.Add(new KeyValuePair<int, string>(reader.GetInt32(0), reader.IsDBNull(1) ? "" : reader.GetString(1)));
+                    liste.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader.GetValue(0)), reader.IsDBNull(1) ? "" : reader.GetString(1)));
                 }
             }
             return liste;

@@ -8,7 +8,8 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
 {
     /// <summary>
     /// Notiz und eigener Zustand des Anwenders zu einer Position eines E-Rezepts
-    /// (EREZEPT..Notizen, je E-Rezept-Id und Position eine Zeile).
+    /// (EREZEPT..Notizen, je E-Rezept-Id und Position eine Zeile); Änderungen des Zustands stehen
+    /// im Verlauf (<see cref="EManagerHistorie"/>).
     /// </summary>
     public class Notiz
     {
@@ -71,6 +72,7 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
                 }
                 transaction.Commit();
             }
+            EManagerHistorie.Protokollieren(eRezeptId, Aktion.CustomZustand, "Position " + position + ": " + (zustandText ?? ""));
         }
 
         public static void Delete(string eRezeptId, int position)
@@ -82,6 +84,7 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
                 cmd.Parameters.AddWithValue("@pos", position);
                 cmd.ExecuteNonQuery();
             }
+            EManagerHistorie.Protokollieren(eRezeptId, Aktion.CustomZustand, "Position " + position + ": entfernt");
         }
 
         /// <summary>
@@ -119,7 +122,7 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
                 {
                     while (reader.Read())
                     {
-                        alle[Tuple.Create(reader.GetString(0), reader.GetInt32(1))] =
+                        alle[Tuple.Create(reader.GetString(0), Convert.ToInt32(reader.GetValue(1)))] =
                             new Notiz(reader.IsDBNull(2) ? "" : reader.GetString(2), reader.IsDBNull(3) ? "" : reader.GetString(3));
                     }
                 }

@@ -30,7 +30,7 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
             {
                 while (reader.Read())
                 {
-                    liste.Add(Tuple.Create(reader.GetInt32(0), text(reader, 1), text(reader, 2), text(reader, 3)));
+                    liste.Add(Tuple.Create(Convert.ToInt32(reader.GetValue(0)), text(reader, 1), text(reader, 2), text(reader, 3)));
                 }
             }
             return liste;

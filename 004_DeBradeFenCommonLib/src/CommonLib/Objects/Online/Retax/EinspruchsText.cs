@@ -33,7 +33,7 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
             {
                 while (reader.Read())
                 {
-                    liste.Add(new EinspruchsText(reader.GetInt32(0), reader.IsDBNull(1) ? "" : reader.GetString(1), reader.IsDBNull(2) ? "" : reader.GetString(2)));
+                    liste.Add(new EinspruchsText(Convert.ToInt32(reader.GetValue(0)), reader.IsDBNull(1) ? "" : reader.GetString(1), reader.IsDBNull(2) ? "" : reader.GetString(2)));
                 }
             }
             return liste;

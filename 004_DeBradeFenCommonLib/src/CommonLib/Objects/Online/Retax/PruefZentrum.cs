@@ -48,7 +48,7 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
             {
                 while (reader.Read())
                 {
-                    liste.Add(new PruefZentrum(reader.GetInt32(0), text(reader, 1), text(reader, 2), text(reader, 3), text(reader, 4), text(reader, 5)));
+                    liste.Add(new PruefZentrum(Convert.ToInt32(reader.GetValue(0)), text(reader, 1), text(reader, 2), text(reader, 3), text(reader, 4), text(reader, 5)));
                 }
             }
             return liste;

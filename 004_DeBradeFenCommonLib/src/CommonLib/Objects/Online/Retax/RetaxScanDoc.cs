@@ -45,9 +45,9 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
                 {
                     while (reader.Read())
                     {
-                        liste.Add(new RetaxScanDoc(reader.GetInt64(0), reader.GetInt64(1), reader.IsDBNull(2) ? "" : reader.GetString(2),
-                                                   reader.IsDBNull(3) ? new byte[0] : (byte[])reader.GetValue(3), reader.GetInt32(4),
-                                                   (RetaxV5.TypeOfRetax)reader.GetInt32(5)));
+                        liste.Add(new RetaxScanDoc(Convert.ToInt64(reader.GetValue(0)), Convert.ToInt64(reader.GetValue(1)), reader.IsDBNull(2) ? "" : reader.GetString(2),
+                                                   reader.IsDBNull(3) ? new byte[0] : (byte[])reader.GetValue(3), Convert.ToInt32(reader.GetValue(4)),
+                                                   (RetaxV5.TypeOfRetax)Convert.ToInt32(reader.GetValue(5))));
                     }
                 }
             }

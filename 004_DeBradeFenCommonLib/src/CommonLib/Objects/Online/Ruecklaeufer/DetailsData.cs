@@ -2,8 +2,8 @@ namespace De.BradeFen.CommonLib.Objects.Online.Ruecklaeufer
 {
     /// <summary>
     /// Ein nicht abgerechnetes Rezept (Rückläufer, Folgemonat, 5. Woche oder Wiedereinreicher):
-    /// Rezept, Positionen (PZN, Faktor, Taxe in Cent), Beträge in Cent, Image (Base64) und die
-    /// Zuordnung zu einem anderen Rezept.
+    /// Rezept, Positionen (PZN, Faktor, Taxe in Cent), Beträge in Cent, Image (Base64), der Grund
+    /// (kommentar), der Vermerk der Apotheke und die Zuordnung zu einem anderen Rezept.
     /// </summary>
     public class DetailsData
     {
@@ -22,6 +22,8 @@ namespace De.BradeFen.CommonLib.Objects.Online.Ruecklaeufer
         public int zuzahlung;
         public string imageDataBase64;
         public string kommentar;
+        public string vermerk;
+        public bool isSofortversand;
         public bool isAnderemRezeptZugeordnet;
         public bool isHarteReferenz;
         public int originalJJMM, originalPIC, originalTA1;

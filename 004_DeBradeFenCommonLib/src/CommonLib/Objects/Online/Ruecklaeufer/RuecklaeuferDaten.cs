@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using De.BradeFen.CommonLib.Objects.Online.Abrechnung;
 using De.BradeFen.CommonLib.Objects.Online.ManagementDetails;
@@ -89,6 +91,240 @@ namespace De.BradeFen.CommonLib.Objects.Online.Ruecklaeufer
         {
             return listOfFolgemonat.Select(d => d.jjmm + 200000).Distinct().OrderByDescending(m => m).ToList();
         }
+
+        #region Zuordnung
+
+        /// <summary>
+        /// Die Wiedereinreicher und Rezepte der 5. Woche der Apotheke ab dem Monat, die noch
+        /// keinem Rückläufer zugeordnet sind.
+        /// </summary>
+        public int getAnzahlZuordnungsfaehige(int jjmm, int apoIK)
+        {
+            return getListOfWiedereinreicherUnd5teWocheForAbJJMMApoIK(jjmm, apoIK).Count(d => !isZugeordnet(d, true));
+        }
+
+        /// <summary>
+        /// Ob das Rezept ein Rückläufer ist (sonst ein Rezept im Folgemonat oder keins von beiden).
+        /// </summary>
+        public bool isRuecklaeufer(JJMMPic jjmmPic)
+        {
+            return listOfRuecklaeufer.Any(d => d.jjmm == jjmmPic.JJMM && d.pic == jjmmPic.Pic);
+        }
+
+        /// <summary>
+        /// Der Rückläufer oder das Rezept im Folgemonat mit Monat und PIC, oder null.
+        /// </summary>
+        public DetailsData getDetailsDataFromRuecklaeuferundFolgemonatFor(JJMMPic jjmmPic)
+        {
+            return listOfRuecklaeufer.Concat(listOfFolgemonat).FirstOrDefault(d => d.jjmm == jjmmPic.JJMM && d.pic == jjmmPic.Pic);
+        }
+
+        /// <summary>
+        /// Übernimmt eine vom Rechenzentrum bestätigte Zuordnung (oder ihre Aufhebung) in das
+        /// Original (Rückläufer/Folgemonat) und in das zugeordnete Rezept.
+        /// </summary>
+        public void aktualisiereReferenz(Referenz referenz)
+        {
+            bool isZugeordnet = !referenz.IsAufheben();
+            DetailsData original = getDetailsDataFromRuecklaeuferundFolgemonatFor(new JJMMPic(referenz.jjmm, referenz.pic));
+            if (original != null)
+            {
+                original.isAnderemRezeptZugeordnet = isZugeordnet;
+                original.isHarteReferenz = isZugeordnet;
+                original.referenzJJMM = isZugeordnet ? referenz.referenzJJMM : 0;
+                original.referenzPIC = isZugeordnet ? referenz.referenzPIC : 0;
+                original.referenzTA1 = isZugeordnet ? referenz.referenzTA1 : 0;
+                original.referenzStapelId = isZugeordnet ? referenz.referenzStapelId : 0;
+            }
+            foreach (DetailsData zugeordnetes in listOf5teWoche.Concat(listOfWiedereinreicher)
+                                                               .Where(d => d.jjmm == referenz.referenzJJMM && d.pic == referenz.referenzPIC))
+            {
+                zugeordnetes.isAnderemRezeptZugeordnet = isZugeordnet;
+                zugeordnetes.isHarteReferenz = isZugeordnet;
+                zugeordnetes.originalJJMM = isZugeordnet ? referenz.jjmm : 0;
+                zugeordnetes.originalPIC = isZugeordnet ? referenz.pic : 0;
+                zugeordnetes.originalTA1 = isZugeordnet ? referenz.ta1 : 0;
+                zugeordnetes.originalStapelId = isZugeordnet ? referenz.stapelId : 0;
+            }
+        }
+
+        /// <summary>
+        /// Kennzeichnet die Suchergebnisse, die schon einem Rückläufer oder Rezept im Folgemonat
+        /// zugeordnet sind, mit diesem Original.
+        /// </summary>
+        public void checkForAutomatischeZuordnung(List<DetailsData> listOfSearchResults)
+        {
+            foreach (DetailsData ergebnis in listOfSearchResults)
+            {
+                DetailsData original = listOfRuecklaeufer.Concat(listOfFolgemonat)
+                                                         .FirstOrDefault(d => d.referenzJJMM == ergebnis.jjmm && d.referenzPIC == ergebnis.pic && d.apoIK == ergebnis.apoIK);
+                if (original == null)
+                {
+                    continue;
+                }
+                ergebnis.isAnderemRezeptZugeordnet = true;
+                ergebnis.isHarteReferenz = original.isHarteReferenz;
+                ergebnis.originalJJMM = original.jjmm;
+                ergebnis.originalPIC = original.pic;
+                ergebnis.originalTA1 = original.ta1;
+                ergebnis.originalStapelId = original.stapelId;
+            }
+        }
+
+        /// <summary>
+        /// Schreibt den vom Rechenzentrum übernommenen Vermerk an den Rückläufer bzw. das Rezept
+        /// im Folgemonat.
+        /// </summary>
+        public void aktualisiereVermerk(VermerkeDerApotheke vermerkeDerApotheke)
+        {
+            foreach (DetailsData d in listOfRuecklaeufer.Concat(listOfFolgemonat)
+                                                        .Where(d => d.jjmm == vermerkeDerApotheke.JJMM && d.pic == vermerkeDerApotheke.Pic && d.apoIK == vermerkeDerApotheke.ApoIK))
+            {
+                d.vermerk = vermerkeDerApotheke.Vermerk;
+            }
+        }
+
+        private static bool isZugeordnet(DetailsData d, bool isZuordnungsliste)
+        {
+            return d.isAnderemRezeptZugeordnet || (isZuordnungsliste ? d.originalJJMM > 0 : d.referenzJJMM > 0);
+        }
+
+        #endregion
+
+        #region Tabellen
+
+        /// <summary>
+        /// Die Rezepte der Liste als Tabelle zum Vergleich und Zuordnen (Status "offen" oder
+        /// "zugeordnet"). In der Liste der zuordnungsfähigen Rezepte
+        /// (<paramref name="isZuordnungsliste"/>) ist ein Rezept zugeordnet, wenn es ein Original
+        /// hat, sonst, wenn es auf ein anderes Rezept verweist.
+        /// </summary>
+        public DataTable getDataTableVergleichsListe(List<DetailsData> listOfDetailsData, bool isZuordnungsliste)
+        {
+            DataTable tabelle = neueTabelle("dtVergleichsliste");
+            foreach (DetailsData d in listOfDetailsData)
+            {
+                tabelle.Rows.Add(zeile(tabelle, d, isZuordnungsliste));
+            }
+            return tabelle;
+        }
+
+        /// <summary>
+        /// Die Rückläufer der Apotheke mit Grund und Vermerk; ohne <paramref name="isAlleAnzeigen"/>
+        /// nur die offenen.
+        /// </summary>
+        public DataTable getDataTableGruende(int apoIK, bool isAlleAnzeigen)
+        {
+            return gruende("dtRuecklaeufer", listOfRuecklaeufer, apoIK, isAlleAnzeigen);
+        }
+
+        /// <summary>
+        /// Die Rezepte der Apotheke, die im Folgemonat abgerechnet werden; ohne
+        /// <paramref name="isAlleAnzeigen"/> nur die offenen.
+        /// </summary>
+        public DataTable getDataTableAbrechnungImFolgemonat(int apoIK, bool isAlleAnzeigen)
+        {
+            return gruende("dtFolgemonat", listOfFolgemonat, apoIK, isAlleAnzeigen);
+        }
+
+        private static DataTable gruende(string name, List<DetailsData> liste, int apoIK, bool isAlleAnzeigen)
+        {
+            DataTable tabelle = neueTabelle(name);
+            foreach (DetailsData d in liste.Where(d => d.apoIK == apoIK && (isAlleAnzeigen || !isZugeordnet(d, false)))
+                                           .OrderByDescending(d => d.jjmm).ThenBy(d => d.pic))
+            {
+                tabelle.Rows.Add(zeile(tabelle, d, false));
+            }
+            return tabelle;
+        }
+
+        private static DataRow zeile(DataTable tabelle, DetailsData d, bool isZuordnungsliste)
+        {
+            bool zugeordnet = isZugeordnet(d, isZuordnungsliste);
+            DataRow row = tabelle.NewRow();
+            row["Monat"] = Tools.getMonatShortJahrTextForJJJJMM((d.jjmm + 200000) + "");
+            row["JJMM"] = d.jjmm;
+            row["PIC"] = d.pic;
+            row["TA1"] = d.ta1;
+            row["StapelId"] = d.stapelId;
+            row["ApoIK"] = d.apoIK;
+            row["Grund"] = d.kommentar ?? "";
+            row["Vermerk"] = d.vermerk ?? "";
+            row["GesamtBrutto"] = d.getGesamtBruttoAsEuro();
+            row["Zuzahlung"] = d.getZuzahlungAsEuro();
+            DateTime abgabedatum;
+            row["Abgabedatum"] = DateTime.TryParse(d.abgabedatum, System.Globalization.CultureInfo.GetCultureInfo("de-DE"), System.Globalization.DateTimeStyles.None, out abgabedatum)
+                ? (object)abgabedatum : DBNull.Value;
+            row["Status"] = zugeordnet ? "zugeordnet" : "offen";
+            row["HartZugeordnet"] = zugeordnet && d.isHarteReferenz;
+            row["AutoZugeordnet"] = zugeordnet && !d.isHarteReferenz;
+            row["Sofortversand"] = d.isSofortversand;
+            row["ReferenzJJMM"] = d.referenzJJMM;
+            row["ReferenzPIC"] = d.referenzPIC;
+            row["ReferenzTA1"] = d.referenzTA1;
+            row["ReferenzStapelId"] = d.referenzStapelId;
+            row["OriginalJJMM"] = d.originalJJMM;
+            row["OriginalPIC"] = d.originalPIC;
+            row["OriginalTA1"] = d.originalTA1;
+            row["OriginalStapelId"] = d.originalStapelId;
+            row["Base64ImageData"] = d.imageDataBase64 ?? "";
+            row["IsSaved"] = false;
+            row["VersNr"] = d.versNr ?? "";
+            row["BetrSt"] = d.betrSt;
+            long[] pzn = { d.pzn1, d.pzn2, d.pzn3, d.pzn4, d.pzn5, d.pzn6, d.pzn7 };
+            int[] faktor = { d.faktor1, d.faktor2, d.faktor3, d.faktor4, d.faktor5, d.faktor6, d.faktor7 };
+            decimal[] taxe = { d.getTaxe1AsEuro(), d.getTaxe2AsEuro(), d.getTaxe3AsEuro(), d.getTaxe4AsEuro(), d.getTaxe5AsEuro(), d.getTaxe6AsEuro(), d.getTaxe7AsEuro() };
+            for (int i = 0; i < 7; i++)
+            {
+                row["PZN" + (i + 1)] = pzn[i];
+                row["Faktor" + (i + 1)] = faktor[i];
+                row["Taxe" + (i + 1)] = taxe[i];
+            }
+            row["IsHarteReferenz"] = d.isHarteReferenz;
+            return row;
+        }
+
+        private static DataTable neueTabelle(string name)
+        {
+            DataTable tabelle = new DataTable(name);
+            tabelle.Columns.Add("Monat", typeof(string));
+            tabelle.Columns.Add("JJMM", typeof(short));
+            tabelle.Columns.Add("PIC", typeof(int));
+            tabelle.Columns.Add("TA1", typeof(int));
+            tabelle.Columns.Add("StapelId", typeof(long));
+            tabelle.Columns.Add("ApoIK", typeof(int));
+            tabelle.Columns.Add("Grund", typeof(string));
+            tabelle.Columns.Add("Vermerk", typeof(string));
+            tabelle.Columns.Add("GesamtBrutto", typeof(double));
+            tabelle.Columns.Add("Zuzahlung", typeof(double));
+            tabelle.Columns.Add("Abgabedatum", typeof(DateTime));
+            tabelle.Columns.Add("Status", typeof(string));
+            tabelle.Columns.Add("HartZugeordnet", typeof(bool));
+            tabelle.Columns.Add("AutoZugeordnet", typeof(bool));
+            tabelle.Columns.Add("Sofortversand", typeof(bool));
+            tabelle.Columns.Add("ReferenzJJMM", typeof(short));
+            tabelle.Columns.Add("ReferenzPIC", typeof(int));
+            tabelle.Columns.Add("ReferenzTA1", typeof(int));
+            tabelle.Columns.Add("ReferenzStapelId", typeof(long));
+            tabelle.Columns.Add("OriginalJJMM", typeof(short));
+            tabelle.Columns.Add("OriginalPIC", typeof(int));
+            tabelle.Columns.Add("OriginalTA1", typeof(int));
+            tabelle.Columns.Add("OriginalStapelId", typeof(long));
+            tabelle.Columns.Add("Base64ImageData", typeof(string));
+            tabelle.Columns.Add("IsSaved", typeof(bool));
+            tabelle.Columns.Add("VersNr", typeof(string));
+            tabelle.Columns.Add("BetrSt", typeof(int));
+            for (int i = 1; i <= 7; i++)
+            {
+                tabelle.Columns.Add("PZN" + i, typeof(long));
+                tabelle.Columns.Add("Faktor" + i, typeof(short));
+                tabelle.Columns.Add("Taxe" + i, typeof(double));
+            }
+            tabelle.Columns.Add("IsHarteReferenz", typeof(bool));
+            return tabelle;
+        }
+
+        #endregion
 
         private static List<T> liste<T>(string base64Zip)
         {

@@ -33,7 +33,7 @@ namespace De.BradeFen.CommonLib.Objects.Online.SammelRetaxation
             {
                 while (reader.Read())
                 {
-                    liste.Add(new SammelEinspruchsText(reader.GetInt32(0), reader.IsDBNull(1) ? "" : reader.GetString(1),
+                    liste.Add(new SammelEinspruchsText(Convert.ToInt32(reader.GetValue(0)), reader.IsDBNull(1) ? "" : reader.GetString(1),
                                                        reader.IsDBNull(2) ? new byte[0] : (byte[])reader.GetValue(2)));
                 }
             }

@@ -92,8 +92,8 @@ namespace De.BradeFen.CommonLib.Objects.Online.SammelRetaxation
                 {
                     while (reader.Read())
                     {
-                        liste.Add(new SammelRetaxScanDoc(reader.GetInt64(0), reader.GetInt64(1), reader.IsDBNull(2) ? "" : reader.GetString(2),
-                                                         reader.IsDBNull(3) ? new byte[0] : (byte[])reader.GetValue(3), reader.GetDateTime(4)));
+                        liste.Add(new SammelRetaxScanDoc(Convert.ToInt64(reader.GetValue(0)), Convert.ToInt64(reader.GetValue(1)), reader.IsDBNull(2) ? "" : reader.GetString(2),
+                                                         reader.IsDBNull(3) ? new byte[0] : (byte[])reader.GetValue(3), Convert.ToDateTime(reader.GetValue(4))));
                     }
                 }
             }
