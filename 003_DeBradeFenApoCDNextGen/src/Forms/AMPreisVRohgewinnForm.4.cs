@@ -8,9 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using System.IO.Compression;
-using De.BradeFen.ApoCDGUILib.Controls;
 using De.BradeFen.CommonLib;
-using De.BradeFen.ApoCDGUILib.Forms;
 using De.BradeFen.ApoCDGUILib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

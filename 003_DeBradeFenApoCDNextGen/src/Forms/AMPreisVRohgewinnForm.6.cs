@@ -2,7 +2,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
     using System;
     using System.Drawing;
     using System.IO;
-    using System.Windows;
     using System.Windows.Forms;
 
     using De.BradeFen.CommonLib;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Properties;
-using De.BradeFen.ApoCDNextGen.UserControls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;

@@ -7,10 +7,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using De.BradeFen.DBCoreLib.Core;
 using De.BradeFen.CommonLib.Interfaces;
-using De.BradeFen.CommonLib.Helper;
-using De.BradeFen.CommonLib.Config;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

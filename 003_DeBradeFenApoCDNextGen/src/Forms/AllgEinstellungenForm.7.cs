@@ -1,8 +1,4 @@
-using De.BradeFen.ApoCDGUILib.styledCustomComboBox;
-using De.BradeFen.ApoCDNextGen.Dialogs;
-using De.BradeFen.ApoCDNextGen.Interfaces;
-using De.BradeFen.ApoCDNextGen.Printing;
-using De.BradeFen.ApoCDNextGen.Properties;
+using Apotheken_CD_Next_Generation.Properties;
 using De.BradeFen.CommonLib.Interfaces;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -12,8 +8,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using De.BradeFen.CommonLib.Classes;
-using static De.BradeFen.ApoCDGUILib.styledCustomComboBox.CustomComboBox;
 using System.Data.Common;
 using System.IO.Compression;
 

@@ -7,21 +7,11 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
-using De.BradeFen.ApoCD.Core.BusinessObjects;
-using De.BradeFen.CommonLib.Database;
-using De.BradeFen.CommonLib.EFA;
-using De.BradeFen.CommonLib.FTP;
 using De.BradeFen.CommonLib.Interfaces;
-using De.BradeFen.CommonObjects.ErrorHandler;
-using De.BradeFen.ApoCDNextGen.Handler;
-using De.BradeFen.CommonLib.Import;
 using DevExpress.XtraGrid;
 
-using De.BradeFen.ApoCDNextGen.Objects;
 using De.BradeFen.ApoCDGUILib;
-using static De.BradeFen.ApoCDNextGen.Objects.DlgSettingsRecherche;
 using DevExpress.XtraEditors.Controls;
-using static De.BradeFen.ApoCDNextGen.Objects.Dispatcher;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

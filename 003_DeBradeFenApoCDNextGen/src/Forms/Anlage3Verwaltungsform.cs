@@ -20,7 +20,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.HimiAnlage2u4;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDGUILib.Helpers;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;

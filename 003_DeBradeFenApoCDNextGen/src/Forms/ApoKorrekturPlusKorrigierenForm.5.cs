@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using De.BradeFen.ApoCDNextGen.Classes;
-using De.BradeFen.ApoCDNextGen.UserControls;
 
 namespace De.BradeFen.ApoCDNextGen.Forms {
 	public partial class ApoKorrekturPlusKorrigierenForm : DevExpress.XtraEditors.XtraForm {

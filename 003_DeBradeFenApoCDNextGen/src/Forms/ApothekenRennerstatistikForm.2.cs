@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.ApoCDNextGen;
-using De.BradeFen.ApoCDNextGen.Properties;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.BandedGrid;

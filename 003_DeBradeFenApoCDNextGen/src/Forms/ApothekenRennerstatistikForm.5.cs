@@ -10,7 +10,6 @@ using System.Globalization;
 // Needed for XML files.
 using System.Runtime;
 
-using De.BradeFen.CommonLib.Helper;
 using De.BradeFen.CommonLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -24,8 +23,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Compression;
 using De.BradeFen.CryptoLib;
-using De.BradeFen.ApoCDGUILib.Helper;
-using De.BradeFen.ApoCDGUILib.Helpers;
 
 #endregion Using Directives
 ///<summary>

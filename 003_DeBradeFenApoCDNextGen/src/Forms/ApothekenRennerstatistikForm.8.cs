@@ -1,4 +1,3 @@
-using De.BradeFen.ApoCDNextGen.Code;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDGUILib.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;

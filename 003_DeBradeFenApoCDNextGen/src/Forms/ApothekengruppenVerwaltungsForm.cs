@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Reports;
 using DevExpress.XtraCharts;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;

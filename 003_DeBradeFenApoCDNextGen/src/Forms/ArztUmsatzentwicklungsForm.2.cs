@@ -15,7 +15,6 @@ using DevExpress.XtraTab;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.DBCoreLib.Objects;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -5,7 +5,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     using System.Drawing;
     using System.Windows.Forms;
 
-    using De.BradeFen.ApoCDNextGen.Classes;
     using DevExpress.LookAndFeel;
     using DevExpress.Utils;
     using DevExpress.XtraBars;

@@ -9,6 +9,7 @@ using DevExpress.XtraBars.Ribbon;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CryptoLib;
+using Tools = De.BradeFen.CommonLib.Tools;
 using De.BradeFen.WebServiceLib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

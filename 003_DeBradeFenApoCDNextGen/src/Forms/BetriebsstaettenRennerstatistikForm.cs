@@ -8,11 +8,8 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDGUILib.Forms;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Utils;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.TransferObjects;
 using De.BradeFen.WebServiceLib;
 using De.BradeFen.WebServiceLib.Objects;
 

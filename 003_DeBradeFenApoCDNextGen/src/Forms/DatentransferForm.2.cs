@@ -11,8 +11,6 @@ using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Interfaces;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
-using De.BradeFen.DBCoreLib.Objects;
-using De.BradeFen.DBCoreLib.Objects.OperativeObjects;
 using De.BradeFen.WebServiceLib.Objects;
 using System;
 using System.Collections;

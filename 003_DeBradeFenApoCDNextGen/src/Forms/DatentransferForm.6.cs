@@ -9,18 +9,11 @@ using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Interfaces;
-using De.BradeFen.ApoCDGUILib.Tools;
-using De.BradeFen.CommonLib.Trust2Go.Objects;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.DBCoreLib.Trust2Go;
 using DevExpress.XtraEditors.Controls;
-using De.BradeFen.Trust2GoLib;
-using De.BradeFen.Trust2GoLib.Obj;
-using De.BradeFen.Trust2GoLib.JWT;
 
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDNextGen.Business;
 
 
 namespace De.BradeFen.ApoCDNextGen.Forms

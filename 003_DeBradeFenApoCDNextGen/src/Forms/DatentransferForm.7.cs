@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
 using De.BradeFen.CommonLib;
-using De.BradeFen.ApoCDGUILib.Reports;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.CryptoLib;
 using De.BradeFen.CommonLib.Interfaces;

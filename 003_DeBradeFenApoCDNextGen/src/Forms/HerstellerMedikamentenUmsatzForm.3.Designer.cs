@@ -8,7 +8,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTab;
-    using De.BradeFen.ApoCDNextGen.Common;
     using System.Windows.Forms;
 
     public partial class HerstellerMedikamentenUmsatzForm

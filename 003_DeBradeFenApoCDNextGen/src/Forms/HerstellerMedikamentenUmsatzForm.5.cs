@@ -6,7 +6,6 @@ using System.Resources;
 using System.Windows.Forms;
 using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDGUILib.Extensions;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;

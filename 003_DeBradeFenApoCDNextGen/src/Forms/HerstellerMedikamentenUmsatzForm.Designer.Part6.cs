@@ -9,7 +9,6 @@ using DevExpress.XtraVerticalGrid;
 using System.Drawing;
 using De.BradeFen.ApoCDGUILib;
 using System.Collections.Generic;
-using De.BradeFen.DBCore;
 using System.Windows.Forms;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.ExceptionHandling;
 using De.BradeFen.DBCoreLib;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
@@ -17,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
 using DevExpress.Drawing;
 using De.BradeFen.ApoCDNextGen;
-using De.BradeFen.ApoCDGUILib.Controls;
 
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using DevExpress.Data;
 using DevExpress.XtraPrintingLinks;
-using De.BradeFen.ApoCDGUILib.Common;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -15,6 +15,7 @@ using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CryptoLib;
+using Tools = De.BradeFen.CommonLib.Tools;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.WebServiceLib;
 

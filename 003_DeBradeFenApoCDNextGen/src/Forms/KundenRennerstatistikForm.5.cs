@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Objects.Kunden;
+using static De.BradeFen.CommonLib.Objects.Kunden;
 using DevExpress.XtraEditors;
 
 namespace De.BradeFen.ApoCDNextGen.Forms

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 
-using De.BradeFen.ApoCDNextGen.Classes;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

@@ -9,7 +9,7 @@ using DevExpress.XtraBars;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Objects.Kunden;
+using static De.BradeFen.CommonLib.Objects.Kunden;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

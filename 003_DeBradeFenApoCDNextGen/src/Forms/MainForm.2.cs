@@ -36,7 +36,7 @@ using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
 using De.BradeFen.CommonLib.Objects.StatusManagement;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using De.BradeFen.CommonLib.Objects.Order;
-using De.BradeFen.CommonLib.Objects.Kunden;
+using static De.BradeFen.CommonLib.Objects.Kunden;
 using De.BradeFen.CommonLib.Objects.NichtAbrechnung;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib.Objects.Statistiken;

@@ -4,8 +4,6 @@ using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraEditors.Popup;
 using De.BradeFen.CommonLib.Interfaces;
 using De.BradeFen.CommonLib.Objects.HiMiAdhoc;
-using De.BradeFen.ApoCDGUILib.Forms;
-using De.BradeFen.CryptoLib.Util;
 using De.BradeFen.CryptoLib;
 using System.Windows.Forms;
 

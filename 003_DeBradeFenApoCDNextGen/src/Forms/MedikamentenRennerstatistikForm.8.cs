@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Export;
 using System.Security.Authentication.ExtendedProtection;
 
 
-using De.BradeFen.ApoCDNextGen.Forms.Statistiken;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

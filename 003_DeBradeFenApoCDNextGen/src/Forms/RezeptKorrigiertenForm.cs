@@ -1,10 +1,4 @@
-using De.BradeFen.ApoCDGUILib.Errors;
-using De.BradeFen.ApoCDGUILib.Errors.Online;
-using De.BradeFen.ApoCDGUILib.UIC;
-using De.BradeFen.CommonLib.Classes;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Security;
-using De.BradeFen.DBCoreLib.Sql.LINQ;
 using De.BradeFen.WebServiceLib;
 using De.BradeFen.WebServiceLib.Objects;
 using DevExpress.Images;

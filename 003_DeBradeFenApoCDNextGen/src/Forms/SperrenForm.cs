@@ -7,8 +7,6 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Controls;
 using System.Media;
 using De.BradeFen.DBCoreLib;
-using De.BradeFen.ApoCDNextGen.Application;
-using De.BradeFen.ApoCDNextGen.Logging;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

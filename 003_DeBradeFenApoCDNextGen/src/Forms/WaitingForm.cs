@@ -2,12 +2,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Threading;
-using De.BradeFen.ApoCDNextGen.Application;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.ApoCDNextGen.Controls;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.ApoCDNextGen.Logging;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
 {

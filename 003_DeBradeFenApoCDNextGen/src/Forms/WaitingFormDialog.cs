@@ -24,7 +24,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             ClientSize = new Size(320, isAbbruchErlaubt ? 110 : 76);
 
             Label labText = new Label { Name = "labText", Text = text, AutoSize = false, TextAlign = ContentAlignment.MiddleCenter, Bounds = new Rectangle(12, 10, 296, 22) };
-            ProgressBar laufbalken = new ProgressBar { Name = "laufbalken", Style = ProgressBarStyle.Marquee, Bounds = new Rectangle(12, 40, 296, 18) };
+            System.Windows.Forms.ProgressBar laufbalken = new System.Windows.Forms.ProgressBar { Name = "laufbalken", Style = ProgressBarStyle.Marquee, Bounds = new Rectangle(12, 40, 296, 18) };
             Controls.Add(labText);
             Controls.Add(laufbalken);
             if (isAbbruchErlaubt)

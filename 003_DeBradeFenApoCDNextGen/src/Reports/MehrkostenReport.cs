@@ -10,7 +10,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Mehrkosten;
 
-using De.BradeFen.ApoCDGUILib.Helpers;
 using System.ComponentModel;
 using DevExpress.Drawing.Printing;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.Events;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Enumerations;
 using De.BradeFen.CommonLib.Exceptions;

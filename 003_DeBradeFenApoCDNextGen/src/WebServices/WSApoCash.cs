@@ -10,7 +10,6 @@ using De.BradeFen.CommonLib.Objects.Online;
 using De.BradeFen.CommonLib.Objects.apocash;
 using De.BradeFen.CommonLib.Objects.apocash.DTOs;
 using De.BradeFen.CommonLib.Exceptions;
-using De.BradeFen.CommonLib.Objects.Exceptions;
 
 namespace De.BradeFen.ApoCDNextGen.WebServices
 {

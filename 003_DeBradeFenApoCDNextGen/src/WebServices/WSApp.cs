@@ -3,7 +3,6 @@ using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.App;
-using De.BradeFen.CommonLib.Objects.Extensions;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

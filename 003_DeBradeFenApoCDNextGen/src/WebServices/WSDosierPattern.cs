@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using De.BradeFen.WebServiceLib;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Security;
 using DevExpress.XtraEditors;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib.Exceptions;

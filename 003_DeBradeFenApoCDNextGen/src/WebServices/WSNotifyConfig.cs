@@ -8,7 +8,6 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Utils;
 using De.BradeFen.CommonLib.Objects.ApoRadar.DTOs;
 using De.BradeFen.WebServiceLib;
 

@@ -9,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using static De.BradeFen.ApoCDGUILib.MainForm;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

@@ -1,14 +1,10 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using De.BradeFen.ApoCDNextGen.Forms.CallaNixErfassung;
-using De.BradeFen.ApoCDNextGen.Forms.MUSTER16;
-using De.BradeFen.ApoCDNextGen.Forms.VerarbeitungsInfo;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.CallaNix;
-using De.BradeFen.CommonLib.Objects.CRITICAL;
 using De.BradeFen.WebServiceLib;
 using De.BradeFen.WebServiceLib.Objects;
 using De.BradeFen.ApoCDGUILib.Objects;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using De.BradeFen.ApoCDGUILib.Controls;
 using De.BradeFen.ApoCDGUILib;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;

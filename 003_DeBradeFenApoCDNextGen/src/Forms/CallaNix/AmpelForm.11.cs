@@ -5,7 +5,6 @@ using System.Text;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 
-using De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.CallaNix;
-using De.BradeFen.ApoCDNextGen.Controller.CallaNix;
-using De.BradeFen.ApoCDNextGen.Pkv;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix;
 

@@ -12,7 +12,6 @@ using De.BradeFen.ApoCDGUILib.Objects;
 
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.WebService;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 

@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using De.BradeFen.ApoCDNextGen.Utils;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

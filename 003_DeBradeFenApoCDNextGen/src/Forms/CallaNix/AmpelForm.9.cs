@@ -1,7 +1,6 @@
 using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDNextGen.Dialogs;
-using De.BradeFen.ApoCDNextGen.Printing;
-using De.BradeFen.ApoCDNextGen.Properties;
+using Apotheken_CD_Next_Generation.Properties;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;

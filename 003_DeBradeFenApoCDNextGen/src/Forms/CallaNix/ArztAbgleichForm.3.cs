@@ -5,17 +5,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using De.BradeFen.ApoCDNextGen.Rtf;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using DevExpress.XtraEditors.Repository;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Reports;
-using De.BradeFen.CommonLib.Objects.PrecheckAPI;
 using De.BradeFen.ApoCDNextGen.Forms.CallaNix;
 using DevExpress.XtraReports.UI;
-using De.BradeFen.CommonLib.Rezepte;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

@@ -14,7 +14,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib.Objects.CallaNix;
-using De.BradeFen.CommonLib.Objects.CommonLog;
 
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.ApoCDNextGen.Controls;

@@ -16,7 +16,6 @@ using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
 using De.BradeFen.CommonLib.Objects.Comparers;
 using De.BradeFen.ApoCDNextGen.WebServices;
-using De.BradeFen.ApoCDNextGen.Properties;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

@@ -1,7 +1,6 @@
 using De.BradeFen.ApoCDNextGen;
 using De.BradeFen.ApoCDNextGen.Commons;
 using De.BradeFen.ApoCDNextGen.Constants;
-using De.BradeFen.ApoCDNextGen.Properties;
 using De.BradeFen.ApoCDGUILib.Utils;
 using De.BradeFen.CommonLib.ExceptionHandling;
 using De.BradeFen.CommonLib.Objects.Apocdn;
@@ -14,7 +13,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using De.BradeFen.DBCoreLib.Controller.List;
 using De.BradeFen.DBCoreLib.DBUtils;
-using De.BradeFen.CommonLib.Constants;
+using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Config;
 using System.Runtime.CompilerServices;

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms;
-using De.BradeFen.ApoCDNextGen.Objects;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;

@@ -1,4 +1,3 @@
-using De.BradeFen.CommonLib.Objects.Archiv;
 using DevExpress.Utils;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.Online

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using De.BradeFen.CommonLib.Helper;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Objects.Archiv;
 using De.BradeFen.CommonLib.Objects.Online;
 
 

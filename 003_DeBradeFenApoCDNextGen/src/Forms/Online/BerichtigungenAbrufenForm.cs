@@ -1,6 +1,5 @@
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.Forms.Administration;
 using De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen;
 using De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer;
 using De.BradeFen.CommonLib;

@@ -14,6 +14,7 @@ using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Online;
 using De.BradeFen.CryptoLib;
+using Tools = De.BradeFen.CommonLib.Tools;
 using De.BradeFen.DBCoreLib;
 using De.BradeFen.WebServiceLib;
 

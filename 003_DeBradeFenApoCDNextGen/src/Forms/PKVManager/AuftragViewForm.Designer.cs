@@ -4,7 +4,6 @@ using De.BradeFen.ApoCDNextGen.Reports;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using De.BradeFen.ApoCDGUILib.Reports;
 using De.BradeFen.ApoCDGUILib.Objects;
 using DevExpress.XtraPrinting;
 

@@ -11,10 +11,10 @@ using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CryptoLib;
+using Tools = De.BradeFen.CommonLib.Tools;
 using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Views.Grid;
 using De.BradeFen.DBCoreLib;
-using De.BradeFen.ApoCDGUILib.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Globalization;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Extension_Methods;
 using DevExpress.XtraPrinting.Preview;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using DevExpress.XtraEditors;

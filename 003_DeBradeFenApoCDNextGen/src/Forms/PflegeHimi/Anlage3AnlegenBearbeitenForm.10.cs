@@ -6,9 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Extensions;
-using De.BradeFen.ApoCDNextGen.Properties;
-using De.BradeFen.ApoCDNextGen.Utils;
 using Apotheken_CD_Next_Generation;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi

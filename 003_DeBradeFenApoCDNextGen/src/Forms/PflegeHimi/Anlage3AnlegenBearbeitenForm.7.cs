@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.DataSets;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

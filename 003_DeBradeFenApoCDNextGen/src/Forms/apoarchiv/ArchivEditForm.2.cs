@@ -2,6 +2,7 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.apoarchiv;
 using De.BradeFen.CryptoLib;
+using Tools = De.BradeFen.CommonLib.Tools;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using System;

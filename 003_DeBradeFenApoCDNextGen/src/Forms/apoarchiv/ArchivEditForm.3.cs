@@ -16,6 +16,7 @@ using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CryptoLib;
+using Tools = De.BradeFen.CommonLib.Tools;
 using System.IO;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.ApoCDNextGen.WebServices;

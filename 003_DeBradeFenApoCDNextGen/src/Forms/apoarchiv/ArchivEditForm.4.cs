@@ -15,7 +15,7 @@ using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.apoarchiv;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using De.BradeFen.CryptoLib;
-using De.BradeFen.CryptoLib.CryptoObjects;
+using Tools = De.BradeFen.CommonLib.Tools;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;

@@ -30,6 +30,11 @@ namespace De.BradeFen.CommonLib.Objects
                 r => new ArztGrp(r.GetInt32(0), Tools.getStringField(r, "Gruppenname"), Tools.getStringField(r, "Bemerkung")), parameter);
         }
 
+        public static ArztGrp[] getAllArztGrpAsObject()
+        {
+            return lade(" ORDER BY Gruppenname").ToArray();
+        }
+
         public static ArztGrp getArztGrpForGrNr(int grNr)
         {
             return lade(" WHERE GrNr = @nr", "@nr", grNr).FirstOrDefault();

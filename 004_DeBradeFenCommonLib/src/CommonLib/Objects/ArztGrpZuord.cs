@@ -68,6 +68,11 @@ namespace De.BradeFen.CommonLib.Objects
             return !isGrNrExists(grNr);
         }
 
+        public static void doInsertArztGrpZuord(int grNr, string arztNr)
+        {
+            StammSql.Ausfuehren("INSERT INTO ArztGrpZuord (GrNr, ArztNr) VALUES (@gr, @schluessel)", "@gr", grNr, "@schluessel", arztNr);
+        }
+
         public static void doDeleteAllArztGrpZuordByArztNr(string arztNr)
         {
             StammSql.Ausfuehren("DELETE FROM ArztGrpZuord WHERE ArztNr = @schluessel", "@schluessel", arztNr);

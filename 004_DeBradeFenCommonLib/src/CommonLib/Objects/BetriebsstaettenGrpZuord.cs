@@ -60,6 +60,11 @@ namespace De.BradeFen.CommonLib.Objects
             return !isGrNrExists(grNr);
         }
 
+        public static void doInsertBetriebsstaettenGrpZuord(int grNr, string betriebsNr)
+        {
+            StammSql.Ausfuehren("INSERT INTO BetriebsstaettenGrpZuord (GrNr, BetriebsNr) VALUES (@gr, @schluessel)", "@gr", grNr, "@schluessel", betriebsNr);
+        }
+
         public static void doDeleteAllBetriebsstaettenGrpZuordByBetriebsNr(string betriebsNr)
         {
             StammSql.Ausfuehren("DELETE FROM BetriebsstaettenGrpZuord WHERE BetriebsNr = @schluessel", "@schluessel", betriebsNr);

@@ -47,3 +47,9 @@ CREATE TABLE Importe (
     Importarzneimittel tinyint NULL
 )
 GO
+-- objC: ATC-Klassifikation (Bezeichnung je Code einer Ebene: A, A10, A10B, A10BA, A10BA02)
+CREATE TABLE ATC (
+    ATCCode varchar(10) NOT NULL,
+    Bezeichnung nvarchar(200) NULL
+)
+GO

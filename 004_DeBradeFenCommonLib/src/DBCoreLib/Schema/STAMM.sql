@@ -385,7 +385,8 @@ CREATE TABLE Akte (
     LastChangeDate nvarchar(19) NULL,
     LastAction nvarchar(1) NULL,
     Workstationname nvarchar(100) NULL,
-    Username nvarchar(100) NULL
+    Username nvarchar(100) NULL,
+    Tags nvarchar(max) NULL
 )
 GO
 CREATE TABLE AkteAdresse (
@@ -935,5 +936,81 @@ GO
 -- ws: Tage der Abfrage neuer Server-/Sicherheitsvorgaben (CheckUrlSecurity)
 CREATE TABLE CheckUrlSecurity (
     CheckDatum datetime NOT NULL
+)
+GO
+-- objC: Kumulierungen der Datenübernahme je Monat, Apotheke und Art der Kennzahlen (Beträge in Cent), je Apotheke, Arzt, Betriebsstätte, Kostenträger
+CREATE TABLE ApothekenKumulierung (
+    JJJJMM int NOT NULL,
+    ApoIK int NOT NULL,
+    TypeOfKennzahl tinyint NOT NULL,
+    Umsatz bigint NOT NULL,
+    UmsatzSpr bigint NOT NULL,
+    Zuzahlung bigint NOT NULL,
+    RohgewinnNetto bigint NOT NULL,
+    Packungen int NOT NULL,
+    Verordnungen int NOT NULL,
+    Rezeptanzahl int NOT NULL,
+    RezeptanzahlSpr int NOT NULL
+)
+GO
+CREATE TABLE ArztKumulierung (
+    JJJJMM int NOT NULL,
+    ApoIK int NOT NULL,
+    TypeOfKennzahl tinyint NOT NULL,
+    ArztNr varchar(20) NOT NULL,
+    BetriebsstaettenNr varchar(20) NOT NULL,
+    Umsatz bigint NOT NULL,
+    UmsatzSpr bigint NOT NULL,
+    Zuzahlung bigint NOT NULL,
+    RohgewinnNetto bigint NOT NULL,
+    Packungen int NOT NULL,
+    Verordnungen int NOT NULL,
+    Rezeptanzahl int NOT NULL,
+    RezeptanzahlSpr int NOT NULL
+)
+GO
+CREATE TABLE BetriebsstaettenKumulierung (
+    JJJJMM int NOT NULL,
+    ApoIK int NOT NULL,
+    TypeOfKennzahl tinyint NOT NULL,
+    BetriebsstaettenNr varchar(20) NOT NULL,
+    Umsatz bigint NOT NULL,
+    UmsatzSpr bigint NOT NULL,
+    Zuzahlung bigint NOT NULL,
+    RohgewinnNetto bigint NOT NULL,
+    Packungen int NOT NULL,
+    Verordnungen int NOT NULL,
+    Rezeptanzahl int NOT NULL,
+    RezeptanzahlSpr int NOT NULL
+)
+GO
+CREATE TABLE KostentraegerKumulierung (
+    JJJJMM int NOT NULL,
+    ApoIK int NOT NULL,
+    TypeOfKennzahl tinyint NOT NULL,
+    KostentraegerIK int NOT NULL,
+    Umsatz bigint NOT NULL,
+    UmsatzSpr bigint NOT NULL,
+    Zuzahlung bigint NOT NULL,
+    RohgewinnNetto bigint NOT NULL,
+    Packungen int NOT NULL,
+    Verordnungen int NOT NULL,
+    Rezeptanzahl int NOT NULL,
+    RezeptanzahlSpr int NOT NULL
+)
+GO
+-- objC: Benchmarks der Datenlieferungen je Monat, Apotheke, Art (BU, RE, KS, KR, KL) und Art der Kennzahlen (Werte in Euro je Apotheke)
+CREATE TABLE ApothekenBenchmark (
+    JJMM smallint NOT NULL,
+    ApoIK int NOT NULL,
+    Art varchar(2) NOT NULL,
+    Benchmark nvarchar(100) NOT NULL,
+    TypeOfKennzahl tinyint NOT NULL,
+    GesamtBrutto float NULL,
+    GesamtZuzahlung float NULL,
+    Rezeptanzahl float NULL,
+    Packungen float NULL,
+    Verordnungen float NULL,
+    RohgewinnNetto float NULL
 )
 GO

@@ -1,6 +1,6 @@
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Constants;
+using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;

@@ -10,7 +10,7 @@ using De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Constants;
+using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using De.BradeFen.WebServiceLib;
-using static De.BradeFen.ApoCDGUILib.Objects.FehlerMeldungen;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.Online.SammelRetaxation;
 using De.BradeFen.CommonLib.Objects.Online.SammelRetaxation.DTOs;

@@ -13,7 +13,7 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms.Basis;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Constants;
+using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 using De.BradeFen.CommonLib.Objects.Online.Retax;

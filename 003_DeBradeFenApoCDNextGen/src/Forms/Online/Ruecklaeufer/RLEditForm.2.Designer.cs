@@ -10,7 +10,6 @@ using DevExpress.XtraTab;
 
 using De.BradeFen.ApoCDNextGen;
 
-using static De.BradeFen.ApoCDNextGen.Gid;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
 {

@@ -1,4 +1,3 @@
-using De.BradeFen.ApoCDNextGen.Forms.Scanning;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Forms;
 using De.BradeFen.CommonLib.Objects;

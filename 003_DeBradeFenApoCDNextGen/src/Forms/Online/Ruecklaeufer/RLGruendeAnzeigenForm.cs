@@ -2,7 +2,7 @@ using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using Apotheken_CD_Next_Generation.Properties;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Constants;
+using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;

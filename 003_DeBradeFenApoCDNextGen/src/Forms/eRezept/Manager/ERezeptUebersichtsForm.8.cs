@@ -12,8 +12,6 @@ using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using De.BradeFen.ApoCDGUILib.PrintEngine.Extensions;
-using De.BradeFen.ApoCDNextGen.Properties;
 using De.BradeFen.CommonLib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager

@@ -20,7 +20,7 @@ namespace De.BradeFen.CommonLib.Objects.apoarchiv
         public static readonly string TEMP_DIR_AKTEN = Path.Combine(TEMP_DIR_APOKOMPASS, "Akten");
 
         private const string SPALTEN = "AkteId, ApoIK, TypeOfAkte, EGK, Pic, Jjmm, TransaktionsNr, ImageId, Bezeichnung, Anmerkung, AnzahlDocs, "
-                                       + "AnzahlFiles, DataSizeBytes, Sha224Hash, CreateDate, LastChangeDate, LastAction, Workstationname, Username";
+                                       + "AnzahlFiles, DataSizeBytes, Sha224Hash, CreateDate, LastChangeDate, LastAction, Workstationname, Username, Tags";
 
         public long akteId;
         public int apoik;
@@ -32,6 +32,7 @@ namespace De.BradeFen.CommonLib.Objects.apoarchiv
         public long imageId;
         public string bezeichnung;
         public string anmerkung;
+        public string tags = "";
         public short anzahlDocs;
         public short anzahlFiles;
         public long dataSizeBytes;
@@ -115,7 +116,8 @@ namespace De.BradeFen.CommonLib.Objects.apoarchiv
                 lastChangeDate = Tools.getStringField(r, "LastChangeDate"),
                 lastAction = Tools.getStringField(r, "LastAction"),
                 workstationname = Tools.getStringField(r, "Workstationname"),
-                username = Tools.getStringField(r, "Username")
+                username = Tools.getStringField(r, "Username"),
+                tags = Tools.getStringField(r, "Tags")
             };
         }
 
@@ -162,14 +164,14 @@ namespace De.BradeFen.CommonLib.Objects.apoarchiv
                 "@id", akteId, "@ik", apoik, "@typ", typeOfAkte, "@egk", egk, "@pic", pic, "@jjmm", jjmm, "@nr", transaktionsNr,
                 "@image", imageId, "@bez", bezeichnung, "@anm", anmerkung, "@docs", anzahlDocs, "@files", anzahlFiles,
                 "@size", dataSizeBytes, "@hash", sha224Hash, "@create", createDate, "@change", lastChangeDate, "@action", lastAction,
-                "@ws", workstationname, "@user", username
+                "@ws", workstationname, "@user", username, "@tags", tags
             };
         }
 
         public void insert()
         {
             StammSql.Ausfuehren("INSERT INTO Akte (" + SPALTEN + ") VALUES (@id, @ik, @typ, @egk, @pic, @jjmm, @nr, @image, @bez, @anm, @docs, "
-                                + "@files, @size, @hash, @create, @change, @action, @ws, @user)", parameter());
+                                + "@files, @size, @hash, @create, @change, @action, @ws, @user, @tags)", parameter());
         }
 
         public void update()
@@ -177,7 +179,7 @@ namespace De.BradeFen.CommonLib.Objects.apoarchiv
             StammSql.Ausfuehren("UPDATE Akte SET ApoIK = @ik, TypeOfAkte = @typ, EGK = @egk, Pic = @pic, Jjmm = @jjmm, TransaktionsNr = @nr, "
                                 + "ImageId = @image, Bezeichnung = @bez, Anmerkung = @anm, AnzahlDocs = @docs, AnzahlFiles = @files, "
                                 + "DataSizeBytes = @size, Sha224Hash = @hash, CreateDate = @create, LastChangeDate = @change, "
-                                + "LastAction = @action, Workstationname = @ws, Username = @user WHERE AkteId = @id", parameter());
+                                + "LastAction = @action, Workstationname = @ws, Username = @user, Tags = @tags WHERE AkteId = @id", parameter());
         }
 
         public void delete()
