@@ -189,7 +189,7 @@ namespace De.BradeFen.ApoCDNextGen
                 int jjjjMM = Convert.ToInt32(arrayOfParams[4]);
 
                 WSAbrechnung wsAbrechnung = new WSAbrechnung();
-                CommonLib.Objects.PDFAbrechnung abrechnung = wsAbrechnung.AbrufDerMonatsAbrechnung(apoIK, jjjjMM, isRemoteCall: true, window: null);
+                CommonLib.Objects.PDFAbrechnung abrechnung = wsAbrechnung.AbrufDerMonatsAbrechnung(apoIK, jjjjMM, isSilent: true, owner: null);
                 if (wsAbrechnung.IsErfolgreich)
                 {
                     LOGGER.info(this, "Abruf der Monatsabrechnung erfolgreich.");

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Interfaces;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.ApoCDNextGen.Dialogs;
 using De.BradeFen.ApoCDGUILib.Objects;
 using System.Xml.Serialization;
 using De.BradeFen.ApoCDGUILib;

@@ -24,7 +24,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				Log.getInstance().info((object)this, "##### Prüfe, ob Aktualisierung der Indices Url/Security notwendig ist. #####");
 				WSIdService wSIdService = new WSIdService();
-				IndicesOfUrlSecurity val = wSIdService.receiveIndicesOfUrlSecurity(isManuell: false, this);
+				IndicesOfUrlSecurity val = wSIdService.receiveIndicesOfUrlSecurity(isSilent: false, this);
 				if (!wSIdService.IsErfolgreich || val == null)
 				{
 					Log.getInstance().info((object)this, "##### Die WS-Abfrage der Indices Url/Security kann zur Zeit NICHT durchgeführt werden. #####");

@@ -16,6 +16,7 @@ using De.BradeFen.CommonLib.LicenseInfos;
 using De.BradeFen.CommonLib.LogConfiguration;
 using De.BradeFen.CommonLib.Navision;
 using De.BradeFen.CommonLib.Objects;
+using Objects = De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using De.BradeFen.CommonLib.Objects.ApoRadar.DTOs;
 using De.BradeFen.CommonLib.Objects.HiMiAdhoc;
@@ -43,7 +44,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 List<ApothekenId> listOfApothken = PrivatePublicOnlineKey.getListOfApothekenIds();
                 // This passes every pharmacy ID from the stored online keys. Results are applied
                 // only when the service reports success.
-                List<P105Kundenstammdaten> listOfP105Kundenstammdaten = wSP105.receiveListOfKundenstammdaten(listOfApothken, isShowProgress: true, this);
+                List<P105Kundenstammdaten> listOfP105Kundenstammdaten = wSP105.receiveListOfKundenstammdaten(listOfApothken, true, this);
                 if (wSP105.IsErfolgreich) {
                     // A true result from the reconciliation is treated as failure. The timestamp
                     // is saved only on the other branch, so a failed run is not recorded as the
@@ -151,7 +152,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 }
                 DocDatei eRezeptFAQsDocDatei = DocDatei.ERezeptFAQs;
                 WSDocDateiAbruf wSDocDateiAbruf = new WSDocDateiAbruf();
-                byte[] docDateiByteDataForDocId = wSDocDateiAbruf.GetDocDateiByteDataForDocId(eRezeptFAQsDocDatei.DocId, PrivatePublicOnlineKey.GetOnlineApotheken(false)[0].ApoIK, isShowProgress: false, this);
+                byte[] docDateiByteDataForDocId = wSDocDateiAbruf.GetDocDateiByteDataForDocId(eRezeptFAQsDocDatei.DocId, PrivatePublicOnlineKey.GetOnlineApotheken(false)[0].ApoIK, false, this);
                 if (wSDocDateiAbruf.IsErfolgreich) {
                     Tools.showPDF(eRezeptFAQsDocDatei.DateiName, docDateiByteDataForDocId);
                 }
@@ -179,7 +180,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                     foreach (PrivatePublicOnlineKey ppok in listOfPPOKsZugriffberechtigt) {
                         try {
                             WSGenericIDService wSGenericIDService = new WSGenericIDService();
-                            bool isEasytaxOptionAktiv = wSGenericIDService.IsNavisionLeistungsNrVorhanden(ppok.ApoIK, LeistungsNrn.Wunschoption_easytax2019, isShowProgress: true, isShowSplashWithLicenceInfo: false, this);
+                            bool isEasytaxOptionAktiv = wSGenericIDService.IsNavisionLeistungsNrVorhanden(ppok.ApoIK, LeistungsNrn.Wunschoption_easytax2019, true, false, this);
                             if (wSGenericIDService.IsErfolgreich) {
                                 if (isEasytaxOptionAktiv) {
                                     listOfPPOKsWithEasytaxOptions.Add(ppok);

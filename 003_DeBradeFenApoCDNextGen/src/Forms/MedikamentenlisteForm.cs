@@ -462,7 +462,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         private void btKundenEdit_Click( object sender, EventArgs e ) {
             if (this.isKunde) {
                 KundenAnlegenBearbeitenForm frm = new KundenAnlegenBearbeitenForm();
-                frm.modus = KundenAnlegenBearbeitenForm.conBearbeiten;
+                frm.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
                 try {
                     if (frm.SetUp( this.kundenNr ))
                         frm.ShowDialog();
@@ -473,7 +473,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 int isAktuell = 0;
                 KundenAnlegenBearbeitenForm.VersKundeNeuSatz versKundeData = new KundenAnlegenBearbeitenForm.VersKundeNeuSatz( 0, "", "", "", "", "", "", DateTime.MinValue, false, DateTime.MinValue, versNr, isAktuell );
                 KundenAnlegenBearbeitenForm frm = new KundenAnlegenBearbeitenForm();
-                frm.modus = KundenAnlegenBearbeitenForm.conAnlegen;
+                frm.modus = KundenAnlegenBearbeitenForm.MODE_NEW;
                 try {
                     if (frm.SetUp( versKundeData, false ))
                         frm.ShowDialog();
@@ -610,7 +610,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 DataRow row;
                 // einlesen der Daten
                 foreach (VersKundeSatz satz in this.kundenDatenDIC.Values) {
-                    List<VersichertenNr> alVersNr = VersichertenNr.getAllVersNrForKundenNrAsObject( satz.KundenNr );
+                    List<VersichertenNr> alVersNr = VersichertenNr.getAllVersNrForKundenNrAsObject( satz.KundenNr ).ToList();
                     foreach (VersichertenNr versNr in alVersNr) {
                         Kassen kasse = Kassen.getKasseForKassenIKCached( versNr.KassenIK );
                         string kurzBez = "";

@@ -157,6 +157,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             ladeMemos();
         }
 
+        private static byte[] alsRtf(string text)
+        {
+            using (RichTextBox rtb = new RichTextBox { Text = text })
+            {
+                return System.Text.Encoding.Default.GetBytes(rtb.Rtf);
+            }
+        }
+
         private void btnDrucken_Click(object sender, EventArgs e)
         {
             DataRow row = FokussierteZeile;
@@ -166,8 +174,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 KategorieName = isNeu ? kategorie : row?["Kategorie"] as string,
                 StatusName = cbStatus.Text,
                 DateFrom = isNeu || row == null ? DateTime.Now : (DateTime)row["DateFrom"],
-                RTFData = meKommentar.Text,
-                RTFKorrHinw = meKorrHinw.Text,
+                RTFData = alsRtf(meKommentar.Text),
+                RTFKorrHinw = alsRtf(meKorrHinw.Text),
                 tiffImage = isNeu ? new TiffImage(jjmm, pic, apoIK, bildBytes())
                     : row == null ? null : new TiffImage(Convert.ToInt32(row["JJMM"]), Convert.ToInt64(row["Pic"]), Convert.ToInt32(row["ApoIK"]), bildBytes())
             };

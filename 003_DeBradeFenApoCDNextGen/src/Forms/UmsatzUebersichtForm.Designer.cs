@@ -454,7 +454,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // 
             // umsatzuebersichtBindingSource
             // 
-            this.umsatzuebersichtBindingSource.DataSource = typeof(De.BradeFen.CommonLib.Objects.Umsatzuebersicht);
+            this.umsatzuebersichtBindingSource.DataSource = typeof(De.BradeFen.CommonLib.Objects.Umsatzuebersicht.Umsatzuebersicht);
             // 
             // paTop
             // 

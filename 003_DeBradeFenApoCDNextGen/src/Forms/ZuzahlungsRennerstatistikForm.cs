@@ -1028,7 +1028,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
       }
       //Feststellen ob bereits VersichertenNr angelegt wurde und KundenNr setzen
-      CommonLib.Objects.VersichertenNr.isVersNrExists(this.versNr, out this.kundenNr);
+      CommonLib.Objects.VersichertenNr.isVersNrExists(this.versNr, ref this.kundenNr);
       if (this.kundenNr != 0)
       {
         CommonLib.Objects.Kunden kunde = CommonLib.Objects.Kunden.getKundenForNr(this.kundenNr);

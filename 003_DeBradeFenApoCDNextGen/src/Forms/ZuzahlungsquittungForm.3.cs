@@ -443,7 +443,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     false, DateTime.MinValue, Tools.stripZerosFromVersNr(edVersNr.Text), kassenIk);
 
                 KundenAnlegenBearbeitenForm newKundeForm = new KundenAnlegenBearbeitenForm();
-                newKundeForm.modus = KundenAnlegenBearbeitenForm.MODE_VERS_ANLEGEN_SR;
+                newKundeForm.modus = KundenAnlegenBearbeitenForm.MODE_NEW;
                 try
                 {
                     if (newKundeForm.SetUp(kunde, false))

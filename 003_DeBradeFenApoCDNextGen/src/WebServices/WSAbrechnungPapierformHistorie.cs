@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using DevExpress.XtraEditors;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.Controls;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;

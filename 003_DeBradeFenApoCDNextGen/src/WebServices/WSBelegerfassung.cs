@@ -1,9 +1,5 @@
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Constants.DienstInfo;
-using De.BradeFen.CommonLib.Constants.Headernamen;
-using De.BradeFen.CommonLib.Constants.Json;
-using De.BradeFen.CommonLib.Constants.Modi;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Belegerfassung;

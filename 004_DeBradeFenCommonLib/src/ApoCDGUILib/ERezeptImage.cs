@@ -167,15 +167,17 @@ namespace De.BradeFen.ApoCDGUILib
         /// Zeigt das E-Rezept; die Tabellen der abgegebenen Arzneimittel und der Meldungen
         /// ergänzen, was die Metadaten mitbringen.
         /// </summary>
-        /// <param name="vorgabe">Wird von keinem Aufrufer belegt (immer null).</param>
-        public void SetDataForERezept(object vorgabe, DataTable arzneimittel, DataTable meldungen, ERezeptMetaData eRezeptMetaData, int apoIK,
-            Constants.ParentFormName parentFormName)
+        /// <param name="hersteller">Wird von keinem Aufrufer belegt (immer null).</param>
+        /// <param name="dtVerrechnet">Die abgegebenen Arzneimittel.</param>
+        /// <param name="dtHomoeop">Die Prüfmeldungen.</param>
+        public void SetDataForERezept(object hersteller, DataTable dtVerrechnet, DataTable dtHomoeop, ERezeptMetaData ERezeptMetaData, int apoikMandant,
+            Constants.ParentFormName parentForm)
         {
             Clear();
-            this.parentFormName = parentFormName;
-            this.eRezeptMetaData = eRezeptMetaData;
-            this.arzneimittel = arzneimittel;
-            this.meldungen = meldungen;
+            parentFormName = parentForm;
+            eRezeptMetaData = ERezeptMetaData;
+            arzneimittel = dtVerrechnet;
+            meldungen = dtHomoeop;
             zeigeERezept();
         }
 

@@ -1,12 +1,12 @@
 namespace De.BradeFen.WebServiceLib
 {
     /// <summary>
-    /// Die abgerechneten Korrekturen eines Monats: Anzahl und Summe.
+    /// Die abgerechneten Korrekturen eines Monats: Anzahl und Summe in Cent.
     /// </summary>
     public class DetailInfoType
     {
         public int JJJJMM { get; set; }
         public int Anzahl { get; set; }
-        public decimal Summe { get; set; }
+        public long Summe { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace De.BradeFen.WebServiceLib
     /// </summary>
     public class EingelieferteRezepteResponse
     {
-        public string DatenUebersichtCSV { get; set; }
-        public string DatenDetailCSV { get; set; }
+        public string[] DatenUebersichtCSV { get; set; }
+        public string[] DatenDetailCSV { get; set; }
     }
 }

@@ -2827,6 +2827,25 @@ namespace Apotheken_CD_Next_Generation.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap dordadex_garmetro_app_58 {
+            get {
+                object obj = ResourceManager.GetObject("dordadex-garmetro-app-58", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string DordadexGarmetroApp {
+            get {
+                return ResourceManager.GetString("DordadexGarmetroApp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string.
         /// </summary>
         internal static string Net462Hinweis {

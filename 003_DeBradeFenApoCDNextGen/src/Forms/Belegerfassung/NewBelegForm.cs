@@ -523,7 +523,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
                 WSBelegerfassung wSBelegerfassung = new WSBelegerfassung();
                 // Sends a list with one receipt; the outcome is read from IsErfolgreich, not from
                 // an exception.
-                wSBelegerfassung.SendBelegeToSave(IsTestAnfrage(), list, vonServerGeholt: false, this);
+                wSBelegerfassung.SendBelegeToSave(IsTestAnfrage(), list, isSilent: false, this);
                 if (wSBelegerfassung.IsErfolgreich)
                 {
                     OkMessageBox.ShowBox(this, "Der Antigen-Beleg mit der Id: " + beleg.BelegID + " wurde erfolgreich eingereicht.", "Info");

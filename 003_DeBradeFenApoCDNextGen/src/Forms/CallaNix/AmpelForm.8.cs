@@ -555,10 +555,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				DosierPatternResource.ShowHinweisLeereAVZ(this);
 				return;
 			}
-			AddDosierPatternForm addDosierPatternForm = null;
+			OnlineApo.AddDosierPatternForm addDosierPatternForm = null;
 			try
 			{
-				addDosierPatternForm = new AddDosierPatternForm(currentListOfFlatRezepten.current().arztVerordZeile, currentListOfFlatRezepten.current().arztVerordZeileError, base.Top, currentListOfFlatRezepten.current().GetTypeOfDosierPattern(), currentListOfFlatRezepten.current().apoIK9Stellig, ApoKonfig.IsCallanixTestAnfrage);
+				addDosierPatternForm = new OnlineApo.AddDosierPatternForm(currentListOfFlatRezepten.current().arztVerordZeile, currentListOfFlatRezepten.current().arztVerordZeileError, base.Top, currentListOfFlatRezepten.current().GetTypeOfDosierPattern(), currentListOfFlatRezepten.current().apoIK9Stellig, ApoKonfig.IsCallanixTestAnfrage);
 				addDosierPatternForm.ShowDialog(this);
 			}
 			catch (Exception ex)

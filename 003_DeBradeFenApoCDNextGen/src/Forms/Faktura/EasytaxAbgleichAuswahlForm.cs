@@ -8,6 +8,7 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.ApoCDGUILib.Objects;
+using CSVAbgleich = De.BradeFen.CommonLib.Objects.CSVAbgleich;
 
 using Apotheken_CD_Next_Generation.De.BradeFen.ApoCDNextGen.WebServices;
 
@@ -188,13 +189,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
         /// Builds one row per filled article slot (1 to 7) of each record. Slots whose PZN is 0 or
         /// less are skipped. Ids run from 1 upward across all records, with no gaps.
         /// </summary>
-        private List<CSVAbgleich.CSVRow> GenerateListOfCsvRowFrom(List<CallaNix.FiveRxDiffData> listOfFiveRxDiffData, int jjmm, int apoIK)
+        private List<CSVAbgleich.CSVRow> GenerateListOfCsvRowFrom(List<CommonLib.Objects.CallaNix.FiveRxDiffData> listOfFiveRxDiffData, int jjmm, int apoIK)
         {
             try
             {
                 List<CSVAbgleich.CSVRow> csvRows = new List<CSVAbgleich.CSVRow>();
                 int id = 0;
-                foreach (CallaNix.FiveRxDiffData data in listOfFiveRxDiffData)
+                foreach (CommonLib.Objects.CallaNix.FiveRxDiffData data in listOfFiveRxDiffData)
                 {
                     if (data.pzn1 > 0)
                     {

@@ -533,7 +533,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.MedCheck
                 return;
 
             KundenAnlegenBearbeitenForm kAuswahlForm = new KundenAnlegenBearbeitenForm();
-            kAuswahlForm.modus = CommonLib.Enumerations.KundenAnlegenBearbeitenModus.KundenBearbeiten;
+            kAuswahlForm.modus = (int)CommonLib.Enumerations.KundenAnlegenBearbeitenModus.KundenBearbeiten;
             try
             {
                 if (kAuswahlForm.SetUp(kundenNr))

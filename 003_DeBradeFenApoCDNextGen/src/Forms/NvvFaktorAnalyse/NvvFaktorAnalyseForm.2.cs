@@ -1,5 +1,4 @@
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.Forms.ERezept;
 using De.BradeFen.ApoCDNextGen.Forms.ImportAnalyse;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
@@ -7,7 +6,6 @@ using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.ERezept;
-using De.BradeFen.CommonLib.Objects.ERezept.CacheLadeStrategien;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
 using De.BradeFen.CommonLib.Objects.NvvFaktorAnalyse.Entities;
 using De.BradeFen.CommonLib.Objects.NvvFaktorAnalyse;
@@ -22,7 +20,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using static De.BradeFen.CommonLib.Constants.Listen;
 using static De.BradeFen.CommonLib.Objects.NvvFaktorAnalyse.NvvHelper;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.NvvFaktorAnalyse

@@ -23,7 +23,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
         /// <summary>
         /// Löscht die Genehmigungen, die vor mehr als der angegebenen Zahl Stunden gespeichert
-        /// wurden (8760 h = 1 Jahr), und merkt für diesen Programmlauf, dass gelöscht wurde.
+        /// wurden (8760 h = 1 Jahr).
         /// </summary>
         public static void DoDeleteGenehmigungenAelterAlsXJahre(int ablaufZeitraumInH)
         {
@@ -37,7 +37,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     int anzahl = cmd.ExecuteNonQuery();
                     Log.getInstance().info(typeof(GenehmigungenLoeschenHelper), anzahl + " Genehmigungen älter als " + ablaufZeitraumInH + " Stunden gelöscht.");
                 }
-                MainForm.isGenehmigungenGeloescht = true;
             }
             catch (Exception ex)
             {

@@ -1,5 +1,4 @@
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Repository;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.VergleichM16vsERezepte.DTOs;
 using De.BradeFen.CommonLib.Objects.VergleichM16vsERezepte.Entities;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Drawing;
+using De.BradeFen.CommonLib.Objects.apoarchiv;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 {

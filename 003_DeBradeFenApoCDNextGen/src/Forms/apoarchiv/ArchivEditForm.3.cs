@@ -979,7 +979,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
         private bool isQuotasUeberschritten()
         {
             // lesen von Pass und Quotas
-            WSArcRegQuotas ws = WSArcRegQuotas.getAktePassAndQuotasForApoIK(akte.apoik);
+            AktePassAndQuotas ws = WSArcRegQuotas.getAktePassAndQuotasForApoIK(akte.apoik);
 
             // prüfung Quota Überschritten
             if (ws.isQuotasUeberschritten())

@@ -80,6 +80,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
 		private bool isCallaNixSource;
 
+		private static string speicherOrt = "";
+
 		private const string TEXT_PIC_NICHT_VORHANDEN = "Es ist keine Pic-Nr. vorhanden, deswegen ist kein Image verfügbar.";
 
 		private IContainer components;
@@ -609,13 +611,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 				else
 				{
 					WSImage wsi = new WSImage();
-					var ergebnis = wsi.LadeImageOrERezeptMetaData(apoIK:akte.apoik,
-																	       sessionId:null,
-																    originalJJMM:jjmmDesERezeptsImArchiv,
+					var ergebnis = wsi.LadeImageOrERezeptMetaData(apothekenIK:akte.apoik,
+																	       listOfApoIksForSignatur:null,
+																    jjjjmm:jjmmDesERezeptsImArchiv,
 																			 pic:akte.pic,
-																	  revJJMM:0,
-															 revisionssicher:false,
-																		  form:this);
+																	  idStapel:0,
+															 isSilent:false,
+																		  owner:this);
 
 					// On failure a message replaces the image instead of raising, so the form
 					// still opens.
@@ -717,13 +719,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 							// 202403.
 							int jjmmDesAbfrageERezeptsAusImage = akte.jjmm + 200000;
 							WSImage wsi = new WSImage();
-							var ergebnis = wsi.LadeImageOrERezeptMetaData(apoIK:akte.apoik,
-																			       sessionId:null,
-																		    originalJJMM:jjmmDesAbfrageERezeptsAusImage,
+							var ergebnis = wsi.LadeImageOrERezeptMetaData(apothekenIK:akte.apoik,
+																			       listOfApoIksForSignatur:null,
+																		    jjjjmm:jjmmDesAbfrageERezeptsAusImage,
 																				 pic:akte.pic,
-																		  revJJMM:0,
-																revisionssicher:false,
-																			  form:this);
+																		  idStapel:0,
+																isSilent:false,
+																			  owner:this);
 							if (wsi.IsErfolgreich)
 							{
 								this.eRezeptImage.SetDataForERezept(hersteller:null, dtVerrechnet:null, dtHomoeop:null, ERezeptMetaData : ergebnis.ERezeptMetaData, apoikMandant:akte.apoik, parentForm:ParentFormName.ArchivEditForm);

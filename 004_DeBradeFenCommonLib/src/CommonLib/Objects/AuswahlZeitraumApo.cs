@@ -43,14 +43,14 @@ namespace De.BradeFen.CommonLib.Objects
             return bisDatum.Year * 100 + bisDatum.Month;
         }
 
-        public int getVonJJMM()
+        public short getVonJJMM()
         {
-            return getVonMonatJJJJMM() % 10000;
+            return (short)(getVonMonatJJJJMM() % 10000);
         }
 
-        public int getBisJJMM()
+        public short getBisJJMM()
         {
-            return getBisMonatJJJJMM() % 10000;
+            return (short)(getBisMonatJJJJMM() % 10000);
         }
 
         public int getVonJahrJJJJ()

@@ -24,6 +24,14 @@ namespace De.BradeFen.CommonLib.Objects
             }
         }
 
+        /// <summary>
+        /// Zeigt dem Benutzer alle abgeschalteten Hinweise wieder an.
+        /// </summary>
+        public static void Reset(Benutzer benutzer)
+        {
+            StammSql.Ausfuehren("DELETE FROM DontShowDocNr WHERE BenutzerNr = @nr", "@nr", benutzer.BenutzerNr);
+        }
+
         public static bool IsDontShow(int benutzerNr, int docNr)
         {
             return System.Convert.ToInt32(StammSql.Wert("SELECT COUNT(*) FROM DontShowDocNr WHERE BenutzerNr = @nr AND DocNr = @doc", "@nr", benutzerNr, "@doc", docNr) ?? 0) > 0;

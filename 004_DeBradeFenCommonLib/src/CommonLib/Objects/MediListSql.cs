@@ -38,8 +38,17 @@ namespace De.BradeFen.CommonLib.Objects
         internal static bool fill(SqlConnection con, int jahr, int monatVon, int monatBis, IEnumerable<KeyValuePair<string, string>> bedingungen,
                                   string zusatz, params object[] zusatzParameter)
         {
-            string katalog = "APO" + jahr;
-            List<object> parameter = new List<object> { "@von", (jahr - 2000) * 100 + monatVon, "@bis", (jahr - 2000) * 100 + monatBis };
+            return fill(con, "APO" + jahr + "..Rezeptdaten", "APO" + jahr + "..Positionsdaten", "ARZNEI..Arzneidaten", (jahr - 2000) * 100 + monatVon,
+                (jahr - 2000) * 100 + monatBis, bedingungen, zusatz, zusatzParameter);
+        }
+
+        /// <summary>
+        /// Wie fill, aus den angegebenen Tabellen der Rezepte, Positionen und Arzneidaten.
+        /// </summary>
+        internal static bool fill(SqlConnection con, string rezepte, string positionen, string arzneidaten, int jjmmVon, int jjmmBis,
+                                  IEnumerable<KeyValuePair<string, string>> bedingungen, string zusatz, params object[] zusatzParameter)
+        {
+            List<object> parameter = new List<object> { "@von", jjmmVon, "@bis", jjmmBis };
             string where = "";
             int n = 0;
             foreach (KeyValuePair<string, string> bedingung in bedingungen)
@@ -62,9 +71,9 @@ namespace De.BradeFen.CommonLib.Objects
                                               + "CASE WHEN POS.TaxeAusgewiesen <> 0 THEN CONVERT(money, POS.TaxeAusgewiesen) / 100 ELSE CONVERT(money, POS.TaxeBerechnet) / 100 END, "
                                               + "CONVERT(money, POS.ZuzahlungBerechnet) / 100, RZPT.Ausstellungsdatum, RZPT.Abgabedatum, RZPT.VersichertenNr, "
                                               + "RZPT.KassenNrVersAusweis, RZPT.KostentraegerIK, RZPT.ArztNr "
-                                              + "FROM " + katalog + "..Rezeptdaten RZPT "
-                                              + "INNER JOIN " + katalog + "..Positionsdaten POS ON RZPT.JJMM = POS.JJMM AND RZPT.PIC = POS.PIC "
-                                              + "LEFT OUTER JOIN ARZNEI..Arzneidaten ARZ ON POS.PZN = ARZ.PZN AND RZPT.Abgabedatum BETWEEN ARZ.Gueltig AND ARZ.UnGueltig "
+                                              + "FROM " + rezepte + " RZPT "
+                                              + "INNER JOIN " + positionen + " POS ON RZPT.JJMM = POS.JJMM AND RZPT.PIC = POS.PIC "
+                                              + "LEFT OUTER JOIN " + arzneidaten + " ARZ ON POS.PZN = ARZ.PZN AND RZPT.Abgabedatum BETWEEN ARZ.Gueltig AND ARZ.UnGueltig "
                                               + "WHERE RZPT.JJMM BETWEEN @von AND @bis AND POS.IsAuswertungsRelevant = 1" + where + (zusatz ?? ""),
                        parameter.ToArray()) > 0;
         }
@@ -89,9 +98,7 @@ namespace De.BradeFen.CommonLib.Objects
             {
                 adapter.Fill(tabelle);
             }
-            tabelle.Columns["Ausstellungsdatum"].ColumnName = "AusstellungsdatumJJJJMMTT";
-            tabelle.Columns.Add("Ausstellungsdatum", typeof(DateTime));
-            tabelle.Columns.Add("Monat", typeof(string));
+            mitMonatUndDatum(tabelle);
             foreach (string spalte in new[] { "ArztNachname", "ArztVorname", "KassenName", "KassenKurzBez", "KassenStrasse", "KassenPlz", "KassenOrt" })
             {
                 tabelle.Columns.Add(spalte, typeof(string));
@@ -99,12 +106,6 @@ namespace De.BradeFen.CommonLib.Objects
             Dictionary<string, Arzt> aerzte = new Dictionary<string, Arzt>();
             foreach (DataRow zeile in tabelle.Rows)
             {
-                zeile["Monat"] = Tools.getMonatsLangname(Convert.ToInt32(zeile["MonatMM"]));
-                int datum = zeile["AusstellungsdatumJJJJMMTT"] == DBNull.Value ? 0 : Convert.ToInt32(zeile["AusstellungsdatumJJJJMMTT"]);
-                if (datum > 10000101)
-                {
-                    zeile["Ausstellungsdatum"] = new DateTime(datum / 10000, datum / 100 % 100, datum % 100);
-                }
                 string arztNr = zeile["ArztNr"] as string ?? "";
                 Arzt arzt;
                 if (!aerzte.TryGetValue(arztNr, out arzt))
@@ -125,6 +126,27 @@ namespace De.BradeFen.CommonLib.Objects
                     zeile["KassenStrasse"] = kasse.Strasse;
                     zeile["KassenPlz"] = kasse.Plz;
                     zeile["KassenOrt"] = kasse.Ort;
+                }
+            }
+            return tabelle;
+        }
+
+        /// <summary>
+        /// Ergänzt Monat als Name (aus MonatMM) und ersetzt das Ausstellungsdatum (JJJJMMTT, danach in
+        /// AusstellungsdatumJJJJMMTT) durch ein Datum.
+        /// </summary>
+        internal static DataTable mitMonatUndDatum(DataTable tabelle)
+        {
+            tabelle.Columns["Ausstellungsdatum"].ColumnName = "AusstellungsdatumJJJJMMTT";
+            tabelle.Columns.Add("Ausstellungsdatum", typeof(DateTime));
+            tabelle.Columns.Add("Monat", typeof(string));
+            foreach (DataRow zeile in tabelle.Rows)
+            {
+                zeile["Monat"] = Tools.getMonatsLangname(Convert.ToInt32(zeile["MonatMM"]));
+                int datum = zeile["AusstellungsdatumJJJJMMTT"] == DBNull.Value ? 0 : Convert.ToInt32(zeile["AusstellungsdatumJJJJMMTT"]);
+                if (datum > 10000101)
+                {
+                    zeile["Ausstellungsdatum"] = new DateTime(datum / 10000, datum / 100 % 100, datum % 100);
                 }
             }
             return tabelle;

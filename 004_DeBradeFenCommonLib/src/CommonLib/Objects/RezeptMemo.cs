@@ -14,7 +14,7 @@ namespace De.BradeFen.CommonLib.Objects
         public string KategorieName;
         public string StatusName;
         public DateTime DateFrom;
-        public string RTFData;
-        public string RTFKorrHinw;
+        public byte[] RTFData;
+        public byte[] RTFKorrHinw;
     }
 }

@@ -1014,3 +1014,61 @@ CREATE TABLE ApothekenBenchmark (
     RohgewinnNetto float NULL
 )
 GO
+-- objC: Aufrufe der Menüfunktionen je Monat (MonthlyUseCounter)
+CREATE TABLE MonthlyUseCounter (
+    JJJJMM int NOT NULL,
+    FuncNr varchar(20) NOT NULL,
+    Anzahl int NOT NULL
+)
+GO
+-- objC: Betriebssystem, Programmversion und Rechner je Arbeitsplatz (ClientOSV3)
+CREATE TABLE ClientOSV3 (
+    SqlServerId int NULL,
+    MachineName nvarchar(100) NOT NULL,
+    OSName nvarchar(200) NULL,
+    ProgrammVersion nvarchar(50) NULL,
+    Breite int NULL,
+    Hoehe int NULL,
+    ProzessorAnzahl int NULL,
+    Is64Bit bit NULL,
+    ClrVersion nvarchar(50) NULL,
+    Kultur nvarchar(20) NULL,
+    LastChangeDate datetime NOT NULL
+)
+GO
+-- objC: Daten-Keys der Apotheken (PrivatePublicKey)
+CREATE TABLE DatenKeys (
+    Id int IDENTITY(1,1) NOT NULL,
+    ApoIK int NOT NULL,
+    GueltigJJJJMMTT int NOT NULL,
+    UnGueltigJJJJMMTT int NOT NULL,
+    PublicKey varbinary(max) NOT NULL,
+    PrivateKey varbinary(max) NOT NULL,
+    KeyLaenge int NOT NULL DEFAULT 2
+)
+GO
+-- objC: Stand der online aktualisierten Datenbanken (ATC, Hersteller, HiMiDaten, Kassen, Importe)
+CREATE TABLE DatenbankStand (
+    Datenbankname nvarchar(50) NOT NULL,
+    Stand int NOT NULL
+)
+GO
+-- objC: zur Kenntnis genommene Hinweise auf den Datentransfer je Abrechnungsmonat (TransferHinweis)
+CREATE TABLE TransferHinweis (
+    JJJJMM int NOT NULL,
+    AngelegtAm datetime NULL
+)
+GO
+-- objC: Programmversionen, deren Neuigkeiten ein Benutzer gesehen hat (Neuigkeiten)
+CREATE TABLE NeuigkeitenAngezeigt (
+    BenutzerNr int NOT NULL,
+    VersionNr int NOT NULL,
+    AngezeigtAm datetime NULL
+)
+GO
+-- objC: Sende-PIN je Apotheke aus der Lieferung der Online-Keys (SendHeaderPIN)
+CREATE TABLE SendHeaderPIN (
+    ApoIK int NOT NULL,
+    PIN nvarchar(50) NULL
+)
+GO

@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors.Controls
         internal override ListBoxItem Wrap(object value) => value as CheckedListBoxItem ?? new CheckedListBoxItem(value);
 
         public int Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked, true));
+        public int Add(object value, string description) => Add(value, description, CheckState.Unchecked, true);
         public int Add(object value, string description, CheckState checkState, bool enabled) => Add(new CheckedListBoxItem(value, description, checkState, enabled));
 
         public void AddRange(CheckedListBoxItem[] items) => AddRange((object[])items);

@@ -14,7 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDNextGen.Tools;
 using De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung;
 using De.BradeFen.CommonLib.Objects.Online.Retax;
 

@@ -222,7 +222,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
                     {
                         // If saving to the data centre fails, the close is cancelled so the user
                         // does not lose the pending changes.
-                        bool isSavedSammelRetax = SpeichernDesSammelRetaxImRechenzentrum(showMessage: false);
+                        bool isSavedSammelRetax = SpeichernDesSammelRetaxImRechenzentrum(isCloseForm: false);
                         e.Cancel = !isSavedSammelRetax;
                     }
                     else

@@ -67,7 +67,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
                         return true;
                     }
 
-                    var tA7Result = wsTA7Datenexport.Datenabrufen(job.ApoIK, job.JJMM, job.Guid, job.CurrentPage);
+                    var tA7Result = wsTA7Datenexport.Datenabrufen(job.ApoIK, job.JJMM, job.Guid, job.CurrentPage, true, null);
                     if (!wsTA7Datenexport.IsErfolgreich)
                     {
                         Log.getInstance().warn(this, string.Format("Der TA7-Datensicherungabruf war NICHT erfolgreich für Job: {0}", job.Id));
@@ -190,7 +190,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
                     return true;
                 }
 
-                ws.SetCompleteFromClient(job.ApoIK, job.Guid);
+                ws.SetCompleteFromClient(job.ApoIK, job.Guid, true, null);
                 if (ws.IsErfolgreich)
                 {
                     job.UpdateJobCompleted();
@@ -220,7 +220,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
                 // or more is reused without another call.
                 if (job.ExpectedAnzahlRezepte < 0)
                 {
-                    int rezeptAnzahl = ws.RezeptAnzahlAbrufen(job.ApoIK, job.JJMM, job.Guid);
+                    int rezeptAnzahl = ws.RezeptAnzahlAbrufen(job.ApoIK, job.JJMM, job.Guid, true, null);
                     if (ws.IsErfolgreich)
                     {
                         job.UpdateJobExpectedAnzahlERezepte(rezeptAnzahl);

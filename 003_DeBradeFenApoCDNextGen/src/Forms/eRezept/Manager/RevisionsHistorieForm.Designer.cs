@@ -1,3 +1,5 @@
+using De.BradeFen.ApoCDGUILib;
+
 namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
 {
     partial class RevisionsHistorieForm

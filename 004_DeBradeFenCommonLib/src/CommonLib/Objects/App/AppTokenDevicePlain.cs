@@ -39,6 +39,17 @@ namespace De.BradeFen.CommonLib.Objects.App
         }
 
         /// <summary>
+        /// Merkt die Registrierung zum Bestätigen beim Rechenzentrum vor.
+        /// </summary>
+        public void Insert()
+        {
+            StammSql.Ausfuehren("INSERT INTO AppTokenDeviceToConfirm (ApoIK, ApoName, Token, DeviceId, DeviceName, CreateDate, Workstation, Username) "
+                                + "VALUES (@ik, @name, @token, @id, @geraet, @datum, @ws, @user)",
+                "@ik", apoIK, "@name", apoName, "@token", token, "@id", deviceId, "@geraet", deviceName, "@datum", createDate,
+                "@ws", workstation, "@user", username);
+        }
+
+        /// <summary>
         /// Entfernt die Registrierung aus den zu bestätigenden.
         /// </summary>
         public void Delete()

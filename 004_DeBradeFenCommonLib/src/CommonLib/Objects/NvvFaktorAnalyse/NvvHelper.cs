@@ -10,10 +10,10 @@ namespace De.BradeFen.CommonLib.Objects.NvvFaktorAnalyse
         /// <summary>
         /// Der Faktor aus einem Spaltennamen wie "colPackungenF5" oder "colKasseAnteilF3"; 0 ohne Faktor.
         /// </summary>
-        public int GetTeilFaktorFromColumnName(string spaltenname)
+        public short GetTeilFaktorFromColumnName(string spaltenname)
         {
             Match m = Regex.Match(spaltenname ?? "", "F([2-9])$");
-            return m.Success ? int.Parse(m.Groups[1].Value) : 0;
+            return m.Success ? short.Parse(m.Groups[1].Value) : (short)0;
         }
 
         public bool IsFaktorBetween2And9(int teilFaktor)

@@ -36,5 +36,10 @@ namespace De.BradeFen.CommonLib.Objects.apoarchiv
             }
             return (int)Math.Min(100, Math.Ceiling(speicherVerbrauchInBytes * 100.0 / speicherKontingentInBytes));
         }
+
+        public bool isQuotasUeberschritten()
+        {
+            return getSpeicherverbrauchInProzent() >= 100;
+        }
     }
 }

@@ -6,5 +6,8 @@ namespace De.BradeFen.CommonLib.Objects.apocash
     public class SonderzahlungsauftragV2
     {
         public int apoIK;
+        public long betragInCent;
+        public string iban;
+        public string zahltagDDpMMpYYYY;
     }
 }

@@ -28,6 +28,28 @@ namespace De.BradeFen.CommonLib.Objects.Online.HimiAnlage2u4
         public DateTime geburtsdatum;
         public DateTime createDate;
 
+        public Antrag()
+        {
+        }
+
+        public Antrag(long id, int anlage, HIMIAntragKopf antragKopf, bool isBefreitPG51, bool isBeihilfeberechtigt, int zahlbetragBeihilfePG51InCent,
+            int zahlbetragBeihilfePG54InCent, int eigenanteilPG51InCent, DateTime geburtsdatum)
+        {
+            this.id = id;
+            this.anlage = anlage;
+            antragNr = antragKopf.AntragNr;
+            lfdNr = antragKopf.LfdNr;
+            kundenNr = antragKopf.KundenNr;
+            kassenIK = antragKopf.KassenIK;
+            versNr = antragKopf.VersNr;
+            this.isBefreitPG51 = isBefreitPG51;
+            this.isBeihilfeberechtigt = isBeihilfeberechtigt;
+            this.zahlbetragBeihilfePG51InCent = zahlbetragBeihilfePG51InCent;
+            this.zahlbetragBeihilfePG54InCent = zahlbetragBeihilfePG54InCent;
+            this.eigenanteilPG51InCent = eigenanteilPG51InCent;
+            this.geburtsdatum = geburtsdatum;
+        }
+
         public void insert()
         {
             createDate = DateTime.Now;

@@ -20,6 +20,22 @@ namespace De.BradeFen.CommonLib.Objects.Online.HimiAnlage2u4
         public double gesamtPreis;
         public DateTime createDate;
 
+        public AntragPositionen()
+        {
+        }
+
+        /// <summary>
+        /// Anlage 4 (der Antrag) meldet die beantragte Anzahl, Anlage 2 (die Lieferung) die gelieferte.
+        /// </summary>
+        public AntragPositionen(long id, int anlage, HIMIAntragKopf antragKopf, HIMIAntragPos pos, double gesamtPreis)
+        {
+            this.id = id;
+            this.anlage = anlage;
+            artikelNr = pos.ArtikelNr;
+            anzahl = anlage == 4 ? pos.AnzahlAntrag : pos.Anzahl;
+            this.gesamtPreis = gesamtPreis;
+        }
+
         public void insert()
         {
             createDate = DateTime.Now;

@@ -47,34 +47,34 @@ namespace De.BradeFen.CommonLib.Objects.P105.Anlage3
         public List<P105ArtikelBeliefertDTO> listOfBelieferteArtikel = new List<P105ArtikelBeliefertDTO>();
         public string tifImageAsBase64;
 
-        public decimal GesamtSummePG54InEuro()
+        public string GesamtSummePG54InEuro()
         {
-            return gesamtsummeInCentPG54 / 100m;
+            return string.Format("{0:c}", gesamtsummeInCentPG54 / 100m);
         }
 
-        public decimal EigenbeteiligungPG54InEuro()
+        public string EigenbeteiligungPG54InEuro()
         {
-            return eigenbeteiligungInCentPG54 / 100m;
+            return string.Format("{0:c}", eigenbeteiligungInCentPG54 / 100m);
         }
 
-        public decimal ZuzahlungPG51InEuro()
+        public string ZuzahlungPG51InEuro()
         {
-            return zuzahlungInCentPG51 / 100m;
+            return string.Format("{0:c}", zuzahlungInCentPG51 / 100m);
         }
 
-        public decimal BeihilfeInEuro()
+        public string BeihilfeInEuro()
         {
-            return beihilfeInCent / 100m;
+            return string.Format("{0:c}", beihilfeInCent / 100m);
         }
 
-        public decimal ZahlbetragKasseInEuro()
+        public string ZahlbetragKasseInEuro()
         {
-            return zahlbetragKasseInCent / 100m;
+            return string.Format("{0:c}", zahlbetragKasseInCent / 100m);
         }
 
-        public decimal ZahlbetragPatientInEuro()
+        public string ZahlbetragPatientInEuro()
         {
-            return zahlbetragPatientInCent / 100m;
+            return string.Format("{0:c}", zahlbetragPatientInCent / 100m);
         }
     }
 }

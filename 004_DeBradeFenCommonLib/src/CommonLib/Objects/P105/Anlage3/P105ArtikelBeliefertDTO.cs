@@ -31,9 +31,9 @@ namespace De.BradeFen.CommonLib.Objects.P105.Anlage3
             this.isMengeZuHoch = isMengeZuHoch;
         }
 
-        public decimal GesamtpreisBruttoInEuro()
+        public string GesamtpreisBruttoInEuro()
         {
-            return gesamtpreisBruttoInCent / 100m;
+            return string.Format("{0:c}", gesamtpreisBruttoInCent / 100m);
         }
     }
 }

@@ -5,5 +5,7 @@ namespace De.BradeFen.CommonLib.Objects.apocash.DTOs
     /// </summary>
     public class GebuehrResult
     {
+        public long gebuehrInCent;
+        public long auszahlungsbetragInCent;
     }
 }

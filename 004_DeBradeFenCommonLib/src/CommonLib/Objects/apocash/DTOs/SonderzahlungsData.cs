@@ -6,5 +6,7 @@ namespace De.BradeFen.CommonLib.Objects.apocash.DTOs
     public class SonderzahlungsData
     {
         public int apoIK;
+        public long betragInCent;
+        public string zahltagDDpMMpYYYY;
     }
 }

@@ -14,6 +14,11 @@ namespace De.BradeFen.WebServiceLib.De.BradeFen.NTS
             return ResultCode == 0;
         }
 
+        public string getErrorText()
+        {
+            return "Fehlercode " + ResultCode + ": " + ResultText;
+        }
+
         public override string ToString()
         {
             return ResultCode + ": " + ResultText;

@@ -1,0 +1,56 @@
+// started by prog2; owner extends
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
+
+namespace De.BradeFen.CommonLib.Objects.CallaNix
+{
+    /// <summary>
+    /// Farbfilter für farbig gescannte Rezepte (Muster 16): der rote Vordruck wird entfernt, was
+    /// der Arzt bzw. die Apotheke schrieb und druckte, bleibt dunkel auf Weiß.
+    /// </summary>
+    public static class FilterBitmap
+    {
+        /// <summary>
+        /// Algorithmus 0: jeder dunkle Bildpunkt bleibt (auch farbige Schrift).
+        /// </summary>
+        public const int ALGO_HELLIGKEIT = 0;
+
+        /// <summary>
+        /// Algorithmus 1: nur dunkle Grau- bzw. Schwarztöne bleiben (farbige Stempel verschwinden).
+        /// </summary>
+        public const int ALGO_GRAUWERT = 1;
+
+        private const int HELLIGKEITS_SCHWELLE = 128;
+
+        /// <summary>
+        /// Ein Bildpunkt gehört zum roten Vordruck, wenn sein Rotanteil mindestens grenzwertRot ist
+        /// und Grün wie Blau um mindestens spreizung übersteigt; er wird weiß. Als grau gilt ein
+        /// Punkt, dessen Farbanteile höchstens toleranzDesGrauwerts auseinanderliegen. Übrige dunkle
+        /// Punkte werden schwarz (isSchwarzWeiss) bzw. behalten ihren Grauwert; helle werden weiß.
+        /// </summary>
+        public static Bitmap ColorSubstitutionM16Rezept(Bitmap bild, byte grenzwertRot, byte spreizung, byte toleranzDesGrauwerts, int indexOfAlgo, bool isSchwarzWeiss)
+        {
+            Rectangle flaeche = new Rectangle(0, 0, bild.Width, bild.Height);
+            Bitmap quelle = bild.Clone(flaeche, PixelFormat.Format32bppArgb);
+            BitmapData daten = quelle.LockBits(flaeche, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+            byte[] punkte = new byte[daten.Stride * daten.Height];
+            Marshal.Copy(daten.Scan0, punkte, 0, punkte.Length);
+            for (int i = 0; i + 3 < punkte.Length; i += 4)
+            {
+                int b = punkte[i], g = punkte[i + 1], r = punkte[i + 2];
+                int helligkeit = (r * 299 + g * 587 + b * 114) / 1000;
+                bool isVordruck = r >= grenzwertRot && r - Math.Max(g, b) >= spreizung;
+                bool isGrau = Math.Max(r, Math.Max(g, b)) - Math.Min(r, Math.Min(g, b)) <= toleranzDesGrauwerts;
+                bool isSchrift = !isVordruck && helligkeit < HELLIGKEITS_SCHWELLE && (indexOfAlgo != ALGO_GRAUWERT || isGrau);
+                byte wert = (byte)(!isSchrift ? 255 : isSchwarzWeiss ? 0 : helligkeit);
+                punkte[i] = punkte[i + 1] = punkte[i + 2] = wert;
+                punkte[i + 3] = 255;
+            }
+            Marshal.Copy(punkte, 0, daten.Scan0, punkte.Length);
+            quelle.UnlockBits(daten);
+            return quelle;
+        }
+    }
+}

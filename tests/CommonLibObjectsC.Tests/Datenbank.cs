@@ -1,0 +1,58 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using De.BradeFen.CryptoLib.CredentialDBParser;
+using De.BradeFen.DBCoreLib;
+using Xunit;
+
+namespace De.BradeFen.CommonLib.Objects.C.Tests
+{
+    [CollectionDefinition("DB")]
+    public class DBCollection : ICollectionFixture<Datenbank>
+    {
+    }
+
+    /// <summary>
+    /// Der SQL-Server-Ersatz aus Credential.dat (stubs/SqlServer/start startet ihn, wenn er nicht
+    /// läuft); DBWork richtet danach die Kataloge und ihre fehlenden Tabellen ein.
+    /// </summary>
+    public class Datenbank
+    {
+        public Datenbank()
+        {
+            string[] server = CredentialDB.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Credential.dat")).Server.Split(',');
+            if (!isErreichbar(server[0], int.Parse(server[1])))
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (dir != null && !File.Exists(Path.Combine(dir, "stubs", "SqlServer", "start")))
+                {
+                    dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+                }
+                Process.Start(new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "SqlServer", "start") + " " + server[1]) { UseShellExecute = false }).WaitForExit();
+                for (int i = 0; i < 120 && !isErreichbar(server[0], int.Parse(server[1])); i++)
+                {
+                    Thread.Sleep(1000);
+                }
+            }
+            DBWork.Initialisierung();
+        }
+
+        private static bool isErreichbar(string host, int port)
+        {
+            try
+            {
+                using (TcpClient client = new TcpClient())
+                {
+                    client.Connect(host, port);
+                    return true;
+                }
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+    }
+}
