@@ -1,6 +1,5 @@
 #region Using Directives
 
-using De.BradeFen.ApoCDNextGen.Controls;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.CommonLib;
 using DevExpress.XtraCharts;

@@ -105,7 +105,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             using (KundenAnlegenBearbeitenForm kaB = new KundenAnlegenBearbeitenForm
             {
-                modus = (int)KundenAnlegenBearbeitenForm.CmdMode.bearbeiten
+                modus = KundenAnlegenBearbeitenForm.MODE_EDIT
             })
             {
                 // The dialog opens only if SetUp succeeds for the current customer number.
@@ -125,16 +125,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // The hint is shown only while the current user has not marked it as acknowledged for
             // this screen.
-            if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, DntShowDocNr.Anlage2Verwaltung))
+            if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, (int)DntShowDocNr.Anlage2Verwaltung))
             {
-                var zkgForm = new ZurKenntnisGenommenForm(DntShowDocNr.Anlage2Verwaltung, true);
+                var zkgForm = new ZurKenntnisGenommenForm((int)DntShowDocNr.Anlage2Verwaltung, true);
                 zkgForm.ShowDialog();
             }
         }
 
         private void btnGenehmigungInfo_Click(object sender, EventArgs e)
         {
-            new ZurKenntnisGenommenFormDevExp(DntShowDocNr.Anlage2Genehmigung, "Schließen", false).ShowDialog(this);
+            new ZurKenntnisGenommenFormDevExp((int)DntShowDocNr.Anlage2Genehmigung, "Schließen", false).ShowDialog(this);
         }
 
         #endregion

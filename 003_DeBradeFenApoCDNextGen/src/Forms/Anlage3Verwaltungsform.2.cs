@@ -10,7 +10,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.HimiAnlage2u4;
 using De.BradeFen.CommonLib.Objects.P105;
-using De.BradeFen.CommonLib.WebService;
 using De.BradeFen.DBCoreLib;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;

@@ -1,13 +1,11 @@
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms.apoarchiv;
-using De.BradeFen.ApoCDNextGen.Forms.commondialogs;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.apoarchiv;
 using De.BradeFen.CommonLib.Objects.Enums;
-using De.BradeFen.CommonLib.Objects.NARZAVN;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib.Objects.P105.Anlage3;
 using DevExpress.XtraGrid.Views.Grid;
@@ -74,7 +72,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             using (KundenAnlegenBearbeitenForm kabf = new KundenAnlegenBearbeitenForm())
             {
-                kabf.modus = KundenAnlegenBearbeitenForm.MODUS.KUNDE_EDITIEREN;
+                kabf.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
 
                 // The dialog is shown only if SetUp accepts the current customer number.
                 if (kabf.SetUp(this.kundenNr))
@@ -86,7 +84,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btnGenehmigungInfo_Click(object sender, EventArgs e)
         {
-            new commondialogs.ZurKenntnisGenommenFormDevExp(53, "Schließen", false).ShowDialog((IWin32Window)this);
+            new ZurKenntnisGenommenFormDevExp(53, "Schließen", false).ShowDialog((IWin32Window)this);
         }
 
         private void btnKundenAkte_Click(object sender, EventArgs e)

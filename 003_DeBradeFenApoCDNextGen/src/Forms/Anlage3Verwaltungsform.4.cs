@@ -4,11 +4,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.FormIF;
 using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
-using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi.Objects;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Enums;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
@@ -507,10 +504,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     currentDate = (DateTime) activeRow["GenehmigtBis"];
                     if (currentDate.HasValue)
                     {
-                        if(DateOnly.FromDateTime(currentDate.Value) < DateOnly.FromDateTime(DateTime.Now))
+                        if(currentDate.Value.Date < DateTime.Now.Date)
                         {
                             InfoMessageBox.ShowBox(this, string.Format("Die Genehmigung ist am {0} abgelaufen, es kann keine Anlage daraus erstellt werden.",
-                                DateOnly.FromDateTime(currentDate.Value)), "Hinweis");
+                                currentDate.Value.ToShortDateString()), "Hinweis");
                             return true;
                       }
                     }

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib;
-using De.BradeFen.ApoCDGUILib.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;

@@ -716,7 +716,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             if (fAGrV.ShowDialog() == DialogResult.OK)
             {
-                List<ArztGrpZuord> gruppenArztListe = ArztGrpZuord.getArztGrpZuordForGrNr(fAGrV.GrNr);
+                List<ArztGrpZuord> gruppenArztListe = new List<ArztGrpZuord>(ArztGrpZuord.getArztGrpZuordForGrNr(fAGrV.GrNr));
 
                 foreach (ArztGrpZuord aGZ in gruppenArztListe)
                 {

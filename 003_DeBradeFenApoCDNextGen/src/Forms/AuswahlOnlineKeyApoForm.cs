@@ -59,7 +59,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // Call only while a pharmacy is selected. SelectedItem must be a
             // PrivatePublicOnlineKey, which is the only type the list is filled with.
-            string ik = (lbOnlineApothekenAuswahl.SelectedItem as PrivatePublicOnlineKey).ApoIK;
+            int ik = (lbOnlineApothekenAuswahl.SelectedItem as PrivatePublicOnlineKey).ApoIK;
             // The result carries only the IK, the name and online capability. All other fields are
             // left empty or at their defaults.
             string strIKBetriebsteil = "";

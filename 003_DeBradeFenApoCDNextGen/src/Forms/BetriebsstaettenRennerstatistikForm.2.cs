@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using De.BradeFen.CommonLib;
-using De.BradeFen.DBCoreLib.Core;
 using De.BradeFen.CommonLib.Objects;
 
 using DevExpress.XtraEditors;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Export;
 using DevExpress.XtraGrid.Views.Grid;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Crypto;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
 using WObjects = De.BradeFen.CommonLib.Objects;

@@ -2,7 +2,6 @@
 
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDGUILib.Reports;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;

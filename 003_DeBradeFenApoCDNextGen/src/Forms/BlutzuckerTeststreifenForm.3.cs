@@ -130,7 +130,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // Insurer master data fills only a new row, so the first record seen for an IK
                     // sets the name and address.
-                    row["KostentraegerIK"] = kostentraegerSatz.KostentraegerIK;
+                    row["KostentraegerIK"] = kostentraegerSatz.Kostentraegerik;
                     row["KurzBez"]  = kostentraegerSatz.KurzBez;
                     row["KassenName"]   = kostentraegerSatz.KassenName;
                     row["Strasse"]  = kostentraegerSatz.Strasse;
@@ -766,7 +766,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // After the dialog the customer number is looked up again by versNr. This catches a
             // customer that was just created, and it also runs when the dialog was cancelled.
-            VersichertenNr.isVersNrExists(versNr, out this.kundenNr);
+            VersichertenNr.isVersNrExists(versNr, ref this.kundenNr);
             if (kundenNr != 0)
             {
                 Kunden kundeSatz = Kunden.getKundenForNr(kundenNr);

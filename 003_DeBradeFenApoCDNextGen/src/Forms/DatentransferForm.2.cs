@@ -97,7 +97,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
 
     private void labStatusOnline_DoubleClick(object sender, EventArgs e)
     {
-        doFillOnlineAbrechnungsmonateCheckListBox(onlyOneMonthMore: true);
+        doFillOnlineAbrechnungsmonateCheckListBox(isAll: true);
     }
 
     private void ClbOnlineZeitraumJahre_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)

@@ -7,8 +7,6 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDGUILib.forms;
-using De.BradeFen.ApoCDGUILib.util;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Interfaces;

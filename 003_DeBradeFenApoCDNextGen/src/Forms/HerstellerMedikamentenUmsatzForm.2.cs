@@ -205,7 +205,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // Pharmacies come first in the list, then doctor groups, site groups, sites, doctors
             // and insurers. The second argument is the image index that tells the kinds apart.
-            List<Apotheke> apotheken = auswahlZeitraumApo.getDistincteApotheken();
+            List<Apotheke> apotheken = new List<Apotheke>(auswahlZeitraumApo.getDistincteApotheken());
             foreach (Apotheke apo in apotheken)
             {
                 ilbArztList.Items.Add(apo, 5);

@@ -5,8 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing;
 using De.BradeFen.ApoCDNextGen;
-using De.BradeFen.Daten;
-using De.BradeFen.Forms.Datenbank;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting.BarCode;
@@ -14,9 +12,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using De.BradeFen.WebService.Reporting;
-using De.BradeFen.PlugIns.Klassen_LIB;
-using De.BradeFen.PlugIns.Formulare;
 
 using DevExpress.XtraPrintingLinks;
 

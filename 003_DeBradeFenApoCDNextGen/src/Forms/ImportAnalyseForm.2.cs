@@ -314,7 +314,7 @@ WHERE
 
                     #region Variablen
                     long pzn = (long)rowImportDetail["PZN"];
-                    kostentraegerIKString = kostentraegerIK.ToString();
+                    string kostentraegerIKString = kostentraegerIK.ToString();
 
                     // The PZN comes from a long column, so building the filter text from it cannot
                     // insert filter syntax. Only the first match in importRows is used to read the

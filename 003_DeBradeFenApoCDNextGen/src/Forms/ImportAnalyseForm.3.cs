@@ -182,7 +182,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						string arg = "";
 						// The SUMMENIK row stands for all payers, so it adds no payer filter and
 						// the Select covers every row.
-						if ((num != this.SUMMENIK))
+						if ((num != SUMMENIK))
 						{
 							arg = "KostentraegerIK = " + num.ToString() + " AND ";
 						}
@@ -206,7 +206,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						}
 						dtOrgDetail = getNewOrgDetailTable();
 						string arg2 = "";
-						if ((num != this.SUMMENIK))
+						if ((num != SUMMENIK))
 						{
 							arg2 = "KostentraegerIK = " + num.ToString() + " AND ";
 						}
@@ -272,7 +272,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					this.actOriginal = dataRow2["Kurzname"].ToString();
 					dtAlDetail = getNewAlternativenTable();
 					string arg = "PZNOriginal=" + num.ToString();
-					if ((num2 != this.SUMMENIK))
+					if ((num2 != SUMMENIK))
 					{
 						arg = arg + " AND KostentraegerIK = " + num2.ToString();
 					}
@@ -285,7 +285,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					this.maxMglEinsparung = default(decimal);
 					// The lowest ApoEK starts at the value of SUMMENIK, so the minimum only moves
 					// when a price is below that starting value.
-					this.niedrigsterApoEK = new decimal(this.SUMMENIK);
+					this.niedrigsterApoEK = new decimal(SUMMENIK);
 					foreach (DataRow dataRow3 in dtAlDetail.Rows)
 					{
 						if (dataRow3["Einsparung"] != DBNull.Value)
@@ -501,7 +501,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			if ((miNichtVerfuegbarZusatz.Checked))
 			{
-				nichtVerfuegbarZusatz = this.NICHT_VERFUEGBAR_ZUSATZ;
+				nichtVerfuegbarZusatz = NICHT_VERFUEGBAR_ZUSATZ;
 				MessageBox.Show("ACHTUNG: Die Import-Analyse wird jetzt neu berechnet unter Berücksichtigung der Nicht-Verfügbarkeitsregelung.");
 			}
 			else
@@ -634,7 +634,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			List<PicJJJJMM> list = new List<PicJJJJMM>();
 			// For SUMMENIK only " AND " is inserted, so the PZN filter goes straight on to the
 			// drug flags.
-			string kostentraegerFilter = (num == this.SUMMENIK) ? " AND " : ("AND KostentraegerIK = " + num.ToString() + " AND ");
+			string kostentraegerFilter = (num == SUMMENIK) ? " AND " : ("AND KostentraegerIK = " + num.ToString() + " AND ");
 
 			if ((tcMedikamente.SelectedTabPage == tsOriginale))
 			{

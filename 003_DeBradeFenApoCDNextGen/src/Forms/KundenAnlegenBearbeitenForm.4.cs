@@ -46,7 +46,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 int kundenNr = 0;
 
-                if (VersichertenNr.isVersNrExists(edVersNr.Text, out kundenNr))
+                if (VersichertenNr.isVersNrExists(edVersNr.Text, ref kundenNr))
                 {
                     // ist die VersNr schon vorhanden
                     Kunden kd = Kunden.getKundenForNr(kundenNr);

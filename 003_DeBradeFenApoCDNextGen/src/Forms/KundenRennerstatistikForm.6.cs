@@ -369,7 +369,7 @@ public partial class KundenRennerstatistikForm : XtraForm
 			KundenAnlegenBearbeitenForm.VersKundeNeuSatz pVersSatz = new KundenAnlegenBearbeitenForm.VersKundeNeuSatz(0, "", "", "", "", "", "", geb, false, DateTime.MinValue, versNr, kVKasseId);
 			using KundenAnlegenBearbeitenForm kundenAnlegenBearbeitenForm2 = new KundenAnlegenBearbeitenForm();
 			kundenAnlegenBearbeitenForm2.modus = 1;
-			if (kundenAnlegenBearbeitenForm2.SetUp(pVersSatz))
+			if (kundenAnlegenBearbeitenForm2.SetUp(pVersSatz, false))
 			{
 				kundenAnlegenBearbeitenForm2.ShowDialog();
 			}

@@ -177,7 +177,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			    // Otherwise only the focused row is used.
 			    if (kundenNr > 0)
 			    {
-			        List<VersichertenNr> versNrs = VersichertenNr.getAllVersNrForKundenNrAsObject(kundenNr);
+			        List<VersichertenNr> versNrs = new List<VersichertenNr>(VersichertenNr.getAllVersNrForKundenNrAsObject(kundenNr));
 			        foreach (VersichertenNr versNr in versNrs)
 			        {
 			            versNrListe.Add(new VersNrKassenNrVersAusweis(versNr.VersNr, versNr.KassenIK));

@@ -679,7 +679,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           int pcOfBenutzer = 0;
           // If a record cannot be locked, the loop stops. Customers already deleted stay deleted
           // and are still counted for removal from the grid below.
-          if (!Kunden.isLockRecordFirst(kundenNr, Konfiguration.getBenutzer().BenutzerNr, out lockZeit, out pcOfBenutzer))
+          if (!Kunden.isLockRecordFirst(kundenNr, Konfiguration.getBenutzer().BenutzerNr, ref lockZeit, ref pcOfBenutzer))
             return;
           VersichertenNr aktuelleVersNr = VersichertenNr.getAktuelleVersNr(kundenNr);
           // The cache entry for the current insurance number is cleared before the customer row

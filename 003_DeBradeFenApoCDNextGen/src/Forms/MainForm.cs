@@ -60,7 +60,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private De.BradeFen.ApoCDNextGen.Forms.aporadar.AporadarMain aporadarMain;
 
         private Rx360Plus.Rx360PlusMain rx360PlusMain;
-        private De.BradeFen.ApoCDGUILib.Objects.Rx360PlusIF rx360PlusIF;
+        private Rx360Plus.Rx360PlusIF rx360PlusIF;
 
         private CancellationTokenSource housekeepingOnlineKeysCts;
         private Task housekeepingOnlineKeysTask;

@@ -4,7 +4,6 @@ using System;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Helpers;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraPrinting;

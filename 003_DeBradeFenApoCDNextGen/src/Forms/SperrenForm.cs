@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDNextGen.Controls;
 using System.Media;
 using De.BradeFen.DBCoreLib;
 

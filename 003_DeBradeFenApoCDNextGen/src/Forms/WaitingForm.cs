@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Threading;
 using De.BradeFen.DBCoreLib;
-using De.BradeFen.ApoCDNextGen.Controls;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 

@@ -1,5 +1,4 @@
 using System;
-using De.BradeFen.ApoCDNextGen.Code;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
@@ -12,9 +11,7 @@ using De.BradeFen.CommonLib.Objects;
 using Apotheken_CD_Next_Generation.Properties;
 using De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus;
 using De.BradeFen.CommonLib.Objects.Online;
-using De.BradeFen.CommonLib.Types;
 using DevExpress.Xpo;
-using De.BradeFen.DBCore;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.WebServices;

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.De.BradeFen.CommonLib.KVK;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
 using System.ComponentModel;

@@ -119,7 +119,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		/// </summary>
 		private MenueFunktion gewaehlteMenueFunktion;
 
-		private KVKSatzDef kVKSatz;
+		private ReadChipdrive.KVKSatzDef kVKSatz;
 
 		/// <summary>
 		/// Um zw. isChipCardAction=false und Datumsfeld = invalid zu unterscheiden

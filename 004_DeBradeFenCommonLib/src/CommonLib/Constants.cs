@@ -63,6 +63,12 @@ namespace De.BradeFen.CommonLib
         public const long PZN_REZEPTUR = 9999011;
 
         /// <summary>
+        /// Kennzeichen PG 51 eines Antrags mit Beihilfe: mit Zuzahlung bzw. befreit.
+        /// </summary>
+        public const int PFLEGEANTRAG_BOTH_ZUZAHLUNG = 3;
+        public const int PFLEGEANTRAG_BOTH_BEFREIT = 4;
+
+        /// <summary>
         /// Die zuletzt aus dem Rechenzentrum abgerufenen Sonderkennzeichen.
         /// </summary>
         public static List<Sonderkennzeichen> listOfSonderkennzeichen = new List<Sonderkennzeichen>();

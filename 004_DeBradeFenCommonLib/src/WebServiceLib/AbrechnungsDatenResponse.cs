@@ -1,10 +1,10 @@
 namespace De.BradeFen.WebServiceLib
 {
     /// <summary>
-    /// Die Abrechnungsdaten als ZIP-Datei (Base64).
+    /// Die Abrechnungsdaten als ZIP-Dateien (Base64).
     /// </summary>
     public class AbrechnungsDatenResponse
     {
-        public string ZipFileBase64 { get; set; }
+        public string[] ZipFileBase64 { get; set; }
     }
 }

@@ -1,10 +1,12 @@
+using De.BradeFen.CommonLib.Objects;
+
 namespace De.BradeFen.WebServiceLib
 {
     /// <summary>
-    /// Die Aktualisierungen der Datenbanken als gepacktes XML (Base64).
+    /// Die Aktualisierungen der Datenbanken, je Datenbank ein Eintrag.
     /// </summary>
     public class DatenbankenUpdateResponse
     {
-        public string DatenbankData { get; set; }
+        public DatenbankDataType[] DatenbankData { get; set; }
     }
 }

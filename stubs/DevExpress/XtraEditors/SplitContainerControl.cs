@@ -32,6 +32,7 @@ namespace DevExpress.XtraEditors
         public DefaultBoolean ShowSplitGlyph { get; set; } = DefaultBoolean.Default;
 
         public event EventHandler SplitterPositionChanged;
+        public event EventHandler SplitterMoved;
 
         public bool Horizontal
         {
@@ -94,7 +95,9 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
+            bool moved = dragOffset >= 0;
             dragOffset = -1;
+            if (moved) SplitterMoved?.Invoke(this, EventArgs.Empty);
         }
     }
 }

@@ -379,7 +379,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 				versNrSearch = Tools.stripZerosFromVersNr(edVersNr.Text);
 				// versNrId stays 0 when the number is unknown, which selects the new-record branch
 				// below.
-				VersichertenNr.isVersNrExists(versNrSearch, out versNrId);
+				VersichertenNr.isVersNrExists(versNrSearch, ref versNrId);
 				doCheckPara();
 				if (versNrId != 0)
 				{

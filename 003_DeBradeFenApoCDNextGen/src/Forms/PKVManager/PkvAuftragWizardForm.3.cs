@@ -59,6 +59,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
             showPage(pageKaskadierendeAbrech, true);
             // Mit nur einer Apotheke entfällt die Auswahl, also gibt es keinen Schritt zurück.
             btnZurück.Visible = listOfBerechtigtePPOKs.Count != 1;
+            // Bis zu ihrem Druck verlangen beide Einwilligungen "bitte drucken".
+            labBitteDruckenDirekt.Visible = !peDirektOK.Visible;
+            labBitteDruckenPatient.Visible = !pePatientOK.Visible;
             timerPrint.Enabled = true;
         }
 

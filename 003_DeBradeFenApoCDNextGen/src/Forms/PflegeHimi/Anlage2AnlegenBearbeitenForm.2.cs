@@ -329,7 +329,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 }
                 string meldung = "";
                 // Versichertennummer formal prüfen
-                if (!De.BradeFen.CommonLib.Tools.isVersNrValid(edVersNr.Text, out meldung))
+                if (!De.BradeFen.CommonLib.Tools.isVersNrValid(edVersNr.Text, ref meldung))
                 {
                     MessageBox.Show("Die Versichertennummer '" + edVersNr.Text + "' ist nicht (mehr) gültig." +
                                     "\n(" + meldung + ")" +
@@ -444,7 +444,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     if (HIMIAntragKopf.doInsertAntragKopfAntragNr(antragNr, lfdNr, kundenNr))
                     {
                         // Lock Record (da der neue noch nicht im Standard init. wird)
-                        lockNew = HIMIAntragKopf.isLockRecordFirst(antragNr, lfdNr, Konfiguration.getBenutzer().BenutzerNr, out bearbeitetAmVorLock, out bearbeitetVonVorLock);
+                        lockNew = HIMIAntragKopf.isLockRecordFirst(antragNr, lfdNr, Konfiguration.getBenutzer().BenutzerNr, ref bearbeitetAmVorLock, ref bearbeitetVonVorLock);
                         doHistorie(historieZus);
                         if (!lockNew)
                         {
@@ -470,7 +470,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 bearbeitetAm = System.DateTime.Now;
                 bearbeitetVon = Konfiguration.getBenutzer().BenutzerNr;
                 // prüfen ob gelockt, wenn nicht close
-                lockEdit = HIMIAntragKopf.isLockRecordFirst(antragNr, lfdNr, Konfiguration.getBenutzer().BenutzerNr, out bearbeitetAmVorLock, out bearbeitetVonVorLock);
+                lockEdit = HIMIAntragKopf.isLockRecordFirst(antragNr, lfdNr, Konfiguration.getBenutzer().BenutzerNr, ref bearbeitetAmVorLock, ref bearbeitetVonVorLock);
                 if (!lockEdit)
                 {
                     this.Close();

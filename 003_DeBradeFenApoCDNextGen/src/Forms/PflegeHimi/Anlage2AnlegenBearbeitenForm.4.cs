@@ -67,7 +67,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                         // old form does not count its successors.
                         if ((antragKopf.AntragNr == this.antragNr) && (antragKopf.LfdNr < this.lfdNr))
                         {
-                            using (List<De.BradeFen.CommonLib.Objects.HIMIAntragPos>.Enumerator enumerator2 = De.BradeFen.CommonLib.Objects.HIMIAntragPos.getHIMIAntragPosAsObject(antragKopf.AntragNr, antragKopf.LfdNr, ref useConn).GetEnumerator())
+                            using (List<De.BradeFen.CommonLib.Objects.HIMIAntragPos>.Enumerator enumerator2 = new List<De.BradeFen.CommonLib.Objects.HIMIAntragPos>(De.BradeFen.CommonLib.Objects.HIMIAntragPos.getHIMIAntragPosAsObject(antragKopf.AntragNr, antragKopf.LfdNr, ref useConn)).GetEnumerator())
                             {
                                 while (enumerator2.MoveNext())
                                 {
@@ -79,7 +79,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                                             // An article number that matches no slot is silently
                                             // ignored. If a number appears in several slots, each
                                             // slot receives the quantity.
-                                            if (this.arArtikelNr[j] == pos.ArtikelNr.Trim())
+                                            if (arArtikelNr[j] == pos.ArtikelNr.Trim())
                                             {
                                                 // The price is overwritten, not summed, so the last
                                                 // delivered position wins; quantities on the other
@@ -479,7 +479,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             {
                 // The editor's Tag is used as the slot index into the article numbers, so every
                 // price editor must carry its slot number as Tag.
-                string artikelNr = this.arArtikelNr[Convert.ToInt32(this.popUpMenuEdit.Tag)];
+                string artikelNr = arArtikelNr[Convert.ToInt32(this.popUpMenuEdit.Tag)];
                 this.popUpMenuHIMIArtikel = De.BradeFen.CommonLib.Objects.HIMIArtikel.getHIMIArtikelForArtikelNr(artikelNr);
                 this.miVorPreisBrutto.Caption = "Vorgabepreis <" + this.popUpMenuHIMIArtikel.VorPreisBrutto.ToString() + " €> übernehmen";
                 this.miApoPreisBrutto.Caption = "Apothekenpreis <" + this.popUpMenuHIMIArtikel.ApoPreisBrutto.ToString() + " €> übernehmen";
@@ -584,7 +584,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         private bool IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231()
         {
             DateTime gewaehltesDatum = this.GetAusgewaehltenVersorgungsMonatFormGUI();
-            return ((gewaehltesDatum >= this.DATUM_AB_2020_04_01) && (gewaehltesDatum <= this.DATUM_BIS_2021_12_31));
+            return ((gewaehltesDatum >= DATUM_AB_2020_04_01) && (gewaehltesDatum <= DATUM_BIS_2021_12_31));
         }
 
         private void SetSonderpreisePG54undPG51Von20200401Bis20211231()
@@ -623,7 +623,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                         {
                             for (int j = 0; j < 10; j++)
                             {
-                                if (this.arArtikelNr[j] == artikel.ArtikelNr.Trim())
+                                if (arArtikelNr[j] == artikel.ArtikelNr.Trim())
                                 {
                                     SpinEdit edit = (SpinEdit) this.panelPG54.Controls["edPreisBrutto" + j.ToString()];
                                     edit.Text = artikel.ApoPreisBrutto.ToString();

@@ -12,14 +12,11 @@ using DevExpress.XtraPrinting;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib.Objects.P105.Anlage3;
 using De.BradeFen.CommonLib.Objects.Sonstiges;
-using De.BradeFen.CommonLib.Objects.PflegeHimi;
 using De.BradeFen.CommonLib.Objects.CallaNix;
+using FilterBitmap = De.BradeFen.CommonLib.Objects.Sonstiges.FilterBitmap;
 using De.BradeFen.CommonLib.Objects.Documentation.DokumentSelector;
-using De.BradeFen.CommonLib.Objects.Extensions;
 using De.BradeFen.CommonLib.Objects.HimiAnlage2u4;
-using De.BradeFen.ApoCDGUILib.Extensions;
 using De.BradeFen.ApoCDNextGen.Reports;
-using De.BradeFen.ApoCDNextGen.Objects;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
@@ -175,9 +172,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 				// insured person, pharmacy and supply month, that can still be submitted, and that
 				// the user has not turned the notice off for.
 				if (this.ceIsAntragPG54.Checked &&
-				    HIMIAntragKopf.IsNeuereAnlageVorhanden(this.antragNr, this.teVersNr.Text, this.GetApoIKFromGUI(), this.GetAusgewaehltenVersorgungsMonatAsJJJJpMM()) &&
+				    CmnObjs.HIMIAntragKopf.IsNeuereAnlageVorhanden(this.antragNr, this.teVersNr.Text, this.GetApoIKFromGUI(), this.GetAusgewaehltenVersorgungsMonatAsJJJJpMM()) &&
 				    !IsAnlage3NichtMehrEinreichbar() &&
-				    !DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, (int)NegotiableDocRegelNr.Anlage3NichtAendern))
+				    !CmnObjs.DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, (int)NegotiableDocRegelNr.Anlage3NichtAendern))
 				{
 					ZurKenntnisGenommenForm form = new ZurKenntnisGenommenForm((int)NegotiableDocRegelNr.Anlage3NichtAendern, true); //Dokument einblenden
 					form.ShowDialog();
@@ -603,7 +600,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 			{
 				return;
 			}
-			if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, (int)NegotiableDocRegelNr.BelegNichtAnsRZSchicken))
+			if (!CmnObjs.DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, (int)NegotiableDocRegelNr.BelegNichtAnsRZSchicken))
 			{
 				ZurKenntnisGenommenForm form = new ZurKenntnisGenommenForm((int)NegotiableDocRegelNr.BelegNichtAnsRZSchicken, true); //Dokument einblenden
 				form.ShowDialog();

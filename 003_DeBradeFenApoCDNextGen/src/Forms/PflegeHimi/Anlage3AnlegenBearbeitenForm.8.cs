@@ -93,7 +93,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 }
                 P105Anlage3SendDataDTO pflegeSendDataDTO = GetSendDataDTO(apoIKFromGUI, isForAnlage3: true);
                 WSAnlage3 wSAnlage = new WSAnlage3();
-                string text2 = wSAnlage.SendAnlage3Beleg(pflegeSendDataDTO, readTIFData: false, this);
+                string text2 = wSAnlage.SendAnlage3Beleg(pflegeSendDataDTO, isSilent: false, this);
                 // When the service reports failure, its returned text is shown for
                 // acknowledgement. An exception from that dialog is only logged, so the method
                 // still goes on to return false.
@@ -221,7 +221,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 WSAnlage3 wSAnlage = new WSAnlage3();
                 // The month is passed in YYMM form as returned by
                 // GetAusgewaehltenVersorgungsMonatAsJJMM.
-                P105BasicDataDTO p105BasicDataDTO = wSAnlage.AbrufVertragsBasisdaten(num, num2, isP105: true, this);
+                P105BasicDataDTO p105BasicDataDTO = wSAnlage.AbrufVertragsBasisdaten(num, num2, isSilent: true, this);
                 // If the contract data cannot be fetched, the dialog is closed with the
                 // hard-cancel flag set. The caller then gets false, and isBasicDataLoaded stays
                 // unset.
@@ -360,7 +360,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         /// </summary>
         private void Anlage2ArtikelEinAusblenden()
         {
-            int versorgungsMonat = GetAusgewaehltenVersorgungsMonatFormGUI();
+            DateTime versorgungsMonat = GetAusgewaehltenVersorgungsMonatFormGUI();
             bool flag = versorgungsMonat >= Constants.DATETIME_01_06_2025;
             bool flag3 = formType == 1 && flag;
             bool flag4 = formType == 0 && flag;

@@ -548,7 +548,7 @@ namespace De.BradeFen.CommonLib.Objects
             {
                 foreach (KeyValuePair<string, string> tabelle in schemaTabellen())
                 {
-                    foreach (Match spalte in Regex.Matches(tabelle.Value, @"^\s+(\w+)\s+(\w+(\(\w+\))?)", RegexOptions.Multiline))
+                    foreach (Match spalte in Regex.Matches(tabelle.Value, @"^\s+(?!PRIMARY\b|CONSTRAINT\b|UNIQUE\b|FOREIGN\b|CHECK\b)(\w+)\s+(\w+(\(\w+\))?)", RegexOptions.Multiline))
                     {
                         string name = spalte.Groups[1].Value;
                         if (!DBWork.isColumnInTableExistingForCatalog(name, tabelle.Key, KATALOG))

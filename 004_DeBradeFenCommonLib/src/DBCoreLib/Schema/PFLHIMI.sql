@@ -90,3 +90,23 @@ CREATE TABLE HIMIArtikel (
     IsPG51 bit NULL
 )
 GO
+-- objD: Zahlbeträge der Anlagen 2 und 3 je Antrag, laufender Nummer und Versorgungsmonat (JJJJMM)
+CREATE TABLE Zahlbetraege (
+    AntragNr int NOT NULL,
+    LfdNr int NOT NULL,
+    VersorgungsMonat int NOT NULL,
+    WarenwertPG51 float NULL,
+    WarenwertPG54 float NULL,
+    EigenanteilPatientPG51 float NULL,
+    EigenanteilPatientPG54 float NULL,
+    ZahlbetragKassePG51 float NULL,
+    ZahlbetragKassePG54 float NULL,
+    ZahlbetragBeihilfePG51 float NULL,
+    ZahlbetragBeihilfePG54 float NULL,
+    ZahlbetragPatientAnApoPG51 float NULL,
+    ZahlbetragPatientAnApoPG54 float NULL,
+    IsBefreitPG51 bit NULL,
+    IsBeihilfeberechtigt bit NULL,
+    PRIMARY KEY (AntragNr, LfdNr)
+)
+GO

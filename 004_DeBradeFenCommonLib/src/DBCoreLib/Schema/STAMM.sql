@@ -1072,3 +1072,36 @@ CREATE TABLE SendHeaderPIN (
     PIN nvarchar(50) NULL
 )
 GO
+-- intB: SQL-Server-Instanzen, in denen die Anmeldung den Benutzer sucht (MultiInstance)
+CREATE TABLE MultiInstance (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    InstanceName nvarchar(100) NOT NULL,
+    ServerName nvarchar(100) NOT NULL,
+    Beschreibung nvarchar(200) NULL,
+    IsAktiv bit NOT NULL,
+    LastChange datetime NOT NULL
+)
+GO
+-- intB: Schulungsvideos je Menüfunktion (Vimeo)
+CREATE TABLE Vimeo (
+    FuncNr int NOT NULL PRIMARY KEY,
+    VideoId nvarchar(50) NOT NULL,
+    Titel nvarchar(200) NULL
+)
+GO
+-- objD: öffentliche Schlüssel des Rechenzentrums je Schlüssellänge (2 oder 4) für die Daten-Keys (RZPublicKey)
+CREATE TABLE RZPublicKey (
+    KeyLaenge int NOT NULL PRIMARY KEY,
+    PublicKey varbinary(max) NOT NULL
+)
+GO
+-- objD: Verbindungsangaben der lokalen AvP-Datenbank mit dem zuletzt bewährten Passwort (AvPDatenFromDB)
+CREATE TABLE AvPDatenbank (
+    ServerName nvarchar(100) NULL,
+    InstanceName nvarchar(100) NULL,
+    Katalog nvarchar(128) NULL,
+    Benutzer nvarchar(128) NULL,
+    Passwort nvarchar(128) NULL,
+    PasswortGesichert nvarchar(128) NULL
+)
+GO

@@ -18,24 +18,15 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDGUILib.Controls;
-using De.BradeFen.ApoCDGUILib.Filter;
 using De.BradeFen.ApoCDGUILib.Objects;
-using De.BradeFen.ApoCDGUILib.Printing;
 using De.BradeFen.ApoCDNextGen.WebServices;
-using De.BradeFen.ApoCDNextGen.WebServices.ERezept;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Enums;
 using De.BradeFen.CommonLib.Objects.ERezept;
 using De.BradeFen.CommonLib.Objects.ERezept.DTOs;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
-using De.BradeFen.CommonLib.Objects.ERezept.Meldungen;
-using De.BradeFen.CommonLib.Objects.ERezept.IMAP;
 using De.BradeFen.DBCoreLib;
-using De.BradeFen.DBCoreLib.Objects;
-using De.BradeFen.DBCoreLib.Queries;
-using De.BradeFen.CommonLib.Objects.Enums.ERezept;
 using AuswahlOfERezeptFehlendeQuittung = De.BradeFen.CommonLib.Objects.AuswahlERezeptFehlendeQuittungVisible.AuswahlOfERezeptFehlendeQuittung;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager

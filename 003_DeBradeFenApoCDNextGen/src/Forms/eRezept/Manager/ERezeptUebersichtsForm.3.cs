@@ -19,6 +19,7 @@ using De.BradeFen.CommonLib;
 using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Objects.ERezept;
 using De.BradeFen.CommonLib.Objects.ERezept.Entities;
+using DTOs = De.BradeFen.CommonLib.Objects.ERezept.DTOs;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
 {

@@ -27,7 +27,7 @@ namespace De.BradeFen.CommonLib.Objects.ApokorrekturPlus
 
         public PrivatePublicOnlineKey PrivatePublicOnlineKey { get; private set; }
         public int JJJJMM { get; set; }
-        public int AnzahlKorrierbar { get; private set; }
+        public int AnzahlKorrierbar { get; set; }
         public int ZustandDesJJJJMM { get; private set; }
 
         /// <summary>

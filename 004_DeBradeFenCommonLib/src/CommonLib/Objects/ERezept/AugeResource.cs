@@ -1,11 +1,12 @@
-using De.BradeFen.CommonLib.Objects.ERezept.Entities;
+using System.Collections.Generic;
+using System.Linq;
 using De.BradeFen.CommonLib.Objects.Online;
 
 namespace De.BradeFen.CommonLib.Objects.ERezept
 {
     /// <summary>
     /// Die E-Rezepte, die der Anwender im eManager "im Auge behält" (EREZEPT..Auge); Setzen und
-    /// Entfernen stehen im Verlauf (<see cref="EManagerHistorie"/>).
+    /// Entfernen hält der Aufrufer im Verlauf fest (<see cref="Entities.AugeHistorie"/>).
     /// </summary>
     public static class AugeResource
     {
@@ -19,13 +20,16 @@ namespace De.BradeFen.CommonLib.Objects.ERezept
         public static void Insert(string eRezeptId)
         {
             Tabelle.Einfuegen(eRezeptId);
-            EManagerHistorie.Protokollieren(eRezeptId, Aktion.Auge, "gesetzt");
         }
 
         public static void Delete(string eRezeptId)
         {
             Tabelle.LoeschenText(eRezeptId);
-            EManagerHistorie.Protokollieren(eRezeptId, Aktion.Auge, "entfernt");
+        }
+
+        internal static HashSet<string> GetAlleERezeptIds()
+        {
+            return new HashSet<string>(Tabelle.Alle().Select(e => e.Value));
         }
     }
 }

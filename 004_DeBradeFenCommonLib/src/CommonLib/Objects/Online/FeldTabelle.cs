@@ -79,12 +79,14 @@ namespace De.BradeFen.CommonLib.Objects.Online
         }
 
         /// <summary>
-        /// Liest die Zeilen der Tabelle (oder Sicht), die die Bedingung erfüllen.
+        /// Liest die Zeilen der Tabelle (oder Sicht), die die Bedingung erfüllen; der Tabelle darf
+        /// ein Alias folgen ("ERezeptCore rd"), auf den sich die Bedingung bezieht.
         /// </summary>
         internal static List<T> Lesen<T>(string katalog, string tabelle, string bedingung, params SqlParameter[] parameter) where T : new()
         {
             List<T> liste = new List<T>();
-            if (!DBWork.isTableExistingInCatalog(tabelle, katalog) && !DBWork.isViewExistingInCatalog(tabelle, katalog))
+            string name = tabelle.Split(' ')[0];
+            if (!DBWork.isTableExistingInCatalog(name, katalog) && !DBWork.isViewExistingInCatalog(name, katalog))
             {
                 return liste;
             }

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 namespace De.BradeFen.CommonLib.Objects.ERezept.DTOs
 {
     /// <summary>
-    /// Eine abgegebene Position eines E-Rezepts; gespeichert in EREZEPT&lt;jjjj&gt;..EPositionsdaten.
+    /// Eine abgegebene Position eines E-Rezepts (Stelle ab 1) mit Taxe, Zuzahlung und Kosten des
+    /// Versicherten in Cent und den Chargenangaben; gespeichert in EREZEPT&lt;jjjj&gt;..EPositionsdaten.
     /// </summary>
     public class EPositionsdaten
     {
@@ -12,6 +13,16 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.DTOs
         public string eRezeptId;
         public int apoIK;
         public int jjmm;
+        public int stelle;
+        public long pzn;
+        public int packungen;
+        public string faktor;
+        public decimal faktordezimal;
+        public int einzelTaxeInCent;
+        public int zuzahlungInCent;
+        public int kostenVersicherterInCent;
+        public string chargenNr;
+        public int chargenPos;
 
         public static void CreateTableEPositionsdatenFor(int jjjj)
         {

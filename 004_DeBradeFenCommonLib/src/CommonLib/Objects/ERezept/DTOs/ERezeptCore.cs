@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
@@ -7,6 +8,9 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.DTOs
     /// <summary>
     /// Die Kerndaten eines E-Rezepts einer Apotheke und eines Abrechnungsmonats, wie sie das
     /// Rechenzentrum liefert, mit den Meldungen zu ihm; gespeichert in EREZEPT&lt;jjjj&gt;..ERezeptCore.
+    /// Der Zustand ist das Ergebnis der Prüfung im Rechenzentrum ("fehlerfrei", "Hinweis",
+    /// "Verbesserbar", "Fehler", "Nicht abrechenbar", "Zurückgewiesen", "Nicht angenommen",
+    /// "Storniert" oder "Vorprüfung" für nur zur Prüfung gesendete).
     /// </summary>
     public class ERezeptCore
     {
@@ -16,6 +20,19 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.DTOs
         public int apoIK;
         public int jjmm;
         public int pic;
+        public string zustand;
+        public string statusText;
+        public string versichertenNr;
+        public DateTime? geburtsdatum;
+        public int kostentraegerIK;
+        public string arztNr;
+        public string betriebsstaettenNr;
+        public DateTime? ausstellungsdatum;
+        public DateTime? abgabedatum;
+        public DateTime? einreichungsDatum;
+        public DateTime? signierungsDatum;
+        public DateTime? quittungsDatum;
+        public bool isZusatzdaten;
         public List<Meldung> listOfMeldungen;
 
         public static void CreateTableERezeptCoreFor(int jjjj)

@@ -4,7 +4,8 @@ using System.Linq;
 namespace De.BradeFen.CommonLib.Objects.ERezept.DTOs
 {
     /// <summary>
-    /// Eine Prüfmeldung zu einem E-Rezept; gespeichert in EREZEPT&lt;jjjj&gt;..PerseusMeldungen.
+    /// Eine Prüfmeldung zu einem E-Rezept (laufende Nummer, Art wie "Hinweis" oder "Fehler",
+    /// Fehlercode und Text); gespeichert in EREZEPT&lt;jjjj&gt;..PerseusMeldungen.
     /// </summary>
     public class Meldung
     {
@@ -13,6 +14,9 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.DTOs
         public string eRezeptId;
         public int apoIK;
         public int jjmm;
+        public int nr;
+        public string art;
+        public string fehlercode;
         public string meldungsText;
 
         public static void CreateTablePerseusMeldungenFor(int jjjj)
@@ -35,6 +39,9 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.DTOs
                 eRezeptId = e.Key,
                 apoIK = apoIK,
                 jjmm = jjmm,
+                nr = m.nr,
+                art = m.art,
+                fehlercode = m.fehlercode,
                 meldungsText = m.meldungsText
             })).ToList();
             ERezeptTabellen.Einfuegen(TABELLE, Tools.getJJJJFromJJMM(jjmm), meldungen);

@@ -15,9 +15,9 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
         private const string TABELLE = "EManagerHistorie";
 
         /// <summary>
-        /// Hält eine Änderung fest.
+        /// Hält eine Änderung des Benutzers fest.
         /// </summary>
-        public static void Protokollieren(string eRezeptId, Aktion aktion, string wert)
+        public static void Protokollieren(string eRezeptId, Aktion aktion, string wert, string benutzer)
         {
             using (SqlConnection conn = Verbindung())
             using (SqlCommand cmd = new SqlCommand("INSERT INTO " + TABELLE + " (ERezeptId, Aktion, Wert, Benutzer, Zeitpunkt) VALUES (@id, @aktion, @wert, @benutzer, @zeitpunkt)", conn))
@@ -25,7 +25,7 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
                 cmd.Parameters.AddWithValue("@id", eRezeptId ?? "");
                 cmd.Parameters.AddWithValue("@aktion", (int)aktion);
                 cmd.Parameters.AddWithValue("@wert", wert ?? "");
-                cmd.Parameters.AddWithValue("@benutzer", Benutzername());
+                cmd.Parameters.AddWithValue("@benutzer", benutzer ?? "");
                 cmd.Parameters.AddWithValue("@zeitpunkt", DateTime.Now);
                 cmd.ExecuteNonQuery();
             }
@@ -49,18 +49,6 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
                 }
             }
             return tabelle;
-        }
-
-        private static string Benutzername()
-        {
-            try
-            {
-                return Konfiguration.getBenutzer().BenutzerName;
-            }
-            catch (Exception)
-            {
-                return Environment.UserName;
-            }
         }
 
         private static SqlConnection Verbindung()

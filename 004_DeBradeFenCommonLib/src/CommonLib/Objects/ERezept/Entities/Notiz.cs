@@ -8,8 +8,8 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
 {
     /// <summary>
     /// Notiz und eigener Zustand des Anwenders zu einer Position eines E-Rezepts
-    /// (EREZEPT..Notizen, je E-Rezept-Id und Position eine Zeile); Änderungen des Zustands stehen
-    /// im Verlauf (<see cref="EManagerHistorie"/>).
+    /// (EREZEPT..Notizen, je E-Rezept-Id und Position eine Zeile); Änderungen des Zustands hält der
+    /// Aufrufer im Verlauf fest (<see cref="EigeneZustandsHistorie"/>).
     /// </summary>
     public class Notiz
     {
@@ -72,7 +72,6 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
                 }
                 transaction.Commit();
             }
-            EManagerHistorie.Protokollieren(eRezeptId, Aktion.CustomZustand, "Position " + position + ": " + (zustandText ?? ""));
         }
 
         public static void Delete(string eRezeptId, int position)
@@ -84,7 +83,6 @@ namespace De.BradeFen.CommonLib.Objects.ERezept.Entities
                 cmd.Parameters.AddWithValue("@pos", position);
                 cmd.ExecuteNonQuery();
             }
-            EManagerHistorie.Protokollieren(eRezeptId, Aktion.CustomZustand, "Position " + position + ": entfernt");
         }
 
         /// <summary>
