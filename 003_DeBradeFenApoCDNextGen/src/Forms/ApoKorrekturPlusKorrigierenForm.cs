@@ -1,8 +1,3 @@
-using De.BradeFen.ApoCDGUILib.Controls;
-using De.BradeFen.ApoCDNextGen.Controls;
-using De.BradeFen.ApoCDNextGen.DBClasses;
-using De.BradeFen.ApoCDNextGen.Interfaces;
-using De.BradeFen.ApoCDNextGen.Models;
 using De.BradeFen.CommonLib;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;

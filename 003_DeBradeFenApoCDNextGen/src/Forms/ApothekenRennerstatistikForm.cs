@@ -14,12 +14,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using De.BradeFen.ApoCDGUILib;
-using De.BradeFen.ApoCDNextGen.View_Dereferenzierung;
-using De.BradeFen.CommonLib.Database;
-using De.BradeFen.CommonLib.Enums;
-using De.BradeFen.CommonLib.Global;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Types;
 using De.BradeFen.CommonLib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
@@ -890,7 +885,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void tpApothekenGrp_DoubleClick(object sender, EventArgs e)
         {
             // Forwards to the group assignment handler.
-            btApothekengruppenzuordnung_Click(sender, e);
+            btApothekenGrpZuord_Click(sender, e);
         }
 
         /// <summary>

@@ -171,7 +171,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // editing restores it instead of enabling save.
             btSave.Enabled = (btSaveEnabled && !enableControls);
             btKundenGrpZuord.Enabled = !enableControls;
-            btReadChipCard.Enabled = (!enableControls && ApoCDRegistry.isChipCardReaderExist && ApoCDRegistry.chipCardReaderTyp == 0);
+            btReadChipCard.Enabled = (!enableControls && ApoCDRegistry.isChipCardReaderExist && ApoCDRegistry.chipCardReaderTyp == ChipCardReaderTypes.Terminal);
             edPflVersNr.Text = "";
             edPflKassenIK.Text = "";
             edPflDatum_Ab.Text = "";

@@ -253,14 +253,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             grAnsp.Location = new Point(520, 10);
             grAnsp.Name = "grAnsp";
             grAnsp.Size = new Size(455, 100);
-            grAnsp.Text = "&Ansprechpartner";
+            grAnsp.Text = "Ansprechpartner";
             place(grAnsp, labelControl13, "Nachname", edAnspNachname, 25);
             place(grAnsp, labelControl12, "Vorname", edAnspVorname, 50);
             place(grAnsp, labelControl14, "Telefon", edAnspTelefon, 75);
             grBemerkung.Location = new Point(520, 115);
             grBemerkung.Name = "grBemerkung";
             grBemerkung.Size = new Size(455, 120);
-            grBemerkung.Text = "&Bemerkung";
+            grBemerkung.Text = "Bemerkung";
             edBemerkung.Dock = DockStyle.Fill;
             edBemerkung.Name = "edBemerkung";
             edBemerkung.Leave += new System.EventHandler(edBemerkung_Leave);

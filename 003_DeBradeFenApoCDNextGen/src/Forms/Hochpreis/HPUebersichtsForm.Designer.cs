@@ -463,6 +463,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
             this.bandDetail.Columns.Add(this.colPackungenDetail);
             this.bandDetail.Columns.Add(this.colAusgewieseneTaxeDetail);
             this.bandDetail.Columns.Add(this.colRohgewinnDetail);
+            this.pageAll.Tag = "All";
+            this.pageToBeGone.Tag = "ToBeGone";
             this.barManager.Form = this;
             this.popupMenu.Manager = this.barManager;
             this.popupMenu.ItemLinks.Add(this.bbiDrucken);

@@ -16,7 +16,7 @@ namespace De.BradeFen.CommonLib.Objects
     {
         internal const string SPALTEN = "JJMM, PIC, Stelle, Jahr, MonatMM, TA1LfdNr, PZN, Kurzname, Form, Menge, Einheit, MengeEinheit, ATCCode, Rezeptpflicht, "
                                         + "UnGueltig, Packungen, TaxeAusgewiesen, Taxe, ZuzahlungBerechnet, Ausstellungsdatum, Abgabedatum, VersichertenNr, "
-                                        + "KassenNrVersAusweis, KostentraegerIK, ArztNr";
+                                        + "KassenNrVersAusweis, KostentraegerIK, ArztNr, Rohgewinn, Geburtsdatum";
 
         internal static void create(SqlConnection con)
         {
@@ -26,7 +26,7 @@ namespace De.BradeFen.CommonLib.Objects
                                        + "Menge nvarchar(20) NULL, Einheit nvarchar(10) NULL, MengeEinheit nvarchar(40) NULL, ATCCode varchar(10) NULL, "
                                        + "Rezeptpflicht tinyint NULL, UnGueltig int NULL, Packungen smallint NULL, TaxeAusgewiesen money NULL, Taxe money NULL, "
                                        + "ZuzahlungBerechnet money NULL, Ausstellungsdatum int NULL, Abgabedatum int NULL, VersichertenNr varchar(20) NULL, "
-                                       + "KassenNrVersAusweis int NULL, KostentraegerIK int NULL, ArztNr varchar(20) NULL)");
+                                       + "KassenNrVersAusweis int NULL, KostentraegerIK int NULL, ArztNr varchar(20) NULL, Rohgewinn money NULL, Geburtsdatum datetime NULL)");
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace De.BradeFen.CommonLib.Objects
                                               + "CASE WHEN POS.TaxeAusgewiesen <> 0 THEN CONVERT(money, POS.TaxeAusgewiesen) / 100 ELSE CONVERT(money, POS.TaxeBerechnet) / 100 END, "
                                               + "CASE WHEN POS.TaxeAusgewiesen <> 0 THEN CONVERT(money, POS.TaxeAusgewiesen) / 100 ELSE CONVERT(money, POS.TaxeBerechnet) / 100 END, "
                                               + "CONVERT(money, POS.ZuzahlungBerechnet) / 100, RZPT.Ausstellungsdatum, RZPT.Abgabedatum, RZPT.VersichertenNr, "
-                                              + "RZPT.KassenNrVersAusweis, RZPT.KostentraegerIK, RZPT.ArztNr "
+                                              + "RZPT.KassenNrVersAusweis, RZPT.KostentraegerIK, RZPT.ArztNr, CONVERT(money, POS.Rohgewinn) / 100, RZPT.Geburtsdatum "
                                               + "FROM " + rezepte + " RZPT "
                                               + "INNER JOIN " + positionen + " POS ON RZPT.JJMM = POS.JJMM AND RZPT.PIC = POS.PIC "
                                               + "LEFT OUTER JOIN " + arzneidaten + " ARZ ON POS.PZN = ARZ.PZN AND RZPT.Abgabedatum BETWEEN ARZ.Gueltig AND ARZ.UnGueltig "

@@ -8,8 +8,8 @@ namespace De.BradeFen.CommonLib.Objects
 {
     /// <summary>
     /// Die Medikamentenliste: die verordneten Positionen (Arbeitstabelle #MediList auf der
-    /// Verbindung, siehe MediListSql) und ihre Summen je PZN mit dem Anteil am Umsatz
-    /// (#MediListKumu).
+    /// Verbindung, siehe MediListSql) und ihre Summen je PZN (Umsatz, Rohgewinn) mit dem Anteil
+    /// am Umsatz (#MediListKumu).
     /// </summary>
     public static class MedikamentenlisteData
     {
@@ -49,7 +49,7 @@ namespace De.BradeFen.CommonLib.Objects
             KatalogSql.Ausfuehren(con, "CREATE TABLE #MediListKumu (PZN bigint NULL, Kurzname nvarchar(100) NULL, MengeEinheit nvarchar(40) NULL, "
                                        + "Form nvarchar(10) NULL, ATCCode varchar(10) NULL, BEZEICHNUNG nvarchar(200) NULL, BEZ1 nvarchar(200) NULL, "
                                        + "BEZ2 nvarchar(200) NULL, BEZ3 nvarchar(200) NULL, BEZ4 nvarchar(200) NULL, BEZ5 nvarchar(200) NULL, "
-                                       + "Packungen int NULL, Umsatz money NULL, Anteil float NULL)");
+                                       + "Packungen int NULL, Umsatz money NULL, Rohgewinn money NULL, Anteil float NULL)");
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace De.BradeFen.CommonLib.Objects
         /// </summary>
         public static void fillMediList_Kumu(SqlConnection con, bool isMitATCBezeichnungen)
         {
-            KatalogSql.Ausfuehren(con, "INSERT INTO #MediListKumu (PZN, Kurzname, MengeEinheit, Form, ATCCode, Packungen, Umsatz) "
-                                       + "SELECT PZN, MAX(Kurzname), MAX(MengeEinheit), MAX(Form), MAX(ATCCode), SUM(Packungen), SUM(Taxe) "
+            KatalogSql.Ausfuehren(con, "INSERT INTO #MediListKumu (PZN, Kurzname, MengeEinheit, Form, ATCCode, Packungen, Umsatz, Rohgewinn) "
+                                       + "SELECT PZN, MAX(Kurzname), MAX(MengeEinheit), MAX(Form), MAX(ATCCode), SUM(Packungen), SUM(Taxe), SUM(Rohgewinn) "
                                        + "FROM #MediList GROUP BY PZN");
             object gesamt = KatalogSql.Wert(con, "SELECT SUM(Umsatz) FROM #MediListKumu");
             if (gesamt != null && Convert.ToDecimal(gesamt) != 0)

@@ -86,6 +86,19 @@ namespace De.BradeFen.CommonLib.Objects.Faktura
             return lade(" WHERE VorgangsId = @id", "@id", vorgangsId).FirstOrDefault();
         }
 
+        /// <summary>
+        /// Speichert einen an das Rechenzentrum übertragenen Auftrag (abgeschlossen, heute gesendet).
+        /// </summary>
+        public static Auftrag AnlegenAlsGesendet(int vorgangsId, int apoIK, string bezeichnung, TYPE_OF_AUFTRAG typeOfAuftrag, TypeOfService service,
+                                                 int anzahlBelege, string aesKeyBase64)
+        {
+            DateTime jetzt = DateTime.Now;
+            FakturaSql.Ausfuehren("INSERT INTO Auftrag (" + SPALTEN + ") VALUES (@id, @ik, @bez, @status, @typ, @service, @jetzt, @jetzt, @anzahl, 0, @key)",
+                                  "@id", vorgangsId, "@ik", apoIK, "@bez", bezeichnung, "@status", (int)Status.abgeschlossen, "@typ", (int)typeOfAuftrag,
+                                  "@service", (int)service, "@jetzt", jetzt, "@anzahl", anzahlBelege, "@key", aesKeyBase64);
+            return FromVorgangsId(vorgangsId);
+        }
+
         public static List<Auftrag> GetAlleAuftraegeForApoIK(int apoIK)
         {
             return lade(" WHERE ApoIK = @ik ORDER BY CreateDate DESC", "@ik", apoIK);

@@ -24,17 +24,17 @@ namespace De.BradeFen.CommonLib.Objects.Faktura
         }
 
         /// <summary>
-        /// Die Aufträge der Apotheke im Monat der Periode, ohne Periode alle.
+        /// Die Aufträge der Apotheke im Monat der Periode, ohne Periode alle; typeOfService -1 heißt jede Abrechnungsart.
         /// </summary>
         public DataTable getDataTable(int apoIK, Periode periode, int typeOfService)
         {
-            return tabelle(auftraege.Where(a => a.ApoIK == apoIK && (int)a.Service == typeOfService
+            return tabelle(auftraege.Where(a => a.ApoIK == apoIK && (typeOfService < 0 || (int)a.Service == typeOfService)
                                                 && (periode == null || a.CreateDate.Year * 100 + a.CreateDate.Month == periode.JJJJMM)));
         }
 
         public DataTable getDataTable(int apoIK, int vonJJJJMMTT, int bisJJJJMMTT, int typeOfService)
         {
-            return tabelle(auftraege.Where(a => a.ApoIK == apoIK && (int)a.Service == typeOfService
+            return tabelle(auftraege.Where(a => a.ApoIK == apoIK && (typeOfService < 0 || (int)a.Service == typeOfService)
                                                 && jjjjmmtt(a) >= vonJJJJMMTT && jjjjmmtt(a) <= bisJJJJMMTT));
         }
 

@@ -38,6 +38,17 @@ namespace De.BradeFen.CommonLib.Objects.Faktura
             return images;
         }
 
+        /// <summary>
+        /// Speichert ein Image des Auftrags mit den schon verschlüsselten Seiten (Rückseite darf null sein).
+        /// </summary>
+        public static void Anlegen(long imageId, Auftrag auftrag, byte[] frontJpgVerschluesselt, byte[] backJpgVerschluesselt)
+        {
+            FakturaSql.Ausfuehren("INSERT INTO Images (ImageId, VorgangsId, ApoIK, FrontJpg, BackJpg, IsDeleted) VALUES (@id, @vorgang, @ik, @front, "
+                                  + (backJpgVerschluesselt == null ? "NULL" : "@back") + ", 0)",
+                                  "@id", imageId, "@vorgang", auftrag.VorgangsId, "@ik", auftrag.ApoIK, "@front", frontJpgVerschluesselt,
+                                  "@back", backJpgVerschluesselt);
+        }
+
         private static Image ausSatz(SqlDataReader r, byte[] aesKey)
         {
             return new Image
