@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Microsoft.Data.Sqlite;
 
 namespace SqlServerStandIn
@@ -14,6 +15,11 @@ namespace SqlServerStandIn
         static readonly object Gate = new object();
         static readonly Dictionary<string, int> Generations = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
         public static string DataDir;
+        static int viewsVersion;
+
+        /// <summary>Counts changes of views and catalogs, after which sessions make their TEMP views of cross-catalog views anew.</summary>
+        public static int ViewsVersion => Volatile.Read(ref viewsVersion);
+        public static void ViewsChanged() => Interlocked.Increment(ref viewsVersion);
 
         public static void Init(string dataDir)
         {
@@ -70,6 +76,7 @@ namespace SqlServerStandIn
                     throw new SqlServerError(102, $"Incorrect syntax near '{name}'.", 15);
                 CreateFile(name);
                 Generations[name] = Generation(name) + 1;
+                ViewsChanged();
             }
         }
 
@@ -94,6 +101,7 @@ namespace SqlServerStandIn
                 foreach (var suffix in new[] { "", "-wal", "-shm", "-journal" })
                     if (File.Exists(f + suffix)) File.Delete(f + suffix);
                 Generations[name] = Generation(name) + 1;
+                ViewsChanged();
             }
         }
 

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace SqlServerStandIn
 {
@@ -174,11 +175,26 @@ namespace SqlServerStandIn
                 RunSql($"INSERT INTO {Qualified(schema, "sqlite_sequence")} (name, seq) VALUES ('{name.obj.Replace("'", "''")}', {seed - 1})");
         }
 
+        /// <summary>The T-SQL type of an identity column as its CREATE TABLE keeps it ("Id" INTEGER /*tds:bigint*/ …), or null.</summary>
+        static string IdentityType(string tableSql, string column)
+        {
+            foreach (Match m in IdentityMark.Matches(tableSql ?? ""))
+                if (string.Equals(m.Groups[1].Value.Trim('"').Replace("\"\"", "\""), column, StringComparison.OrdinalIgnoreCase)) return m.Groups[2].Value;
+            return null;
+        }
+
+        static readonly Regex IdentityMark = new Regex(@"(""(?:[^""]|"""")*""|\w+)\s+INTEGER\s*/\*tds:([^*]+)\*/", RegexOptions.IgnoreCase);
+
         /// <summary>"(a ASC, b)" after PRIMARY KEY/UNIQUE/INDEX name, CLUSTERED and the like skipped.</summary>
         static string ColumnList(List<Tok> def, int k)
         {
             int open = def.FindIndex(k, x => x.Is("("));
-            if (open < 0) return "";
+            if (open < 0)
+            {
+                int at = k + 1;
+                while (at < def.Count && (def[at].Is("KEY") || def[at].Is("CLUSTERED") || def[at].Is("NONCLUSTERED"))) at++;
+                throw SqlServerError.Near(at < def.Count ? def[at] : def[def.Count - 1]);
+            }
             int close = Rewriter.Close(def, open);
             var cols = Split(def.GetRange(open + 1, close - open - 1))
                 .Select(c => Rewriter.Quote(c[0].Text) + (c.Count > 1 && (c[1].Is("ASC") || c[1].Is("DESC")) ? " " + c[1].Upper : ""));
@@ -254,7 +270,7 @@ namespace SqlServerStandIn
                 else if (x.Is("WITH") && i + 1 < def.Count && def[i + 1].Is("(")) i = Rewriter.Close(def, i + 1) + 1;
                 else i++;
             }
-            if (identity) return $"{colName} INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL";
+            if (identity) return $"{colName} INTEGER /*tds:{type}*/ PRIMARY KEY AUTOINCREMENT NOT NULL";
             var sb = colName + " " + type;
             if (notNull) sb += " NOT NULL";
             if (primary) sb += " PRIMARY KEY";
@@ -285,22 +301,36 @@ namespace SqlServerStandIn
         {
             var name = NameParts(t, ref i);
             string schema = SchemaOf(name);
-            string columns = "";
-            if (i < t.Count && t[i].Is("("))
-            {
-                int close = Rewriter.Close(t, i);
-                columns = " (" + string.Join(", ", Split(t.GetRange(i + 1, close - i - 1)).Select(c => Rewriter.Quote(c[0].Text))) + ")";
-                i = close + 1;
-            }
+            var definition = t.Skip(i).ToList();
+            string columns = ViewColumns(t, ref i);
             while (i < t.Count && !t[i].Is("AS")) i++;
             var body = t.Skip(i + 1).ToList();
             string own = schema == "main" ? catalog : schema;
             viewCatalog = own;
+            var saved = namedCatalogs;
+            namedCatalogs = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             string sql;
-            try { sql = RewriteExpr(body); }
-            finally { viewCatalog = null; }
+            bool cross;
+            try
+            {
+                sql = RewriteExpr(body);
+                cross = namedCatalogs.Any(c => !c.Equals(own, StringComparison.OrdinalIgnoreCase));
+            }
+            finally { viewCatalog = null; namedCatalogs = saved; }
             if (replace) RunSql($"DROP VIEW IF EXISTS {Qualified(schema, name.obj)}");
-            RunSql($"CREATE VIEW {Qualified(schema, name.obj)}{columns} AS {sql}");
+            if (cross) CreateCrossView(schema, name.obj, definition);
+            else RunSql($"CREATE VIEW {Qualified(schema, name.obj)}{columns} AS {sql}");
+            Catalogs.ViewsChanged();
+        }
+
+        /// <summary>The quoted column list "(a, b)" of a view at i, if any.</summary>
+        static string ViewColumns(List<Tok> t, ref int i)
+        {
+            if (i >= t.Count || !t[i].Is("(")) return "";
+            int close = Rewriter.Close(t, i);
+            string columns = " (" + string.Join(", ", Split(t.GetRange(i + 1, close - i - 1)).Select(c => Rewriter.Quote(c[0].Text))) + ")";
+            i = close + 1;
+            return columns;
         }
 
         void Drop(List<Tok> t)
@@ -334,6 +364,7 @@ namespace SqlServerStandIn
                             throw new SqlServerError(3701, $"Cannot drop the {what.ToLowerInvariant()} '{name.obj}', because it does not exist or you do not have permission.", 11);
                         }
                         RunSql($"DROP {what} {Qualified(schema, name.obj)}");
+                        if (what == "VIEW") Catalogs.ViewsChanged();
                     }
                     return;
                 case "INDEX":

@@ -23,6 +23,9 @@ namespace SqlServerStandIn
     sealed partial class Session : IRewriteContext
     {
         SqliteConnection conn;
+        /// <summary>Guards conn against an interrupt from the thread that reads ahead; attention: the client has cancelled.</summary>
+        readonly object connGate = new object();
+        volatile bool attention;
         string catalog;
         int mainGeneration;
         readonly Dictionary<string, int> attached = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
@@ -40,10 +43,18 @@ namespace SqlServerStandIn
 
         void Open(string cat)
         {
+            lock (connGate) OpenConnection(cat);
+        }
+
+        void OpenConnection(string cat)
+        {
             conn?.Dispose();
             attached.Clear();
             attachOrder.Clear();
             filledViews.Clear();
+            crossViews.Clear();
+            crossDefinitions.Clear();
+            crossVersion = -1;
             conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = Catalogs.Find(cat), Pooling = false }.ToString());
             conn.Open();
             Functions.Register(conn, this);
@@ -57,8 +68,11 @@ namespace SqlServerStandIn
         void Close()
         {
             try { if (inTransaction) Exec("ROLLBACK"); } catch { }
-            conn?.Dispose();
-            conn = null;
+            lock (connGate)
+            {
+                conn?.Dispose();
+                conn = null;
+            }
         }
 
         void ResetConnection(bool rollback)
@@ -87,6 +101,7 @@ namespace SqlServerStandIn
 
         void Detach(string name)
         {
+            ForgetCrossViews(name);
             Exec($"DETACH DATABASE {Rewriter.Quote(name)}");
             attached.Remove(name);
             attachOrder.Remove(name);
@@ -95,6 +110,7 @@ namespace SqlServerStandIn
 
         public string Schema(string cat)
         {
+            namedCatalogs?.Add(Catalogs.Name(cat) ?? cat);
             if (string.Equals(cat, viewCatalog, StringComparison.OrdinalIgnoreCase)) return null;
             if (string.Equals(cat, catalog, StringComparison.OrdinalIgnoreCase)) return "main";
             string name = Catalogs.Name(cat) ?? throw new SqlServerError(911, $"Database '{cat}' does not exist. Make sure that the name is entered correctly.");
@@ -109,7 +125,7 @@ namespace SqlServerStandIn
                 throw new SqlServerError(50000, $"Catalog '{name}' was first named inside a transaction; the stand-in can reach another catalog only when it was named before BEGIN TRANSACTION.");
             while (attached.Count >= maxAttached)
             {
-                var victim = attachOrder.FirstOrDefault(n => !usedInStatement.Contains(n));
+                var victim = attachOrder.FirstOrDefault(n => !usedInStatement.Contains(n) && !ReadByOwnCrossView(n));
                 if (victim == null) throw new SqlServerError(50000, "Too many catalogs in one statement for the stand-in.");
                 Detach(victim);
             }
@@ -161,16 +177,22 @@ namespace SqlServerStandIn
                 case IfStmt i:
                 {
                     bool cond;
-                    try { cond = Truth(Scalar(i.Condition)); }
+                    try
+                    {
+                        RefreshCrossViews();
+                        cond = Truth(Scalar(i.Condition));
+                    }
                     catch (Exception e) { Fail(w, rpc, e); return false; }
                     if (cond) return Run(i.Then, w, rpc);
                     return i.Else == null || Run(i.Else, w, rpc);
                 }
                 default:
+                    if (attention) throw new ReturnSignal();
                     try
                     {
                         usedInStatement.Clear();
                         filledViews.Clear();
+                        RefreshCrossViews();
                         RunSimple((SimpleStmt)stmt, w, rpc);
                         return true;
                     }
@@ -182,6 +204,7 @@ namespace SqlServerStandIn
         void Fail(TdsWriter w, bool rpc, Exception e)
         {
             WriteError(w, SqlServerError.From(e, catalog));
+            TransactionLost(w);
             w.Done(rpc ? Token.DoneInProc : Token.Done, DoneStatus.Error | DoneStatus.More, 0, 0);
         }
 
@@ -367,7 +390,7 @@ namespace SqlServerStandIn
                 for (int i = 0; i < cc; i++)
                 {
                     res.Names.Add(raw.sqlite3_column_name(stmt, i).utf8_to_string() ?? "");
-                    res.DeclTypes.Add(raw.sqlite3_column_decltype(stmt, i).utf8_to_string());
+                    res.DeclTypes.Add(DeclType(stmt, i));
                 }
                 res.ReadOnly = raw.sqlite3_stmt_readonly(stmt) != 0;
                 while ((rc = raw.sqlite3_step(stmt)) == raw.SQLITE_ROW)
@@ -397,7 +420,25 @@ namespace SqlServerStandIn
             if (from == null) return null;
             int rc = raw.sqlite3_prepare_v2(conn.Handle, "SELECT " + column + " " + from, out sqlite3_stmt stmt, out string _);
             using (stmt)
-                return rc == raw.SQLITE_OK && stmt != null && !stmt.IsInvalid ? raw.sqlite3_column_decltype(stmt, 0).utf8_to_string() : null;
+                return rc == raw.SQLITE_OK && stmt != null && !stmt.IsInvalid ? DeclType(stmt, 0) : null;
+        }
+
+        /// <summary>A result column's declared type; for an identity column (INTEGER in SQLite) the T-SQL type
+        /// its table was created with.</summary>
+        string DeclType(sqlite3_stmt stmt, int i)
+        {
+            string decl = raw.sqlite3_column_decltype(stmt, i).utf8_to_string();
+            if (!"INTEGER".Equals(decl, StringComparison.OrdinalIgnoreCase)) return decl;
+            string db = raw.sqlite3_column_database_name(stmt, i).utf8_to_string(), table = raw.sqlite3_column_table_name(stmt, i).utf8_to_string();
+            string column = raw.sqlite3_column_origin_name(stmt, i).utf8_to_string();
+            if (db == null || table == null || column == null) return decl;
+            int rc = raw.sqlite3_prepare_v2(conn.Handle, $"SELECT sql FROM {Rewriter.Quote(db)}.sqlite_master WHERE type = 'table' AND name = ?1", out sqlite3_stmt q, out string _);
+            using (q)
+            {
+                if (rc != raw.SQLITE_OK || q == null || q.IsInvalid) return decl;
+                raw.sqlite3_bind_text(q, 1, table);
+                return raw.sqlite3_step(q) == raw.SQLITE_ROW ? IdentityType(raw.sqlite3_column_text(q, 0).utf8_to_string(), column) ?? decl : decl;
+            }
         }
 
         /// <summary>Writes COLMETADATA and ROW tokens, giving each column the SQL Server type its data has.</summary>
@@ -439,6 +480,8 @@ namespace SqlServerStandIn
                 if (type.Kind == Kind.VarBinary) type.Max = values.Any(v => v[c] is byte[] b && b.Length > 8000);
                 types[c] = type;
             }
+            var all = w;
+            w = new TdsWriter();
             w.Byte(Token.ColMetadata);
             w.UShort(cc);
             for (int c = 0; c < cc; c++)
@@ -448,12 +491,13 @@ namespace SqlServerStandIn
                 types[c].WriteTypeInfo(w);
                 w.BVarChar(useHints && r.Hints[c].Unnamed ? "" : res.Names[c]);
             }
-            if (fmtOnly) return;
-            foreach (var row in values)
-            {
-                w.Byte(Token.Row);
-                for (int c = 0; c < cc; c++) types[c].WriteValue(w, row[c]);
-            }
+            if (!fmtOnly)
+                foreach (var row in values)
+                {
+                    w.Byte(Token.Row);
+                    for (int c = 0; c < cc; c++) types[c].WriteValue(w, row[c]);
+                }
+            all.Raw(w.ToArray());
         }
 
         static bool TryConvert(SqlType type, RawResult res, int c, object[][] values)
@@ -546,6 +590,7 @@ namespace SqlServerStandIn
         void BeginTransaction(TdsWriter w, string name)
         {
             if (inTransaction) return;
+            RefreshCrossViews();
             Exec("BEGIN IMMEDIATE");
             inTransaction = true;
             transactionId = System.Threading.Interlocked.Increment(ref lastTransactionId);
@@ -575,6 +620,15 @@ namespace SqlServerStandIn
         }
 
         readonly HashSet<string> savepoints = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>After an error: when SQLite has rolled the transaction back by itself, tells the client so.</summary>
+        void TransactionLost(TdsWriter w)
+        {
+            if (!inTransaction || conn == null || raw.sqlite3_get_autocommit(conn.Handle) == 0) return;
+            inTransaction = false;
+            savepoints.Clear();
+            w.EnvChangeBytes(10, new byte[0], TransactionDescriptor());
+        }
 
         void SaveTransaction(string name)
         {

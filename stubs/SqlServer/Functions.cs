@@ -45,6 +45,7 @@ namespace SqlServerStandIn
             c.CreateFunction<string, object, object>("datepart", (p, d) => Null(d) ? null : (object)DatePart(p, Date(d)), true);
             c.CreateFunction<object, object, object>("like", (p, v) => Like(p, v, null), true);
             c.CreateFunction<object, object, object, object>("like", Like, true);
+            c.CreateFunction<long, string, object>("tds_raise", (n, m) => throw Error((int)n, m), false);
             c.CreateFunction<object, object, object>("fileproperty", (name, prop) => FileProperty(session, name, prop), false);
         }
 

@@ -18,6 +18,8 @@ namespace SqlServerStandIn
         object DbId(string name);
         object ColLength(string table, string column);
         bool IsStringParam(string name);
+        /// <summary>The TEMP view that stands for a catalog's view over other catalogs, or null.</summary>
+        string CrossView(string catalog, string schema, string view);
     }
 
     /// <summary>The type a result column gets when SQLite cannot tell it: a fixed type, or the column to ask.</summary>
@@ -150,7 +152,8 @@ namespace SqlServerStandIn
                 else
                 {
                     string schema = ctx.Schema(cat);
-                    repl = new Tok(T.Raw, schema == null ? Quote(obj) : Quote(schema) + "." + Quote(obj), t[i].Pre);
+                    string view = schema == null ? null : ctx.CrossView(cat, schema, obj);
+                    repl = new Tok(T.Raw, view != null ? "temp." + Quote(view) : schema == null ? Quote(obj) : Quote(schema) + "." + Quote(obj), t[i].Pre);
                 }
                 Replace(t, i, j, repl);
             }

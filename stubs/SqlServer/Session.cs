@@ -1,11 +1,13 @@
 // Stands in for SQL Server: one client connection (pre-login, login, SQL batches, RPC calls,
 // transaction manager requests, attention), answered in TDS 7.4.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using SQLitePCL;
 
 namespace SqlServerStandIn
 {
@@ -33,26 +35,24 @@ namespace SqlServerStandIn
         {
             try
             {
-                bool loggedIn = false;
-                while (true)
+                TdsMessage msg;
+                while ((msg = io.Read()) != null && msg.Type == PacketType.PreLogin) PreLogin(msg);
+                if (msg == null || msg.Type != PacketType.Login7 || !Login(msg)) return;
+                var queue = new BlockingCollection<TdsMessage>();
+                new Thread(() => ReadAhead(queue)) { IsBackground = true }.Start();
+                foreach (var m in queue.GetConsumingEnumerable())
                 {
-                    var msg = io.Read();
-                    if (msg == null) break;
-                    if (!loggedIn)
-                    {
-                        if (msg.Type == PacketType.PreLogin) { PreLogin(msg); continue; }
-                        if (msg.Type != PacketType.Login7 || !Login(msg)) break;
-                        loggedIn = true;
-                        continue;
-                    }
-                    if ((msg.Status & 0x18) != 0) ResetConnection((msg.Status & 0x08) != 0);
+                    if ((m.Status & 0x18) != 0) ResetConnection((m.Status & 0x08) != 0);
                     var w = new TdsWriter();
-                    switch (msg.Type)
+                    switch (m.Type)
                     {
-                        case PacketType.SqlBatch: SqlBatch(msg, w); break;
-                        case PacketType.Rpc: Rpc(msg, w); break;
-                        case PacketType.TransactionManager: TransactionRequest(msg, w); break;
-                        case PacketType.Attention: w.Done(Token.Done, DoneStatus.Attention, 0, 0); break;
+                        case PacketType.SqlBatch: SqlBatch(m, w); break;
+                        case PacketType.Rpc: Rpc(m, w); break;
+                        case PacketType.TransactionManager: TransactionRequest(m, w); break;
+                        case PacketType.Attention:
+                            attention = false;
+                            w.Done(Token.Done, DoneStatus.Attention, 0, 0);
+                            break;
                         default: continue;
                     }
                     io.Write(PacketType.Reply, w.ToArray());
@@ -65,6 +65,33 @@ namespace SqlServerStandIn
             {
                 Close();
                 client.Close();
+            }
+        }
+
+        /// <summary>Reads the client's messages while the session works, so that an attention (the client cancels)
+        /// or the end of the connection (the client gave up) interrupts the running statement.</summary>
+        void ReadAhead(BlockingCollection<TdsMessage> queue)
+        {
+            try
+            {
+                TdsMessage msg;
+                while ((msg = io.Read()) != null)
+                {
+                    if (msg.Type == PacketType.Attention) Interrupt();
+                    queue.Add(msg);
+                }
+            }
+            catch (Exception) { }
+            Interrupt();
+            queue.CompleteAdding();
+        }
+
+        void Interrupt()
+        {
+            lock (connGate)
+            {
+                attention = true;
+                if (conn != null) raw.sqlite3_interrupt(conn.Handle);
             }
         }
 
@@ -283,6 +310,7 @@ namespace SqlServerStandIn
             {
                 var err = SqlServerError.From(e, catalog);
                 WriteError(w, err);
+                TransactionLost(w);
                 error = true;
             }
             foreach (var rv in returns)
@@ -330,6 +358,7 @@ namespace SqlServerStandIn
             catch (Exception e)
             {
                 WriteError(w, SqlServerError.From(e, catalog));
+                TransactionLost(w);
                 w.Done(Token.Done, DoneStatus.Error, 0, 0);
             }
         }

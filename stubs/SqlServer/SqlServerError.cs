@@ -1,6 +1,7 @@
 // Stands in for SQL Server: its error numbers and messages, including those it gives for the
 // SQLite errors the stand-in meets.
 using System;
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
@@ -42,7 +43,7 @@ namespace SqlServerStandIn
             if ((m = Regex.Match(message, @"(?:table|view|index) (?:\w+\.)?""?([^ ""]+)""? already exists")).Success)
                 return new SqlServerError(2714, $"There is already an object named '{m.Groups[1].Value}' in the database.");
             if ((m = Regex.Match(message, @"near ""([^""]*)"": syntax error")).Success)
-                return new SqlServerError(102, $"Incorrect syntax near '{m.Groups[1].Value}'.", 15);
+                return Near(m.Groups[1].Value);
             if (message.Contains("incomplete input"))
                 return new SqlServerError(102, "Incorrect syntax near the end of the statement.", 15);
             if ((m = Regex.Match(message, @"no such function: (\S+)")).Success)
@@ -53,6 +54,20 @@ namespace SqlServerStandIn
                 return new SqlServerError(1222, "Lock request time out period exceeded.");
             return new SqlServerError(50000, message);
         }
+
+        static readonly HashSet<string> Keywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "ADD", "ALTER", "AND", "AS", "BY", "CHECK", "CLUSTERED", "CONSTRAINT", "CREATE", "DEFAULT", "DELETE", "DROP", "ELSE", "END", "EXISTS",
+            "FOREIGN", "FROM", "GROUP", "IN", "INDEX", "INSERT", "INTO", "IS", "JOIN", "KEY", "NONCLUSTERED", "NOT", "NULL", "ON", "OR", "ORDER",
+            "PRIMARY", "REFERENCES", "SELECT", "SET", "TABLE", "THEN", "UNION", "UNIQUE", "UPDATE", "VALUES", "VIEW", "WHERE", "WITH",
+        };
+
+        /// <summary>SQL Server's syntax error at a token: 156 for a keyword, 102 otherwise.</summary>
+        public static SqlServerError Near(string text) => Keywords.Contains(text)
+            ? new SqlServerError(156, $"Incorrect syntax near the keyword '{text}'.", 15)
+            : new SqlServerError(102, $"Incorrect syntax near '{text}'.", 15);
+
+        public static SqlServerError Near(Tok t) => t.Type == T.Word ? Near(t.Text) : new SqlServerError(102, $"Incorrect syntax near '{t.Text}'.", 15);
 
         public static SqlServerError From(Exception e, string catalog) =>
             e as SqlServerError ?? (e is SqliteException se ? FromSqlite(se.Message.Replace("SQLite Error " + se.SqliteErrorCode + ": ", "").Trim('\'', ' ', '.'), catalog)

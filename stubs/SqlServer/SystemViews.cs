@@ -49,8 +49,13 @@ namespace SqlServerStandIn
                         cmd.Parameters.AddWithValue("@s", schema);
                         using var r = cmd.ExecuteReader();
                         while (r.Read())
-                            t.Columns.Add((r.GetString(0), r.IsDBNull(1) ? "" : r.GetString(1), r.GetInt64(2) != 0, r.IsDBNull(3) ? null : r.GetString(3), r.GetInt64(4) != 0));
+                            t.Columns.Add((r.GetString(0), IdentityType(t.Sql, r.GetString(0)) ?? (r.IsDBNull(1) ? "" : r.GetString(1)), r.GetInt64(2) != 0, r.IsDBNull(3) ? null : r.GetString(3), r.GetInt64(4) != 0));
                     }
+                foreach (var t in list.Where(x => x.Type == "view"))
+                {
+                    var m = ViewDefinition.Match(t.Sql);
+                    if (m.Success) t.Sql = $"CREATE VIEW {t.Name} {Unescape(m.Groups[1].Value)}";
+                }
                 return list;
             }
             finally { if (!own) c.Dispose(); }
@@ -149,7 +154,7 @@ namespace SqlServerStandIn
                         foreach (var c in o.Columns)
                         {
                             var f = TypeFacts(c.type);
-                            bool identity = c.pk && c.type.Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && o.Sql.Contains("AUTOINCREMENT");
+                            bool identity = c.pk && o.Sql.Contains("AUTOINCREMENT") && (c.type.Equals("INTEGER", StringComparison.OrdinalIgnoreCase) || IdentityType(o.Sql, c.name) != null);
                             n++;
                             rows.Add(new object[] { id, id, c.name, n, n, f.typeId, f.typeId, f.typeId, f.maxLength, f.maxLength, f.precision, f.scale,
                                 c.notNull ? 0 : 1, c.notNull ? 0 : 1, identity ? 1 : 0, f.typeId == 231 || f.typeId == 167 ? "SQL_Latin1_General_CP1_CI_AS" : null });

@@ -35,6 +35,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             panelUnten.Dock = DockStyle.Bottom;
             panelUnten.Height = 48;
             ClientSize = new System.Drawing.Size(900, 600);
+            panelUnten.Width = ClientSize.Width;
             rechterRand = ClientSize.Width - 12;
             Controls.Add(grid);
             Controls.Add(panelOben);

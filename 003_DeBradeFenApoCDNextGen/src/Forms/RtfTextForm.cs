@@ -27,6 +27,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             panelUnten.Dock = DockStyle.Bottom;
             panelUnten.Height = 48;
             ClientSize = new System.Drawing.Size(800, 560);
+            panelUnten.Width = ClientSize.Width;
             rechterRand = ClientSize.Width - 12;
             Controls.Add(reText);
             Controls.Add(panelUnten);

@@ -17,6 +17,19 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BaseFormIconOptions IconOptions { get; }
 
+        private bool isShownRaised;
+
+        // Shown comes once, when the form is first displayed; Mono raises it again after each Hide/Show.
+        protected override void OnShown(System.EventArgs e)
+        {
+            if (isShownRaised)
+            {
+                return;
+            }
+            isShownRaised = true;
+            base.OnShown(e);
+        }
+
         public System.Drawing.Image BackgroundImageStore { get => BackgroundImage; set => BackgroundImage = value; }
         public ImageLayout BackgroundImageLayoutStore { get => BackgroundImageLayout; set => BackgroundImageLayout = value; }
     }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Forms.Auftragsbearbeitung;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;

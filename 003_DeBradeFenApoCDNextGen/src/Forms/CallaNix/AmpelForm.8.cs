@@ -409,7 +409,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				try
 				{
 					AkteAdresse akteAdresse = ArchivTool.GetAkteAdresse(versNr);
-					ArchivTool.ShowKundenbezogeneAkte(versNr, akteAdresse, this, showVekReiter: true, flatRezept.imageId);
+					ArchivTool.ShowKundenbezogeneAkte(versNr, akteAdresse, this, true, flatRezept.imageId);
 				}
 				catch (Exception ex)
 				{

@@ -1,5 +1,4 @@
 using De.BradeFen.CommonLib;
-using De.BradeFen.ApoCDNextGen.Dialogs;
 using Apotheken_CD_Next_Generation.Properties;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;

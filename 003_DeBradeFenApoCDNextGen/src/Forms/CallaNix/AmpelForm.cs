@@ -14,7 +14,6 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraTab;
 using De.BradeFen.CommonLib.Objects.CallaNix;
-using De.BradeFen.CommonLib.Reports;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms.apoarchiv;
-using De.BradeFen.ApoCDNextGen.Forms.ApoClip;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;

@@ -16,7 +16,6 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 
 using De.BradeFen.ApoCDNextGen.Forms;
-using De.BradeFen.ApoCDNextGen.Controls;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

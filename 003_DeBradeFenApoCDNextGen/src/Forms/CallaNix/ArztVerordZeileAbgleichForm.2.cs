@@ -8,10 +8,8 @@ using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.WebServiceLib.Objects.CallaNix;
 using De.BradeFen.ApoCDNextGen.Forms.apoarchiv;
 using De.BradeFen.CommonLib.Objects.apoarchiv;
-using De.BradeFen.WebServiceLib.Imports;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
@@ -19,11 +17,9 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using De.BradeFen.CommonLib.Interfaces;
 using DevExpress.XtraGrid.Views;
-using De.BradeFen.CommonLib.Objects.ApoAblage;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using De.BradeFen.ApoCDNextGen.Forms.apoarchiv.CaseOne;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using De.BradeFen.ApoCDNextGen.Forms.CallaNix.Dialoge;
 using De.BradeFen.ApoCDNextGen.WebServices;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;

@@ -8,13 +8,10 @@ using DevExpress.XtraTab;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using De.BradeFen.ApoCDNextGen.Forms.AbrechnungUndKunden;
 using De.BradeFen.CommonLib;
-using De.BradeFen.CommonLib.Methods;
 using De.BradeFen.CommonLib.Objects;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
-using De.BradeFen.CommonLib.Objects.Comparers;
 using De.BradeFen.ApoCDNextGen.WebServices;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix

@@ -1,9 +1,4 @@
 using De.BradeFen.ApoCDNextGen;
-using De.BradeFen.ApoCDNextGen.Commons;
-using De.BradeFen.ApoCDNextGen.Constants;
-using De.BradeFen.ApoCDGUILib.Utils;
-using De.BradeFen.CommonLib.ExceptionHandling;
-using De.BradeFen.CommonLib.Objects.Apocdn;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -11,13 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using De.BradeFen.DBCoreLib.Controller.List;
-using De.BradeFen.DBCoreLib.DBUtils;
 using static De.BradeFen.CommonLib.Constants;
 using De.BradeFen.CommonLib.Objects;
-using De.BradeFen.CommonLib.Config;
 using System.Runtime.CompilerServices;
-using De.BradeFen.CommonLib.Constants.Apocdn;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 
 

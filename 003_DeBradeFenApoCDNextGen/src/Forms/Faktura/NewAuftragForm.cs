@@ -9,7 +9,6 @@ using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.CommonLib.Objects.Faktura;
 using De.BradeFen.CommonLib.Objects.Faktura.DTO;
-using De.BradeFen.CryptoLib;
 using DevExpress.XtraEditors;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
@@ -144,7 +143,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
             try
             {
                 byte[] aesKey = Convert.FromBase64String(aesKeyBase64);
-                Cipher cipher = new Cipher();
+                CryptoLib.Cipher cipher = new CryptoLib.Cipher();
                 List<ImageDTO> imageDTOs = new List<ImageDTO>();
                 for (int i = 0; i < belege.Count; i++)
                 {

@@ -1,12 +1,12 @@
 namespace De.BradeFen.CommonLib.Objects.CallaNix
 {
     /// <summary>
-    /// Prüfzustand eines gescannten Rezeptes in der Abgleichsliste.
+    /// Prüfzustand eines gescannten Rezeptes in der Abgleichsliste (Werte von ImageCallaNix.CheckState).
     /// </summary>
-    public enum CheckedState
+    public static class CheckedState
     {
-        UNGEPRUEFT = 0,
-        UNGEPRUEFT_MIT_HINWEIS = 1,
-        ERKENNUNG_NICHT_MOEGLICH = 2
+        public const short UNGEPRUEFT = 0;
+        public const short UNGEPRUEFT_MIT_HINWEIS = 1;
+        public const short ERKENNUNG_NICHT_MOEGLICH = 2;
     }
 }

@@ -52,5 +52,46 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
             quelle.UnlockBits(daten);
             return quelle;
         }
+
+        /// <summary>
+        /// Rückseite: der Bereich der Unterschrift, die rechte Hälfte des unteren Viertels.
+        /// </summary>
+        public static Bitmap getBacksidePartForSignatur(Bitmap rueckseite)
+        {
+            return getTeil(rueckseite, rueckseite.Width / 2, rueckseite.Height * 3 / 4, rueckseite.Width - rueckseite.Width / 2, rueckseite.Height - rueckseite.Height * 3 / 4);
+        }
+
+        /// <summary>
+        /// Rückseite: der Bereich des Datums, die linke Hälfte des unteren Viertels.
+        /// </summary>
+        public static Bitmap getBacksidePartForDatum(Bitmap rueckseite)
+        {
+            return getTeil(rueckseite, 0, rueckseite.Height * 3 / 4, rueckseite.Width / 2, rueckseite.Height - rueckseite.Height * 3 / 4);
+        }
+
+        private static Bitmap getTeil(Bitmap bild, int x, int y, int breite, int hoehe)
+        {
+            return bild.Clone(new Rectangle(x, y, Math.Max(1, breite), Math.Max(1, hoehe)), PixelFormat.Format32bppArgb);
+        }
+
+        /// <summary>
+        /// Zahl der schwarzen Bildpunkte eines mit ColorSubstitutionM16Rezept gefilterten Bilds.
+        /// </summary>
+        public static long getAnzahlBlackPixel(Bitmap bild)
+        {
+            Rectangle flaeche = new Rectangle(0, 0, bild.Width, bild.Height);
+            Bitmap quelle = bild.Clone(flaeche, PixelFormat.Format32bppArgb);
+            BitmapData daten = quelle.LockBits(flaeche, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            byte[] punkte = new byte[daten.Stride * daten.Height];
+            Marshal.Copy(daten.Scan0, punkte, 0, punkte.Length);
+            quelle.UnlockBits(daten);
+            quelle.Dispose();
+            long anzahl = 0;
+            for (int i = 0; i + 3 < punkte.Length; i += 4)
+            {
+                if (punkte[i] == 0 && punkte[i + 1] == 0 && punkte[i + 2] == 0) anzahl++;
+            }
+            return anzahl;
+        }
     }
 }

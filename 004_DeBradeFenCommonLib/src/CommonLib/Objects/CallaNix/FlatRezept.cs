@@ -11,7 +11,7 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
     /// mit Fehlertext und die Schalter der Prüfkonfiguration. Die Ampel des Rezeptes ergibt sich aus
     /// den Feldzuständen: rot bei einem Fehler, gelb bei einem Hinweis, sonst grün.
     /// </summary>
-    public class FlatRezept
+    public class FlatRezept : IComparable<FlatRezept>
     {
         /// <summary>
         /// Kennzeichen der Felder, die nach einer Ad-hoc-Prüfung als geändert markiert werden.
@@ -43,7 +43,7 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
         public int muster16Id;
         public int gesamtBrutto;
         public int gesamtZuzahlung;
-        public int plausiKategorieId;
+        public byte plausiKategorieId;
         public int plausiAufrufCounter;
         public int indexOfDosierungsCheckBtmFertigArznei;
         public int taxe1;
@@ -288,6 +288,35 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
         public bool hasVermerk()
         {
             return imageCallaNix != null && imageCallaNix.hasBemerkung();
+        }
+
+        /// <summary>
+        /// Die Reihenfolge der Arztverordnungsprüfung: wie gescannt (Image-Id) oder, wenn nicht so
+        /// eingestellt, nach Arzt und innerhalb eines Arztes wie gescannt.
+        /// </summary>
+        public int CompareTo(FlatRezept other)
+        {
+            if (other == null)
+            {
+                return 1;
+            }
+            if (!ApoKonfig.isArztReihenfolgeWieGescannt)
+            {
+                int arzt = string.CompareOrdinal(arztNrNeu ?? "", other.arztNrNeu ?? "");
+                if (arzt != 0)
+                {
+                    return arzt;
+                }
+            }
+            return imageId.CompareTo(other.imageId);
+        }
+
+        /// <summary>
+        /// Die Art des Dosiermusters zum Rezept: BTM für ein BTM-Rezept, sonst Muster 16.
+        /// </summary>
+        public Online.Enums.TypeOfDosierPattern GetTypeOfDosierPattern()
+        {
+            return imageCallaNix != null && imageCallaNix.isBTM() ? Online.Enums.TypeOfDosierPattern.BTM : Online.Enums.TypeOfDosierPattern.Muster16;
         }
 
         /// <summary>

@@ -231,16 +231,17 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
         }
 
         /// <summary>
-        /// Auf der Rückseite erkanntes Datum und Unterschrift: 0 nicht geprüft, 1 vorhanden, 2 fehlt.
+        /// Auf der Rückseite erkanntes Datum und Unterschrift: 0 nicht geprüft, 1 vorhanden, 2 fehlt;
+        /// von Hand bestätigt 3 vorhanden, 4 fehlt.
         /// </summary>
-        public int HasBackDatum()
+        public bool HasBackDatum()
         {
-            return hasBackDatum;
+            return hasBackDatum == 1 || hasBackDatum == 3;
         }
 
-        public int HasBackSignatur()
+        public bool HasBackSignatur()
         {
-            return hasBackSignatur;
+            return hasBackSignatur == 1 || hasBackSignatur == 3;
         }
 
         public void setHasBackDatum(int hasBackDatum)
@@ -263,7 +264,7 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
             {
                 return "Rückseite nicht geprüft";
             }
-            return "Rückseite: Datum " + (hasBackDatum == 1 ? "vorhanden" : "fehlt") + ", Unterschrift " + (hasBackSignatur == 1 ? "vorhanden" : "fehlt");
+            return "Rückseite: Datum " + (HasBackDatum() ? "vorhanden" : "fehlt") + ", Unterschrift " + (HasBackSignatur() ? "vorhanden" : "fehlt");
         }
 
         /// <summary>
@@ -272,11 +273,11 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
         /// </summary>
         public Color getColorForBacksideInfo()
         {
-            if (hasBackDatum == 2 || hasBackSignatur == 2)
+            if (hasBackDatum == 2 || hasBackDatum == 4 || hasBackSignatur == 2 || hasBackSignatur == 4)
             {
                 return Color.Red;
             }
-            return hasBackDatum == 1 && hasBackSignatur == 1 ? Color.Green : Color.Black;
+            return HasBackDatum() && HasBackSignatur() ? Color.Green : Color.Black;
         }
 
         #endregion
@@ -296,6 +297,15 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
         private static Bitmap alsBitmap(byte[] daten)
         {
             return daten == null || daten.Length == 0 ? null : new Bitmap(new MemoryStream(daten));
+        }
+
+        /// <summary>
+        /// Ersetzt die Bilder der Vorderseite, z. B. nach dem Schwärzen der Versichertendaten.
+        /// </summary>
+        public void setImages(byte[] tiffImage, byte[] jpgImage)
+        {
+            this.tiffImage = tiffImage;
+            this.jpgImage = jpgImage;
         }
 
         public Bitmap getTiffImageAsBitmap()

@@ -45,7 +45,19 @@ namespace De.BradeFen.CommonLib.Objects.Sonstiges
                 catch (System.Exception)
                 {
                     ms.SetLength(0);
-                    sw.Save(ms, ImageFormat.Tiff);
+                    try
+                    {
+                        sw.Save(ms, ImageFormat.Tiff);
+                    }
+                    catch (System.Exception)
+                    {
+                        // Encoders without 1-bit TIFF (e.g. libgdiplus) get the same black and white in full colour depth.
+                        ms.SetLength(0);
+                        using (Bitmap farbtiefe = new Bitmap(sw))
+                        {
+                            farbtiefe.Save(ms, ImageFormat.Tiff);
+                        }
+                    }
                 }
                 return ms;
             }
