@@ -27,12 +27,12 @@ namespace De.BradeFen.ApoCDNextGen
         private static int Main(string[] args)
         {
             // The log folder is the parent of UserAppDataPath, because the path is cut at its last
-            // backslash.
+            // separator.
             try
             {
                 // Hole die Log-Instanz UND setze das Verzeichnis für die Log Dateien...
                 Log LOGGER = Log.getInstance(Application.UserAppDataPath.Substring(0,
-                    Application.UserAppDataPath.LastIndexOfAny("\\".ToCharArray())));
+                    Application.UserAppDataPath.LastIndexOfAny("\\/".ToCharArray())));
                 // Level 1 holds until the command-line path replaces it with
                 // GlobalKonfiguration.logLevel.
                 LOGGER.LogLevel = 1;
@@ -45,7 +45,7 @@ namespace De.BradeFen.ApoCDNextGen
                 LOGGER.info("Program", "Runtime-Version: " + Environment.Version?.ToString());
                 LOGGER.info("Program", "Anzahl CPUs: " + Environment.ProcessorCount);
                 LOGGER.info("Program", "CurrentDirectory: '" + Environment.CurrentDirectory + "'");
-                LOGGER.info("Program", "Application Directory: '" + Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOfAny("\\".ToCharArray())) + "'");
+                LOGGER.info("Program", "Application Directory: '" + Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOfAny("\\/".ToCharArray())) + "'");
                 LOGGER.info("Program", "CommonAppDataPath: '" + Application.CommonAppDataPath + "'");
                 LOGGER.info("Program", "UserAppDataPath: '" + Application.UserAppDataPath + "'");
                 LOGGER.info("Program", "Environment.SpecialFolder.MyDocuments: '" + Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "'");
