@@ -1,4 +1,3 @@
-// started by ws; owner extends
 using System;
 using System.Collections.Generic;
 using System.Globalization;

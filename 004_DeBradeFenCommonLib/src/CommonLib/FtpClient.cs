@@ -1,4 +1,3 @@
-// started by intA; owner extends
 using System;
 using System.IO;
 using System.Net;

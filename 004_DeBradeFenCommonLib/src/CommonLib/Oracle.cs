@@ -1,4 +1,3 @@
-// started by intB; owner extends
 using System.Collections.Generic;
 using System.Linq;
 using De.BradeFen.CommonLib.Exceptions;

@@ -1,4 +1,3 @@
-// started by objB; owner extends
 namespace De.BradeFen.WebServiceLib
 {
     /// <summary>

@@ -629,7 +629,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             if (e.KeyCode == Keys.Return)
             {
                 // Enter on the other pages runs the ad-hoc check through the form's key handler.
-                if (tabMain.SelectedTabPage == pageOhneFiveRx && sender == teM16IdOhneFiveRx && teM16IdOhneFiveRx.Text.Length > 0)
+                if (tabMain.SelectedTabPage != pageOhneFiveRx || sender != teM16IdOhneFiveRx)
+                {
+                    return;
+                }
+                if ((Control.ModifierKeys & Keys.Alt) == Keys.Alt)
+                {
+                    btnNextOhneFiveRx.PerformClick();
+                }
+                else if ((Control.ModifierKeys & Keys.Control) == Keys.Control)
+                {
+                    btnPreviousOhneFiveRx.PerformClick();
+                }
+                else if (teM16IdOhneFiveRx.Text.Length > 0)
                 {
                     AdhocPruefungOhneFiveRx();
                 }

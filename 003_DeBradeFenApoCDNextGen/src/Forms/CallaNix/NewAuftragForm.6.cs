@@ -375,7 +375,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     using (Bitmap bild = Tools.getBitmapFromBytes(vorderseite))
                     using (Bitmap gefiltert = filter(bild))
                     {
-                        tiff = CommonLib.Objects.Sonstiges.FilterBitmap.getMemoryAsTiffCCITT4(gefiltert).ToArray();
+                        tiff = CommonLib.Objects.CallaNix.FilterBitmap.getMemoryAsTiffCCITT4(gefiltert).ToArray();
                         if (isJPG)
                         {
                             jpg = getJPGBytes(bild);
@@ -619,7 +619,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                         using (Bitmap bunt = new Bitmap(bild))
                         {
                             hideVersichertenData(bunt);
-                            tiff = CommonLib.Objects.Sonstiges.FilterBitmap.getMemoryAsTiffCCITT4(bunt).ToArray();
+                            tiff = CommonLib.Objects.CallaNix.FilterBitmap.getMemoryAsTiffCCITT4(bunt).ToArray();
                         }
                     }
                 }

@@ -1,4 +1,3 @@
-// started by intC; owner extends
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

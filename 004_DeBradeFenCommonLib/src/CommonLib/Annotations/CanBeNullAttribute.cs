@@ -1,4 +1,3 @@
-// started by objD; owner extends
 using System;
 
 namespace De.BradeFen.CommonLib.Annotations

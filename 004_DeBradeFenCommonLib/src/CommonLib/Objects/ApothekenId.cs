@@ -1,4 +1,3 @@
-// started by core; owner extends
 namespace De.BradeFen.CommonLib.Objects
 {
     public class ApothekenId

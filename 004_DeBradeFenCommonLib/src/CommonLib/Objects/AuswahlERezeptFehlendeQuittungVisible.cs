@@ -1,4 +1,3 @@
-// started by objB; owner extends
 using System.ComponentModel;
 
 namespace De.BradeFen.CommonLib.Objects

@@ -1,4 +1,3 @@
-// started by prog3; owner extends
 namespace De.BradeFen.CommonLib.Objects
 {
     /// <summary>

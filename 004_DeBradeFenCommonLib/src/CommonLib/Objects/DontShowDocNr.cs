@@ -1,4 +1,3 @@
-// started by gui; owner extends
 namespace De.BradeFen.CommonLib.Objects
 {
     /// <summary>

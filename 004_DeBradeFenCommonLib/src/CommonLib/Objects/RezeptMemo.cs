@@ -1,4 +1,3 @@
-// started by prog; owner extends
 using System;
 
 namespace De.BradeFen.CommonLib.Objects

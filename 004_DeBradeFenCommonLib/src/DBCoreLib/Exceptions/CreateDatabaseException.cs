@@ -1,4 +1,3 @@
-// started by intB; owner extends
 using System;
 
 namespace De.BradeFen.DBCoreLib.Exceptions

@@ -1,4 +1,4 @@
--- db: Tabellen, die die SQL-Texte der Formulare lesen (Beträge in Cent)
+-- Tabellen, die die SQL-Texte der Formulare lesen (Beträge in Cent)
 CREATE TABLE Rezeptdaten (
     JJMM smallint NOT NULL,
     PIC bigint NOT NULL,

@@ -1,4 +1,4 @@
--- db: Tabellen, die die SQL-Texte der Formulare lesen und schreiben (Preise in Cent, Datum JJJJMMTT)
+-- Tabellen, die die SQL-Texte der Formulare lesen und schreiben (Preise in Cent, Datum JJJJMMTT)
 CREATE TABLE Arzneidaten (
     PZN bigint NOT NULL,
     Gueltig int NOT NULL,
@@ -47,7 +47,7 @@ CREATE TABLE Importe (
     Importarzneimittel tinyint NULL
 )
 GO
--- objC: ATC-Klassifikation (Bezeichnung je Code einer Ebene: A, A10, A10B, A10BA, A10BA02)
+-- ATC-Klassifikation (Bezeichnung je Code einer Ebene: A, A10, A10B, A10BA, A10BA02)
 CREATE TABLE ATC (
     ATCCode varchar(10) NOT NULL,
     Bezeichnung nvarchar(200) NULL

@@ -1,4 +1,4 @@
--- objA: Rezeptprüfung (Aufträge, Rezeptimages, geprüfte Rezepte, FiveRx-Daten, zu sendende Muster-16-Ids, Favoriten-Kassen)
+-- Rezeptprüfung (Aufträge, Rezeptimages, geprüfte Rezepte, FiveRx-Daten, zu sendende Muster-16-Ids, Favoriten-Kassen)
 CREATE TABLE Auftrag (
     Id int NOT NULL PRIMARY KEY,
     ApoIK int NOT NULL,

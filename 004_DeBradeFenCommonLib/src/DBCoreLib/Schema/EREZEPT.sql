@@ -1,4 +1,4 @@
--- ws: abgerechnete Monate der E-Rezeptdaten (AbgerechneteJJMM)
+-- abgerechnete Monate der E-Rezeptdaten (AbgerechneteJJMM)
 CREATE TABLE AbgerechneteJJMM (
     JJMM int NOT NULL,
     ApoIK int NOT NULL,
@@ -6,7 +6,7 @@ CREATE TABLE AbgerechneteJJMM (
     AbrufAm datetime NOT NULL
 )
 GO
--- ws: Notizen und eigene Zustände zu E-Rezept-Positionen (Notiz)
+-- Notizen und eigene Zustände zu E-Rezept-Positionen (Notiz)
 CREATE TABLE Notizen (
     ERezeptId nvarchar(50) NOT NULL,
     Position int NOT NULL,
@@ -16,19 +16,19 @@ CREATE TABLE Notizen (
     PRIMARY KEY (ERezeptId, Position)
 )
 GO
--- ws: eigene Zustände zur Auswahl (CustomZustand)
+-- eigene Zustände zur Auswahl (CustomZustand)
 CREATE TABLE CustomZustaende (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ZustandsText nvarchar(400) NOT NULL
 )
 GO
--- ws: E-Rezepte "im Auge" (AugeResource)
+-- E-Rezepte "im Auge" (AugeResource)
 CREATE TABLE Auge (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ERezeptId nvarchar(400) NOT NULL
 )
 GO
--- ws: Verlauf der Änderungen im eManager (EManagerHistorie)
+-- Verlauf der Änderungen im eManager (EManagerHistorie)
 CREATE TABLE EManagerHistorie (
     Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ERezeptId nvarchar(50) NOT NULL,
@@ -38,7 +38,7 @@ CREATE TABLE EManagerHistorie (
     Zeitpunkt datetime NOT NULL
 )
 GO
--- ws: Aufträge der E-Rezept-Datensicherung (TA7Job)
+-- Aufträge der E-Rezept-Datensicherung (TA7Job)
 CREATE TABLE TA7Jobs (
     Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Guid nvarchar(50) NOT NULL,

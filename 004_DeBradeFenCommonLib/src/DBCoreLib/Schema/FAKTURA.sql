@@ -1,4 +1,4 @@
--- objB: easyfaktura-Aufträge und ihre Rezeptimages (mit dem AES-Schlüssel des Auftrags verschlüsselt)
+-- easyfaktura-Aufträge und ihre Rezeptimages (mit dem AES-Schlüssel des Auftrags verschlüsselt)
 CREATE TABLE Auftrag (
     VorgangsId int NOT NULL PRIMARY KEY,
     ApoIK int NOT NULL,

@@ -1,4 +1,4 @@
--- objA: Rezeptimages eines Jahres (TiffImage), je Monat (JJMM) und PIC
+-- Rezeptimages eines Jahres (TiffImage), je Monat (JJMM) und PIC
 CREATE TABLE TiffImages (
     JJMM smallint NOT NULL,
     PIC bigint NOT NULL,

@@ -1,4 +1,4 @@
--- ws: Postfach der Mitteilungen des Rechenzentrums (Nachricht)
+-- Postfach der Mitteilungen des Rechenzentrums (Nachricht)
 CREATE TABLE Nachrichten (
     MitteilungsId bigint NOT NULL PRIMARY KEY,
     ApoIK int NOT NULL,
@@ -16,7 +16,7 @@ CREATE TABLE Nachrichten (
     NachrichtByteData varbinary(max) NULL
 )
 GO
--- ws: ausgeblendete Rubriken des Postfachs (RubrikenFilter)
+-- ausgeblendete Rubriken des Postfachs (RubrikenFilter)
 CREATE TABLE RubrikenFilter (
     MessageTyp int NOT NULL PRIMARY KEY
 )

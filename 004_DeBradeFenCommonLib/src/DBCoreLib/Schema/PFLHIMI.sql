@@ -1,4 +1,4 @@
--- db: Tabellen, die die SQL-Texte der Formulare lesen
+-- Tabellen, die die SQL-Texte der Formulare lesen
 CREATE TABLE HimiAntragKopf (
     KundenNr int NOT NULL,
     AntragNr int NOT NULL,
@@ -44,7 +44,7 @@ CREATE TABLE HimiAntragKopf (
     LockAm datetime NULL
 )
 GO
--- objB: eingescannte Genehmigungen der Pflegehilfsmittel-Anträge (PDF)
+-- eingescannte Genehmigungen der Pflegehilfsmittel-Anträge (PDF)
 CREATE TABLE HIMIGenehmigungAntrag (
     VersNr varchar(20) NOT NULL,
     AntragNr int NOT NULL,
@@ -52,7 +52,7 @@ CREATE TABLE HIMIGenehmigungAntrag (
     CreateDate datetime NULL
 )
 GO
--- objA: Positionen der Pflegehilfsmittel-Anträge und -Anlagen
+-- Positionen der Pflegehilfsmittel-Anträge und -Anlagen
 CREATE TABLE HIMIAntragPos (
     AntragNr int NOT NULL,
     LfdNr int NOT NULL,
@@ -72,7 +72,7 @@ CREATE TABLE HIMIAntragPos (
     IsPG51 bit NULL
 )
 GO
--- objA: Artikelstamm der Pflegehilfsmittel mit Vorgabe- und Apothekenpreis
+-- Artikelstamm der Pflegehilfsmittel mit Vorgabe- und Apothekenpreis
 CREATE TABLE HIMIArtikel (
     ArtikelNr varchar(20) NOT NULL PRIMARY KEY,
     KurzBez nvarchar(100) NULL,
@@ -90,7 +90,7 @@ CREATE TABLE HIMIArtikel (
     IsPG51 bit NULL
 )
 GO
--- objD: Zahlbeträge der Anlagen 2 und 3 je Antrag, laufender Nummer und Versorgungsmonat (JJJJMM)
+-- Zahlbeträge der Anlagen 2 und 3 je Antrag, laufender Nummer und Versorgungsmonat (JJJJMM)
 CREATE TABLE Zahlbetraege (
     AntragNr int NOT NULL,
     LfdNr int NOT NULL,

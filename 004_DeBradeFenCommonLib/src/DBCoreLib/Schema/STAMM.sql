@@ -1,9 +1,9 @@
--- db: DBWork (gespeichertes Datenverzeichnis)
+-- DBWork (gespeichertes Datenverzeichnis)
 CREATE TABLE DBKonfiguration (
     CurrentDataStorePath nvarchar(260) NULL
 )
 GO
--- db: Tabellen und Sichten, die die SQL-Texte der Formulare lesen und schreiben
+-- Tabellen und Sichten, die die SQL-Texte der Formulare lesen und schreiben
 CREATE TABLE Apotheken (
     ApoIK int NOT NULL,
     AbrechnungsMonatJJJJMM int NULL,
@@ -239,7 +239,7 @@ CREATE TABLE FormularTexte (
     PageBottomMargin int NULL
 )
 GO
--- core: Benutzer, Benutzergruppen und Zugriffsrechte; die Einrichtung legt den Administrator
+-- Benutzer, Benutzergruppen und Zugriffsrechte; die Einrichtung legt den Administrator
 -- (Nr. 1, "Administrator", Erstpasswort "admin", als SHA-512 über "1:admin") in der
 -- Administrator-Gruppe an. Solange er das Erstpasswort hat, verlangt die Anmeldung ein neues.
 CREATE TABLE Benutzer (
@@ -306,7 +306,7 @@ VALUES (1, 'Administratoren', 'Alle Rechte für alle Apotheken', 1, 1, 0)
 GO
 INSERT INTO BenutzergruppeZuord (BenutzerGrpNr, BenutzerNr) VALUES (1, 1)
 GO
--- core: Apothekengruppen, soweit die Zugriffsrechte sie lesen (Name, Pseudo-Gruppe, Mitglieder)
+-- Apothekengruppen, soweit die Zugriffsrechte sie lesen (Name, Pseudo-Gruppe, Mitglieder)
 CREATE TABLE Apothekengruppe (
     ApoGrNr int NOT NULL PRIMARY KEY,
     ApoGruppenname nvarchar(100) NOT NULL,
@@ -322,7 +322,7 @@ CREATE TABLE ApothekengruppeZuord (
     PRIMARY KEY (ApoGrNr, ApoIK)
 )
 GO
--- core: Einstellungen (global, je Benutzer, je Apotheke) und Fensterlagen je Benutzer
+-- Einstellungen (global, je Benutzer, je Apotheke) und Fensterlagen je Benutzer
 CREATE TABLE GlobalKonfiguration (
     Feldname nvarchar(100) NOT NULL PRIMARY KEY,
     Wert nvarchar(max) NULL
@@ -353,7 +353,7 @@ CREATE TABLE WindowMemory (
     PRIMARY KEY (BenutzerNr, FormName)
 )
 GO
--- ws: Online-Keys der Apotheken (PrivatePublicOnlineKey)
+-- Online-Keys der Apotheken (PrivatePublicOnlineKey)
 CREATE TABLE OnlineKeys (
     Id int IDENTITY(1,1) NOT NULL,
     ApoIK int NOT NULL,
@@ -365,7 +365,7 @@ CREATE TABLE OnlineKeys (
     KeyLaenge int NOT NULL DEFAULT 2
 )
 GO
--- objB: Kundenakte und apotresor (Akten, Anschriften, Dokumente, Dateien, verschlüsselte Inhalte, Transferaufträge, Bezeichnungen)
+-- Kundenakte und apotresor (Akten, Anschriften, Dokumente, Dateien, verschlüsselte Inhalte, Transferaufträge, Bezeichnungen)
 CREATE TABLE Akte (
     AkteId bigint NOT NULL PRIMARY KEY,
     ApoIK int NULL,
@@ -470,7 +470,7 @@ CREATE TABLE DocBezeichnungen (
     Bezeichnung nvarchar(32) NOT NULL PRIMARY KEY
 )
 GO
--- objB: aporadar (Kacheln je Apotheke und Funktion)
+-- aporadar (Kacheln je Apotheke und Funktion)
 CREATE TABLE AporadarData (
     FunktionsName nvarchar(50) NOT NULL,
     ApoIK int NOT NULL,
@@ -489,7 +489,7 @@ CREATE TABLE AporadarData (
     IsAlarm bit NULL
 )
 GO
--- objB: PDF-Abrechnungen der Dauerverordnungen (gepackt)
+-- PDF-Abrechnungen der Dauerverordnungen (gepackt)
 CREATE TABLE PDFDauerverordnung (
     ApoIK int NOT NULL,
     JJJJMM int NOT NULL,
@@ -497,7 +497,7 @@ CREATE TABLE PDFDauerverordnung (
     StoringDate datetime NULL
 )
 GO
--- objB: Belegerfassung (erfasste und gesendete Belege)
+-- Belegerfassung (erfasste und gesendete Belege)
 CREATE TABLE Beleg (
     BelegID int NOT NULL PRIMARY KEY,
     ApoIK int NOT NULL,
@@ -538,7 +538,7 @@ CREATE TABLE Beleg (
     Formularversion int NULL
 )
 GO
--- objB: PKV-Manager (Kunden, Fürsorge, Versicherungen, Aufträge, Belege)
+-- PKV-Manager (Kunden, Fürsorge, Versicherungen, Aufträge, Belege)
 CREATE TABLE PkvKunde (
     Oid int NOT NULL PRIMARY KEY,
     IndexOfAnrede int NULL,
@@ -641,7 +641,7 @@ CREATE TABLE PkvBeleg (
     CryptedDataBack varbinary(max) NULL
 )
 GO
--- objA: Stammdaten-Objekte (Extradaten der Apotheken, Sachbearbeiter); die Spalten Lock*/Bearbeitet* sperren Kunden, Ärzte und Betriebsstätten beim Bearbeiten
+-- Stammdaten-Objekte (Extradaten der Apotheken, Sachbearbeiter); die Spalten Lock*/Bearbeitet* sperren Kunden, Ärzte und Betriebsstätten beim Bearbeiten
 CREATE TABLE ApothekenExtraDaten (
     ApoIK int NOT NULL,
     DatTyp tinyint NOT NULL,
@@ -665,14 +665,14 @@ CREATE TABLE Mitarbeiter (
     Name nvarchar(100) NOT NULL PRIMARY KEY
 )
 GO
--- gui: Hinweise, die ein Benutzer nicht mehr sehen will (DontShowDocNr)
+-- Hinweise, die ein Benutzer nicht mehr sehen will (DontShowDocNr)
 CREATE TABLE DontShowDocNr (
     BenutzerNr int NOT NULL,
     DocNr int NOT NULL,
     PRIMARY KEY (BenutzerNr, DocNr)
 )
 GO
--- gui: gespeicherte Spaltenanordnung der Tabellen je Benutzer, Fenster und Tabelle (BenutzerNr 0: für alle Benutzer)
+-- gespeicherte Spaltenanordnung der Tabellen je Benutzer, Fenster und Tabelle (BenutzerNr 0: für alle Benutzer)
 CREATE TABLE GridLayout (
     BenutzerNr int NOT NULL,
     FormName nvarchar(200) NOT NULL,
@@ -681,21 +681,21 @@ CREATE TABLE GridLayout (
     PRIMARY KEY (BenutzerNr, FormName, GridName)
 )
 GO
--- objA: AlterDB (erledigte Datenbankanpassungen je Programmversion)
+-- AlterDB (erledigte Datenbankanpassungen je Programmversion)
 CREATE TABLE AlterDBVersion (
     AppVersion nvarchar(50) NOT NULL PRIMARY KEY,
     Status int NOT NULL,
     Datum datetime NOT NULL
 )
 GO
--- prog: Herzschlag der Hintergrundabrufe je Aufgabe (Forms.Online.HeartBeat)
+-- Herzschlag der Hintergrundabrufe je Aufgabe (Forms.Online.HeartBeat)
 CREATE TABLE HeartBeat (
     Aufgabe nvarchar(100) NOT NULL PRIMARY KEY,
     WorkstationName nvarchar(100) NOT NULL,
     LastBeat datetime NOT NULL
 )
 GO
--- objA: Monatsabrechnungen als gepacktes PDF (PDFAbrechnung)
+-- Monatsabrechnungen als gepacktes PDF (PDFAbrechnung)
 CREATE TABLE PDFAbrechnung (
     ApoIK int NOT NULL,
     JJJJMM int NOT NULL,
@@ -703,7 +703,7 @@ CREATE TABLE PDFAbrechnung (
     PRIMARY KEY (ApoIK, JJJJMM)
 )
 GO
--- objA: Abrechnungen der Pflegehilfsmittel als gepacktes PDF (PflegeAbrechnung)
+-- Abrechnungen der Pflegehilfsmittel als gepacktes PDF (PflegeAbrechnung)
 CREATE TABLE PflegeAbrechnung (
     ApoIK int NOT NULL,
     JJJJMM int NOT NULL,
@@ -711,7 +711,7 @@ CREATE TABLE PflegeAbrechnung (
     PRIMARY KEY (ApoIK, JJJJMM)
 )
 GO
--- objA: installierte Programmversion je Rechner (ApplicationVersion)
+-- installierte Programmversion je Rechner (ApplicationVersion)
 CREATE TABLE ApplicationVersion (
     Rechnername nvarchar(100) NOT NULL PRIMARY KEY,
     VersionNr int NOT NULL,
@@ -719,7 +719,7 @@ CREATE TABLE ApplicationVersion (
     Datum datetime NOT NULL
 )
 GO
--- prog: Rezeptmemos (RezeptMemoForm)
+-- Rezeptmemos (RezeptMemoForm)
 CREATE TABLE RezeptMemo (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Pic bigint NOT NULL,
@@ -733,7 +733,7 @@ CREATE TABLE RezeptMemo (
     KorrHinw nvarchar(max) NULL
 )
 GO
--- objB: App (noch zu bestätigende Geräte-Registrierungen und zu löschende Tokens)
+-- App (noch zu bestätigende Geräte-Registrierungen und zu löschende Tokens)
 CREATE TABLE AppTokenDeviceToConfirm (
     ApoIK int NOT NULL,
     ApoName nvarchar(200) NULL,
@@ -751,7 +751,7 @@ CREATE TABLE TokenToRemove (
     CreateDate datetime NULL
 )
 GO
--- objA: Apothekenabschlag je Apotheke und Monat (ApoRabattInfo)
+-- Apothekenabschlag je Apotheke und Monat (ApoRabattInfo)
 CREATE TABLE ApoRabattInfo (
     JJJJMM int NOT NULL,
     ApoIK int NOT NULL,
@@ -760,7 +760,7 @@ CREATE TABLE ApoRabattInfo (
     PRIMARY KEY (JJJJMM, ApoIK)
 )
 GO
--- objB: CSV-Abgleich (Zuordnungen der Warenwirtschaftszeilen) und Prüfstatus der easytax-Datensätze
+-- CSV-Abgleich (Zuordnungen der Warenwirtschaftszeilen) und Prüfstatus der easytax-Datensätze
 CREATE TABLE CsvZuordnung (
     Sha224Hashcode nvarchar(64) NOT NULL,
     ApoIK int NOT NULL,
@@ -781,14 +781,14 @@ CREATE TABLE EasytaxPruefstatus (
     Status int NOT NULL
 )
 GO
--- ws: Abrechnungen der verrechneten Zahlungen als gepacktes PDF (VerrechneteZahlungenAbrechnung)
+-- Abrechnungen der verrechneten Zahlungen als gepacktes PDF (VerrechneteZahlungenAbrechnung)
 CREATE TABLE VerrechneteZahlungenAbrechnung (
     ApoIK int NOT NULL,
     JJJJMM int NOT NULL,
     PdfZip varbinary(max) NULL
 )
 GO
--- ws: Konstanten der Abrechnung mit ihrer Gültigkeit (DordadexKonstante)
+-- Konstanten der Abrechnung mit ihrer Gültigkeit (DordadexKonstante)
 CREATE TABLE DordadexKonstanten (
     Konstante nvarchar(100) NOT NULL,
     Wert nvarchar(100) NULL,
@@ -797,7 +797,7 @@ CREATE TABLE DordadexKonstanten (
     AbrufAm datetime NOT NULL
 )
 GO
--- ws: Einzel-Retax-Vorgänge (RetaxV5)
+-- Einzel-Retax-Vorgänge (RetaxV5)
 CREATE TABLE RetaxV5 (
     vorgangsId bigint NULL,
     apoIK int NULL,
@@ -839,14 +839,14 @@ CREATE TABLE RetaxV5 (
     isTransmited bit NULL
 )
 GO
--- ws: Vermerk "erledigt" zu Rezepten der Anlage der Berichtigungen ohne Retax-Vorgang (ADBChecked)
+-- Vermerk "erledigt" zu Rezepten der Anlage der Berichtigungen ohne Retax-Vorgang (ADBChecked)
 CREATE TABLE ADBChecked (
     jjjjmm int NULL,
     ta1 int NULL,
     userNameErledigt nvarchar(max) NULL
 )
 GO
--- ws: Absenderanschrift der Apotheke für Einsprüche (ApothekenAlternativAdressen)
+-- Absenderanschrift der Apotheke für Einsprüche (ApothekenAlternativAdressen)
 CREATE TABLE ApothekenAlternativAdressen (
     apoIK int NULL,
     apoName nvarchar(max) NULL,
@@ -857,25 +857,25 @@ CREATE TABLE ApothekenAlternativAdressen (
     sonstigeAngaben nvarchar(max) NULL
 )
 GO
--- ws: Auswahltexte der Retax-Bearbeitung (RetaxKategorie)
+-- Auswahltexte der Retax-Bearbeitung (RetaxKategorie)
 CREATE TABLE RetaxKategorien (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Kategorie nvarchar(400) NOT NULL
 )
 GO
--- ws: Auswahltexte der Retax-Bearbeitung (RetaxGrund)
+-- Auswahltexte der Retax-Bearbeitung (RetaxGrund)
 CREATE TABLE RetaxGruende (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     GrundText nvarchar(400) NOT NULL
 )
 GO
--- ws: Auswahltexte der Retax-Bearbeitung (RetaxStatus)
+-- Auswahltexte der Retax-Bearbeitung (RetaxStatus)
 CREATE TABLE RetaxStatusTexte (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     StatusText nvarchar(400) NOT NULL
 )
 GO
--- ws: Betreffzeilen für Einsprüche (EinspruchBetreffVorlage)
+-- Betreffzeilen für Einsprüche (EinspruchBetreffVorlage)
 CREATE TABLE EinspruchBetreffVorlagen (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Bezeichnung nvarchar(400) NOT NULL,
@@ -883,7 +883,7 @@ CREATE TABLE EinspruchBetreffVorlagen (
     Betreff2 nvarchar(400) NULL
 )
 GO
--- ws: Betreffzeilen für Einsprüche (SammelEinspruchBetreffVorlage)
+-- Betreffzeilen für Einsprüche (SammelEinspruchBetreffVorlage)
 CREATE TABLE SammelEinspruchBetreffVorlagen (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Bezeichnung nvarchar(400) NOT NULL,
@@ -891,7 +891,7 @@ CREATE TABLE SammelEinspruchBetreffVorlagen (
     Betreff2 nvarchar(400) NULL
 )
 GO
--- ws: Anschriften der Prüfzentren (PruefZentrum)
+-- Anschriften der Prüfzentren (PruefZentrum)
 CREATE TABLE PruefZentren (
     PruefZentrumsId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PruefZentrumName nvarchar(400) NULL,
@@ -901,7 +901,7 @@ CREATE TABLE PruefZentren (
     OptionalText nvarchar(max) NULL
 )
 GO
--- ws: Vorlagen für Einspruchsschreiben (EinspruchsText, SammelEinspruchsText)
+-- Vorlagen für Einspruchsschreiben (EinspruchsText, SammelEinspruchsText)
 CREATE TABLE EinspruchsTexte (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Bezeichnung nvarchar(400) NOT NULL,
@@ -915,7 +915,7 @@ CREATE TABLE SammelEinspruchsTexte (
     Laenge int NOT NULL
 )
 GO
--- ws: PDF-Dokumente zu Retax-Vorgängen (RetaxScanDoc, SammelRetaxScanDoc)
+-- PDF-Dokumente zu Retax-Vorgängen (RetaxScanDoc, SammelRetaxScanDoc)
 CREATE TABLE RetaxScanDocs (
     Id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     BelegNummer bigint NOT NULL,
@@ -933,12 +933,12 @@ CREATE TABLE SammelRetaxScanDocs (
     HinzugefuegtAm datetime NOT NULL
 )
 GO
--- ws: Tage der Abfrage neuer Server-/Sicherheitsvorgaben (CheckUrlSecurity)
+-- Tage der Abfrage neuer Server-/Sicherheitsvorgaben (CheckUrlSecurity)
 CREATE TABLE CheckUrlSecurity (
     CheckDatum datetime NOT NULL
 )
 GO
--- objC: Kumulierungen der Datenübernahme je Monat, Apotheke und Art der Kennzahlen (Beträge in Cent), je Apotheke, Arzt, Betriebsstätte, Kostenträger
+-- Kumulierungen der Datenübernahme je Monat, Apotheke und Art der Kennzahlen (Beträge in Cent), je Apotheke, Arzt, Betriebsstätte, Kostenträger
 CREATE TABLE ApothekenKumulierung (
     JJJJMM int NOT NULL,
     ApoIK int NOT NULL,
@@ -999,7 +999,7 @@ CREATE TABLE KostentraegerKumulierung (
     RezeptanzahlSpr int NOT NULL
 )
 GO
--- objC: Benchmarks der Datenlieferungen je Monat, Apotheke, Art (BU, RE, KS, KR, KL) und Art der Kennzahlen (Werte in Euro je Apotheke)
+-- Benchmarks der Datenlieferungen je Monat, Apotheke, Art (BU, RE, KS, KR, KL) und Art der Kennzahlen (Werte in Euro je Apotheke)
 CREATE TABLE ApothekenBenchmark (
     JJMM smallint NOT NULL,
     ApoIK int NOT NULL,
@@ -1014,14 +1014,14 @@ CREATE TABLE ApothekenBenchmark (
     RohgewinnNetto float NULL
 )
 GO
--- objC: Aufrufe der Menüfunktionen je Monat (MonthlyUseCounter)
+-- Aufrufe der Menüfunktionen je Monat (MonthlyUseCounter)
 CREATE TABLE MonthlyUseCounter (
     JJJJMM int NOT NULL,
     FuncNr varchar(20) NOT NULL,
     Anzahl int NOT NULL
 )
 GO
--- objC: Betriebssystem, Programmversion und Rechner je Arbeitsplatz (ClientOSV3)
+-- Betriebssystem, Programmversion und Rechner je Arbeitsplatz (ClientOSV3)
 CREATE TABLE ClientOSV3 (
     SqlServerId int NULL,
     MachineName nvarchar(100) NOT NULL,
@@ -1036,7 +1036,7 @@ CREATE TABLE ClientOSV3 (
     LastChangeDate datetime NOT NULL
 )
 GO
--- objC: Daten-Keys der Apotheken (PrivatePublicKey)
+-- Daten-Keys der Apotheken (PrivatePublicKey)
 CREATE TABLE DatenKeys (
     Id int IDENTITY(1,1) NOT NULL,
     ApoIK int NOT NULL,
@@ -1047,32 +1047,32 @@ CREATE TABLE DatenKeys (
     KeyLaenge int NOT NULL DEFAULT 2
 )
 GO
--- objC: Stand der online aktualisierten Datenbanken (ATC, Hersteller, HiMiDaten, Kassen, Importe)
+-- Stand der online aktualisierten Datenbanken (ATC, Hersteller, HiMiDaten, Kassen, Importe)
 CREATE TABLE DatenbankStand (
     Datenbankname nvarchar(50) NOT NULL,
     Stand int NOT NULL
 )
 GO
--- objC: zur Kenntnis genommene Hinweise auf den Datentransfer je Abrechnungsmonat (TransferHinweis)
+-- zur Kenntnis genommene Hinweise auf den Datentransfer je Abrechnungsmonat (TransferHinweis)
 CREATE TABLE TransferHinweis (
     JJJJMM int NOT NULL,
     AngelegtAm datetime NULL
 )
 GO
--- objC: Programmversionen, deren Neuigkeiten ein Benutzer gesehen hat (Neuigkeiten)
+-- Programmversionen, deren Neuigkeiten ein Benutzer gesehen hat (Neuigkeiten)
 CREATE TABLE NeuigkeitenAngezeigt (
     BenutzerNr int NOT NULL,
     VersionNr int NOT NULL,
     AngezeigtAm datetime NULL
 )
 GO
--- objC: Sende-PIN je Apotheke aus der Lieferung der Online-Keys (SendHeaderPIN)
+-- Sende-PIN je Apotheke aus der Lieferung der Online-Keys (SendHeaderPIN)
 CREATE TABLE SendHeaderPIN (
     ApoIK int NOT NULL,
     PIN nvarchar(50) NULL
 )
 GO
--- intB: SQL-Server-Instanzen, in denen die Anmeldung den Benutzer sucht (MultiInstance)
+-- SQL-Server-Instanzen, in denen die Anmeldung den Benutzer sucht (MultiInstance)
 CREATE TABLE MultiInstance (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     InstanceName nvarchar(100) NOT NULL,
@@ -1082,20 +1082,20 @@ CREATE TABLE MultiInstance (
     LastChange datetime NOT NULL
 )
 GO
--- intB: Schulungsvideos je Menüfunktion (Vimeo)
+-- Schulungsvideos je Menüfunktion (Vimeo)
 CREATE TABLE Vimeo (
     FuncNr int NOT NULL PRIMARY KEY,
     VideoId nvarchar(50) NOT NULL,
     Titel nvarchar(200) NULL
 )
 GO
--- objD: öffentliche Schlüssel des Rechenzentrums je Schlüssellänge (2 oder 4) für die Daten-Keys (RZPublicKey)
+-- öffentliche Schlüssel des Rechenzentrums je Schlüssellänge (2 oder 4) für die Daten-Keys (RZPublicKey)
 CREATE TABLE RZPublicKey (
     KeyLaenge int NOT NULL PRIMARY KEY,
     PublicKey varbinary(max) NOT NULL
 )
 GO
--- objD: Verbindungsangaben der lokalen AvP-Datenbank mit dem zuletzt bewährten Passwort (AvPDatenFromDB)
+-- Verbindungsangaben der lokalen AvP-Datenbank mit dem zuletzt bewährten Passwort (AvPDatenFromDB)
 CREATE TABLE AvPDatenbank (
     ServerName nvarchar(100) NULL,
     InstanceName nvarchar(100) NULL,

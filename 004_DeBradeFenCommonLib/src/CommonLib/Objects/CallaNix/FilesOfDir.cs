@@ -1,4 +1,3 @@
-// started by prog2; owner extends
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -5,7 +5,7 @@ namespace De.BradeFen.CommonLib.Objects.MedCheck
     /// </summary>
     public class MedCheckAuswertung
     {
-        // prog: what the program's MedCheckAuswahlForm shows and sends; owner extends
+        // what the program's MedCheckAuswahlForm shows and sends
         public int auswertungsId;
         public string bezeichnung;
 

@@ -1,4 +1,3 @@
-// started by core; owner extends
 using System;
 
 namespace De.BradeFen.CommonLib.Objects.Online

@@ -5,7 +5,7 @@ namespace De.BradeFen.CommonLib.Objects.OnlineKey
     /// </summary>
     public class OnlineKeyResponseDTO
     {
-        // prog: the fields the program's OnlineKeyZugriffsForm stores as the clerk's access key; owner extends
+        // the fields the program's OnlineKeyZugriffsForm stores as the clerk's access key
         public int id;
         public int apoIK;
         public string apoName;

@@ -1,4 +1,3 @@
-// started by intC; owner extends
 namespace De.BradeFen.CommonLib.Objects.P105
 {
     /// <summary>

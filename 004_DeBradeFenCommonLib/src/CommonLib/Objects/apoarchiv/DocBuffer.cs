@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using De.BradeFen.CommonLib.Objects.Sonstiges;
+using De.BradeFen.CommonLib.Objects.CallaNix;
 using De.BradeFen.CryptoLib;
 
 namespace De.BradeFen.CommonLib.Objects.apoarchiv

@@ -1,4 +1,3 @@
-// started by objC; owner extends
 namespace De.BradeFen.CommonLib.Objects.Online.DTOs
 {
     /// <summary>

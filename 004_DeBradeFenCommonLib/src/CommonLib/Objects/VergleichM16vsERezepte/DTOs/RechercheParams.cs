@@ -5,7 +5,7 @@ namespace De.BradeFen.CommonLib.Objects.VergleichM16vsERezepte.DTOs
     /// </summary>
     public class RechercheParams
     {
-        // prog: what the program's RechercheForm searches for; owner extends
+        // what the program's RechercheForm searches for
         public int ApoIK;
         public int VonJJJJMM;
         public int BisJJJJMM;
