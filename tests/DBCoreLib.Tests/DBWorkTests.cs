@@ -4,11 +4,6 @@ using Xunit;
 
 namespace De.BradeFen.DBCoreLib.Tests
 {
-    [CollectionDefinition("DB")]
-    public class DBCollection : ICollectionFixture<StandIn>
-    {
-    }
-
     [Collection("DB")]
     public class DBWorkTests
     {

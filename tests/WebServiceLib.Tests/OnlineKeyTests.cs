@@ -6,11 +6,6 @@ using Xunit;
 
 namespace De.BradeFen.WebServiceLib.Tests
 {
-    [CollectionDefinition("DB")]
-    public class DBCollection : ICollectionFixture<StandIn>
-    {
-    }
-
     /// <summary>
     /// Der lokale Speicher der Online-Keys (STAMM..OnlineKeys) und die Schlüsselprüfung vor jeder
     /// Anfrage. Gespeichert werden nur Testbytes, kein Schlüssel.

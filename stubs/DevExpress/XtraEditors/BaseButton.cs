@@ -22,7 +22,17 @@ namespace DevExpress.XtraEditors
         internal Button InnerButton => button;
 
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public DefaultBoolean AllowHtmlDraw { get; set; } = DefaultBoolean.Default;
+        DefaultBoolean allowHtmlDraw = DefaultBoolean.Default;
+
+        // With HTML drawing on, the caption shows without its tags.
+        public DefaultBoolean AllowHtmlDraw
+        {
+            get => allowHtmlDraw;
+            set { allowHtmlDraw = value; button.Text = Caption(base.Text); }
+        }
+
+        string Caption(string text) =>
+            allowHtmlDraw == DefaultBoolean.True && text != null ? System.Text.RegularExpressions.Regex.Replace(text, "<[^>]*>", "") : text;
         public BorderStyles ButtonStyle { get; set; }
 
         public bool AllowFocus
@@ -33,8 +43,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get => button == null ? base.Text : button.Text;
-            set { base.Text = value; if (button != null) button.Text = value; }
+            get => base.Text;
+            set { base.Text = value; if (button != null) button.Text = Caption(value); }
         }
 
         public DialogResult DialogResult

@@ -3,14 +3,12 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
-using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
 using De.BradeFen.CryptoLib.CredentialDBParser;
 using De.BradeFen.DBCoreLib;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Tests
+namespace De.BradeFen
 {
     [CollectionDefinition("DB")]
     public class DBCollection : ICollectionFixture<Datenbank>
@@ -19,8 +17,8 @@ namespace De.BradeFen.CommonLib.Tests
 
     /// <summary>
     /// Der SQL-Server-Ersatz aus Credential.dat (stubs/SqlServer/start startet ihn, wenn er nicht
-    /// läuft) mit dem Katalog STAMM; fehlen dort die Tabellen dieses Teils, werden sie aus dessen
-    /// Block im Schema-Skript angelegt.
+    /// läuft); DBWork richtet danach die Kataloge und ihre fehlenden Tabellen ein. Jedes Testprojekt
+    /// mit Datenbank bindet diese Datei ein.
     /// </summary>
     public class Datenbank
     {
@@ -34,6 +32,10 @@ namespace De.BradeFen.CommonLib.Tests
                 {
                     dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
                 }
+                if (dir == null)
+                {
+                    throw new InvalidOperationException("stubs/SqlServer/start nicht gefunden und kein Server auf " + server[0] + ":" + server[1]);
+                }
                 Process.Start(new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "SqlServer", "start") + " " + server[1]) { UseShellExecute = false }).WaitForExit();
                 for (int i = 0; i < 120 && !isErreichbar(server[0], int.Parse(server[1])); i++)
                 {
@@ -41,25 +43,6 @@ namespace De.BradeFen.CommonLib.Tests
                 }
             }
             DBWork.Initialisierung();
-            if (!DBWork.isTableExistingInCatalog("Benutzer", "STAMM"))
-            {
-                using (Stream stream = typeof(DBWork).Assembly.GetManifestResourceStream("De.BradeFen.DBCoreLib.Schema.STAMM.sql"))
-                using (StreamReader reader = new StreamReader(stream))
-                {
-                    StringBuilder bloecke = new StringBuilder();
-                    bool isCoreBlock = false;
-                    foreach (string zeile in reader.ReadToEnd().Split('\n'))
-                    {
-                        Match kopf = Regex.Match(zeile, @"^-- (\w+):");
-                        isCoreBlock = kopf.Success ? kopf.Groups[1].Value == "core" : isCoreBlock;
-                        if (isCoreBlock)
-                        {
-                            bloecke.Append(zeile).Append('\n');
-                        }
-                    }
-                    DBWork.executeSQLScriptAsSTAMM(bloecke.ToString());
-                }
-            }
         }
 
         private static bool isErreichbar(string host, int port)
