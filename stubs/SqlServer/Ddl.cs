@@ -703,6 +703,20 @@ namespace SqlServerStandIn
             Done(w, rpc, 0xE0, null);
         }
 
+        /// <summary>BACKUP DATABASE name TO DISK = file [WITH ...]: a copy of the catalog's SQLite file; an existing file is replaced.</summary>
+        void Backup(List<Tok> t)
+        {
+            int disk = t.FindIndex(x => x.Is("DISK"));
+            if (t.Count < 3 || !t[1].Is("DATABASE") || disk < 0 || disk + 2 >= t.Count || !t[disk + 1].Is("="))
+                throw new SqlServerError(102, "Incorrect syntax near 'BACKUP'.", 15);
+            string cat = Catalogs.Name(t[2].Text) ?? throw new SqlServerError(911, $"Database '{t[2].Text}' does not exist. Make sure that the name is entered correctly.");
+            if (inTransaction) throw new SqlServerError(3021, "Cannot perform a backup or restore operation within a transaction.");
+            int end = t.FindIndex(disk, x => x.Is("WITH"));
+            string file = Convert.ToString(Scalar(t.GetRange(disk + 2, (end < 0 ? t.Count : end) - disk - 2)), CultureInfo.InvariantCulture);
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            RunSql($"VACUUM {Rewriter.Quote(Schema(cat))} INTO '{file.Replace("'", "''")}'");
+        }
+
         void Dbcc(List<Tok> t, TdsWriter w, bool rpc)
         {
             string cmd = t.Count > 1 ? t[1].Upper : "";

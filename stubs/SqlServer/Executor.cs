@@ -273,6 +273,7 @@ namespace SqlServerStandIn
                 case "SAVE": SaveTransaction(t.Count > 2 ? t[2].Text : ""); break;
                 case "EXEC": case "EXECUTE": Exec(t, w, rpc); return;
                 case "DBCC": Dbcc(t, w, rpc); return;
+                case "BACKUP": Backup(t); break;
                 case "PRINT":
                     w.Message(Token.Info, 0, 1, 0, Convert.ToString(Scalar(t.Skip(1).ToList()), CultureInfo.InvariantCulture) ?? "", Program.ServerName, 1);
                     break;

@@ -66,6 +66,7 @@ namespace De.BradeFen.CommonLib.Objects.C.Tests
 
             System.Data.DataRow zeile = Kalkulationen.GetRennerstatistik(new System.DateTime(2095, 1, 1), new System.DateTime(2095, 2, 1)).Select("ApoIK = " + ik)[0];
             Assert.Equal(10.0, (double)zeile["Umsatz"], 6);
+            Assert.Equal(10.0, (double)zeile["UmsatzOSpr"], 6);
             Assert.Equal(4.0, (double)zeile["UmsatzSpr"], 6);
             Assert.Equal(14.0, (double)zeile["Taxe"], 6);
             Assert.Equal(5.0, (double)zeile["RezeptgebuehrSumme"], 6);

@@ -33,7 +33,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
         private GridControl activeGrid;
 
-        private bool isDaten = false, isFirstActivated = true, isAufbereitung = false;
+        private bool isDaten = false, isFirstActivated = false, isAufbereitung = false;
         private bool isAbbruch = false;
 
         private CurrencyManager CMApoGruppe, CMHerGruppe, CMGHGruppe, CMGHGruppe2012;

@@ -1530,7 +1530,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // The Kumu table is connected to the bound list, and then every Kumu grid is
             // refreshed, so all tabs show the new load.
-            currencyManager = (CurrencyManager)BindingContext[dtAlleApothekenKumuApotheken];
+            currencyManager = (CurrencyManager)BindingContext[bindingSource];
             ((BindingSource)currencyManager.List).DataSource = dtAlleApothekenKumuApotheken;
             // Refreshes all Kumu views in turn.
             gvKumuAlle.RefreshData();

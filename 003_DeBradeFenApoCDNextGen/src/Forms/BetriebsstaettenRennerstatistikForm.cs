@@ -69,7 +69,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private Boolean isDaten = false;
 
-        private Boolean isFirstActivated = true;
+        private Boolean isFirstActivated = false;
 
         private Boolean isAufbereitung = false;
 

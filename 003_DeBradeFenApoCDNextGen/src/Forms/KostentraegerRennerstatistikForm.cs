@@ -50,11 +50,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private DevExpress.XtraGrid.GridControl activeGrid = null;
         /// <summary>
-        /// isDaten starts false, as do isAufbereitung, isAbbruch, isKostentraeger and
-        /// isTimerSender. isFirstActivated is the only flag here that starts true.
+        /// isDaten starts false, as do isFirstActivated, isAufbereitung, isAbbruch, isKostentraeger
+        /// and isTimerSender.
         /// </summary>
         private bool isDaten = false;
-        private bool isFirstActivated = true;
+        private bool isFirstActivated = false;
         private bool isAufbereitung = false;
         /// <summary>
         /// An int, so any filter value stored here is whole-numbered and starts at zero.

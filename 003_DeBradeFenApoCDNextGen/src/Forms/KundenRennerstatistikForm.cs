@@ -59,11 +59,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private DevExpress.XtraGrid.GridControl activeGrid = null;
         /// <summary>
-        /// These flags all start false except the one for the first activation, which starts true.
+        /// These flags all start false.
         /// They are the only state the form keeps about where its data loading stands.
         /// </summary>
         private bool isDaten = false;
-        private bool isFirstActivated = true;
+        private bool isFirstActivated = false;
         private bool isAufbereitung = false;
         /// <summary>
         /// The filter value and the customer number both start at zero. Zero is therefore also what

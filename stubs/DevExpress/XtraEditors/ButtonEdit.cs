@@ -66,7 +66,8 @@ namespace DevExpress.XtraEditors
                 buttonControls.Add(c);
                 Controls.Add(c);
             }
-            bool hideText = Properties.TextEditStyle == TextEditStyles.HideTextEditor && buttonControls.Count > 0;
+            // Popup editors keep showing their (read-only) text; clicking it opens the list.
+            bool hideText = Properties.TextEditStyle == TextEditStyles.HideTextEditor && buttonControls.Count > 0 && !(this is PopupBaseEdit);
             MaskBox.Visible = !hideText;
             if (hideText && buttonControls.Count == 1) buttonControls[0].Dock = DockStyle.Fill;
             MaskBox.BringToFront();

@@ -16,7 +16,8 @@ namespace De.BradeFen.CommonLib.Objects
         /// Die Rennerstatistik je Apotheke über die Rezepte, die von von bis vor bisExklusiv
         /// abgegeben wurden (Beträge in Euro): Umsatz ohne und UmsatzSpr mit Sprechstundenbedarf,
         /// Taxe (beides), Packungsanzahl, Rezeptanzahl, RezeptanzahlSpr, Verordnungen,
-        /// RezeptgebuehrSumme (Zuzahlungen) und RohgewinnNetto.
+        /// RezeptgebuehrSumme (Zuzahlungen), RohgewinnNetto, UmsatzOSpr (gleich Umsatz) und die Anschrift
+        /// der Apotheke (ApoName, Strasse, Postfach, Plz, Ort).
         /// </summary>
         public static DataTable GetRennerstatistik(DateTime von, DateTime bisExklusiv)
         {
@@ -62,11 +63,18 @@ namespace De.BradeFen.CommonLib.Objects
             {
                 tabelle.Columns.Add(spalte, typeof(int));
             }
+            tabelle.Columns.Add("UmsatzOSpr", typeof(double));
+            foreach (string spalte in new[] { "ApoName", "Strasse", "Postfach", "Plz", "Ort" })
+            {
+                tabelle.Columns.Add(spalte);
+            }
             foreach (KeyValuePair<int, RennerstatistikSumme> s in summen.OrderBy(s => s.Key))
             {
-                tabelle.Rows.Add(s.Key, (s.Value.UmsatzCent - s.Value.UmsatzSprCent) / 100.0, s.Value.UmsatzSprCent / 100.0, s.Value.UmsatzCent / 100.0,
+                Apotheke apotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(s.Key);
+                double umsatzOSpr = (s.Value.UmsatzCent - s.Value.UmsatzSprCent) / 100.0;
+                tabelle.Rows.Add(s.Key, umsatzOSpr, s.Value.UmsatzSprCent / 100.0, s.Value.UmsatzCent / 100.0,
                     s.Value.ZuzahlungCent / 100.0, s.Value.RohgewinnCent / 100.0, s.Value.Packungen, s.Value.Rezepte.Count, s.Value.RezepteSpr.Count,
-                    s.Value.Verordnungen);
+                    s.Value.Verordnungen, umsatzOSpr, apotheke?.ApoName ?? "", apotheke?.Strasse ?? "", "", apotheke?.Plz ?? "", apotheke?.Ort ?? "");
             }
             return tabelle;
         }

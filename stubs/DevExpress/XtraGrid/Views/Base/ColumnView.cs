@@ -231,10 +231,13 @@ namespace DevExpress.XtraGrid.Views.Base
             GridControl?.ScheduleRefresh(this);
         }
 
+        // Set while Assign takes over another view's sorting: a layout copy raises no EndSorting.
+        internal bool IsAssigning;
+
         internal void OnSortChanged()
         {
             InvalidateData(false);
-            if (!IsInitializing) EndSorting?.Invoke(this, EventArgs.Empty);
+            if (!IsInitializing && !IsAssigning) EndSorting?.Invoke(this, EventArgs.Empty);
         }
 
         internal void OnFilterChanged()
@@ -445,6 +448,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 EnsureData();
                 int handle = value;
+                // A grid with rows always keeps a focused row.
+                if (handle == GridControl.InvalidRowHandle && rows.Count > 0) return;
                 if (handle != GridControl.InvalidRowHandle)
                     handle = rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(handle, rows.Count - 1));
                 if (handle == focusedRowHandle) return;

@@ -100,6 +100,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!(v is GridView source) || source == this) return;
             BeginUpdate();
+            IsAssigning = true;
             try
             {
                 Columns.Clear();
@@ -124,7 +125,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RowHeight = source.RowHeight;
                 ColumnPanelRowHeight = source.ColumnPanelRowHeight;
             }
-            finally { EndUpdate(); }
+            finally { IsAssigning = false; EndUpdate(); }
         }
 
         internal virtual void AssignBands(GridView source, System.Collections.Generic.Dictionary<GridColumn, GridColumn> map) { }
