@@ -72,6 +72,12 @@ namespace DevExpress.XtraGrid
                     {
                         var dc = (DataGridViewColumn)Activator.CreateInstance(ColumnKind(view, c));
                         if (dc is DataGridViewImageColumn ic) ic.ImageLayout = DataGridViewImageCellLayout.Zoom;
+                        // A button column shows its editor button's caption.
+                        if (dc is DataGridViewButtonColumn bc && c.ColumnEdit is RepositoryItemButtonEdit rb && rb.Buttons.Count > 0 && rb.Buttons[0].Caption.Length > 0)
+                        {
+                            bc.Text = rb.Buttons[0].Caption;
+                            bc.UseColumnTextForButtonValue = true;
+                        }
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         Columns.Add(dc);
                         columns.Add(c);
@@ -114,11 +120,14 @@ namespace DevExpress.XtraGrid
             SyncRows();
         }
 
-        // Buttons for button editors without text, check boxes for booleans, pictures for images, else text.
+        // Buttons for button editors without text (or with read-only text and a captioned button), check boxes for booleans,
+        // pictures for images, else text.
         static Type ColumnKind(ColumnView view, GridColumn c)
         {
             var type = view.GetColumnType(c);
-            if (c.ColumnEdit is RepositoryItemButtonEdit be && be.TextEditStyle == TextEditStyles.HideTextEditor) return typeof(DataGridViewButtonColumn);
+            if (c.ColumnEdit is RepositoryItemButtonEdit be && (be.TextEditStyle == TextEditStyles.HideTextEditor
+                || (be.TextEditStyle == TextEditStyles.DisableTextEditor && be.Buttons.Count > 0 && be.Buttons[0].Caption.Length > 0)))
+                return typeof(DataGridViewButtonColumn);
             if (c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && type == typeof(bool))) return typeof(DataGridViewCheckBoxColumn);
             if (typeof(Image).IsAssignableFrom(type) || (type == typeof(byte[]) && c.ColumnEdit != null)) return typeof(DataGridViewImageColumn);
             return typeof(DataGridViewTextBoxColumn);
