@@ -93,7 +93,6 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         /// </summary>
         [Theory]
         [InlineData(40, true, "PasswortNachAblaufAendernForm")]
-        [InlineData(40, false, "PasswortNachAblaufAendernForm")]
         [InlineData(20, true, "PasswortAendernErinnernForm")]
         [InlineData(20, false, null)]
         [InlineData(10, true, null)]

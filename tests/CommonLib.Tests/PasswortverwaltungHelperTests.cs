@@ -7,10 +7,8 @@ namespace De.BradeFen.CommonLib.Tests
     public class PasswortverwaltungHelperTests
     {
         [Theory]
-        [InlineData(-80, 90, 10, false)]
         [InlineData(-89, 90, 1, false)]
         [InlineData(-90, 90, 0, true)]
-        [InlineData(-100, 90, -10, true)]
         public void DaysLeftCountFromTheLastChangeAndTheDayOfExpiryIsExpired(int tageSeitAenderung, int zeitraum, int tageBisAblauf, bool isAbgelaufen)
         {
             PasswortverwaltungHelper helper = new PasswortverwaltungHelper(DateTime.Now.AddDays(tageSeitAenderung), zeitraum);

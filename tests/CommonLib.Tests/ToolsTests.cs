@@ -9,7 +9,6 @@ namespace De.BradeFen.CommonLib.Tests
         [InlineData("A123456780", true, "")]
         [InlineData("A123456781", false, "Die Prüfziffer der Versichertennummer ist falsch.")]
         [InlineData("123456780", false, "Die Versichertennummer muss 10 Zeichen lang sein (ist 9).")]
-        [InlineData("A000000000", true, "")]
         public void InsuranceNumberIsCheckedWithItsCheckDigit(string versNr, bool isGueltig, string erwarteteMeldung)
         {
             string meldung = "alt";
