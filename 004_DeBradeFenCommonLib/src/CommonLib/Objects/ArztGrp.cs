@@ -4,30 +4,19 @@ using System.Linq;
 namespace De.BradeFen.CommonLib.Objects
 {
     /// <summary>
-    /// Eine Arztgruppe (STAMM..ArztGrp) mit Nummer, Namen und Bemerkung.
+    /// Eine Arztgruppe (STAMM..ArztGrp).
     /// </summary>
-    public class ArztGrp
+    public class ArztGrp : StammGruppe
     {
-        public ArztGrp(int grNr, string gruppenname, string bemerkung)
-        {
-            GrNr = grNr;
-            Gruppenname = gruppenname;
-            Bemerkung = bemerkung;
-        }
+        private const string TABELLE = "ArztGrp";
 
-        public int GrNr { get; private set; }
-        public string Gruppenname { get; set; }
-        public string Bemerkung { get; set; }
-
-        public override string ToString()
+        public ArztGrp(int grNr, string gruppenname, string bemerkung) : base(TABELLE, grNr, gruppenname, bemerkung)
         {
-            return Gruppenname;
         }
 
         private static List<ArztGrp> lade(string bedingung, params object[] parameter)
         {
-            return StammSql.Liste("SELECT GrNr, Gruppenname, Bemerkung FROM ArztGrp" + bedingung,
-                r => new ArztGrp(r.GetInt32(0), Tools.getStringField(r, "Gruppenname"), Tools.getStringField(r, "Bemerkung")), parameter);
+            return Lade(TABELLE, (nr, name, bemerkung) => new ArztGrp(nr, name, bemerkung), bedingung, parameter);
         }
 
         public static ArztGrp[] getAllArztGrpAsObject()
@@ -47,24 +36,22 @@ namespace De.BradeFen.CommonLib.Objects
 
         public static int getNewGrNr()
         {
-            return StammSql.NaechsteNr("ArztGrp", "GrNr");
+            return NeueGrNr(TABELLE);
         }
 
         public bool DoInsertArztGrp()
         {
-            return StammSql.Ausfuehren("INSERT INTO ArztGrp (GrNr, Gruppenname, Bemerkung) VALUES (@nr, @name, @bemerkung)",
-                "@nr", GrNr, "@name", Gruppenname, "@bemerkung", Bemerkung) == 1;
+            return Einfuegen();
         }
 
         public bool DoUpdateArztGrp()
         {
-            return StammSql.Ausfuehren("UPDATE ArztGrp SET Gruppenname = @name, Bemerkung = @bemerkung WHERE GrNr = @nr",
-                "@nr", GrNr, "@name", Gruppenname, "@bemerkung", Bemerkung) == 1;
+            return Aendern();
         }
 
         public static bool doDeleteArztGrp(int grNr)
         {
-            return StammSql.Ausfuehren("DELETE FROM ArztGrp WHERE GrNr = @nr", "@nr", grNr) == 1;
+            return Loeschen(TABELLE, grNr);
         }
     }
 }

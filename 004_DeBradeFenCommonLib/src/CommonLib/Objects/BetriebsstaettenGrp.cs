@@ -4,30 +4,19 @@ using System.Linq;
 namespace De.BradeFen.CommonLib.Objects
 {
     /// <summary>
-    /// Eine Gruppe von Betriebsstätten (STAMM..BetriebsstaettenGrp) mit Nummer, Namen und Bemerkung.
+    /// Eine Gruppe von Betriebsstätten (STAMM..BetriebsstaettenGrp).
     /// </summary>
-    public class BetriebsstaettenGrp
+    public class BetriebsstaettenGrp : StammGruppe
     {
-        public BetriebsstaettenGrp(int grNr, string gruppenname, string bemerkung)
-        {
-            GrNr = grNr;
-            Gruppenname = gruppenname;
-            Bemerkung = bemerkung;
-        }
+        private const string TABELLE = "BetriebsstaettenGrp";
 
-        public int GrNr { get; private set; }
-        public string Gruppenname { get; set; }
-        public string Bemerkung { get; set; }
-
-        public override string ToString()
+        public BetriebsstaettenGrp(int grNr, string gruppenname, string bemerkung) : base(TABELLE, grNr, gruppenname, bemerkung)
         {
-            return Gruppenname;
         }
 
         private static List<BetriebsstaettenGrp> lade(string bedingung, params object[] parameter)
         {
-            return StammSql.Liste("SELECT GrNr, Gruppenname, Bemerkung FROM BetriebsstaettenGrp" + bedingung,
-                r => new BetriebsstaettenGrp(r.GetInt32(0), Tools.getStringField(r, "Gruppenname"), Tools.getStringField(r, "Bemerkung")), parameter);
+            return Lade(TABELLE, (nr, name, bemerkung) => new BetriebsstaettenGrp(nr, name, bemerkung), bedingung, parameter);
         }
 
         public static BetriebsstaettenGrp[] getAllBetriebsstaettenGrpAsObject()
@@ -47,24 +36,22 @@ namespace De.BradeFen.CommonLib.Objects
 
         public static int getNewGrNr()
         {
-            return StammSql.NaechsteNr("BetriebsstaettenGrp", "GrNr");
+            return NeueGrNr(TABELLE);
         }
 
         public bool DoInsertBetriebsstaettenGrp()
         {
-            return StammSql.Ausfuehren("INSERT INTO BetriebsstaettenGrp (GrNr, Gruppenname, Bemerkung) VALUES (@nr, @name, @bemerkung)",
-                "@nr", GrNr, "@name", Gruppenname, "@bemerkung", Bemerkung) == 1;
+            return Einfuegen();
         }
 
         public bool DoUpdateBetriebsstaettenGrp()
         {
-            return StammSql.Ausfuehren("UPDATE BetriebsstaettenGrp SET Gruppenname = @name, Bemerkung = @bemerkung WHERE GrNr = @nr",
-                "@nr", GrNr, "@name", Gruppenname, "@bemerkung", Bemerkung) == 1;
+            return Aendern();
         }
 
         public static bool doDeleteBetriebsstaettenGrp(int grNr)
         {
-            return StammSql.Ausfuehren("DELETE FROM BetriebsstaettenGrp WHERE GrNr = @nr", "@nr", grNr) == 1;
+            return Loeschen(TABELLE, grNr);
         }
     }
 }

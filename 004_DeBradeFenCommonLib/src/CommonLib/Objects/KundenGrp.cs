@@ -4,30 +4,19 @@ using System.Linq;
 namespace De.BradeFen.CommonLib.Objects
 {
     /// <summary>
-    /// Eine Kundengruppe (STAMM..KundenGrp) mit Nummer, Namen und Bemerkung.
+    /// Eine Kundengruppe (STAMM..KundenGrp).
     /// </summary>
-    public class KundenGrp
+    public class KundenGrp : StammGruppe
     {
-        public KundenGrp(int grNr, string gruppenname, string bemerkung)
-        {
-            GrNr = grNr;
-            Gruppenname = gruppenname;
-            Bemerkung = bemerkung;
-        }
+        private const string TABELLE = "KundenGrp";
 
-        public int GrNr { get; private set; }
-        public string Gruppenname { get; set; }
-        public string Bemerkung { get; set; }
-
-        public override string ToString()
+        public KundenGrp(int grNr, string gruppenname, string bemerkung) : base(TABELLE, grNr, gruppenname, bemerkung)
         {
-            return Gruppenname;
         }
 
         private static List<KundenGrp> lade(string bedingung, params object[] parameter)
         {
-            return StammSql.Liste("SELECT GrNr, Gruppenname, Bemerkung FROM KundenGrp" + bedingung,
-                r => new KundenGrp(r.GetInt32(0), Tools.getStringField(r, "Gruppenname"), Tools.getStringField(r, "Bemerkung")), parameter);
+            return Lade(TABELLE, (nr, name, bemerkung) => new KundenGrp(nr, name, bemerkung), bedingung, parameter);
         }
 
         public static KundenGrp[] getAllKundenGrpAsObject()
@@ -47,24 +36,22 @@ namespace De.BradeFen.CommonLib.Objects
 
         public static int getNewGrNr()
         {
-            return StammSql.NaechsteNr("KundenGrp", "GrNr");
+            return NeueGrNr(TABELLE);
         }
 
         public bool DoInsertKundenGrp()
         {
-            return StammSql.Ausfuehren("INSERT INTO KundenGrp (GrNr, Gruppenname, Bemerkung) VALUES (@nr, @name, @bemerkung)",
-                "@nr", GrNr, "@name", Gruppenname, "@bemerkung", Bemerkung) == 1;
+            return Einfuegen();
         }
 
         public bool DoUpdateKundenGrp()
         {
-            return StammSql.Ausfuehren("UPDATE KundenGrp SET Gruppenname = @name, Bemerkung = @bemerkung WHERE GrNr = @nr",
-                "@nr", GrNr, "@name", Gruppenname, "@bemerkung", Bemerkung) == 1;
+            return Aendern();
         }
 
         public static bool doDeleteKundenGrp(int grNr)
         {
-            return StammSql.Ausfuehren("DELETE FROM KundenGrp WHERE GrNr = @nr", "@nr", grNr) == 1;
+            return Loeschen(TABELLE, grNr);
         }
     }
 }
