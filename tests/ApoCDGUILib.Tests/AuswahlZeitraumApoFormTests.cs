@@ -20,7 +20,7 @@ namespace De.BradeFen.ApoCDGUILib.Tests
                 new Apotheke(ik, 209902, "", "", "", "Apo A", "", "", "", "", 0, true, 0, false, false, false, false, false, false, ""),
                 new Apotheke(ik + 1, 209903, "", "", "", "Apo B", "", "", "", "", 0, true, 0, false, false, false, false, false, false, "")
             };
-            Apothekengruppe gruppe = Apothekengruppe.createNewUserApothekengruppeInDerDatenbank(name, "", false, 0);
+            Apothekengruppe gruppe = Apothekengruppe.createNewUserApothekengruppeInDerDatenbank(name, "", true, 0);
             try
             {
                 foreach (Apotheke apotheke in apotheken)

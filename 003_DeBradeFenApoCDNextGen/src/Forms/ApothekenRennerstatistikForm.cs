@@ -151,7 +151,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
 
         /// <summary>
-        /// The data is loaded on the first activation only. The flag is set before getData, so an
+        /// The data is loaded on the first activation only. The flag is set before fillDaten, so an
         /// activation raised while loading does not start a second load.
         /// </summary>
         private void ApothekenRennerstatistikForm_Activated(object sender, EventArgs e)
@@ -164,14 +164,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (isAufbereitung)
                 return;
 
-            // The initial load runs only once, even if getData fails.
+            // The initial load runs only once, even if fillDaten fails. Both grids come from the
+            // window's data class (the cumulation tables), as in the other renner lists.
             isFirstActivated = true;
-            // Called before getData, so on the first call it works on the empty initial tables.
-            getThisApo();
-            // The All tab is shown before loading.
-            tpAlle.PageVisible = true;
-            // Loads the data for the default period.
-            getData();
+            fillDaten();
+            if (isDaten)
+                fillGrids();
             Cursor = Cursors.Default;
         }
 
@@ -267,7 +265,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // The dialog hands back the period through its Tag.
                 auswahlZeitraumApo = (AuswahlZeitraumApo)auswahlForm.Tag;
                 // The reload uses the new period.
-                getData();
+                fillDaten();
+                if (isDaten)
+                    fillGrids();
             }
 
             // The field is cleared, so the next click opens a new dialog.

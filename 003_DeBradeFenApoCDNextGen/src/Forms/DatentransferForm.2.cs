@@ -216,9 +216,9 @@ public partial class DatentransferForm : XtraForm, GuiIF
         string[] directories = Directory.GetDirectories(laufwerksBuchstabePlus);
         foreach (string text in directories)
         {
-            // Only top-level folders whose full path is 12 characters long are considered. The
-            // last 9 characters must parse as an int and are taken as the pharmacy IK.
-            if (text.Length != 12)
+            // Only top-level folders with a 9-character name are considered. The last 9
+            // characters must parse as an int and are taken as the pharmacy IK.
+            if (text.Length != laufwerksBuchstabePlus.Length + 9)
             {
                 continue;
             }
@@ -290,9 +290,10 @@ public partial class DatentransferForm : XtraForm, GuiIF
             int num = 0;
             foreach (string text5 in directories2)
             {
-                // Month folders must have a 19-character path. The last 6 characters are read as
-                // JJJJMM, and characters 2 to 5 of that (YYMM) name the .cip files.
-                if (text5.Length != 19)
+                // Month folders must have a 6-character name below the IK folder. The last 6
+                // characters are read as JJJJMM, and characters 2 to 5 of that (YYMM) name the
+                // .cip files.
+                if (text5.Length != laufwerksBuchstabePlus.Length + 16)
                 {
                     continue;
                 }
@@ -341,8 +342,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
         foreach (XtraTabPage tabPage in tabDaten.TabPages)
         {
             int num2 = Convert.ToInt32(tabPage.Tag.ToString());
-            string laufwerksBuchstabe = transferInfoDVD.LaufwerksBuchstabe;
-            ApoIKTransferAuftrag apoIKTransferAuftrag = new ApoIKTransferAuftrag(num2, laufwerksBuchstabe);
+            ApoIKTransferAuftrag apoIKTransferAuftrag = new ApoIKTransferAuftrag(num2, "", transferInfoDVD.getLaufwerksBuchstabePlus());
             foreach (Control control in tabPage.Controls)
             {
                 if (control.GetType() == typeof(CheckEdit))
@@ -387,7 +387,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
         bar.Properties.Maximum = num * 17 + arrayList2.Count + 10;
         // Master data from the disc's MiscData folder is updated once, before any pharmacy month
         // is imported.
-        doDatenbankAktualisierungen(transferInfoDVD.LaufwerksBuchstabe + ":\\MiscData\\", true, false);
+        doDatenbankAktualisierungen(transferInfoDVD.getLaufwerksBuchstabePlus() + "MiscData\\", true, false);
         foreach (ApoIKTransferAuftrag item in arrayList)
         {
             foreach (string jJJJMMZuTransferierendeMonateListe in item.getJJJJMMZuTransferierendeMonateListe())

@@ -134,7 +134,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             int i = 0;
             foreach (string verzeichnis in Directory.GetDirectories(keyDir))
             {
-                if (verzeichnis.Length == "x:\\Keys\\123456789".Length)
+                if (verzeichnis.Length == (keyDir + "\\123456789").Length)
                 {
                     string strApoIkDir = verzeichnis.Substring(verzeichnis.Length - 9, 9);
                     if (strApoIkDir.Length == 9)
@@ -172,7 +172,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             this.Cursor = Cursors.WaitCursor;
 
-            string keyDir = transferInfoDVD.LaufwerksBuchstabe + ":\\Keys";
+            string keyDir = transferInfoDVD.getLaufwerksBuchstabePlus() + "Keys";
 
             int apoIK = 0;
             Cipher cip = new Cipher();
@@ -264,7 +264,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             this.Cursor = Cursors.WaitCursor;
 
-            string keyDir = transferInfoDVD.LaufwerksBuchstabe + ":\\Keys";
+            string keyDir = transferInfoDVD.getLaufwerksBuchstabePlus() + "Keys";
 
             int apoIK = 0;
             Cipher cip = new Cipher();
@@ -395,14 +395,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
             }
 
-            if (System.IO.Directory.Exists(transferInfoDVD.LaufwerksBuchstabe + ":\\MiscData\\"))
+            if (System.IO.Directory.Exists(transferInfoDVD.getLaufwerksBuchstabePlus() + "MiscData\\"))
             {
                 rtbProtokoll.Height = 102;
                 miscBar.Position = 0;
 
                 rtbProtokoll.AppendText("Aktualisiere ATC, Hersteller, Hilfsmittel und Kassen Datenbanken ...\n" +
                     "Die Aktualisierung kann mehrere Minuten dauern - Bitte warten Sie ...\n");
-                doDatenbankAktualisierungen(transferInfoDVD.LaufwerksBuchstabe + ":\\MiscData\\", false, true);
+                doDatenbankAktualisierungen(transferInfoDVD.getLaufwerksBuchstabePlus() + "MiscData\\", false, true);
 
                 rtbProtokoll.AppendText("Aktualisierung abgeschlossen.\n");
             }
@@ -525,8 +525,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         public bool IsVaildVersionCheck()
         {
-            String strInfo462file = transferInfoDVD.LaufwerksBuchstabe + ":\\MiscData\\Info462.txt";
-            String strInstallFile = transferInfoDVD.LaufwerksBuchstabe + ":\\Install\\apokompass.msi";
+            String strInfo462file = transferInfoDVD.getLaufwerksBuchstabePlus() + "MiscData\\Info462.txt";
+            String strInstallFile = transferInfoDVD.getLaufwerksBuchstabePlus() + "Install\\apokompass.msi";
 
             if (System.IO.File.Exists(strInfo462file))
             {

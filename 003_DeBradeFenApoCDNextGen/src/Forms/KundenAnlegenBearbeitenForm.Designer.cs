@@ -186,12 +186,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             //
             place(tpStamm, labelControl1, "Kunden-Nr.", edKundenNr, 12);
             edKundenNr.Leave += new System.EventHandler(edKundenNr_Leave);
+            edKundenNr.Properties.MaxLength = 9;
             labelControl10.Text = "Anrede";
             labelControl10.Location = new Point(10, 43);
             rgSex.Location = new Point(110, 38);
             rgSex.Name = "rgSex";
             rgSex.Size = new Size(290, 25);
             rgSex.Properties.Items.AddRange(new RadioGroupItem[] { new RadioGroupItem(0, "Frau"), new RadioGroupItem(1, "Herr"), new RadioGroupItem(2, "ohne Angabe") });
+            rgSex.EditValue = 0;
             rgSex.SelectedIndexChanged += new System.EventHandler(ChangeForAll);
             tpStamm.Controls.Add(labelControl10);
             tpStamm.Controls.Add(rgSex);
@@ -322,11 +324,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             place(tpVersNr, labelControl20, "Versicherten-Nr.", edVersNr, 300);
             edVersNr.EditValueChanged += new System.EventHandler(edVersNr_EditValueChanged);
             edVersNr.Leave += new System.EventHandler(edVersNr_Leave);
+            edVersNr.Properties.MaxLength = 20;
             place(tpVersNr, labelControl21, "Kassen-IK", edKassenIK, 326);
             edKassenIK.Size = new Size(110, 20);
+            edKassenIK.Properties.MaxLength = 9;
             edKassenIK.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
             edKassenIK.ButtonClick += new ButtonPressedEventHandler(edKassenIK_ButtonClick);
             edKassenIK.Leave += new System.EventHandler(edKassenIK_Leave);
+            edKassenIK.EditValueChanged += new System.EventHandler(edVersNr_EditValueChanged);
             lbKassenName.Location = new Point(230, 329);
             lbKassenName.Name = "lbKassenName";
             tpVersNr.Controls.Add(lbKassenName);
@@ -361,11 +366,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             place(tpPflVersNr, labelControl26, "Pflegevers.-Nr.", edPflVersNr, 300);
             edPflVersNr.EditValueChanged += new System.EventHandler(edPflVersNr_EditValueChanged);
             edPflVersNr.Leave += new System.EventHandler(edPflVersNr_Leave);
+            edPflVersNr.Properties.MaxLength = 20;
             place(tpPflVersNr, labelControl27, "Pflegekassen-IK", edPflKassenIK, 326);
             edPflKassenIK.Size = new Size(110, 20);
+            edPflKassenIK.Properties.MaxLength = 9;
             edPflKassenIK.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
             edPflKassenIK.ButtonClick += new ButtonPressedEventHandler(edPflKassenIK_ButtonClick);
             edPflKassenIK.Leave += new System.EventHandler(edPflKassenIK_Leave);
+            edPflKassenIK.EditValueChanged += new System.EventHandler(edPflVersNr_EditValueChanged);
             lbPflKassenName.Location = new Point(230, 329);
             lbPflKassenName.Name = "lbPflKassenName";
             tpPflVersNr.Controls.Add(lbPflKassenName);

@@ -65,7 +65,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             string laufwerk = lbLaufwerke.SelectedItem.ToString();
             try
             {
-                TransferInfo = TransferInfo.getTransferInfoForLaufwerk(laufwerk.Substring(0, 1));
+                TransferInfo = TransferInfo.getTransferInfoForLaufwerk(new DriveInfo(laufwerk).RootDirectory.FullName);
             }
             catch (Exception exc)
             {

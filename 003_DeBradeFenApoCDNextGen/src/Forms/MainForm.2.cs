@@ -305,8 +305,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (!isKeineBerechtigungForAporadar())
                 {
                     //Direkt auslösen, weil der aporadar-Mehrfachaufruf waere nicht gut.
-                    aporadarMain.AktualisiereTickerDesERezeptAnnahmestopps();
-                    aporadarMain.DoHintergrundAktualisierungDerAporadarUebersicht();
+                    aporadarMain?.AktualisiereTickerDesERezeptAnnahmestopps();
+                    aporadarMain?.DoHintergrundAktualisierungDerAporadarUebersicht();
                 }
 
                 LOGGER.debug(this, "Ende MainForm Shown() ...");

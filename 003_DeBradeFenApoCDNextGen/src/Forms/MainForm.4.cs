@@ -57,7 +57,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         Konfiguration.lastMainKarteiReiterNr = this.tabControlMain.SelectedTabPageIndex;
       this.renderMenuepunkte((XtraTabControl) sender);
       if (this.tabControlMain.SelectedTabPage == this.pageAporadar)
-        this.aporadarMain.CheckPagesForExistingOnlineKeys();
+        this.aporadarMain?.CheckPagesForExistingOnlineKeys();
       if (this.tabControlMain.SelectedTabPage != this.pageRx360Plus || this.rx360PlusIF == null)
         return;
       // Pending messages are processed first so the page switch is painted before the cockpit data

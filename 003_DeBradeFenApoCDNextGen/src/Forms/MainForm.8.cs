@@ -140,6 +140,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 List<PrivatePublicOnlineKey> onlineApotheken = PrivatePublicOnlineKey.GetOnlineApotheken(true);
                 if (onlineApotheken.Count == 0) {
                     InfoMessageBox.ShowBox(null, "Datenabruf nicht möglich, da kein Online-Key vorhanden ist.", "Info");
+                    return;
                 }
                 DocDatei eRezeptFAQsDocDatei = DocDatei.ERezeptFAQs;
                 WSDocDateiAbruf wSDocDateiAbruf = new WSDocDateiAbruf();

@@ -684,7 +684,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     string filename = $"{pfad}{jjjjmm}{apoIK}.pdf";
 
                     pdfAbrechnung.writeToFile(filename);
-                    Process.Start($"{AbrechnungCore.PDF_TEMP_DIR}{jjjjmm}{apoIK}.pdf");
+                    Tools.startProcess($"{AbrechnungCore.PDF_TEMP_DIR}{jjjjmm}{apoIK}.pdf");
                 }
                 catch (Exception ex)
                 {

@@ -184,15 +184,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
 
-            RezeptMemosReport report = new RezeptMemosReport(memo);
-            if (ModifierKeys == Keys.Control)
-            {
-                report.DoShowPreview();
-            }
-            else
-            {
-                report.DoPrint();
-            }
+            new RezeptMemosReport(memo).DoShowPreview();
         }
 
         private byte[] bildBytes()

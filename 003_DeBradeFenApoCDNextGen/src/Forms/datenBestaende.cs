@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
+using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
 
 namespace De.BradeFen.ApoCDNextGen.Forms
@@ -12,24 +15,31 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         public int jahrmonat;
 
         /// <summary>
-        /// Die Abrechnungsmonate mit Daten der Apotheke dieses Namens, der jüngste zuerst.
+        /// Die Abrechnungsmonate, für die Rezeptdaten der Apotheke dieses Namens in den
+        /// Jahreskatalogen APO&lt;JJJJ&gt; vorliegen, der jüngste zuerst.
         /// </summary>
         public static List<datenBestaende> thisGetDatenbestaende(string apoName)
         {
             List<datenBestaende> liste = new List<datenBestaende>();
-            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
-            using (SqlCommand cmd = new SqlCommand("SELECT DISTINCT AbrechnungsMonatJJJJMM FROM Apotheken WHERE ApoName = @apoName AND AbrechnungsMonatJJJJMM > 0 AND IsDummy = 0 ORDER BY AbrechnungsMonatJJJJMM DESC", con))
+            int apoIK = Apotheke.getIKForApothekenName(apoName);
+            foreach (string katalog in DBWork.getAllDatabasesIMGorAPO().Where(k => k.ToUpperInvariant().StartsWith("APO") && DBWork.isTableExistingInCatalog("Rezeptdaten", k)))
             {
-                cmd.Parameters.AddWithValue("@apoName", apoName ?? "");
-                con.Open();
-                using (SqlDataReader reader = cmd.ExecuteReader())
+                int jahr = int.Parse(katalog.Substring(3));
+                using (SqlConnection con = DBWork.getConnectionForCatalogAPO(jahr))
+                using (SqlCommand cmd = new SqlCommand("SELECT DISTINCT JJMM FROM Rezeptdaten WHERE ApoIK = @apoIK", con))
                 {
-                    while (reader.Read())
+                    cmd.Parameters.AddWithValue("@apoIK", apoIK);
+                    con.Open();
+                    using (SqlDataReader reader = cmd.ExecuteReader())
                     {
-                        liste.Add(new datenBestaende { jahrmonat = reader.GetInt32(0) });
+                        while (reader.Read())
+                        {
+                            liste.Add(new datenBestaende { jahrmonat = jahr * 100 + Convert.ToInt32(reader.GetValue(0)) % 100 });
+                        }
                     }
                 }
             }
+            liste.Sort((a, b) => b.jahrmonat.CompareTo(a.jahrmonat));
             return liste;
         }
     }

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -300,8 +300,13 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 			InitialisiereStatus();
 
 			List<PrivatePublicOnlineKey> apoList = PrivatePublicOnlineKey.GetOnlineApotheken(true);
-			// Only the first online pharmacy's IK is sent. An empty list from GetOnlineApotheken
-			// throws here, outside the try, so the exception reaches the caller.
+			// Only the first online pharmacy's IK is sent. Without an online pharmacy the check
+			// cannot pass.
+			if (apoList.Count == 0)
+			{
+				if (!isSilent) { CancelMessageBox.ShowBox(owner, Tools.getNoOnlineApothekenText(), "Hinweis"); }
+				return false;
+			}
 			int[] listOfIKs = new int[1] { apoList[0].ApoIK }; // nur erste IK: "pflegehimidigital" kann nicht im Fallback-Betrieb benutzt werden!
 
 			wsResponseContainer<IDServiceResponse> wsResponseContainer = null;

@@ -14,15 +14,12 @@ namespace De.BradeFen.CommonLib
         private const string DATEI_PUBLIC_KEY = "Data.pub";
         private const string DATEI_SENDHEADER_PIN = "SH.data";
 
-        private TransferInfo(string laufwerksBuchstabe)
-        {
-            LaufwerksBuchstabe = laufwerksBuchstabe;
-        }
+        private readonly string wurzel;
 
-        /// <summary>
-        /// Der Buchstabe des Laufwerks, z. B. "D".
-        /// </summary>
-        public string LaufwerksBuchstabe { get; private set; }
+        private TransferInfo(string wurzel)
+        {
+            this.wurzel = wurzel;
+        }
 
         public bool IsApothenDatenCD { get; private set; }
         public bool IsDatenKeyCD { get; private set; }
@@ -39,19 +36,20 @@ namespace De.BradeFen.CommonLib
         public bool Is4KKey { get; private set; }
 
         /// <summary>
-        /// Der Stamm des Laufwerks, z. B. "D:\".
+        /// Das Wurzelverzeichnis des Laufwerks mit Trennzeichen, z. B. "D:\" oder "/media/cdrom/".
         /// </summary>
         public string getLaufwerksBuchstabePlus()
         {
-            return LaufwerksBuchstabe + ":\\";
+            return wurzel.EndsWith(Path.DirectorySeparatorChar.ToString()) ? wurzel : wurzel + Path.DirectorySeparatorChar;
         }
 
         /// <summary>
-        /// Was das Laufwerk enthält, oder null ohne Apothekendaten und Keys.
+        /// Was das Laufwerk mit diesem Wurzelverzeichnis (DriveInfo.RootDirectory) enthält, oder
+        /// null ohne Apothekendaten und Keys.
         /// </summary>
-        public static TransferInfo getTransferInfoForLaufwerk(string laufwerksBuchstabe)
+        public static TransferInfo getTransferInfoForLaufwerk(string wurzelverzeichnis)
         {
-            TransferInfo info = new TransferInfo(laufwerksBuchstabe);
+            TransferInfo info = new TransferInfo(wurzelverzeichnis);
             string wurzel = info.getLaufwerksBuchstabePlus();
             if (!Directory.Exists(wurzel))
             {

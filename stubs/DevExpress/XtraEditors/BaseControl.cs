@@ -103,6 +103,8 @@ namespace DevExpress.XtraEditors
             if (Inner != null && !Inner.Focused && Inner.CanFocus) Inner.Focus();
         }
 
+        public override bool Focused => base.Focused || (Inner != null && Inner.ContainsFocus);
+
         // The colours the hosted control shows; editors override to add their appearance.
         internal virtual void ApplyColors()
         {

@@ -70,8 +70,8 @@ namespace DevExpress.XtraEditors
             remove => properties.CustomDisplayText -= value;
         }
 
-        // Sets the value: EditValueChanging may change or cancel it, EditValueChanged follows.
-        internal bool SetEditValue(object value, bool updateDisplay)
+        // Sets the value: EditValueChanging may change or cancel it, EditValueChanged follows (unless the caller raises it later).
+        internal bool SetEditValue(object value, bool updateDisplay, bool raise = true)
         {
             if (Equals(editValue, value)) { if (updateDisplay) UpdateDisplay(); return true; }
             if (!properties.RaiseEditValueChanging(this, editValue, ref value)) { UpdateDisplay(); return false; }
@@ -79,7 +79,7 @@ namespace DevExpress.XtraEditors
             editValue = value;
             IsModified = true;
             if (updateDisplay) UpdateDisplay();
-            OnEditValueChanged();
+            if (raise) OnEditValueChanged();
             return true;
         }
 

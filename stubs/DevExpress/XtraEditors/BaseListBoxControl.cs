@@ -100,7 +100,7 @@ namespace DevExpress.XtraEditors
                 int sel = list.SelectedIndex;
                 list.BeginUpdate();
                 list.Items.Clear();
-                foreach (var i in ItemList) list.Items.Add(i);
+                for (int i = 0; i < ItemList.Count; i++) list.Items.Add(ItemList.ItemAt(i));
                 if (sel >= 0 && sel < list.Items.Count) list.SelectedIndex = sel;
                 list.EndUpdate();
             }

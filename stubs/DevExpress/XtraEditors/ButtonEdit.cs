@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors
             ResumeLayout();
         }
 
-        // The control showing a side button; clicking it calls OnEditorButtonClick.
+        // The control showing a side button; clicking it calls OnEditorButtonClick and is a click of the editor.
         internal virtual Control CreateButtonControl(EditorButton b)
         {
             var image = b.ImageOptions.GetImage();
@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors
                     ? TextRenderer.MeasureText(b.Caption, Font).Width + 10 : 20),
                 Margin = Padding.Empty
             };
-            c.Click += (s, e) => OnEditorButtonClick(b);
+            c.Click += (s, e) => { OnEditorButtonClick(b); OnClick(e); };
             return c;
         }
     }

@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors
         readonly TextBox box;
         bool updating;
         string acceptedText = "";
+        Timer buffer;
 
         public TextEdit() : this(null) { }
 
@@ -23,7 +24,7 @@ namespace DevExpress.XtraEditors
             box.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             box.TextChanged += (s, e) => OnBoxTextChanged();
             box.Enter += (s, e) => { if (!box.ReadOnly) UpdateDisplay(); };
-            box.Leave += (s, e) => UpdateDisplay();
+            box.Leave += (s, e) => { RaiseBuffered(); UpdateDisplay(); };
             box.KeyPress += (s, e) => FilterKey(e);
             Host(box);
             Size = new Size(100, 20);
@@ -119,14 +120,17 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        // The user (or Text) changed the text: parse it into EditValue.
+        // The user (or Text) changed the text: parse it into EditValue. In the buffered firing mode EditValueChanged
+        // follows once the typing pauses or the editor is left, not on every key.
         void OnBoxTextChanged()
         {
             if (updating) return;
             string text = box.Text;
             object value = Properties.RaiseParseEditValue(this, text, out bool handled);
             if (!handled) value = ParseText(text);
-            if (!SetEditValue(value, false))
+            object old = EditValue;
+            bool buffered = Properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Buffered;
+            if (!SetEditValue(value, false, !buffered))
             {
                 updating = true;
                 try { box.Text = acceptedText; }
@@ -134,7 +138,20 @@ namespace DevExpress.XtraEditors
                 return;
             }
             acceptedText = text;
+            if (buffered && !Equals(old, EditValue))
+            {
+                if (buffer == null) { buffer = new Timer { Interval = 500 }; buffer.Tick += (s, e) => RaiseBuffered(); }
+                buffer.Stop();
+                buffer.Start();
+            }
             OnTextChanged(EventArgs.Empty);
+        }
+
+        void RaiseBuffered()
+        {
+            if (buffer == null || !buffer.Enabled) return;
+            buffer.Stop();
+            if (!IsDisposed) OnEditValueChanged();
         }
 
         internal virtual object ParseText(string text) => Properties.Mask.Parse(text, EditValue);

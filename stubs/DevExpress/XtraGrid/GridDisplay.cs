@@ -192,7 +192,8 @@ namespace DevExpress.XtraGrid
                 if (h >= 0 && h < RowCount)
                 {
                     int col = Math.Max(0, columns.IndexOf(view.FocusedColumn));
-                    if (CurrentCell == null || CurrentCell.RowIndex != h || CurrentCell.ColumnIndex != col)
+                    // Mono's grid fails (index -1) scrolling to a row while it shows no whole row: then the focus moves in the view alone.
+                    if ((CurrentCell == null || CurrentCell.RowIndex != h || CurrentCell.ColumnIndex != col) && DisplayedRowCount(false) > 0)
                         CurrentCell = this[col, h];
                 }
                 else if (CurrentCell != null) CurrentCell = null;

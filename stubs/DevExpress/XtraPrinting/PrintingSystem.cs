@@ -40,7 +40,12 @@ namespace DevExpress.XtraPrinting
             RaiseProgress(100);
         }
 
-        internal void Print(string printerName) => DocumentRenderer.Print(Document, printerName);
+        // With no printer installed (Mono then throws) the document is shown in the preview instead.
+        internal void Print(string printerName)
+        {
+            if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0) ShowPreview(false);
+            else DocumentRenderer.Print(Document, printerName);
+        }
 
         internal PrintPreviewFormEx CreatePreviewForm() => new PrintPreviewFormEx(this);
 

@@ -27,9 +27,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 {
     /// <summary>
     /// Ermitteln und Drucken der Zuzahlungsquittung aus den übernommenen AvP-Daten
-    /// (AVPDATEN..RezepteZuzahlungenAvPDaten, je Rezept eine Zeile mit PZN und Zuzahlung) sowie die
-    /// Bedienung der Kunden- und Druckfelder wie in der Zuzahlungsquittung aus den
-    /// Abrechnungsdaten.
+    /// (AVPDATEN..RezepteZuzahlungenAvPDaten mit den Spalten von RezeptAvpDaten, je Position eine
+    /// Zeile mit PZN und Zuzahlung) sowie die Bedienung der Kunden- und Druckfelder wie in der
+    /// Zuzahlungsquittung aus den Abrechnungsdaten.
     /// </summary>
     public partial class ZuzahlungsquittungFormAvpDaten
     {
@@ -108,11 +108,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 
             btPrintMediList.Enabled = ds_Pos.Tables[0].Rows.Count > 0;
             btPrintQuittung.Enabled = btPrintMediList.Enabled;
-            object kassenIK = rezepte.Rows.Cast<DataRow>().Select(r => r["KassenIK"]).LastOrDefault(k => k != DBNull.Value);
-            if (kassenIK != null)
-            {
-                doDisplayKasse(Convert.ToInt32(kassenIK));
-            }
             Tools.setStatusBar(statusBar, barStaticItem1, "Satzanzahlen: Zuzahlquittung <" + ds_Pos.Tables[0].Rows.Count + ">");
         }
 
@@ -129,11 +124,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
             {
                 con.Open();
                 con.ChangeDatabase(katalog);
-                StringBuilder sql = new StringBuilder("SELECT ApoIK, PIC, Abgabedatum, Ausstellungsdatum, VersNr, KassenIK, PZN, GesamtZuzahlungEUR FROM " + TABELLE_AVP
+                StringBuilder sql = new StringBuilder("SELECT ApoIK, TA1LfdNr, Abgabedatum, Ausstellungsdatum, VersichertenNr, PZN, ZuzahlungBerechnet FROM " + TABELLE_AVP
                                                       + " WHERE Abgabedatum >= @von AND Abgabedatum < @bis");
                 cmd.Parameters.AddWithValue("@von", von);
                 cmd.Parameters.AddWithValue("@bis", bis.Date.AddDays(1));
-                sql.Append(" AND VersNr IN (" + string.Join(", ", versNrn.Select((v, i) => "@v" + i)) + ")");
+                sql.Append(" AND VersichertenNr IN (" + string.Join(", ", versNrn.Select((v, i) => "@v" + i)) + ")");
                 for (int i = 0; i < versNrn.Count; i++)
                 {
                     cmd.Parameters.AddWithValue("@v" + i, versNrn[i]);
@@ -146,7 +141,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
                         cmd.Parameters.AddWithValue("@a" + i, apoIKs[i]);
                     }
                 }
-                sql.Append(" ORDER BY Abgabedatum, PIC");
+                sql.Append(" ORDER BY Abgabedatum, TA1LfdNr");
                 cmd.CommandText = sql.ToString();
                 using (SqlDataAdapter adapter = new SqlDataAdapter(cmd))
                 {
@@ -157,8 +152,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
         }
 
         /// <summary>
-        /// Je Rezept eine Position (Stelle 1) mit dem Artikel zur PZN am Abgabetag; die Belegnummer
-        /// ist die PIC, wenn sie eine Zahl ist, sonst die laufende Nummer des Rezepts.
+        /// Je Zeile eine Position mit dem Artikel zur PZN am Abgabetag; die Belegnummer ist die
+        /// TA1LfdNr.
         /// </summary>
         private static DataTable ErzeugePositionen(DataTable rezepte)
         {
@@ -186,8 +181,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
                 long pzn = rezept["PZN"] == DBNull.Value ? 0 : Convert.ToInt64(rezept["PZN"]);
                 Arzneimitteldatensatz artikel = Arzneimitteldatensatz.GetCachedDatensatzForPZNGueltigkeitsDatum(pzn, abgabe.Year * 10000 + abgabe.Month * 100 + abgabe.Day);
                 pos.Rows.Add((short)((abgabe.Year % 100) * 100 + abgabe.Month), abgabe.Month.ToString("00"), abgabe.Year,
-                    int.TryParse(rezept["PIC"].ToString(), out int pic) ? pic : lfdNr, (short)lfdNr, pzn, artikel.Kurzname, artikel.Form, artikel.Menge,
-                    artikel.Einheit, artikel.Rezeptpflicht, (short)1, 0m, rezept["GesamtZuzahlungEUR"], rezept["Ausstellungsdatum"]);
+                    Convert.ToInt32(rezept["TA1LfdNr"]), (short)lfdNr, pzn, artikel.Kurzname, artikel.Form, artikel.Menge,
+                    artikel.Einheit, artikel.Rezeptpflicht, (short)1, 0m, rezept["ZuzahlungBerechnet"], rezept["Ausstellungsdatum"]);
             }
             return pos;
         }
@@ -203,41 +198,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
             foreach (DataRow rezept in rezepte.Rows)
             {
                 DateTime abgabe = (DateTime)rezept["Abgabedatum"];
-                ueber.Rows.Add(abgabe.Year, abgabe.Month, rezept["Ausstellungsdatum"], rezept["PIC"].ToString(), rezept["GesamtZuzahlungEUR"]);
+                ueber.Rows.Add(abgabe.Year, abgabe.Month, rezept["Ausstellungsdatum"], rezept["TA1LfdNr"].ToString(), rezept["ZuzahlungBerechnet"]);
             }
             return ueber;
         }
 
         /// <summary>
-        /// Die Namen der Kostenträger, unter denen die Versichertennummer in den AvP-Daten vorkommt.
+        /// Die Namen der Kostenträger, unter denen die Versichertennummer in den AvP-Daten vorkommt:
+        /// keine, denn die AvP-Daten führen keinen Kostenträger (Spalten wie RezeptAvpDaten).
         /// </summary>
         private List<string> getKostentraegerNameByVersNr(string versNr)
         {
-            List<string> namen = new List<string>();
-            string katalog = RezeptAvpDaten.getCatalogName();
-            if (!DBWork.isDatabaseCatalogExisting(katalog) || !DBWork.isTableExistingInCatalog(TABELLE_AVP, katalog))
-            {
-                return namen;
-            }
-            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
-            using (SqlCommand cmd = new SqlCommand("SELECT DISTINCT KassenIK FROM " + TABELLE_AVP + " WHERE VersNr = @versNr AND KassenIK IS NOT NULL", con))
-            {
-                con.Open();
-                con.ChangeDatabase(katalog);
-                cmd.Parameters.AddWithValue("@versNr", versNr);
-                using (SqlDataReader reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        Kassen kasse = Kassen.getKasseForKassenIKCached(Convert.ToInt32(reader.GetValue(0)));
-                        if (kasse != null)
-                        {
-                            namen.Add(kasse.KassenName);
-                        }
-                    }
-                }
-            }
-            return namen;
+            return new List<string>();
         }
 
         #endregion

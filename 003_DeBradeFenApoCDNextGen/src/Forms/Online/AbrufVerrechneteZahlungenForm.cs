@@ -507,7 +507,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
 
                     pdfMonatsAbrechnung.writeToFile($"{dir}Verrechnete-Zahlungen-{jjjjmm}{apoIK}.pdf");
                    
-                    Process.Start($"{AbrechnungCore.PDF_TEMP_DIR}Verrechnete-Zahlungen-{jjjjmm}{apoIK}.pdf");
+                    Tools.startProcess($"{AbrechnungCore.PDF_TEMP_DIR}Verrechnete-Zahlungen-{jjjjmm}{apoIK}.pdf");
                 }
                 catch (Exception ex)
                 {

@@ -277,7 +277,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi {
 
 					string dirPath = AbrechnungCore.PDF_TEMP_DIR + "/";
 					abr.writeToFile(string.Format("{0}Pflege-{1}{2}.pdf", dirPath, jjjjmm, apoIK));
-					Process.Start(string.Format("{0}Pflege-{1}{2}.pdf", AbrechnungCore.PDF_TEMP_DIR, jjjjmm, apoIK));
+					Tools.startProcess(string.Format("{0}Pflege-{1}{2}.pdf", AbrechnungCore.PDF_TEMP_DIR, jjjjmm, apoIK));
 				}
 				catch (Exception exception) {
 					string caption = "";

@@ -241,7 +241,6 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             { 600012, Eintrag("Parenteralia-Verwurfanzeige", Art.Online) },
             { 600013, Eintrag("Rückläuferinformationen", Art.Online) },
             { 600014, Eintrag("Berichtigungen abrufen", Art.Online) },
-            { 600015, Eintrag("Abrechnungskorrektur Plus", Art.Online) },
 
             { 700001, Eintrag("Datenübernahme aus der Planung", Art.Offline) },
             { 700002, Eintrag("Apothekenabgleich", Art.Online) },
@@ -373,7 +372,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
         {
             Dictionary<int, List<ZugriffsrechtsInfo>> rechte = ZugriffsrechtsInfo.ladeRechte(new[] { benutzerGrpNr });
             return katalog.Keys.OrderBy(nr => nr).Select(nr => new MenueFunktion(nr,
-                rechte.TryGetValue(nr, out List<ZugriffsrechtsInfo> recht) ? recht[0] : new ZugriffsrechtsInfo(nr, benutzerGrpNr, false))).ToArray();
+                rechte.TryGetValue(nr, out List<ZugriffsrechtsInfo> recht) ? recht[0] : new ZugriffsrechtsInfo(nr, benutzerGrpNr, false, new int[0]))).ToArray();
         }
 
         /// <summary>

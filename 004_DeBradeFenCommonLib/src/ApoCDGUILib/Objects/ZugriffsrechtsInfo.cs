@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using De.BradeFen.CommonLib;
+using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 
 namespace De.BradeFen.ApoCDGUILib.Objects
@@ -120,11 +121,13 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             }
             foreach (string name in apothekenGruppenNamen)
             {
-                Apothekengruppe gruppe = Apothekengruppe.getApothekengruppeByName(name);
-                if (gruppe != null)
+                try
                 {
                     StammSql.Ausfuehren("INSERT INTO ZugriffsrechtApoGruppe (FuncNr, BenutzerGrpNr, ApoGrNr) VALUES (@func, @grp, @apoGrp)",
-                        "@func", funcNr, "@grp", benutzerGrpNr, "@apoGrp", gruppe.ApoGrNr);
+                        "@func", funcNr, "@grp", benutzerGrpNr, "@apoGrp", Apothekengruppe.getApothekengruppeByName(name).ApoGrNr);
+                }
+                catch (ApothekengruppeNotFoundException)
+                {
                 }
             }
         }

@@ -14,11 +14,6 @@ namespace De.BradeFen.CommonLib.Objects
         private readonly string basisVerzeichnis;
         private readonly List<string> monate = new List<string>();
 
-        public ApoIKTransferAuftrag(int apoIK, string laufwerksBuchstabe)
-            : this(apoIK, "", laufwerksBuchstabe.TrimEnd(':', '\\') + ":\\")
-        {
-        }
-
         public ApoIKTransferAuftrag(int apoIK, string apothekenName, string basisVerzeichnis)
         {
             ApoIK = apoIK;

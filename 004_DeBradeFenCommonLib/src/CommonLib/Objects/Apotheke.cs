@@ -195,11 +195,12 @@ namespace De.BradeFen.CommonLib.Objects
         }
 
         /// <summary>
-        /// Die Filialen der Hauptapotheke.
+        /// Die Filialen der Hauptapotheke; null, wenn sie keine hat.
         /// </summary>
         public static Apotheke[] getFilialApotheken(int hauptApoIK)
         {
-            return getDistincteApotheken().Where(a => a.IsFilialApo && a.HauptApoIK == hauptApoIK && a.ApoIK != hauptApoIK).ToArray();
+            Apotheke[] filialen = getDistincteApotheken().Where(a => a.IsFilialApo && a.HauptApoIK == hauptApoIK && a.ApoIK != hauptApoIK).ToArray();
+            return filialen.Length > 0 ? filialen : null;
         }
 
         public static bool isDemoApothekenIK(int apoIK)

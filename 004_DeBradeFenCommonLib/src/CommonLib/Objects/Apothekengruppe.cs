@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using De.BradeFen.CommonLib.Exceptions;
 
 namespace De.BradeFen.CommonLib.Objects
 {
@@ -73,7 +74,8 @@ namespace De.BradeFen.CommonLib.Objects
 
         public static Apothekengruppe getApothekengruppeByName(string apoGruppenname)
         {
-            return lade(" WHERE ApoGruppenname = @name", "@name", apoGruppenname).FirstOrDefault();
+            return lade(" WHERE ApoGruppenname = @name", "@name", apoGruppenname).FirstOrDefault()
+                   ?? throw new ApothekengruppeNotFoundException("Die Apothekengruppe '" + apoGruppenname + "' existiert nicht.");
         }
 
         public static Apothekengruppe getPseudoApothekenGruppeForApoIK(int apoIK)
@@ -99,7 +101,8 @@ namespace De.BradeFen.CommonLib.Objects
         #region Schreiben
 
         /// <summary>
-        /// Legt eine aktive Gruppe an; eine Pseudo-Gruppe gehört zur Apotheke apoIK.
+        /// Legt eine Gruppe an; der dritte Wert ist ihr Aktiv-Kennzeichen (die Gruppenverwaltung gibt
+        /// ihre Checkbox, der Datentransfer true), eine Gruppe mit apoIK ist die Pseudo-Gruppe dieser Apotheke.
         /// </summary>
         public static Apothekengruppe createNewUserApothekengruppeInDerDatenbank(string apoGruppenname, string bemerkung, bool pseudogruppe, int apoIK)
         {
@@ -108,12 +111,12 @@ namespace De.BradeFen.CommonLib.Objects
                 ApoGrNr = StammSql.NaechsteNr("Apothekengruppe", "ApoGrNr"),
                 ApoGruppenname = apoGruppenname,
                 Bemerkung = bemerkung,
-                IsAktiv = true,
-                isPseudo = pseudogruppe,
-                pseudoApoIK = pseudogruppe ? apoIK : 0
+                IsAktiv = pseudogruppe,
+                isPseudo = apoIK != 0,
+                pseudoApoIK = apoIK
             };
-            StammSql.Ausfuehren("INSERT INTO Apothekengruppe (" + SPALTEN + ") VALUES (@nr, @name, @bemerkung, 1, @pseudo, @ik)",
-                "@nr", gruppe.ApoGrNr, "@name", gruppe.ApoGruppenname, "@bemerkung", gruppe.Bemerkung, "@pseudo", gruppe.isPseudo, "@ik", gruppe.pseudoApoIK);
+            StammSql.Ausfuehren("INSERT INTO Apothekengruppe (" + SPALTEN + ") VALUES (@nr, @name, @bemerkung, @aktiv, @pseudo, @ik)",
+                "@nr", gruppe.ApoGrNr, "@name", gruppe.ApoGruppenname, "@bemerkung", gruppe.Bemerkung, "@aktiv", gruppe.IsAktiv, "@pseudo", gruppe.isPseudo, "@ik", gruppe.pseudoApoIK);
             return gruppe;
         }
 

@@ -32,7 +32,7 @@ namespace De.BradeFen.CommonLib.Objects
                 return true;
             }
             return apotheke.IsFilialApo && Apotheke.isDemoApothekenIK(apotheke.HauptApoIK)
-                   && Apotheke.getFilialApotheken(apotheke.HauptApoIK).Select(a => a.ApoIK).DefaultIfEmpty(0).Min() == apoIK;
+                   && Apotheke.getFilialApotheken(apotheke.HauptApoIK)?.Select(a => a.ApoIK).DefaultIfEmpty(0).Min() == apoIK;
         }
     }
 }

@@ -106,9 +106,13 @@ namespace De.BradeFen.CommonLib.Objects
             return getKasseForKassenIK(kassenIK) != null;
         }
 
+        /// <summary>
+        /// Ob es die Kasse als Pflegekasse gibt: Kassenart 200, 201 oder 99 wie in der Auswahl der
+        /// Pflegekassen (KassenVerwaltungsForm.IsPflege).
+        /// </summary>
         public static bool isPflegeKassenIKExists(int pflKassenIK)
         {
-            return PflegeKassen.isPflegeKassenIKExists(pflKassenIK);
+            return lade(" WHERE KassenIK = @ik AND KassenArt IN (200, 201, 99)", "@ik", pflKassenIK).Any();
         }
 
         private object[] werte()

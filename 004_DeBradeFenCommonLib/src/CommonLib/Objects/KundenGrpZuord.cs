@@ -3,10 +3,12 @@ using System.Collections.Generic;
 namespace De.BradeFen.CommonLib.Objects
 {
     /// <summary>
-    /// Die Zuordnung eines Kunden zu einer Kundengruppe (STAMM..KundenGrpZuord).
+    /// Die Zuordnung eines Kunden zu einer Kundengruppe (STAMM..KundenGrpZuord); zeigt sich mit dem Gruppennamen.
     /// </summary>
     public class KundenGrpZuord
     {
+        private string gruppenname;
+
         public KundenGrpZuord(int grNr, int kundenNr, string bemerkung)
         {
             GrNr = grNr;
@@ -18,10 +20,17 @@ namespace De.BradeFen.CommonLib.Objects
         public int KundenNr { get; private set; }
         public string Bemerkung { get; private set; }
 
+        public override string ToString()
+        {
+            return gruppenname;
+        }
+
         private static KundenGrpZuord[] lade(string bedingung, params object[] parameter)
         {
-            return StammSql.Liste("SELECT GrNr, KundenNr, Bemerkung FROM KundenGrpZuord" + bedingung + " ORDER BY GrNr, KundenNr",
-                r => new KundenGrpZuord(r.GetInt32(0), r.GetInt32(1), Tools.getStringField(r, "Bemerkung")), parameter).ToArray();
+            return StammSql.Liste("SELECT GrNr, KundenNr, Bemerkung, (SELECT G.Gruppenname FROM KundenGrp G WHERE G.GrNr = KundenGrpZuord.GrNr) AS Gruppenname"
+                                  + " FROM KundenGrpZuord" + bedingung + " ORDER BY GrNr, KundenNr",
+                r => new KundenGrpZuord(r.GetInt32(0), r.GetInt32(1), Tools.getStringField(r, "Bemerkung")) { gruppenname = Tools.getStringField(r, "Gruppenname") },
+                parameter).ToArray();
         }
 
         public static KundenGrpZuord[] getAllKundenGrpZuordAsObject()

@@ -38,9 +38,14 @@ namespace De.BradeFen.CommonLib.Objects
             }, null);
         }
 
+        /// <summary>
+        /// Die Positionen als Tabelle in einem eigenen DataSet (der Bericht liest sie daraus).
+        /// </summary>
         public static DataTable getDataTableMediList(SqlConnection con)
         {
-            return MediListSql.getDataTable(con);
+            DataTable tabelle = MediListSql.getDataTable(con);
+            new DataSet().Tables.Add(tabelle);
+            return tabelle;
         }
 
         public static void createMedilistKumu(SqlConnection con)

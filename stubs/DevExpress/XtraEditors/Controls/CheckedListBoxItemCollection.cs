@@ -10,6 +10,7 @@ namespace DevExpress.XtraEditors.Controls
         public new CheckedListBoxItem this[int index] => (CheckedListBoxItem)ItemAt(index);
 
         internal override ListBoxItem Wrap(object value) => value as CheckedListBoxItem ?? new CheckedListBoxItem(value);
+        internal override object Unwrap(ListBoxItem item) => item;
 
         public int Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked, true));
         public int Add(object value, string description) => Add(value, description, CheckState.Unchecked, true);

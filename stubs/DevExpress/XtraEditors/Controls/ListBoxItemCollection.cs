@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class ListBoxItemCollection : CollectionBase
+    public class ListBoxItemCollection : CollectionBase, IEnumerable
     {
         int lockUpdate;
         internal event EventHandler Changed;
@@ -18,6 +18,11 @@ namespace DevExpress.XtraEditors.Controls
 
         // The item kept for an added value.
         internal virtual ListBoxItem Wrap(object value) => value as ListBoxItem ?? new ListBoxItem(value);
+
+        // What the code gets back for a kept item: the value it added (checked and image lists: their items).
+        internal virtual object Unwrap(ListBoxItem item) => item.Value;
+
+        public new IEnumerator GetEnumerator() { foreach (ListBoxItem i in InnerList) yield return Unwrap(i); }
 
         public int Add(object value)
         {

@@ -115,7 +115,8 @@ namespace DevExpress.XtraGrid.Columns
 
         internal void SetWidth(int value) => width = value;
 
-        internal bool IsUnbound => unboundType != UnboundColumnType.Bound;
+        // A column with an unbound type whose field is in the data source is still bound.
+        internal bool IsUnbound => unboundType != UnboundColumnType.Bound && View?.IsDataField(fieldName) != true;
 
         public string GetTextCaption()
         {

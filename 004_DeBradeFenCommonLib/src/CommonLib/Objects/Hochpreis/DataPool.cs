@@ -23,14 +23,16 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
         {
             DataTableKumuliert = neueKumulierteTabelle();
             Dictionary<long, HochpreiserDTO> artikel = new Dictionary<long, HochpreiserDTO>();
+            Dictionary<string, Kunden> kunden = new Dictionary<string, Kunden>();
             for (int jahr = 2000 + vonJJMM / 100; jahr <= 2000 + bisJJMM / 100; jahr++)
             {
                 if (listOfApoIKs.Count > 0 && DBWork.isDatabaseCatalogExisting("APO" + jahr))
                 {
-                    foreach (HochpreiserDTO abgabe in ladeAbgaben(jahr, listOfApoIKs, vonJJMM, bisJJMM, betragInCent))
+                    foreach (KeyValuePair<HochpreiserDTO, string> abgabe in ladeAbgaben(jahr, listOfApoIKs, vonJJMM, bisJJMM, betragInCent))
                     {
-                        ergaenzeArtikel(abgabe, artikel);
-                        hinzufuegen(abgabe);
+                        ergaenzeArtikel(abgabe.Key, artikel);
+                        ergaenzeKunde(abgabe.Key, abgabe.Value, kunden);
+                        hinzufuegen(abgabe.Key);
                     }
                 }
             }
@@ -112,6 +114,8 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
             dt.Columns.Add("Summe", typeof(decimal));
             dt.Columns.Add("CntOrdered", typeof(int));
             dt.Columns.Add("IsOrdered", typeof(bool));
+            dt.Columns.Add("TaxeAusgewiesen", typeof(decimal));
+            dt.Columns.Add("Rohgewinn", typeof(decimal));
             return dt;
         }
 
@@ -123,7 +127,7 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
             DataRow summe = DataTableKumuliert.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["Key"] == key);
             if (summe == null)
             {
-                summe = DataTableKumuliert.Rows.Add(key, a.pzn, a.kurzname, a.form, a.menge, a.einheit, ek, 0, 0, 0m, DBNull.Value, false);
+                summe = DataTableKumuliert.Rows.Add(key, a.pzn, a.kurzname, a.form, a.menge, a.einheit, ek, 0, 0, 0m, DBNull.Value, false, 0m, 0m);
                 DataTable details = new DataTable("Details");
                 details.Columns.Add("ApoIK", typeof(int));
                 details.Columns.Add("JJMM", typeof(int));
@@ -131,17 +135,34 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
                 details.Columns.Add("IdStapel", typeof(long));
                 details.Columns.Add("Packungen", typeof(int));
                 details.Columns.Add("ApoEK", typeof(decimal));
+                details.Columns.Add("Vorname", typeof(string));
+                details.Columns.Add("Nachname", typeof(string));
+                details.Columns.Add("Abgabedatum", typeof(DateTime));
+                details.Columns.Add("PZN", typeof(long));
+                details.Columns.Add("Kurzname", typeof(string));
+                details.Columns.Add("Form", typeof(string));
+                details.Columns.Add("Menge", typeof(string));
+                details.Columns.Add("Einheit", typeof(string));
+                details.Columns.Add("TaxeAusgewiesen", typeof(decimal));
+                details.Columns.Add("Rohgewinn", typeof(decimal));
                 detailsJeKey[key] = details;
             }
             summe["Abgaben"] = (int)summe["Abgaben"] + 1;
             summe["Packungen"] = (int)summe["Packungen"] + a.packungen;
             summe["Summe"] = (decimal)summe["Summe"] + ek * a.packungen;
-            detailsJeKey[key].Rows.Add(a.apoIK, a.jjmm, a.pic, a.idStapel, a.packungen, ek);
+            summe["TaxeAusgewiesen"] = (decimal)summe["TaxeAusgewiesen"] + Tools.getEuroFromCent(a.taxeAusgewiesenInCent);
+            summe["Rohgewinn"] = (decimal)summe["Rohgewinn"] + Tools.getEuroFromCent(a.rohgewinnInCent);
+            detailsJeKey[key].Rows.Add(a.apoIK, a.jjmm, a.pic, a.idStapel, a.packungen, ek, a.vorname, a.nachname,
+                a.abgabedatum > 0 ? (object)Tools.getDateTimeFromYYYYMMDD(a.abgabedatum) : DBNull.Value, a.pzn, a.kurzname, a.form, a.menge, a.einheit,
+                Tools.getEuroFromCent(a.taxeAusgewiesenInCent), Tools.getEuroFromCent(a.rohgewinnInCent));
         }
 
-        private static List<HochpreiserDTO> ladeAbgaben(int jahr, List<int> apoIKs, int vonJJMM, int bisJJMM, int betragInCent)
+        /// <summary>
+        /// Die Abgaben mit der Versichertennummer ihres Rezepts.
+        /// </summary>
+        private static List<KeyValuePair<HochpreiserDTO, string>> ladeAbgaben(int jahr, List<int> apoIKs, int vonJJMM, int bisJJMM, int betragInCent)
         {
-            List<HochpreiserDTO> liste = new List<HochpreiserDTO>();
+            List<KeyValuePair<HochpreiserDTO, string>> liste = new List<KeyValuePair<HochpreiserDTO, string>>();
             using (SqlConnection con = DBWork.getConnectionForCatalogAPO(jahr))
             using (SqlCommand cmd = con.CreateCommand())
             {
@@ -151,7 +172,8 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
                     namen.Add("@ik" + i);
                     cmd.Parameters.AddWithValue("@ik" + i, apoIKs[i]);
                 }
-                cmd.CommandText = "SELECT RZPT.ApoIK, RZPT.JJMM, RZPT.PIC, POS.PZN, POS.Packungen, POS.ApoEK FROM Rezeptdaten RZPT "
+                cmd.CommandText = "SELECT RZPT.ApoIK, RZPT.JJMM, RZPT.PIC, RZPT.VersichertenNr, RZPT.Abgabedatum, POS.PZN, POS.Packungen, POS.ApoEK, "
+                                  + "POS.TaxeAusgewiesen, POS.Rohgewinn FROM Rezeptdaten RZPT "
                                   + "JOIN Positionsdaten POS ON RZPT.JJMM = POS.JJMM AND RZPT.PIC = POS.PIC "
                                   + "WHERE RZPT.JJMM BETWEEN @von AND @bis AND RZPT.ApoIK IN (" + string.Join(", ", namen) + ") "
                                   + "AND POS.Packungen > 0 AND POS.ApoEK >= @betrag * POS.Packungen";
@@ -164,15 +186,18 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
                     while (r.Read())
                     {
                         int packungen = Tools.getIntField(r, "Packungen");
-                        liste.Add(new HochpreiserDTO
+                        liste.Add(new KeyValuePair<HochpreiserDTO, string>(new HochpreiserDTO
                         {
                             apoIK = Tools.getIntField(r, "ApoIK"),
                             jjmm = Tools.getIntField(r, "JJMM"),
                             pic = Tools.getInt64Field(r, "PIC"),
                             pzn = Tools.getInt64Field(r, "PZN"),
                             packungen = packungen,
-                            apoEKInCent = Tools.getIntField(r, "ApoEK") / packungen
-                        });
+                            apoEKInCent = Tools.getIntField(r, "ApoEK") / packungen,
+                            abgabedatum = Tools.getIntField(r, "Abgabedatum"),
+                            taxeAusgewiesenInCent = Tools.getIntField(r, "TaxeAusgewiesen"),
+                            rohgewinnInCent = Tools.getIntField(r, "Rohgewinn")
+                        }, Tools.getStringField(r, "VersichertenNr")));
                     }
                 }
             }
@@ -210,6 +235,22 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
             abgabe.form = bekannt.form;
             abgabe.menge = bekannt.menge;
             abgabe.einheit = bekannt.einheit;
+        }
+
+        /// <summary>
+        /// Ergänzt Vor- und Nachname des Kunden mit dieser Versichertennummer, sofern angelegt.
+        /// </summary>
+        private static void ergaenzeKunde(HochpreiserDTO abgabe, string versNr, Dictionary<string, Kunden> kunden)
+        {
+            Kunden kunde;
+            if (!kunden.TryGetValue(versNr ?? "", out kunde))
+            {
+                int kundenNr = 0;
+                kunde = VersichertenNr.isVersNrExists(versNr, ref kundenNr) ? Kunden.getKundenForNr(kundenNr) : null;
+                kunden[versNr ?? ""] = kunde;
+            }
+            abgabe.vorname = kunde?.Vorname;
+            abgabe.nachname = kunde?.Nachname;
         }
     }
 }

@@ -21,6 +21,7 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly List<GridColumn> visibleColumns = new List<GridColumn>();
         IList list;
         IBindingList bindingList;
+        CurrencyManager currency;
         readonly Dictionary<string, PropertyDescriptor> props = new Dictionary<string, PropertyDescriptor>(StringComparer.OrdinalIgnoreCase);
         List<int> rows = new List<int>();
         bool dataValid = true, summariesValid, bound;
@@ -167,7 +168,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void OnDataSourceChanged()
         {
             if (bindingList != null) bindingList.ListChanged -= OnListChanged;
+            if (currency != null) currency.PositionChanged -= OnCurrencyPositionChanged;
             bindingList = null;
+            currency = null;
             list = null;
             props.Clear();
             bound = false;
@@ -188,6 +191,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!props.ContainsKey(p.Name)) props.Add(p.Name, p);
             bindingList = list as IBindingList;
             if (bindingList != null) bindingList.ListChanged += OnListChanged;
+            // The grid takes its data source's CurrencyManager, as the code does: setting its Position moves the focused row.
+            currency = GridControl.BindingContext?[GridControl.DataSource, GridControl.DataMember] as CurrencyManager;
+            if (currency?.List == list) currency.PositionChanged += OnCurrencyPositionChanged;
+            else currency = null;
             if (Columns.Count == 0 && !IsInitializing)
                 foreach (var p in props.Values)
                     Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.Name, Visible = true });
@@ -273,7 +280,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridControl?.OnViewDataChanged(this);
             if (prevCount != rows.Count) RaiseRowCountChanged();
             if (handle != prevHandle || (handle >= 0 && rows[handle] != prevIndex))
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
+                OnFocusedRowChanged(handle);
         }
 
         public void RefreshData()
@@ -410,6 +417,8 @@ namespace DevExpress.XtraGrid.Views.Base
             return Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
         }
 
+        internal bool IsDataField(string fieldName) => props.ContainsKey(fieldName);
+
         internal bool IsColumnReadOnly(GridColumn column) =>
             !column.IsUnbound && (!props.TryGetValue(column.FieldName, out var p) || p.IsReadOnly);
 
@@ -465,8 +474,26 @@ namespace DevExpress.XtraGrid.Views.Base
             bool selectionChanged = false;
             if (!OptionsSelection.MultiSelect || fromCode) selectionChanged = SyncSingleSelection();
             if (fromCode) GridControl?.OnViewFocusChanged(this);
-            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
+            if (prev != handle) OnFocusedRowChanged(handle);
             if (selectionChanged && fromCode) RaiseSelectionChanged();
+        }
+
+        // The focused row also moves the CurrencyManager the code took for the data source, so its PositionChanged handlers run.
+        void OnFocusedRowChanged(int handle)
+        {
+            var bc = GridControl?.BindingContext;
+            if (bc != null && DataSource != null && bc.Contains(DataSource, GridControl.DataMember)
+                && bc[DataSource, GridControl.DataMember] is CurrencyManager cm && cm.List == list && handle >= 0 && handle < rows.Count)
+                cm.Position = rows[handle];
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
+        }
+
+        void OnCurrencyPositionChanged(object sender, EventArgs e)
+        {
+            int position = currency.Position;
+            EnsureData();
+            int handle = rows.IndexOf(position);
+            if (handle >= 0 && handle != focusedRowHandle) SetFocus(handle, true);
         }
 
         bool SyncSingleSelection()

@@ -1,7 +1,8 @@
 namespace De.BradeFen.CommonLib.Objects.VergleichM16vsERezepte.DTOs
 {
     /// <summary>
-    /// Eine Abgabe eines Hochpreis-Arzneimittels (PZN) auf einem Rezept (ApoIK, JJMM, PIC, Stapel), Apo-EK in Cent.
+    /// Eine Abgabe eines Hochpreis-Arzneimittels (PZN) auf einem Rezept (ApoIK, JJMM, PIC, Stapel)
+    /// an den Kunden am Abgabedatum (JJJJMMTT); Apo-EK, ausgewiesene Taxe und Rohgewinn in Cent.
     /// </summary>
     public class HochpreiserDTO
     {
@@ -16,5 +17,10 @@ namespace De.BradeFen.CommonLib.Objects.VergleichM16vsERezepte.DTOs
         public string einheit;
         public int packungen;
         public int apoEKInCent;
+        public string vorname;
+        public string nachname;
+        public int abgabedatum;
+        public int taxeAusgewiesenInCent;
+        public int rohgewinnInCent;
     }
 }

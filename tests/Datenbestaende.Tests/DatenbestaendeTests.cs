@@ -1,0 +1,337 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme;
+using De.BradeFen.ApoCDNextGen.Forms.Hochpreis;
+using De.BradeFen.ApoCDNextGen.Reports;
+using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.CommonLib.Objects.Datenuebernahme;
+using De.BradeFen.DBCoreLib;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Xunit;
+using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
+
+namespace De.BradeFen.ApoCDNextGen.Tests
+{
+    /// <summary>
+    /// Die Jobs der Daten, Quittungen und Rezeptrecherche, geöffnet über das Hauptfenster, auf den
+    /// Daten der Testapotheke (Testdaten).
+    /// </summary>
+    [Collection("DB")]
+    public class DatenbestaendeTests : IDisposable
+    {
+        private readonly Testdaten daten = new Testdaten();
+
+        public void Dispose()
+        {
+            daten.Dispose();
+        }
+
+        private static object Wert(string sql)
+        {
+            using (SqlConnection con = DBWork.getConnectionForCatalogAPO(2026))
+            using (SqlCommand cmd = new SqlCommand(sql, con))
+            {
+                cmd.Parameters.AddWithValue("@ik", Testdaten.IK);
+                con.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void DeletedMonthIsGoneAndNoLongerListed()
+        {
+            Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T21-Bestand", 200008))
+                {
+                    string[] vorher = null;
+                    string[] nachher = null;
+                    Antworte(b, "wirklich löschen", DialogResult.Yes);
+                    Mit<DatenbestaendeVerwaltungForm>(b, f =>
+                    {
+                        XtraTabControl reiter = Bediener.Feld<XtraTabControl>(f, "apoTabControl");
+                        reiter.SelectedTabPage = reiter.TabPages.Cast<XtraTabPage>().Single(p => p.Name == Testdaten.APO_NAME);
+                        CheckedListBoxControl monate = Feld<CheckedListBoxControl>(f, "ersteSchrittListBox" + Testdaten.APO_NAME);
+                        vorher = monate.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                        monate.SetItemChecked(Array.IndexOf(vorher, "2026 Oktober"), true);
+                        Feld<RadioButton>(f, "imagesPlus" + Testdaten.APO_NAME).Checked = true;
+                        Klick(f, "btnLoeschen" + Testdaten.APO_NAME);
+                        nachher = Feld<CheckedListBoxControl>(f, "ersteSchrittListBox" + Testdaten.APO_NAME).Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                    });
+                    h.Oeffne(200008);
+                    Pruefe();
+
+                    Assert.Equal(new[] { "2026 Oktober" }, vorher);
+                    Assert.Empty(nachher);
+                    Assert.Equal(0L, Convert.ToInt64(Wert("SELECT COUNT(*) FROM Rezeptdaten WHERE ApoIK = @ik")));
+                }
+            });
+        }
+
+        [Fact]
+        public void BackupFileHoldsTheCatalog()
+        {
+            string verzeichnis = Path.Combine(Path.GetTempPath(), "T21-Sicherung-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Run(b =>
+                {
+                    using (Hauptfenster h = new Hauptfenster("T21-Sicherung", 200010))
+                    {
+                        Mit<DatensicherungForm>(b, f =>
+                        {
+                            Feld<TextEdit>(f, "teVerzeichnis").Text = verzeichnis;
+                            CheckedListBoxControl datenbanken = Bediener.Feld<CheckedListBoxControl>(f, "clbDatenbanken");
+                            for (int i = 0; i < datenbanken.ItemCount; i++)
+                            {
+                                datenbanken.SetItemChecked(i, datenbanken.Items[i].Value.ToString() == "APO2026");
+                            }
+                            Klick(f, "Sichern");
+                        });
+                        h.Oeffne(200010);
+                        Pruefe();
+                        Assert.Contains("MeldungsDialog: 1 von 1 Datenbanken wurden gesichert.", b.Gesehen);
+                    }
+                });
+
+                string datei = Directory.GetFiles(verzeichnis, "APO2026_*.bak").Single();
+                Assert.Contains(Testdaten.VERS_NR, Encoding.UTF8.GetString(File.ReadAllBytes(datei)));
+            }
+            finally
+            {
+                if (Directory.Exists(verzeichnis))
+                {
+                    Directory.Delete(verzeichnis, true);
+                }
+            }
+        }
+
+        [Fact]
+        public void MedicineListOfTheCustomerGoesIntoItsReport()
+        {
+            Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T21-Medi", 300002))
+                {
+                    WaehleZeitraum(b);
+                    WaehleKunde(b);
+                    MedikamentenlisteForm form = Offen<MedikamentenlisteForm>(b, () => h.Oeffne(300002));
+                    Pruefe();
+                    Klick(form, "btKundenAuswahl");
+                    Pruefe();
+                    DataTable liste = Bediener.Feld<DataTable>(form, "dtDetail");
+                    Assert.Equal(new long[] { Testdaten.PIC, Testdaten.PIC + 1 }, liste.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["PIC"])).OrderBy(p => p));
+
+                    // Drucken für alle Kunden zeigt den Bericht in der Vorschau.
+                    Klick(Bediener.Feld<BarButtonItem>(form, "miPrintAllKunden"));
+                    PrintPreviewForm vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Last();
+                    DataTable bericht = Bediener.Feld<DataTable>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "dtMedikamentenliste");
+                    Assert.Equal(new[] { "T21-Mittel", "T21-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void NoPharmacyChosenIsRefusedAndNothingOpens()
+        {
+            Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T21-Keine", 300002))
+                {
+                    Mit<AuswahlZeitraumApoForm>(b, f =>
+                    {
+                        Klick(f, "btKeine");
+                        Klick(f, "btOK");
+                    });
+                    h.Oeffne(300002);
+                    Pruefe();
+                    Assert.Contains("MeldungsDialog: Wählen Sie bitte mindestens eine Apotheke bzw. Apothekengruppe aus.", b.Gesehen);
+                    Assert.DoesNotContain("MedikamentenlisteForm", b.Gesehen);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReceiptSumsTheCoPaymentsOfTheInsuredNumber()
+        {
+            Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T21-Quittung", 300003))
+                {
+                    WaehleZeitraum(b);
+                    ZuzahlungsquittungForm form = Offen<ZuzahlungsquittungForm>(b, () => h.Oeffne(300003));
+                    Pruefe();
+                    Feld<TextEdit>(form, "edVersNr").Text = Testdaten.VERS_NR;
+                    Warte(() => Feld<SimpleButton>(form, "btnDatenErmitteln").Enabled);
+                    Klick(form, "btnDatenErmitteln");
+                    Assert.Equal(15m, Bediener.Feld<decimal>(form, "gesamtZuzahlungEUR"));
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void SeriesRunMakesTheReceiptOfEachCustomerOfTheGroup()
+        {
+            KundenGrp gruppe = new KundenGrp(KundenGrp.getNewGrNr(), "T21-Gruppe", "");
+            gruppe.DoInsertKundenGrp();
+            new KundenGrpZuord(gruppe.GrNr, Testdaten.KUNDEN_NR, "").DoInsertKundenGrpZuord();
+            try
+            {
+                Run(b =>
+                {
+                    using (Hauptfenster h = new Hauptfenster("T21-Serie", 300004, 300003))
+                    {
+                        ZuzahlungsquittungForm quittung = null;
+                        WaehleZeitraum(b);
+                        Mit<ZuzahlungsquittungForm>(b, f =>
+                        {
+                            quittung = f;
+                            Klick(f, "btAutoPrint");
+                        });
+                        Mit<KundenGrpVerwaltungsForm>(b, f =>
+                        {
+                            GridView gruppen = Bediener.Feld<GridView>(f, "gvKundenGrp");
+                            gruppen.FocusedRowHandle = Enumerable.Range(0, gruppen.RowCount).Single(i => gruppen.GetDataRow(i)["Gruppenname"].ToString() == "T21-Gruppe");
+                            Klick(f, "btZuzahlquittung");
+                        });
+                        h.Oeffne(300004);
+                        Pruefe();
+
+                        Assert.Equal(1, quittung.CountPrint);
+                        Assert.Equal("T21-Nachname\tT21-Vorname\t" + Testdaten.VERS_NR + "\t" + 15m.ToString("C") + "\r\n", quittung.ProtocolPrint);
+                        Assert.Contains("ProtocolForm", b.Gesehen);
+                    }
+                });
+            }
+            finally
+            {
+                KundenGrpZuord.doDeleteKundenGrpZuordByGrNr(gruppe.GrNr);
+                KundenGrp.doDeleteKundenGrp(gruppe.GrNr);
+            }
+        }
+
+        [Fact]
+        public void ReceiptFromImportedDataSumsTheImportedCoPayments()
+        {
+            // Die Zuzahlungen aus einer CSV-Datei der AvP, wie ihre Übernahme sie speichert.
+            new RezeptAvpDaten(true, 0, new[]
+            {
+                "ApoIK;VersichertenNr;TA1LfdNr;LfdNr;PZN;Kurzname;Ausstellungsdatum;Abgabedatum;ZuzahlungBerechnet",
+                Testdaten.IK + ";" + Testdaten.VERS_NR + ";1;1;" + Testdaten.PZN + ";T21-Mittel;01.10.2026;02.10.2026;10,00",
+                Testdaten.IK + ";" + Testdaten.VERS_NR + ";2;1;" + Testdaten.PZN + ";T21-Mittel;01.10.2026;05.10.2026;5,00"
+            }).InsertIntoDB();
+            try
+            {
+                Run(b =>
+                {
+                    using (Hauptfenster h = new Hauptfenster("T21-AvP", 300006))
+                    {
+                        WaehleZeitraum(b);
+                        ZuzahlungsquittungFormAvpDaten form = Offen<ZuzahlungsquittungFormAvpDaten>(b, () => h.Oeffne(300006));
+                        Pruefe();
+                        Feld<TextEdit>(form, "edVersNr").Text = Testdaten.VERS_NR;
+                        Warte(() => Feld<SimpleButton>(form, "btDatenAufbereit").Enabled);
+                        Klick(form, "btDatenAufbereit");
+                        Assert.Equal(15m, Bediener.Feld<decimal>(form, "gesamtZuzahlungEUR"));
+                        Assert.Equal(new[] { "1", "2" }, Bediener.Feld<DataSet>(form, "ds_Ueber").Tables[0].Rows.Cast<DataRow>().Select(r => r["PIC"]));
+                        form.Close();
+                    }
+                });
+            }
+            finally
+            {
+                Testdaten.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM AVPDATEN..RezepteZuzahlungenAvPDaten WHERE ApoIK = @ik", "@ik", Testdaten.IK);
+            }
+        }
+
+        [Fact]
+        public void ResearchFindsThePrescriptionsOfTheInsuredNumber()
+        {
+            Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T21-Recherche", 400001))
+                {
+                    RechercheForm form = Offen<RechercheForm>(b, () => h.Oeffne(400001));
+                    Pruefe();
+                    Feld<TextEdit>(form, "teVon").Text = "202610";
+                    Feld<TextEdit>(form, "teBis").Text = "202610";
+                    Feld<TextEdit>(form, "teVersNr").Text = Testdaten.VERS_NR;
+                    Klick(form, "Suchen");
+                    Assert.Equal(new long[] { Testdaten.PIC, Testdaten.PIC + 1 },
+                        Bediener.Feld<DataTable>(form, "rezepte").Rows.Cast<DataRow>().Select(r => (long)r["PIC"]).OrderBy(p => p));
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void MemoIsSavedShownAgainAndPrintedInThePreview()
+        {
+            Run(b =>
+            {
+                // Ein Memo zum Rezept, wie es die Korrektur eines Rezeptes anlegt.
+                Mit<RezeptMemoForm>(b, f =>
+                {
+                    f.setKommentar("T21-Kommentar");
+                    Klick(f, "Speichern");
+                });
+                new RezeptMemoForm(Testdaten.PIC, 2610, Testdaten.IK, "Apokorrektur").ShowDialog();
+                using (Hauptfenster h = new Hauptfenster("T21-Memo", 400002))
+                {
+                    string gezeigt = null;
+                    bool isVorschau = false;
+                    Mit<RezeptMemoForm>(b, f =>
+                    {
+                        GridView view = Bediener.Feld<GridView>(f, "view");
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["Pic"]) == Testdaten.PIC);
+                        Bediener.Feld<MemoEdit>(f, "meKommentar").Text = "T21-geändert";
+                        Klick(f, "Speichern");
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["Pic"]) == Testdaten.PIC);
+                        gezeigt = Bediener.Feld<MemoEdit>(f, "meKommentar").Text;
+                        Klick(f, "Drucken");
+                        isVorschau = Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "PrintPreviewFormEx");
+                    });
+                    h.Oeffne(400002);
+                    Pruefe();
+                    Assert.Equal("T21-geändert", gezeigt);
+                    Assert.True(isVorschau);
+                }
+            });
+        }
+
+        [Fact]
+        public void HighPriceRowShowsItsDispensings()
+        {
+            Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T21-Hochpreis", 400004))
+                {
+                    WaehleZeitraum(b);
+                    HPUebersichtsForm form = Offen<HPUebersichtsForm>(b, () => h.Oeffne(400004));
+                    Pruefe();
+                    GridView view = Bediener.Feld<GridView>(form, "viewHochpreisAll");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["PZN"]) == Testdaten.PZN);
+                    DataRow summe = view.GetDataRow(view.FocusedRowHandle);
+                    Assert.Equal(new object[] { "T21-Mittel", 2, 3000m }, new[] { summe["Kurzname"], summe["Abgaben"], summe["Summe"] });
+
+                    DataTable abgaben = (DataTable)Bediener.Feld<DevExpress.XtraGrid.GridControl>(form, "gridDetail").DataSource;
+                    DataRow abgabe = abgaben.Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["PIC"]) == Testdaten.PIC);
+                    Assert.Equal(new object[] { "T21-Vorname", "T21-Nachname", new DateTime(2026, 10, 2), Testdaten.PZN, "T21-Mittel", 1800m, 300m },
+                        new[] { "Vorname", "Nachname", "Abgabedatum", "PZN", "Kurzname", "TaxeAusgewiesen", "Rohgewinn" }.Select(s => abgabe[s]));
+                    form.Close();
+                }
+            });
+        }
+    }
+}

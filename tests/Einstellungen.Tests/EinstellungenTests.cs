@@ -1,0 +1,318 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using De.BradeFen.ApoCDGUILib.Objects;
+using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.CommonLib;
+using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.DBCoreLib;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTab;
+using Xunit;
+
+namespace De.BradeFen.ApoCDNextGen.Tests
+{
+    [Collection("DB")]
+    public class EinstellungenTests
+    {
+        private static void Klick(Control button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Der Timer des Bedieners unterbricht sich nicht selbst: Aktionen, die Dialoge öffnen,
+        /// laufen daher nach dem Takt; das Fenster schließt die Aktion selbst.
+        /// </summary>
+        private static Func<T, bool> Nebenher<T>(Action<T> aktion) where T : Form
+        {
+            bool isBegonnen = false;
+            return f =>
+            {
+                if (!isBegonnen)
+                {
+                    isBegonnen = true;
+                    f.BeginInvoke(aktion, f);
+                }
+                return false;
+            };
+        }
+
+        /// <summary>
+        /// Das Hauptfenster ohne den Hinweis seines Konstruktors, den sonst erst das Zeigen des
+        /// Fensters ausblendet; er bliebe für den nächsten Test offen.
+        /// </summary>
+        private static Hauptfenster Fenster(string name, params int[] funcNrn)
+        {
+            Hauptfenster h = new Hauptfenster(name, funcNrn);
+            typeof(MainForm).Assembly.GetType("De.BradeFen.ApoCDNextGen.Forms.Splash").GetMethod("Fadeout").Invoke(null, null);
+            return h;
+        }
+
+        private static void Sql(SqlConnection con, string sql, params object[] parameter)
+        {
+            using (con)
+            using (SqlCommand cmd = new SqlCommand(sql, con))
+            {
+                for (int i = 0; i < parameter.Length; i += 2)
+                {
+                    cmd.Parameters.AddWithValue((string)parameter[i], parameter[i + 1]);
+                }
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Zähler und Favoriten bleiben sonst nach dem Löschen des Benutzers stehen.
+        /// </summary>
+        private static void LoescheMenueDaten(Benutzer benutzer)
+        {
+            Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM MenueFunktionBenutzer WHERE BenutzerNr = @nr", "@nr", benutzer.BenutzerNr);
+        }
+
+        [Fact]
+        public void SettingIsSavedAndReadBack()
+        {
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = Fenster("T23-Einstellung", 100001))
+                {
+                    b.Eingabe<AllgEinstellungenForm>(f =>
+                    {
+                        Bediener.Feld<SpinEdit>(f, "spinEditTop10").Value = 7;
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnOK"));
+                        return true;
+                    });
+                    h.Oeffne(100001);
+                    Konfiguration.anzahlEintraegeTop10 = 10;
+                    Konfiguration.initialisiereBenutzer(h.Benutzer.Benutzer);
+                    Assert.Equal(7, Konfiguration.anzahlEintraegeTop10);
+                    LoescheMenueDaten(h.Benutzer.Benutzer);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Ein Verwalter legt Gruppe und Benutzer an und hakt in der Gruppe nur die Ärztedatenbank
+        /// an; die Gruppe bekommt nur dieses Recht, ihr Benutzer wird bei einer Statistik abgewiesen.
+        /// </summary>
+        [Fact]
+        public void NewGroupGetsOnlyTheTickedRightAndItsUserIsRefusedElsewhere()
+        {
+            const string GRUPPE = "T23-Gruppe";
+            const string BENUTZER = "T23-Neu";
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = Fenster("T23-Verwalter", 100002))
+                {
+                    Benutzergruppe.getAlleBenutzerGruppen(false).First(g => g.IsAdministrator).addBenutzer(h.Benutzer.Benutzer);
+                    b.Eingabe<BenutzergruppeAnlegenBearbeitenForm>(g =>
+                    {
+                        Bediener.Feld<TextEdit>(g, "teBenutzerGruppename").Text = GRUPPE;
+                        Klick(Bediener.Feld<SimpleButton>(g, "btnAnlegen"));
+                        return true;
+                    });
+                    b.Eingabe<BenutzerAnlegenBearbeitenForm>(u =>
+                    {
+                        Bediener.Feld<TextEdit>(u, "teBenutzerName").Text = BENUTZER;
+                        Bediener.Feld<TextEdit>(u, "tePasswort").Text = "Richtig-23";
+                        Bediener.Feld<TextEdit>(u, "teWiederholung").Text = "Richtig-23";
+                        Bediener.Feld<CheckedListBoxControl>(u, "clbBenutzergruppen").Items.Cast<CheckedListBoxItem>()
+                            .First(i => ((Benutzergruppe)i.Value).BenutzerGrpName == GRUPPE).CheckState = CheckState.Checked;
+                        Klick(Bediener.Feld<SimpleButton>(u, "btnSpeichern"));
+                        return true;
+                    });
+                    b.Eingabe(Nebenher<BenutzerZugriffsrechteVerwaltungForm>(f =>
+                    {
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnBenutzergruppeAnlegen"));
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnBenutzerAnlegen"));
+                        ComboBoxEdit cbGruppen = Bediener.Feld<ComboBoxEdit>(f, "cbBenutzergruppen");
+                        cbGruppen.SelectedItem = cbGruppen.Properties.Items.Cast<Benutzergruppe>().First(g => g.BenutzerGrpName == GRUPPE);
+                        Bediener.Feld<TreeView>(f, "tvZugriff").Nodes.Cast<TreeNode>().First(n => (int)n.Tag == 200002).Checked = true;
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnSpeichernZugriffsrechte"));
+                        f.Close();
+                    }));
+                    Benutzer neu = null;
+                    Benutzergruppe gruppe = null;
+                    try
+                    {
+                        h.Oeffne(100002);
+                        neu = Benutzer.getBenutzerForName(BENUTZER);
+                        gruppe = Benutzergruppe.getBenutzerGruppe(GRUPPE);
+                        Assert.Equal(new[] { 200002 }, MenueFunktion.getAlleMenueFunktionenMitZugriffsrechten(gruppe.BenutzerGrpNr)
+                            .Where(m => m.ZugriffsrechtsInfo.IsExecutingAllowed).Select(m => m.FuncNr));
+
+                        Konfiguration.initialisiereBenutzer(neu);
+                        MenueContainer.getInstance().initialisierung();
+                        Assert.NotNull(MenueContainer.getInstance().getMenueFunktionForTAG(200002));
+                        h.Oeffne(510001);
+                        Assert.Contains("MeldungsDialog: Sie besitzen KEINE Zugriffsrechte für diesen Menüpunkt!!!", b.Gesehen);
+                    }
+                    finally
+                    {
+                        LoescheMenueDaten(h.Benutzer.Benutzer);
+                        gruppe?.DeleteBenutzerGruppe();
+                        neu?.DeleteBenutzer();
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void LockRefusesAWrongPasswordAndIsLiftedWithTheRightOne()
+        {
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = Fenster("T23-Sperre", 100004))
+                {
+                    b.Eingabe(Nebenher<SperrenForm>(f =>
+                    {
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Falsch-23";
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnEntsperren"));
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Richtig-T23-Sperre";
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnEntsperren"));
+                    }));
+                    // Gesperrt wird von einer Karteikarte mit Kacheln aus.
+                    Bediener.Feld<XtraTabControl>(h.Form, "tabControlMain").SelectedTabPage = Bediener.Feld<XtraTabPage>(h.Form, "tabPageEinstellungen");
+                    h.Oeffne(100004);
+                    Assert.Contains("MeldungsDialog: Das eingegebene Passwort für den Benutzer: 'T23-Sperre' ist FALSCH !!!", b.Gesehen);
+                    Assert.Equal("T23-Sperre", Konfiguration.getBenutzer().BenutzerName);
+                    LoescheMenueDaten(h.Benutzer.Benutzer);
+                }
+            });
+        }
+
+        [Fact]
+        public void TickedFavouriteIsShownOnTheFavouritesTab()
+        {
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = Fenster("T23-Favorit", 100001))
+                {
+                    try
+                    {
+                        XtraTabControl tabs = Bediener.Feld<XtraTabControl>(h.Form, "tabControlMain");
+                        tabs.SelectedTabPage = Bediener.Feld<XtraTabPage>(h.Form, "tabPageEinstellungen");
+                        Menuepunkt kachel = Bediener.Feld<XtraScrollableControl>(h.Form, "scrollEinstellungen").Controls.OfType<Menuepunkt>()
+                            .First(m => m.MenueFunktion.FuncNr == 100001);
+                        kachel.Controls.OfType<CheckEdit>().Single().Checked = true;
+                        tabs.SelectedTabPage = Bediener.Feld<XtraTabPage>(h.Form, "tabPageFavoriten");
+                        Assert.Equal(new[] { 100001 }, Bediener.Feld<XtraScrollableControl>(h.Form, "scrollFavoriten").Controls.OfType<Menuepunkt>()
+                            .Select(m => m.MenueFunktion.FuncNr));
+                    }
+                    finally
+                    {
+                        LoescheMenueDaten(h.Benutzer.Benutzer);
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Ein xdg-open des Tests vorn im PATH schreibt jede Adresse, die es bekommt, in eine Datei.
+        /// </summary>
+        [Fact]
+        public void LinksAreHandedToTheDesktopOpener()
+        {
+            string verzeichnis = Path.Combine(Path.GetTempPath(), "T23-Oeffner-" + Guid.NewGuid().ToString("N"));
+            string adressen = Path.Combine(verzeichnis, "adressen.txt");
+            Directory.CreateDirectory(verzeichnis);
+            File.WriteAllText(Path.Combine(verzeichnis, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + adressen + "'\n");
+            Process.Start(new ProcessStartInfo("chmod", "+x " + Path.Combine(verzeichnis, "xdg-open")) { UseShellExecute = false }).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", verzeichnis + ":" + path);
+            try
+            {
+                Bediener.Run(b =>
+                {
+                    using (Hauptfenster h = Fenster("T23-Link", 800012))
+                    {
+                        h.Oeffne(800012);
+                        Klick(Bediener.Feld<SimpleButton>(h.Form, "btnKontakt"));
+                        LoescheMenueDaten(h.Benutzer.Benutzer);
+                    }
+                });
+                for (int i = 0; i < 100 && (!File.Exists(adressen) || File.ReadAllLines(adressen).Length < 2); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.Equal(new[] { "https://www.dordadex-avn.de/rezeptbedruckung/", "https://www.rechenzentrum.example/#kontakt" },
+                    File.ReadAllLines(adressen).OrderBy(a => a));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(verzeichnis, true);
+            }
+        }
+
+        [Fact]
+        public void ApoPlanerShowsTheStoredSumsAndPositionsOfTheMonth()
+        {
+            const int IK = 302300023;
+            const int JJJJMM = 209111;
+            if (!DBWork.isDatabaseCatalogExisting("APO2091"))
+            {
+                DBWork.CreateDatabase("APO2091", "");
+            }
+            Sql(DBWork.getConnectionForCatalogSTAMM(), "INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName, IsDummy) VALUES (@ik, @monat, 'T23-Apotheke', 0)",
+                "@ik", IK, "@monat", JJJJMM);
+            new ApoPlanerdaten(IK, JJJJMM, Encoding.Default.GetBytes("T23-Summe\r\n"), Encoding.Default.GetBytes("T23-Position 1\r\nT23-Position 2\r\n"), false).saveInDB();
+            try
+            {
+                Bediener.Run(b =>
+                {
+                    using (Hauptfenster h = Fenster("T23-ApoPlaner", 700001))
+                    {
+                        h.Oeffne(700001);
+                        ApoPlanerForm form = ApoPlanerForm.apoPlanerForm;
+                        ComboBoxEdit cbMonat = Bediener.Feld<ComboBoxEdit>(form, "cbMonat");
+                        cbMonat.SelectedItem = cbMonat.Properties.Items.Cast<Periode>().First(p => p.JJJJMM == JJJJMM);
+                        Klick(Bediener.Feld<PanelControl>(form, "panelOben").Controls.OfType<SimpleButton>().First(s => s.Text == "Anzeigen"));
+                        Assert.Equal(new[] { "T23-Apotheke Summen T23-Summe", "T23-Apotheke Positionen T23-Position 1", "T23-Apotheke Positionen T23-Position 2" },
+                            ((DataTable)Bediener.Feld<GridControl>(form, "grid").DataSource).Rows.Cast<DataRow>()
+                            .Where(r => Convert.ToInt32(r["ApoIK"]) == IK).Select(r => r["Apotheke"] + " " + r["Art"] + " " + r["Zeile"]));
+                        form.Close();
+                        LoescheMenueDaten(h.Benutzer.Benutzer);
+                    }
+                });
+            }
+            finally
+            {
+                Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", IK);
+                Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerSummen WHERE ApoIK = @ik", "@ik", IK);
+                Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerPositionen WHERE ApoIK = @ik", "@ik", IK);
+            }
+        }
+
+        /// <summary>
+        /// Ohne Online-Key enden die Online-Funktionen (hier das Retax-Management) und das
+        /// Eintragen zusätzlicher Apotheken-IKs an ihrer Schlüsselprüfung.
+        /// </summary>
+        [Fact]
+        public void OnlineFunctionsStopAtTheKeyCheck()
+        {
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = Fenster("T23-Online", 400003, 100006))
+                {
+                    h.Oeffne(400003);
+                    h.Oeffne(100006);
+                    LoescheMenueDaten(h.Benutzer.Benutzer);
+                }
+                Assert.Contains("MeldungsDialog: " + Tools.getNoOnlineApothekenText(), b.Gesehen);
+                Assert.Contains("MeldungsDialog: Der für diese Funktion benötigte Schlüssel ist NICHT vorhanden!", b.Gesehen);
+            });
+        }
+    }
+}

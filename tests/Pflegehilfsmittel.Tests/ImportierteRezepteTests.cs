@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.CommonLib.Objects.Datenuebernahme;
+using De.BradeFen.DBCoreLib;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace De.BradeFen.ApoCDNextGen.Tests
+{
+    /// <summary>
+    /// Die Rezeptrecherche in den importierten Rezepten (700007): sie öffnet, wenn die Daten aus
+    /// der AvP-Datenbank übernommen sind (die Sicht in AVPDATEN, wie sie die Datenübernahme anlegt).
+    /// </summary>
+    [Collection("DB")]
+    public class ImportierteRezepteTests : IDisposable
+    {
+        private const int APO_IK = 302400007;
+        private const string SICHT = "RezepteZuzahlungenAvPDaten";
+        private readonly string katalog = RezeptAvpDaten.getCatalogName();
+        private readonly bool isSichtAngelegt;
+
+        public ImportierteRezepteTests()
+        {
+            Aufraeumen();
+            if (!DBWork.isTableExistingInCatalog("Rezeptdaten", "APO2026"))
+            {
+                DBWork.CreateDatabase("APO2026", "");
+            }
+            Sql("INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, VersichertenNr, Abgabedatum, GesamtBrutto) VALUES (2601, 2400000001, @ik, 'T24V000001', 20260105, 1250)");
+            Sql("INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, VersichertenNr, Abgabedatum, GesamtBrutto) VALUES (2602, 2400000002, @ik, 'T24V000002', 20260203, 990)");
+            Sql("INSERT INTO Positionsdaten (JJMM, PIC, Stelle, PZN) VALUES (2602, 2400000002, 1, 24000024)");
+            Datenbank.Wert("INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName) VALUES (@ik, 202601, 'T24-Recherche')", "@ik", APO_IK);
+            // Übernommen wie aus der AvP-Datenbank: die Sicht ersetzt eine aus einer CSV-Datei übernommene Tabelle.
+            if (!DBWork.isViewExistingInCatalog(SICHT, katalog))
+            {
+                if (!DBWork.isDatabaseCatalogExisting(katalog))
+                {
+                    DBWork.CreateDatabase(katalog, "");
+                }
+                if (DBWork.isTableExistingInCatalog(SICHT, katalog))
+                {
+                    DBWork.doDropTable(katalog, SICHT);
+                }
+                DBWork.executeSQLScript("CREATE VIEW " + SICHT + " AS SELECT " + APO_IK + " AS ApoIK, 'T24V000001' AS VersichertenNr, 24000024 AS PZN", katalog);
+                isSichtAngelegt = true;
+            }
+        }
+
+        public void Dispose()
+        {
+            Aufraeumen();
+            if (isSichtAngelegt)
+            {
+                DBWork.executeSQLScript("DROP VIEW " + SICHT, katalog);
+            }
+        }
+
+        private static void Aufraeumen()
+        {
+            if (DBWork.isTableExistingInCatalog("Rezeptdaten", "APO2026"))
+            {
+                Sql("DELETE FROM Rezeptdaten WHERE PIC IN (2400000001, 2400000002)");
+                Sql("DELETE FROM Positionsdaten WHERE PIC = 2400000002");
+            }
+            Datenbank.Wert("DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", APO_IK);
+        }
+
+        private static void Sql(string sql)
+        {
+            using (SqlConnection con = DBWork.getConnectionForCatalogAPO(2026))
+            using (SqlCommand cmd = new SqlCommand(sql, con))
+            {
+                cmd.Parameters.AddWithValue("@ik", APO_IK);
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static long[] Suche(RechercheForm form, string von, string bis, string versNr, string pzn)
+        {
+            Bediener.Feld<TextEdit>(form, "teVon").Text = von;
+            Bediener.Feld<TextEdit>(form, "teBis").Text = bis;
+            Bediener.Feld<TextEdit>(form, "teVersNr").Text = versNr;
+            Bediener.Feld<TextEdit>(form, "tePZN").Text = pzn;
+            Bediener.Feld<SimpleButton>(form, "btnSuchen").PerformClick();
+            return Bediener.Feld<DataTable>(form, "rezepte").Rows.Cast<DataRow>().Select(r => (long)r["PIC"]).ToArray();
+        }
+
+        [Fact]
+        public void ResearchFindsThePrescriptionsOfAnInsuranceNumberAndOfAPznAndRefusesAMalformedPeriod()
+        {
+            long[] jeVersNr = null;
+            long[] jePzn = null;
+            Bediener.Run(b =>
+            {
+                b.Eingabe<RechercheForm>(f =>
+                {
+                    // Erst nach dem Takt des Bedieners, damit er die Meldungen der Suche bedienen kann.
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        ComboBoxEdit cbApotheke = Bediener.Feld<ComboBoxEdit>(f, "cbApotheke");
+                        cbApotheke.SelectedIndex = cbApotheke.Properties.Items.IndexOf(APO_IK);
+                        jeVersNr = Suche(f, "202601", "202612", "T24V000001", "");
+                        jePzn = Suche(f, "202601", "202612", "", "24000024");
+                        Suche(f, "2026-01", "202612", "", "");
+                        f.Close();
+                    }));
+                    return true;
+                });
+                using (Hauptfenster h = new Hauptfenster("T24-Recherche", 700007))
+                {
+                    Fenster.Bedienen(b, () => h.Oeffne(700007), () => Application.OpenForms.OfType<RechercheForm>().FirstOrDefault());
+                }
+                Assert.Contains("MeldungsDialog: Bitte geben Sie den Zeitraum als JJJJMM (von - bis) ein.", b.Gesehen);
+            });
+            Assert.Equal(new[] { 2400000001L }, jeVersNr);
+            Assert.Equal(new[] { 2400000002L }, jePzn);
+        }
+    }
+}

@@ -1,0 +1,183 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
+using De.BradeFen.ApoCDNextGen.Reports;
+using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.CommonLib.Objects.P105;
+using De.BradeFen.CommonLib.Objects.P105.Anlage3;
+using De.BradeFen.DBCoreLib;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace De.BradeFen.ApoCDNextGen.Tests
+{
+    /// <summary>
+    /// Die Pflegehilfsmittel (700003) hinter der Versionsprüfung des Rechenzentrums: das
+    /// Kundenfenster für die Pflegehilfsmittel und die Verwaltung der Anlagen eines Kunden. Neue
+    /// Anlagen verlangen die Vertragsdaten des Rechenzentrums; die Anlagen entstehen hier so, wie
+    /// die Anlagenmaske sie danach speichert.
+    /// </summary>
+    [Collection("DB")]
+    public class PflegehilfsmittelTests : IDisposable
+    {
+        private const int KUNDEN_NR = 2400024;
+        private const string VERS_NR = "T240000024";
+        private const int PFLEGEKASSE = 182400024;
+        private const int ANLAGE_2 = 240024001;
+        private const int ANLAGE_3 = 240024002;
+        private static readonly DateTime ABRUF = new DateTime(1924, 2, 24);
+
+        public PflegehilfsmittelTests()
+        {
+            Dispose();
+            Assert.True(HIMIAntragKopf.checkTables());
+            Assert.True(HIMIAntragKopf.AlterPFLHIMIDatenbank());
+            Stamm("INSERT INTO Kunden (KundenNr, Vorname, Nachname, Strasse, Plz, Ort, Geburtstag, IsAmLeben) "
+                  + "VALUES (@kunde, 'Erna', 'T24-Pflege', 'Weg 24', '24024', 'Pflegedorf', '1940-02-24', 1)");
+            Stamm("INSERT INTO PflVersichertenNr (PflVersNr, PflKassenIK, KundenNr, PflDatum_Ab, PflDatum_Bis, IsAktuell) "
+                  + "VALUES ('" + VERS_NR + "', " + PFLEGEKASSE + ", @kunde, '2024-01-01', '2099-12-31', 1)");
+        }
+
+        public void Dispose()
+        {
+            Stamm("DELETE FROM Kunden WHERE KundenNr = @kunde");
+            Stamm("DELETE FROM PflVersichertenNr WHERE KundenNr = @kunde");
+            Datenbank.Wert("DELETE FROM DordadexKonstanten WHERE Konstante = 'MwStVoll' AND AbrufAm = @abruf", "@abruf", ABRUF);
+            if (DBWork.isTableExistingInCatalog("HimiAntragKopf", "PFLHIMI"))
+            {
+                HIMIAntragPos.doDeleteAllAntragPosForAntragNr(ANLAGE_2);
+                HIMIAntragPos.doDeleteAllAntragPosForAntragNr(ANLAGE_3);
+                HIMIAntragKopf.doDeleteAntragKopfForKundenNr(KUNDEN_NR);
+            }
+            if (DBWork.isTableExistingInCatalog("ok_hipo_antrag", "PFLHIMI"))
+            {
+                using (SqlConnection con = DBWork.getConnectionForCatalogPFLHIMI())
+                using (SqlCommand cmd = new SqlCommand("DELETE FROM ok_hipo_antrag WHERE kundenNr = @kunde", con))
+                {
+                    cmd.Parameters.AddWithValue("@kunde", KUNDEN_NR);
+                    con.Open();
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        private static void Stamm(string sql)
+        {
+            Datenbank.Wert(sql, "@kunde", KUNDEN_NR);
+        }
+
+        /// <summary>
+        /// Legt die Anlage mit einer Position an, wie die Anlagenmaske sie speichert: Kopf mit
+        /// Nummer und GUID, dann die Daten des Kopfes, dann die Positionen.
+        /// </summary>
+        private static void Speichere(int antragNr, int typeOfAnlage, string versorgungsMonat, DateTime lieferDatum, int abrechnungsStatus)
+        {
+            string guid = Guid.NewGuid().ToString();
+            Assert.True(HIMIAntragKopf.doInsertAntragKopfAntragNr(antragNr, 1, guid, KUNDEN_NR));
+            Assert.True(new HIMIAntragKopf(antragNr, 1, 1, lieferDatum, KUNDEN_NR, VERS_NR, PFLEGEKASSE, false, lieferDatum, versorgungsMonat,
+                new DateTime(2025, 1, 2), new DateTime(2099, 12, 31), lieferDatum, 1, DateTime.MinValue, 0, true, false, 1, 0, 1, "T24-Pflegekasse",
+                "Kassenweg 24", "Erna T24-Pflege, Weg 24, 24024 Pflegedorf", lieferDatum, 302400003, "T24-Apotheke", "Markt 24", "angelegt", "", guid,
+                "Erna", "T24-Pflege", typeOfAnlage, "GK-T24", "Markt 24, 24024 Pflegedorf", abrechnungsStatus, 0, "", 0).DoUpdateAntragKopf());
+            Assert.True(new HIMIAntragPos(antragNr, 1, lieferDatum, "54.99.01.0001", "54.99.01.0001", 2, 100, 2, 100, 2, 100, 0, 12.5, "Stck.", false)
+                .DoInsertAntragPos());
+        }
+
+        private static string Zelle(XtraReport report, string name)
+        {
+            return Bediener.Feld<XRTable>(report, "taPG54").FindControl(name, true).Text;
+        }
+
+        [Fact]
+        public void CareCustomerWindowListsTheCustomersAnlage2And3AndTheReportsGetTheirRows()
+        {
+            Speichere(ANLAGE_2, 2, "2025.05", new DateTime(2025, 5, 6), 0);
+            // Abgerechnet: die Verwaltung fragt den Abrechnungsstatus sonst beim Rechenzentrum nach.
+            Speichere(ANLAGE_3, 3, "2025.10", new DateTime(2025, 10, 7), 3);
+            int kundenNr = 0;
+            bool isAnlageKnopfFrei = false;
+            DataRow[] anlagen = null;
+            string maske = null;
+            Bediener.Run(b =>
+            {
+                b.Eingabe<KundenVerwaltungsForm>(f =>
+                {
+                    GridView view = Bediener.Feld<GridView>(f, "viewKunden");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (int)view.GetDataRow(i)["KundenNr"] == KUNDEN_NR);
+                    kundenNr = f.KundenNr;
+                    isAnlageKnopfFrei = Bediener.Feld<Control>(f, "btAnlage2").Enabled;
+                    // Was der Knopf "Anlage Pflegehilfsmittel §105" nach der Versionsprüfung tut.
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Assert.True(HIMIAntragKopf.checkTables());
+                        Assert.True(HIMIAntragKopf.AlterPFLHIMIDatenbank());
+                        using (Anlage3Verwaltungsform verwaltung = new Anlage3Verwaltungsform(f.KundenNr))
+                        {
+                            verwaltung.ShowDialog(f);
+                        }
+                        f.Close();
+                    }));
+                    return true;
+                });
+                b.Eingabe<Anlage3Verwaltungsform>(f =>
+                {
+                    anlagen = Bediener.Feld<DataView>(f, "dv").ToTable().Select();
+                    // Die Anlage 2 zum Ändern öffnen: die Maske liest sie aus der Datenbank.
+                    GridView view = Bediener.Feld<GridView>(f, "viewAnlagen");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (int)view.GetDataRow(i)["AntragNr"] == ANLAGE_2);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(Bediener.Feld<Control>(f, "btnAnlage3Aendern"), new object[] { EventArgs.Empty });
+                        f.Close();
+                    }));
+                    return true;
+                });
+                b.Eingabe<Anlage3AnlegenBearbeitenForm>(f =>
+                {
+                    maske = f.Text + "/" + Bediener.Feld<Control>(f, "teVersNr").Text + "/" + Bediener.Feld<Control>(f, "edMenge1").Text;
+                    f.Close();
+                    return true;
+                });
+                using (Hauptfenster h = new Hauptfenster("T24-Pflege", 700003))
+                {
+                    // Was die Funktion 700003 nach der Versionsprüfung öffnet.
+                    Fenster.Bedienen(b, () =>
+                    {
+                        using (KundenVerwaltungsForm form = new KundenVerwaltungsForm(true))
+                        {
+                            form.ShowDialog(h.Form);
+                        }
+                    }, () => null);
+                }
+            });
+            Assert.Equal(KUNDEN_NR, kundenNr);
+            Assert.True(isAnlageKnopfFrei);
+            Assert.Equal(new[] { ANLAGE_3 + "/3/GK-T24", ANLAGE_2 + "/2/GK-T24" },
+                anlagen.Select(r => r["AntragNr"] + "/" + r["TypeOfAnlage"] + "/" + r["Genehmigungskennzeichen"]));
+            Assert.Equal("Erklärung zum Erhalt eines Pflegehilfsmittels (Anlage 2)/" + VERS_NR + "/2", maske);
+
+            HIMIAnlage2Report anlage2 = new HIMIAnlage2Report(new PflegeUtils());
+            anlage2.Setup(ANLAGE_2, 1, "25,00 €", 0, "25,00 €", 0, false, false, false, 0, 0, new DateTime(1940, 2, 24));
+            Assert.Equal(VERS_NR, Bediener.Feld<XRLabel>(anlage2, "lbVersNr").Text);
+            Assert.Equal("T24-Pflegekasse", Bediener.Feld<XRLabel>(anlage2, "lbKassenName").Text);
+            Assert.StartsWith("2 Stck.", Zelle(anlage2, "lbAnzahl1"));
+
+            // Die Daten der Anlage 3 aus der Datenbank, wie das Programm sie zum erneuten Senden liest
+            // (mit dem Mehrwertsteuersatz, den das Rechenzentrum liefert).
+            Datenbank.Wert("INSERT INTO DordadexKonstanten (Konstante, Wert, GueltigVon, GueltigBis, AbrufAm) "
+                           + "VALUES ('MwStVoll', '19', '2025-10-07', '2025-10-07', @abruf)", "@abruf", ABRUF);
+            P105Anlage3SendDataDTO daten = HIMIAntragKopf.GetListOfResendAnlage3AusOktUndNov2025().Single(d => d.antragsNr == ANLAGE_3);
+            HIMIAnlage3Report anlage3 = new HIMIAnlage3Report();
+            anlage3.Setup(daten);
+            Assert.Equal(VERS_NR, Bediener.Feld<XRLabel>(anlage3, "lbVersNr").Text);
+            Assert.Equal(PFLEGEKASSE + " T24-Pflegekasse", Bediener.Feld<XRLabel>(anlage3, "labKassenIKundKassenName").Text);
+            Assert.Equal("2", Zelle(anlage3, "lbAnzahl1"));
+        }
+    }
+}

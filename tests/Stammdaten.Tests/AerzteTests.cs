@@ -1,0 +1,79 @@
+using System.Linq;
+using System.Windows.Forms;
+using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.CommonLib.Objects;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
+
+namespace De.BradeFen.ApoCDNextGen.Tests
+{
+    [Collection("DB")]
+    public class AerzteTests
+    {
+        [Fact]
+        public void ADoctorIsCreatedFoundEditedAssignedToAGroupAndDeleted()
+        {
+            ArztGrp gruppe = new ArztGrp(ArztGrp.getNewGrNr(), "T20-Arztgruppe", "");
+            gruppe.DoInsertArztGrp();
+            try
+            {
+                Lauf(b =>
+                {
+                    Schritte<ArztAnlegenBearbeitenForm>(b,
+                        f =>
+                        {
+                            Tippe(f.edArztNr, "T20A1", Bediener.Feld<TextEdit>(f, "edTitel"));
+                            Bediener.Feld<TextEdit>(f, "edNachname").Text = "T20-Arzt";
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        },
+                        f =>
+                        {
+                            Bediener.Feld<TextEdit>(f, "edVorname").Text = "Anna";
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btArztGrpZuord"));
+                        },
+                        f =>
+                        {
+                            Assert.Equal("T20-Arztgruppe", Bediener.Feld<ListBoxControl>(f, "lbArztGrp").GetItemText(0));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        });
+                    Schritte<ArztGrpZuordArztForm>(b, f =>
+                    {
+                        ListBoxControl verfuegbar = f.Controls.OfType<ListBoxControl>().First();
+                        verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "T20-Arztgruppe");
+                        Klicke(f.Controls.OfType<Button>().Single(k => k.Text == ">"));
+                        Klicke(f.Controls.OfType<SimpleButton>().Single(k => k.Text == "Speichern"));
+                    });
+                    Schritte<ArztVerwaltungsForm>(b,
+                        f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")),
+                        f =>
+                        {
+                            Bediener.Feld<TextEdit>(f, "edName").Text = "T20-Arzt";
+                            Assert.Equal(1, Bediener.Feld<GridView>(f, "gvArzt").RowCount);
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
+                        },
+                        f =>
+                        {
+                            Assert.Equal("Anna", Arzt.getArztForNr("T20A1").Vorname);
+                            Assert.Equal(new[] { gruppe.GrNr }, ArztGrpZuord.getAllArztGrpZuordForArztNrAsObject("T20A1").Select(z => z.GrNr));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btDel"));
+                            Assert.False(Arzt.isArztNrExists("T20A1"));
+                            Assert.Empty(ArztGrpZuord.getAllArztGrpZuordForArztNrAsObject("T20A1"));
+                            f.Close();
+                        });
+                    using (Hauptfenster h = new Hauptfenster("T20-Arzt", 200002))
+                    {
+                        h.Oeffne(200002);
+                    }
+                });
+            }
+            finally
+            {
+                Arzt.doDeleteArzt("T20A1");
+                ArztGrpZuord.doDeleteAllArztGrpZuordByArztNr("T20A1");
+                ArztGrp.doDeleteArztGrp(gruppe.GrNr);
+            }
+        }
+    }
+}

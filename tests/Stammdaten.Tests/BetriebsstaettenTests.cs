@@ -1,0 +1,104 @@
+using System;
+using System.Data.SqlTypes;
+using System.Linq;
+using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.CommonLib.Objects;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
+
+namespace De.BradeFen.ApoCDNextGen.Tests
+{
+    [Collection("DB")]
+    public class BetriebsstaettenTests
+    {
+        private const string NR = "920020001";
+
+        [Fact]
+        public void ASiteIsCreatedWithAGroupAndADoctorFoundEditedAndDeleted()
+        {
+            BetriebsstaettenGrp gruppe = new BetriebsstaettenGrp(BetriebsstaettenGrp.getNewGrNr(), "T20-Betriebsgruppe", "");
+            gruppe.DoInsertBetriebsstaettenGrp();
+            DateTime leer = SqlDateTime.MinValue.Value;
+            new Arzt("T20A3", 0, "", "", "T20-Betriebsarzt", "", "", "", "", "", "", leer, "", "", "", "", "", leer, 0, leer, 0).doInsertArzt();
+            try
+            {
+                Lauf(b =>
+                {
+                    Schritte<BetriebsstaettenAnlegenBearbeitenForm>(b,
+                        f =>
+                        {
+                            Tippe(f.edBetriebsNr, NR, Bediener.Feld<TextEdit>(f, "edBezeichnung"));
+                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "T20-Praxis";
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btBetriebsstaettenGrpZuord"));
+                        },
+                        f =>
+                        {
+                            Assert.Equal("T20-Betriebsgruppe", Bediener.Feld<ListBoxControl>(f, "lbBetriebsstaettenGrp").GetItemText(0));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btArztBetrieb"));
+                        },
+                        f =>
+                        {
+                            Assert.Contains("T20-Betriebsarzt", Bediener.Feld<ListBoxControl>(f, "lbArzt").GetItemText(0));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        },
+                        f =>
+                        {
+                            Bediener.Feld<TextEdit>(f, "edOrt").Text = "Teststadt";
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        });
+                    Schritte<BetriebsstaettenGrpZuordForm>(b, f =>
+                    {
+                        ListBoxControl verfuegbar = f.Controls.OfType<ListBoxControl>().First();
+                        verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "T20-Betriebsgruppe");
+                        Klicke(f.Controls.OfType<System.Windows.Forms.Button>().Single(k => k.Text == ">"));
+                        Klicke(f.Controls.OfType<SimpleButton>().Single(k => k.Text == "Speichern"));
+                    });
+                    Schritte<ArztBetriebArztForm>(b,
+                        f =>
+                        {
+                            ListBoxControl verfuegbar = Bediener.Feld<ListBoxControl>(f, "listAvailable");
+                            verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i).Contains("T20-Betriebsarzt"));
+                        },
+                        f =>
+                        {
+                            Klicke(Bediener.Feld<System.Windows.Forms.Button>(f, "btAdd"));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        });
+                    Schritte<BetriebsstaettenVerwaltungsForm>(b,
+                        f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")),
+                        f =>
+                        {
+                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "T20-Pra";
+                            Assert.Equal(1, Bediener.Feld<GridView>(f, "gvBetriebsstaetten").RowCount);
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
+                        },
+                        f =>
+                        {
+                            Assert.Equal("Teststadt", Betriebsstaetten.getBetriebsstaettenForNr(NR).Ort);
+                            Assert.Equal(new[] { gruppe.GrNr }, BetriebsstaettenGrpZuord.getAllBetriebsstaettenGrpZuordForBetriebsNrAsObject(NR).Select(z => z.GrNr));
+                            Assert.Equal("T20A3", Bediener.Feld<GridView>(f, "gvArzt").GetDataRow(0)["ArztNr"]);
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btDel"));
+                            Assert.False(Betriebsstaetten.isBetriebsNrExists(NR));
+                            Assert.Empty(ArztBetrieb.getAllArztBetriebForBetriebsNrAsObject(NR));
+                            Assert.Empty(BetriebsstaettenGrpZuord.getAllBetriebsstaettenGrpZuordForBetriebsNrAsObject(NR));
+                            f.Close();
+                        });
+                    using (Hauptfenster h = new Hauptfenster("T20-Betrieb", 200004))
+                    {
+                        h.Oeffne(200004);
+                    }
+                });
+            }
+            finally
+            {
+                Betriebsstaetten.doDeleteBetriebsstaetten(NR);
+                ArztBetrieb.doDeleteAllArztBetriebByBetriebsNr(NR);
+                Arzt.doDeleteArzt("T20A3");
+                BetriebsstaettenGrpZuord.doDeleteAllBetriebsstaettenGrpZuordByBetriebsNr(NR);
+                BetriebsstaettenGrp.doDeleteBetriebsstaettenGrp(gruppe.GrNr);
+            }
+        }
+    }
+}

@@ -1,0 +1,159 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.CommonLib.Objects;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Xunit;
+using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
+
+namespace De.BradeFen.ApoCDNextGen.Tests
+{
+    [Collection("DB")]
+    public class KundenTests
+    {
+        private const int KASSE = 320200021;
+        private const int PFLEGEKASSE = 320200022;
+
+        private static void SucheKasse(KassenVerwaltungsForm f, string name)
+        {
+            Bediener.Feld<TextEdit>(f, "edKassenName").Text = name;
+            Assert.Equal(1, Bediener.Feld<GridView>(f, "gvKassen").RowCount);
+        }
+
+        [Fact]
+        public void ACustomerIsCreatedWithInsurersAndGroupFoundEditedListedOnTheBirthdayAndDeleted()
+        {
+            new Kassen(KASSE, KASSE, 1, "T20-Krankenkasse", "T20", "", "", "Kassel", "", "", 0, 2601, true).DoInsertKassen();
+            new Kassen(PFLEGEKASSE, PFLEGEKASSE, 200, "T20-Pflegekasse", "T20P", "", "", "Kassel", "", "", 0, 2601, true).DoInsertKassen();
+            KundenGrp gruppe = new KundenGrp(KundenGrp.getNewGrNr(), "T20-Kundengruppe", "");
+            gruppe.DoInsertKundenGrp();
+            DateTime geburtstag = new DateTime(1952, DateTime.Today.Month, DateTime.Today.Day);
+            int nr = 0;
+            try
+            {
+                Lauf(b =>
+                {
+                    Schritte<KundenAnlegenBearbeitenForm>(b,
+                        f =>
+                        {
+                            nr = Convert.ToInt32(f.edKundenNr.Text);
+                            Tippe(f.edKundenNr, f.edKundenNr.Text, Bediener.Feld<TextEdit>(f, "edNachname"));
+                            Bediener.Feld<TextEdit>(f, "edNachname").Text = "T20-Kunde";
+                            Bediener.Feld<TextEdit>(f, "edVorname").Text = "Anna";
+                            Bediener.Feld<DateEdit>(f, "edGeburtstag").DateTime = geburtstag;
+
+                            XtraTabControl reiter = Bediener.Feld<XtraTabControl>(f, "tcTabControl");
+                            reiter.SelectedTabPage = Bediener.Feld<XtraTabPage>(f, "tpVersNr");
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btVersNrNew"));
+                            Tippe(Bediener.Feld<TextEdit>(f, "edVersNr"), "T200000001", Bediener.Feld<ButtonEdit>(f, "edKassenIK"));
+                            KlickeAuswahl(Bediener.Feld<ButtonEdit>(f, "edKassenIK"));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btVersNrSave"));
+
+                            reiter.SelectedTabPage = Bediener.Feld<XtraTabPage>(f, "tpPflVersNr");
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btPflVersNrNew"));
+                            Tippe(Bediener.Feld<TextEdit>(f, "edPflVersNr"), "T200000001", Bediener.Feld<ButtonEdit>(f, "edPflKassenIK"));
+                            KlickeAuswahl(Bediener.Feld<ButtonEdit>(f, "edPflKassenIK"));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btPflVersNrSave"));
+
+                            reiter.SelectedTabPage = Bediener.Feld<XtraTabPage>(f, "tpStamm");
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btKundenGrpZuord"));
+                            Assert.Equal("T20-Kundengruppe", Bediener.Feld<ListBoxControl>(f, "lbKundenGrp").GetItemText(0));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        },
+                        f =>
+                        {
+                            Bediener.Feld<TextEdit>(f, "edStrasse").Text = "Teststraße 1";
+                            Bediener.Feld<TextEdit>(f, "edPlz").Text = "34117";
+                            Bediener.Feld<ComboBoxEdit>(f, "edOrt").Text = "Kassel";
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        });
+                    Schritte<KassenVerwaltungsForm>(b,
+                        f =>
+                        {
+                            SucheKasse(f, "T20-Krankenkasse");
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btAuswahl"));
+                        },
+                        f =>
+                        {
+                            SucheKasse(f, "T20-Pflegekasse");
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
+                        },
+                        f => Klicke(Bediener.Feld<SimpleButton>(f, "btAuswahl")));
+                    Schritte<KassenAnlegenBearbeitenForm>(b, f =>
+                    {
+                        Assert.Equal("T20-Pflegekasse", Bediener.Feld<TextEdit>(f, "edKassenName").Text);
+                        f.Close();
+                    });
+                    Schritte<KundenGrpZuordKundenForm>(b,
+                        f =>
+                        {
+                            ListBoxControl verfuegbar = Bediener.Feld<ListBoxControl>(f, "listAvailable");
+                            verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "T20-Kundengruppe");
+                        },
+                        f =>
+                        {
+                            Klicke(Bediener.Feld<Button>(f, "btAdd"));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                        });
+                    Schritte<KundenGeburtstagslisteForm>(b, f =>
+                    {
+                        Bediener.Feld<RadioGroup>(f, "rgDatum").SelectedIndex = 0;
+                        Klicke(Bediener.Feld<SimpleButton>(f, "btStart"));
+                        GridView liste = Bediener.Feld<GridView>(f, "gvKunden");
+                        Assert.Contains(nr, Enumerable.Range(0, liste.RowCount).Select(i => Convert.ToInt32(liste.GetRowCellValue(i, "KundenNr"))));
+                        f.Close();
+                    });
+                    Schritte<KundenVerwaltungsForm>(b,
+                        f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")),
+                        f =>
+                        {
+                            Bediener.Feld<TextEdit>(f, "edName").Text = "T20-Kunde";
+                            GridView kunden = Bediener.Feld<GridView>(f, "viewKunden");
+                            Warte(() => !Bediener.Feld<Timer>(f, "tiSearch").Enabled);
+                            Assert.Equal(1, kunden.RowCount);
+                            Assert.Equal(nr, Convert.ToInt32(kunden.GetRowCellValue(0, "KundenNr")));
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
+                        },
+                        f =>
+                        {
+                            Kunden kunde = Kunden.getKundenForNr(nr);
+                            Assert.Equal(new[] { "T20-Kunde", "Anna", "Teststraße 1" }, new[] { kunde.Nachname, kunde.Vorname, kunde.Strasse });
+                            Assert.Equal(geburtstag, kunde.Geburtstag);
+                            Assert.Equal(KASSE, VersichertenNr.getAktuelleVersNr(nr).KassenIK);
+                            Assert.Equal(PFLEGEKASSE, PflVersichertenNr.getAktuellePflVersNr(nr).PflKassenIK);
+                            Assert.Equal(new[] { gruppe.GrNr }, KundenGrpZuord.getAllKundenGrpZuordForKundenNrAsObject(nr).Select(z => z.GrNr));
+                            typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                                .Invoke(Bediener.Feld<BarButtonItem>(f, "miGeburtstagsliste"), new object[] { null });
+                        },
+                        f =>
+                        {
+                            Klicke(Bediener.Feld<SimpleButton>(f, "btDel"));
+                            Assert.False(Kunden.isKundenNrExists(nr));
+                            Assert.Null(VersichertenNr.getAktuelleVersNr(nr));
+                            Assert.Empty(KundenGrpZuord.getAllKundenGrpZuordForKundenNrAsObject(nr));
+                            f.Close();
+                        });
+                    using (Hauptfenster h = new Hauptfenster("T20-Kunden", 200006))
+                    {
+                        h.Oeffne(200006);
+                    }
+                });
+            }
+            finally
+            {
+                Kunden.doDeleteKunde(nr);
+                VersichertenNr.doDeleteAllVersNr(nr);
+                PflVersichertenNr.doDeleteAllPflVersNr(nr);
+                KundenGrpZuord.doDeleteAllKundenGrpZuordByKundenNr(nr);
+                KundenGrp.doDeleteKundenGrp(gruppe.GrNr);
+                Kassen.doDeleteKasse(KASSE);
+                Kassen.doDeleteKasse(PFLEGEKASSE);
+            }
+        }
+    }
+}
