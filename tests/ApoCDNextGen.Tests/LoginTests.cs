@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms;
@@ -26,28 +25,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 DBWork.CreateDatabase("APO2026", "");
             }
-            Sql(DBWork.getConnectionForCatalogAPO(2026), "INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, GesamtBrutto) VALUES (@jjmm, @pic, @ik, 0)",
+            Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2026), "INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, GesamtBrutto) VALUES (@jjmm, @pic, @ik, 0)",
                 "@jjmm", (short)2601, "@pic", PIC, "@ik", 301000015);
         }
 
         public void Dispose()
         {
-            Sql(DBWork.getConnectionForCatalogAPO(2026), "DELETE FROM Rezeptdaten WHERE PIC = @pic", "@pic", PIC);
+            Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2026), "DELETE FROM Rezeptdaten WHERE PIC = @pic", "@pic", PIC);
             benutzer.Dispose();
-        }
-
-        private static void Sql(SqlConnection con, string sql, params object[] parameter)
-        {
-            using (con)
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < parameter.Length; i += 2)
-                {
-                    cmd.Parameters.AddWithValue((string)parameter[i], parameter[i + 1]);
-                }
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         private static bool IsPasswortRichtig(PasswortForm form)
@@ -64,8 +49,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             }
             cbBenutzerName.SelectedIndex = cbBenutzerName.Items.IndexOf(NAME);
             Bediener.Feld<TextBox>(form, "tbPasswort").Text = passwort;
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Bediener.Feld<SimpleButton>(form, "btnStart"), new object[] { EventArgs.Empty });
+            Bedienung.Klick(Bediener.Feld<SimpleButton>(form, "btnStart"));
         }
 
         [Fact]
@@ -98,7 +82,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [InlineData(10, true, null)]
         public void ProgramAsksForANewPasswordWhenExpiredAndRemindsTwoWeeksBefore(int tageSeitAenderung, bool isErinnerungAn, string fenster)
         {
-            Sql(DBWork.getConnectionForCatalogSTAMM(), "UPDATE Benutzer SET LetztePasswortAenderung = @datum, AblaufZeitraumPasswort = 30, "
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "UPDATE Benutzer SET LetztePasswortAenderung = @datum, AblaufZeitraumPasswort = 30, "
                 + "IsPasswortAenderungErinnerungAn = @erinnerung WHERE BenutzerNr = @nr",
                 "@datum", DateTime.Now.AddDays(-tageSeitAenderung), "@erinnerung", isErinnerungAn, "@nr", benutzer.Benutzer.BenutzerNr);
             GlobalKonfiguration.getInstance();

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -35,28 +34,48 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             daten.Dispose();
         }
 
-        private static object Wert(string sql)
+        /// <summary>
+        /// Wählt im Zeitraumdialog den Monat 10/2026 und nur die Testapotheke und bestätigt.
+        /// </summary>
+        private static void WaehleZeitraum(Bediener b)
         {
-            using (SqlConnection con = DBWork.getConnectionForCatalogAPO(2026))
-            using (SqlCommand cmd = new SqlCommand(sql, con))
+            Schritte<AuswahlZeitraumApoForm>(b, f =>
             {
-                cmd.Parameters.AddWithValue("@ik", Testdaten.IK);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
+                int monat = Array.IndexOf(f.GetZeitraumAuswahl.getMonate(), 202610);
+                f.GetZeitraumAuswahl.VonSelectedIndex = monat;
+                f.GetZeitraumAuswahl.BisSelectedIndex = monat;
+                Klick(f, "btKeine");
+                CheckedListBoxControl liste = Feld<CheckedListBoxControl>(f, "clbApotheken");
+                liste.SetItemChecked(Enumerable.Range(0, liste.ItemCount).Single(i => liste.Items[i].Value.ToString() == Testdaten.APO_NAME), true);
+                Klick(f, "btOK");
+            });
+        }
+
+        /// <summary>
+        /// Das Kundenfenster: den Testkunden in die Mehrfachauswahl übernehmen und auswählen.
+        /// </summary>
+        private static void WaehleKunde(Bediener b)
+        {
+            Schritte<KundenVerwaltungsForm>(b, f =>
+            {
+                GridView view = Bediener.Feld<GridView>(f, "viewKunden");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt32(view.GetDataRow(i)["KundenNr"]) == Testdaten.KUNDEN_NR);
+                Klick(f, "btKundenListAdd");
+                Klick(f, "btAuswahl");
+            });
         }
 
         [Fact]
         public void DeletedMonthIsGoneAndNoLongerListed()
         {
-            Run(b =>
+            Bediener.Run(b =>
             {
                 using (Hauptfenster h = new Hauptfenster("T21-Bestand", 200008))
                 {
                     string[] vorher = null;
                     string[] nachher = null;
                     Antworte(b, "wirklich löschen", DialogResult.Yes);
-                    Mit<DatenbestaendeVerwaltungForm>(b, f =>
+                    Schritte<DatenbestaendeVerwaltungForm>(b, f =>
                     {
                         XtraTabControl reiter = Bediener.Feld<XtraTabControl>(f, "apoTabControl");
                         reiter.SelectedTabPage = reiter.TabPages.Cast<XtraTabPage>().Single(p => p.Name == Testdaten.APO_NAME);
@@ -68,11 +87,10 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         nachher = Feld<CheckedListBoxControl>(f, "ersteSchrittListBox" + Testdaten.APO_NAME).Items.Cast<object>().Select(i => i.ToString()).ToArray();
                     });
                     h.Oeffne(200008);
-                    Pruefe();
 
                     Assert.Equal(new[] { "2026 Oktober" }, vorher);
                     Assert.Empty(nachher);
-                    Assert.Equal(0L, Convert.ToInt64(Wert("SELECT COUNT(*) FROM Rezeptdaten WHERE ApoIK = @ik")));
+                    Assert.Equal(0L, Convert.ToInt64(Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2026), "SELECT COUNT(*) FROM Rezeptdaten WHERE ApoIK = @ik", "@ik", Testdaten.IK)));
                 }
             });
         }
@@ -83,11 +101,11 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             string verzeichnis = Path.Combine(Path.GetTempPath(), "T21-Sicherung-" + Guid.NewGuid().ToString("N"));
             try
             {
-                Run(b =>
+                Bediener.Run(b =>
                 {
                     using (Hauptfenster h = new Hauptfenster("T21-Sicherung", 200010))
                     {
-                        Mit<DatensicherungForm>(b, f =>
+                        Schritte<DatensicherungForm>(b, f =>
                         {
                             Feld<TextEdit>(f, "teVerzeichnis").Text = verzeichnis;
                             CheckedListBoxControl datenbanken = Bediener.Feld<CheckedListBoxControl>(f, "clbDatenbanken");
@@ -98,7 +116,6 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                             Klick(f, "Sichern");
                         });
                         h.Oeffne(200010);
-                        Pruefe();
                         Assert.Contains("MeldungsDialog: 1 von 1 Datenbanken wurden gesichert.", b.Gesehen);
                     }
                 });
@@ -118,16 +135,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void MedicineListOfTheCustomerGoesIntoItsReport()
         {
-            Run(b =>
+            Bediener.Run(b =>
             {
                 using (Hauptfenster h = new Hauptfenster("T21-Medi", 300002))
                 {
                     WaehleZeitraum(b);
                     WaehleKunde(b);
                     MedikamentenlisteForm form = Offen<MedikamentenlisteForm>(b, () => h.Oeffne(300002));
-                    Pruefe();
                     Klick(form, "btKundenAuswahl");
-                    Pruefe();
                     DataTable liste = Bediener.Feld<DataTable>(form, "dtDetail");
                     Assert.Equal(new long[] { Testdaten.PIC, Testdaten.PIC + 1 }, liste.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["PIC"])).OrderBy(p => p));
 
@@ -144,17 +159,16 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void NoPharmacyChosenIsRefusedAndNothingOpens()
         {
-            Run(b =>
+            Bediener.Run(b =>
             {
                 using (Hauptfenster h = new Hauptfenster("T21-Keine", 300002))
                 {
-                    Mit<AuswahlZeitraumApoForm>(b, f =>
+                    Schritte<AuswahlZeitraumApoForm>(b, f =>
                     {
                         Klick(f, "btKeine");
                         Klick(f, "btOK");
                     });
                     h.Oeffne(300002);
-                    Pruefe();
                     Assert.Contains("MeldungsDialog: Wählen Sie bitte mindestens eine Apotheke bzw. Apothekengruppe aus.", b.Gesehen);
                     Assert.DoesNotContain("MedikamentenlisteForm", b.Gesehen);
                 }
@@ -164,13 +178,12 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void ReceiptSumsTheCoPaymentsOfTheInsuredNumber()
         {
-            Run(b =>
+            Bediener.Run(b =>
             {
                 using (Hauptfenster h = new Hauptfenster("T21-Quittung", 300003))
                 {
                     WaehleZeitraum(b);
                     ZuzahlungsquittungForm form = Offen<ZuzahlungsquittungForm>(b, () => h.Oeffne(300003));
-                    Pruefe();
                     Feld<TextEdit>(form, "edVersNr").Text = Testdaten.VERS_NR;
                     Warte(() => Feld<SimpleButton>(form, "btnDatenErmitteln").Enabled);
                     Klick(form, "btnDatenErmitteln");
@@ -188,25 +201,24 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             new KundenGrpZuord(gruppe.GrNr, Testdaten.KUNDEN_NR, "").DoInsertKundenGrpZuord();
             try
             {
-                Run(b =>
+                Bediener.Run(b =>
                 {
                     using (Hauptfenster h = new Hauptfenster("T21-Serie", 300004, 300003))
                     {
                         ZuzahlungsquittungForm quittung = null;
                         WaehleZeitraum(b);
-                        Mit<ZuzahlungsquittungForm>(b, f =>
+                        Schritte<ZuzahlungsquittungForm>(b, f =>
                         {
                             quittung = f;
                             Klick(f, "btAutoPrint");
                         });
-                        Mit<KundenGrpVerwaltungsForm>(b, f =>
+                        Schritte<KundenGrpVerwaltungsForm>(b, f =>
                         {
                             GridView gruppen = Bediener.Feld<GridView>(f, "gvKundenGrp");
                             gruppen.FocusedRowHandle = Enumerable.Range(0, gruppen.RowCount).Single(i => gruppen.GetDataRow(i)["Gruppenname"].ToString() == "T21-Gruppe");
                             Klick(f, "btZuzahlquittung");
                         });
                         h.Oeffne(300004);
-                        Pruefe();
 
                         Assert.Equal(1, quittung.CountPrint);
                         Assert.Equal("T21-Nachname\tT21-Vorname\t" + Testdaten.VERS_NR + "\t" + 15m.ToString("C") + "\r\n", quittung.ProtocolPrint);
@@ -233,13 +245,12 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             }).InsertIntoDB();
             try
             {
-                Run(b =>
+                Bediener.Run(b =>
                 {
                     using (Hauptfenster h = new Hauptfenster("T21-AvP", 300006))
                     {
                         WaehleZeitraum(b);
                         ZuzahlungsquittungFormAvpDaten form = Offen<ZuzahlungsquittungFormAvpDaten>(b, () => h.Oeffne(300006));
-                        Pruefe();
                         Feld<TextEdit>(form, "edVersNr").Text = Testdaten.VERS_NR;
                         Warte(() => Feld<SimpleButton>(form, "btDatenAufbereit").Enabled);
                         Klick(form, "btDatenAufbereit");
@@ -251,19 +262,18 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             }
             finally
             {
-                Testdaten.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM AVPDATEN..RezepteZuzahlungenAvPDaten WHERE ApoIK = @ik", "@ik", Testdaten.IK);
+                Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM AVPDATEN..RezepteZuzahlungenAvPDaten WHERE ApoIK = @ik", "@ik", Testdaten.IK);
             }
         }
 
         [Fact]
         public void ResearchFindsThePrescriptionsOfTheInsuredNumber()
         {
-            Run(b =>
+            Bediener.Run(b =>
             {
                 using (Hauptfenster h = new Hauptfenster("T21-Recherche", 400001))
                 {
                     RechercheForm form = Offen<RechercheForm>(b, () => h.Oeffne(400001));
-                    Pruefe();
                     Feld<TextEdit>(form, "teVon").Text = "202610";
                     Feld<TextEdit>(form, "teBis").Text = "202610";
                     Feld<TextEdit>(form, "teVersNr").Text = Testdaten.VERS_NR;
@@ -278,10 +288,10 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void MemoIsSavedShownAgainAndPrintedInThePreview()
         {
-            Run(b =>
+            Bediener.Run(b =>
             {
                 // Ein Memo zum Rezept, wie es die Korrektur eines Rezeptes anlegt.
-                Mit<RezeptMemoForm>(b, f =>
+                Schritte<RezeptMemoForm>(b, f =>
                 {
                     f.setKommentar("T21-Kommentar");
                     Klick(f, "Speichern");
@@ -291,7 +301,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 {
                     string gezeigt = null;
                     bool isVorschau = false;
-                    Mit<RezeptMemoForm>(b, f =>
+                    Schritte<RezeptMemoForm>(b, f =>
                     {
                         GridView view = Bediener.Feld<GridView>(f, "view");
                         view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["Pic"]) == Testdaten.PIC);
@@ -303,7 +313,6 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         isVorschau = Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "PrintPreviewFormEx");
                     });
                     h.Oeffne(400002);
-                    Pruefe();
                     Assert.Equal("T21-geändert", gezeigt);
                     Assert.True(isVorschau);
                 }
@@ -313,13 +322,12 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void HighPriceRowShowsItsDispensings()
         {
-            Run(b =>
+            Bediener.Run(b =>
             {
                 using (Hauptfenster h = new Hauptfenster("T21-Hochpreis", 400004))
                 {
                     WaehleZeitraum(b);
                     HPUebersichtsForm form = Offen<HPUebersichtsForm>(b, () => h.Oeffne(400004));
-                    Pruefe();
                     GridView view = Bediener.Feld<GridView>(form, "viewHochpreisAll");
                     view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["PZN"]) == Testdaten.PZN);
                     DataRow summe = view.GetDataRow(view.FocusedRowHandle);

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using De.BradeFen.CommonLib.Objects;
 using De.BradeFen.DBCoreLib;
 
@@ -30,7 +29,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             }
             new Apotheke(IK, 202610, "T21-Inhaber", "", "", APO_NAME, "Weg 1", "12345", "Ort", "", 0, true, 0, false, false, false, false, false, false, "").InsertApotheke();
             Apothekengruppe.createNewUserApothekengruppeInDerDatenbank(APO_NAME, "Einzelapotheke", true, IK).addApothekenMitglied(IK);
-            Sql(DBWork.getConnectionForCatalogARZNEI(), "INSERT INTO Arzneidaten (PZN, Gueltig, UnGueltig, Kurzname, Menge, Einheit, Form, Rezeptpflicht) "
+            Datenbank.Sql(DBWork.getConnectionForCatalogARZNEI(), "INSERT INTO Arzneidaten (PZN, Gueltig, UnGueltig, Kurzname, Menge, Einheit, Form, Rezeptpflicht) "
                 + "VALUES (@pzn, 20000101, 20991231, 'T21-Mittel', '100', 'ST', 'TAB', 1)", "@pzn", PZN);
             Kunde = new Kunden(KUNDEN_NR, 1, "", "T21-Vorname", "T21-Nachname", "Weg 2", "12345", "Ort", "", "", "", new DateTime(1950, 1, 1),
                 "", "", "", "", DateTime.MinValue, true, DateTime.Now, 0, DateTime.MinValue, 0, 0, false, 0, false, false);
@@ -39,26 +38,12 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             // Zwei Rezepte des Kunden mit je einer Position: 1.500 € Apo-EK, 10 € bzw. 5 € Zuzahlung.
             for (int i = 0; i < 2; i++)
             {
-                Sql(DBWork.getConnectionForCatalogAPO(2026), "INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, KostentraegerIK, VersichertenNr, KassenNrVersAusweis, "
+                Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2026), "INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, KostentraegerIK, VersichertenNr, KassenNrVersAusweis, "
                     + "TA1LfdNr, Ausstellungsdatum, Abgabedatum, GesamtBrutto) VALUES (2610, @pic, @ik, 101575519, @versNr, 101575519, @ta1, 20261001, 20261002, 180000)",
                     "@pic", PIC + i, "@ik", IK, "@versNr", VERS_NR, "@ta1", 1 + i);
-                Sql(DBWork.getConnectionForCatalogAPO(2026), "INSERT INTO Positionsdaten (JJMM, PIC, Stelle, PZN, Packungen, ApoEK, Rohgewinn, TaxeAusgewiesen, "
+                Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2026), "INSERT INTO Positionsdaten (JJMM, PIC, Stelle, PZN, Packungen, ApoEK, Rohgewinn, TaxeAusgewiesen, "
                     + "TaxeBerechnet, ZuzahlungBerechnet, IsAuswertungsRelevant) VALUES (2610, @pic, 1, @pzn, 1, 150000, 30000, 180000, 180000, @zuzahlung, 1)",
                     "@pic", PIC + i, "@pzn", PZN, "@zuzahlung", 1000 - 500 * i);
-            }
-        }
-
-        internal static void Sql(SqlConnection con, string sql, params object[] parameter)
-        {
-            using (con)
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < parameter.Length; i += 2)
-                {
-                    cmd.Parameters.AddWithValue((string)parameter[i], parameter[i + 1]);
-                }
-                con.Open();
-                cmd.ExecuteNonQuery();
             }
         }
 
@@ -66,15 +51,15 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             if (DBWork.isTableExistingInCatalog("Rezeptdaten", "APO2026"))
             {
-                Sql(DBWork.getConnectionForCatalogAPO(2026), "DELETE FROM Positionsdaten WHERE PIC IN (SELECT PIC FROM Rezeptdaten WHERE ApoIK = @ik)", "@ik", IK);
-                Sql(DBWork.getConnectionForCatalogAPO(2026), "DELETE FROM Rezeptdaten WHERE ApoIK = @ik", "@ik", IK);
+                Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2026), "DELETE FROM Positionsdaten WHERE PIC IN (SELECT PIC FROM Rezeptdaten WHERE ApoIK = @ik)", "@ik", IK);
+                Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2026), "DELETE FROM Rezeptdaten WHERE ApoIK = @ik", "@ik", IK);
             }
-            Sql(DBWork.getConnectionForCatalogARZNEI(), "DELETE FROM Arzneidaten WHERE PZN = @pzn", "@pzn", PZN);
+            Datenbank.Sql(DBWork.getConnectionForCatalogARZNEI(), "DELETE FROM Arzneidaten WHERE PZN = @pzn", "@pzn", PZN);
             Kunden.doDeleteKunde(KUNDEN_NR);
             VersichertenNr.doDeleteAllVersNr(KUNDEN_NR);
-            Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM RezeptMemo WHERE Pic = @pic", "@pic", PIC);
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM RezeptMemo WHERE Pic = @pic", "@pic", PIC);
             Apothekengruppe.getPseudoApothekenGruppeForApoIK(IK)?.Delete();
-            Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", IK);
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", IK);
         }
     }
 }

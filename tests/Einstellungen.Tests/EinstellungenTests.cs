@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -18,66 +16,19 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using Xunit;
+using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
 
 namespace De.BradeFen.ApoCDNextGen.Tests
 {
     [Collection("DB")]
     public class EinstellungenTests
     {
-        private static void Klick(Control button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// Der Timer des Bedieners unterbricht sich nicht selbst: Aktionen, die Dialoge öffnen,
-        /// laufen daher nach dem Takt; das Fenster schließt die Aktion selbst.
-        /// </summary>
-        private static Func<T, bool> Nebenher<T>(Action<T> aktion) where T : Form
-        {
-            bool isBegonnen = false;
-            return f =>
-            {
-                if (!isBegonnen)
-                {
-                    isBegonnen = true;
-                    f.BeginInvoke(aktion, f);
-                }
-                return false;
-            };
-        }
-
-        /// <summary>
-        /// Das Hauptfenster ohne den Hinweis seines Konstruktors, den sonst erst das Zeigen des
-        /// Fensters ausblendet; er bliebe für den nächsten Test offen.
-        /// </summary>
-        private static Hauptfenster Fenster(string name, params int[] funcNrn)
-        {
-            Hauptfenster h = new Hauptfenster(name, funcNrn);
-            typeof(MainForm).Assembly.GetType("De.BradeFen.ApoCDNextGen.Forms.Splash").GetMethod("Fadeout").Invoke(null, null);
-            return h;
-        }
-
-        private static void Sql(SqlConnection con, string sql, params object[] parameter)
-        {
-            using (con)
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < parameter.Length; i += 2)
-                {
-                    cmd.Parameters.AddWithValue((string)parameter[i], parameter[i + 1]);
-                }
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         /// <summary>
         /// Zähler und Favoriten bleiben sonst nach dem Löschen des Benutzers stehen.
         /// </summary>
         private static void LoescheMenueDaten(Benutzer benutzer)
         {
-            Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM MenueFunktionBenutzer WHERE BenutzerNr = @nr", "@nr", benutzer.BenutzerNr);
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM MenueFunktionBenutzer WHERE BenutzerNr = @nr", "@nr", benutzer.BenutzerNr);
         }
 
         [Fact]
@@ -85,7 +36,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = Fenster("T23-Einstellung", 100001))
+                using (Hauptfenster h = new Hauptfenster("T23-Einstellung", 100001))
                 {
                     b.Eingabe<AllgEinstellungenForm>(f =>
                     {
@@ -113,7 +64,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             const string BENUTZER = "T23-Neu";
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = Fenster("T23-Verwalter", 100002))
+                using (Hauptfenster h = new Hauptfenster("T23-Verwalter", 100002))
                 {
                     Benutzergruppe.getAlleBenutzerGruppen(false).First(g => g.IsAdministrator).addBenutzer(h.Benutzer.Benutzer);
                     b.Eingabe<BenutzergruppeAnlegenBearbeitenForm>(g =>
@@ -132,7 +83,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         Klick(Bediener.Feld<SimpleButton>(u, "btnSpeichern"));
                         return true;
                     });
-                    b.Eingabe(Nebenher<BenutzerZugriffsrechteVerwaltungForm>(f =>
+                    b.Eingabe<BenutzerZugriffsrechteVerwaltungForm>(f =>
                     {
                         Klick(Bediener.Feld<SimpleButton>(f, "btnBenutzergruppeAnlegen"));
                         Klick(Bediener.Feld<SimpleButton>(f, "btnBenutzerAnlegen"));
@@ -141,7 +92,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         Bediener.Feld<TreeView>(f, "tvZugriff").Nodes.Cast<TreeNode>().First(n => (int)n.Tag == 200002).Checked = true;
                         Klick(Bediener.Feld<SimpleButton>(f, "btnSpeichernZugriffsrechte"));
                         f.Close();
-                    }));
+                        return true;
+                    });
                     Benutzer neu = null;
                     Benutzergruppe gruppe = null;
                     try
@@ -173,15 +125,16 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = Fenster("T23-Sperre", 100004))
+                using (Hauptfenster h = new Hauptfenster("T23-Sperre", 100004))
                 {
-                    b.Eingabe(Nebenher<SperrenForm>(f =>
+                    b.Eingabe<SperrenForm>(f =>
                     {
                         Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Falsch-23";
                         Klick(Bediener.Feld<SimpleButton>(f, "btnEntsperren"));
                         Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Richtig-T23-Sperre";
                         Klick(Bediener.Feld<SimpleButton>(f, "btnEntsperren"));
-                    }));
+                        return true;
+                    });
                     // Gesperrt wird von einer Karteikarte mit Kacheln aus.
                     Bediener.Feld<XtraTabControl>(h.Form, "tabControlMain").SelectedTabPage = Bediener.Feld<XtraTabPage>(h.Form, "tabPageEinstellungen");
                     h.Oeffne(100004);
@@ -197,7 +150,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = Fenster("T23-Favorit", 100001))
+                using (Hauptfenster h = new Hauptfenster("T23-Favorit", 100001))
                 {
                     try
                     {
@@ -235,7 +188,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = Fenster("T23-Link", 800012))
+                    using (Hauptfenster h = new Hauptfenster("T23-Link", 800012))
                     {
                         h.Oeffne(800012);
                         Klick(Bediener.Feld<SimpleButton>(h.Form, "btnKontakt"));
@@ -265,14 +218,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 DBWork.CreateDatabase("APO2091", "");
             }
-            Sql(DBWork.getConnectionForCatalogSTAMM(), "INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName, IsDummy) VALUES (@ik, @monat, 'T23-Apotheke', 0)",
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName, IsDummy) VALUES (@ik, @monat, 'T23-Apotheke', 0)",
                 "@ik", IK, "@monat", JJJJMM);
             new ApoPlanerdaten(IK, JJJJMM, Encoding.Default.GetBytes("T23-Summe\r\n"), Encoding.Default.GetBytes("T23-Position 1\r\nT23-Position 2\r\n"), false).saveInDB();
             try
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = Fenster("T23-ApoPlaner", 700001))
+                    using (Hauptfenster h = new Hauptfenster("T23-ApoPlaner", 700001))
                     {
                         h.Oeffne(700001);
                         ApoPlanerForm form = ApoPlanerForm.apoPlanerForm;
@@ -289,9 +242,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             }
             finally
             {
-                Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", IK);
-                Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerSummen WHERE ApoIK = @ik", "@ik", IK);
-                Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerPositionen WHERE ApoIK = @ik", "@ik", IK);
+                Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", IK);
+                Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerSummen WHERE ApoIK = @ik", "@ik", IK);
+                Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerPositionen WHERE ApoIK = @ik", "@ik", IK);
             }
         }
 
@@ -304,7 +257,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = Fenster("T23-Online", 400003, 100006))
+                using (Hauptfenster h = new Hauptfenster("T23-Online", 400003, 100006))
                 {
                     h.Oeffne(400003);
                     h.Oeffne(100006);

@@ -1,9 +1,7 @@
 using System;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.ApoCDNextGen.Forms.Online;
@@ -16,6 +14,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Xunit;
+using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
 
 namespace De.BradeFen.ApoCDNextGen.Tests
 {
@@ -56,15 +55,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
 
         private static void Speichere(string tabelle, byte[] pdf)
         {
-            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
-            using (SqlCommand cmd = new SqlCommand("INSERT INTO " + tabelle + " (ApoIK, JJJJMM, PdfZip) VALUES (@ik, @monat, @pdf)", con))
-            {
-                cmd.Parameters.AddWithValue("@ik", APO_IK);
-                cmd.Parameters.AddWithValue("@monat", MONAT);
-                cmd.Parameters.AddWithValue("@pdf", CryptoLib.Tools.ZIP(pdf));
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "INSERT INTO " + tabelle + " (ApoIK, JJJJMM, PdfZip) VALUES (@ik, @monat, @pdf)",
+                "@ik", APO_IK, "@monat", MONAT, "@pdf", CryptoLib.Tools.ZIP(pdf));
         }
 
         /// <summary>
@@ -84,51 +76,25 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         }
 
         /// <summary>
-        /// Beantwortet den nächsten Speichern-Dialog mit dem Dateinamen (der Bediener ist
-        /// blockiert, solange sein Timer eine Eingabe ausführt).
-        /// </summary>
-        private static void SpeichereUnter(string datei)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
-                if (dialog == null)
-                {
-                    return;
-                }
-                timer.Dispose();
-                object saveFileDialog = Bediener.Feld<CommonDialog>(dialog, "owner");
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(saveFileDialog)).Text = datei;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(saveFileDialog)).PerformClick();
-            };
-            timer.Start();
-        }
-
-        /// <summary>
         /// Öffnet die Funktion über das Hauptfenster, klickt in der Zeile des Monats auf
         /// "Anzeigen" und lässt die PDF-Anzeige bedienen.
         /// </summary>
-        private static void ZeigeGespeichertenMonat<TListe>(int funcNr, bool isExternerViewer, Func<Form> offeneListe, Action<PDFForm> anzeige) where TListe : Form
+        private static void ZeigeGespeichertenMonat<TListe>(int funcNr, bool isExternerViewer, Func<Form> offeneListe, Action<Bediener, PDFForm> anzeige) where TListe : Form
         {
             Bediener.Run(b =>
             {
                 b.Eingabe<TListe>(f =>
                 {
-                    // Erst nach dem Takt des Bedieners, damit er Meldungen des Fensters bedienen kann.
-                    f.BeginInvoke((Action)(() =>
+                    ZeigeMonat(f);
+                    if (isExternerViewer)
                     {
-                        ZeigeMonat(f);
-                        if (isExternerViewer)
-                        {
-                            f.Close();
-                        }
-                    }));
+                        f.Close();
+                    }
                     return true;
                 });
                 b.Eingabe<PDFForm>(f =>
                 {
-                    anzeige(f);
+                    anzeige(b, f);
                     f.Close();
                     offeneListe().Close();
                     return true;
@@ -137,7 +103,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 {
                     // Die Einstellung des Benutzers, wie das Fenster sie liest (die Anmeldung lädt sie).
                     Konfiguration.isPDFsOpenWithExternViewer = isExternerViewer;
-                    Fenster.Bedienen(b, () => h.Oeffne(funcNr), offeneListe);
+                    h.Oeffne(funcNr);
+                    Warte(() => offeneListe() == null);
                 }
                 Assert.Contains(typeof(TListe).Name, b.Gesehen);
             });
@@ -149,9 +116,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             byte[] pdf = Pdf("T24 Monatsabrechnung");
             Speichere("PDFAbrechnung", pdf);
             string ziel = Path.Combine(ordner, "Abrechnung.pdf");
-            ZeigeGespeichertenMonat<PDFAbrechnungForm>(600001, false, () => PDFAbrechnungForm.pdfAbrechnungForm, f =>
+            ZeigeGespeichertenMonat<PDFAbrechnungForm>(600001, false, () => PDFAbrechnungForm.pdfAbrechnungForm, (b, f) =>
             {
-                SpeichereUnter(ziel);
+                SpeichereUnter(b, ziel);
                 f.Controls.OfType<SimpleButton>().Single(k => k.Text == "Speichern unter ...").PerformClick();
             });
             Assert.Equal(pdf, File.ReadAllBytes(ziel));
@@ -164,7 +131,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Speichere("PflegeAbrechnung", pdf);
             byte[] gezeigt = null;
             ZeigeGespeichertenMonat<AbrufPflegeAbrechnungForm>(700008, false, () => AbrufPflegeAbrechnungForm.abrufPflegeAbrechnungForm,
-                f => gezeigt = Bediener.Feld<byte[]>(f, "pdfByteData"));
+                (b, f) => gezeigt = Bediener.Feld<byte[]>(f, "pdfByteData"));
             Assert.Equal(pdf, gezeigt);
         }
 
@@ -181,7 +148,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Environment.SetEnvironmentVariable("PATH", ordner + Path.PathSeparator + path);
             try
             {
-                ZeigeGespeichertenMonat<AbrufVerrechneteZahlungenForm>(700010, true, () => AbrufVerrechneteZahlungenForm.abrufVerrechneteZahlungenForm, f => { });
+                ZeigeGespeichertenMonat<AbrufVerrechneteZahlungenForm>(700010, true, () => AbrufVerrechneteZahlungenForm.abrufVerrechneteZahlungenForm, (b, f) => { });
                 for (int i = 0; i < 50 && !File.Exists(geoeffnet); i++)
                 {
                     System.Threading.Thread.Sleep(100);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms;
@@ -26,13 +25,6 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public ImportierteRezepteTests()
         {
             Aufraeumen();
-            if (!DBWork.isTableExistingInCatalog("Rezeptdaten", "APO2026"))
-            {
-                DBWork.CreateDatabase("APO2026", "");
-            }
-            Sql("INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, VersichertenNr, Abgabedatum, GesamtBrutto) VALUES (2601, 2400000001, @ik, 'T24V000001', 20260105, 1250)");
-            Sql("INSERT INTO Rezeptdaten (JJMM, PIC, ApoIK, VersichertenNr, Abgabedatum, GesamtBrutto) VALUES (2602, 2400000002, @ik, 'T24V000002', 20260203, 990)");
-            Sql("INSERT INTO Positionsdaten (JJMM, PIC, Stelle, PZN) VALUES (2602, 2400000002, 1, 24000024)");
             Datenbank.Wert("INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName) VALUES (@ik, 202601, 'T24-Recherche')", "@ik", APO_IK);
             // Übernommen wie aus der AvP-Datenbank: die Sicht ersetzt eine aus einer CSV-Datei übernommene Tabelle.
             if (!DBWork.isViewExistingInCatalog(SICHT, katalog))
@@ -45,7 +37,10 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 {
                     DBWork.doDropTable(katalog, SICHT);
                 }
-                DBWork.executeSQLScript("CREATE VIEW " + SICHT + " AS SELECT " + APO_IK + " AS ApoIK, 'T24V000001' AS VersichertenNr, 24000024 AS PZN", katalog);
+                DBWork.executeSQLScript("CREATE VIEW " + SICHT + " AS SELECT " + APO_IK + " AS ApoIK, 'T24V000001' AS VersichertenNr, 1 AS TA1LfdNr, 1 AS LfdNr, "
+                    + "24000023 AS PZN, 'T24-A' AS Kurzname, CONVERT(datetime, '2026-01-02') AS Ausstellungsdatum, CONVERT(datetime, '2026-01-05') AS Abgabedatum, "
+                    + "5.0 AS ZuzahlungBerechnet UNION ALL SELECT " + APO_IK + ", 'T24V000002', 2, 1, 24000024, 'T24-B', CONVERT(datetime, '2026-02-01'), "
+                    + "CONVERT(datetime, '2026-02-03'), 5.0", katalog);
                 isSichtAngelegt = true;
             }
         }
@@ -61,23 +56,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
 
         private static void Aufraeumen()
         {
-            if (DBWork.isTableExistingInCatalog("Rezeptdaten", "APO2026"))
-            {
-                Sql("DELETE FROM Rezeptdaten WHERE PIC IN (2400000001, 2400000002)");
-                Sql("DELETE FROM Positionsdaten WHERE PIC = 2400000002");
-            }
             Datenbank.Wert("DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", APO_IK);
-        }
-
-        private static void Sql(string sql)
-        {
-            using (SqlConnection con = DBWork.getConnectionForCatalogAPO(2026))
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                cmd.Parameters.AddWithValue("@ik", APO_IK);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         private static long[] Suche(RechercheForm form, string von, string bis, string versNr, string pzn)
@@ -99,26 +78,23 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 b.Eingabe<RechercheForm>(f =>
                 {
-                    // Erst nach dem Takt des Bedieners, damit er die Meldungen der Suche bedienen kann.
-                    f.BeginInvoke((Action)(() =>
-                    {
-                        ComboBoxEdit cbApotheke = Bediener.Feld<ComboBoxEdit>(f, "cbApotheke");
-                        cbApotheke.SelectedIndex = cbApotheke.Properties.Items.IndexOf(APO_IK);
-                        jeVersNr = Suche(f, "202601", "202612", "T24V000001", "");
-                        jePzn = Suche(f, "202601", "202612", "", "24000024");
-                        Suche(f, "2026-01", "202612", "", "");
-                        f.Close();
-                    }));
+                    ComboBoxEdit cbApotheke = Bediener.Feld<ComboBoxEdit>(f, "cbApotheke");
+                    cbApotheke.SelectedIndex = cbApotheke.Properties.Items.IndexOf(APO_IK);
+                    jeVersNr = Suche(f, "202601", "202612", "T24V000001", "");
+                    jePzn = Suche(f, "202601", "202612", "", "24000024");
+                    Suche(f, "2026-01", "202612", "", "");
+                    f.Close();
                     return true;
                 });
                 using (Hauptfenster h = new Hauptfenster("T24-Recherche", 700007))
                 {
-                    Fenster.Bedienen(b, () => h.Oeffne(700007), () => Application.OpenForms.OfType<RechercheForm>().FirstOrDefault());
+                    h.Oeffne(700007);
+                    Bedienung.Warte(() => !Application.OpenForms.OfType<RechercheForm>().Any());
                 }
                 Assert.Contains("MeldungsDialog: Bitte geben Sie den Zeitraum als JJJJMM (von - bis) ein.", b.Gesehen);
             });
-            Assert.Equal(new[] { 2400000001L }, jeVersNr);
-            Assert.Equal(new[] { 2400000002L }, jePzn);
+            Assert.Equal(new[] { 1L }, jeVersNr);
+            Assert.Equal(new[] { 2L }, jePzn);
         }
     }
 }

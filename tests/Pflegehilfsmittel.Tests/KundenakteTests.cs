@@ -70,11 +70,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 {
                     GridView view = Bediener.Feld<GridView>(f, "viewKunden");
                     view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (int)view.GetDataRow(i)["KundenNr"] == KUNDEN_NR);
-                    f.BeginInvoke((Action)(() =>
-                    {
-                        Bediener.Feld<SimpleButton>(f, "btnKundenAkte").PerformClick();
-                        f.Close();
-                    }));
+                    Bediener.Feld<SimpleButton>(f, "btnKundenAkte").PerformClick();
+                    f.Close();
                     return true;
                 });
                 b.Eingabe<ArchivUebersichtsForm>(f =>
@@ -85,16 +82,13 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 });
                 using (Hauptfenster h = new Hauptfenster("T24-Akte", 200006, 300005))
                 {
-                    Fenster.Bedienen(b, () =>
+                    h.Oeffne(200006);
+                    // Hinter der Prüfung: die Akte speichert die Datei, die Übersicht der Kundenakten listet sie.
+                    Speichere(inhalt);
+                    using (ArchivUebersichtsForm uebersicht = new ArchivUebersichtsForm(false))
                     {
-                        h.Oeffne(200006);
-                        // Hinter der Prüfung: die Akte speichert die Datei, die Übersicht der Kundenakten listet sie.
-                        Speichere(inhalt);
-                        using (ArchivUebersichtsForm uebersicht = new ArchivUebersichtsForm(false))
-                        {
-                            uebersicht.ShowDialog(h.Form);
-                        }
-                    }, () => null);
+                        uebersicht.ShowDialog(h.Form);
+                    }
                 }
                 Assert.Contains("MeldungsDialog: Sie besitzen keine Zugriffberechtigung!", b.Gesehen);
             });

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
@@ -57,13 +55,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             }
             if (DBWork.isTableExistingInCatalog("ok_hipo_antrag", "PFLHIMI"))
             {
-                using (SqlConnection con = DBWork.getConnectionForCatalogPFLHIMI())
-                using (SqlCommand cmd = new SqlCommand("DELETE FROM ok_hipo_antrag WHERE kundenNr = @kunde", con))
-                {
-                    cmd.Parameters.AddWithValue("@kunde", KUNDEN_NR);
-                    con.Open();
-                    cmd.ExecuteNonQuery();
-                }
+                Datenbank.Sql(DBWork.getConnectionForCatalogPFLHIMI(), "DELETE FROM ok_hipo_antrag WHERE kundenNr = @kunde", "@kunde", KUNDEN_NR);
             }
         }
 
@@ -112,16 +104,13 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     kundenNr = f.KundenNr;
                     isAnlageKnopfFrei = Bediener.Feld<Control>(f, "btAnlage2").Enabled;
                     // Was der Knopf "Anlage Pflegehilfsmittel §105" nach der Versionsprüfung tut.
-                    f.BeginInvoke((Action)(() =>
+                    Assert.True(HIMIAntragKopf.checkTables());
+                    Assert.True(HIMIAntragKopf.AlterPFLHIMIDatenbank());
+                    using (Anlage3Verwaltungsform verwaltung = new Anlage3Verwaltungsform(f.KundenNr))
                     {
-                        Assert.True(HIMIAntragKopf.checkTables());
-                        Assert.True(HIMIAntragKopf.AlterPFLHIMIDatenbank());
-                        using (Anlage3Verwaltungsform verwaltung = new Anlage3Verwaltungsform(f.KundenNr))
-                        {
-                            verwaltung.ShowDialog(f);
-                        }
-                        f.Close();
-                    }));
+                        verwaltung.ShowDialog(f);
+                    }
+                    f.Close();
                     return true;
                 });
                 b.Eingabe<Anlage3Verwaltungsform>(f =>
@@ -130,12 +119,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     // Die Anlage 2 zum Ändern öffnen: die Maske liest sie aus der Datenbank.
                     GridView view = Bediener.Feld<GridView>(f, "viewAnlagen");
                     view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (int)view.GetDataRow(i)["AntragNr"] == ANLAGE_2);
-                    f.BeginInvoke((Action)(() =>
-                    {
-                        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                            .Invoke(Bediener.Feld<Control>(f, "btnAnlage3Aendern"), new object[] { EventArgs.Empty });
-                        f.Close();
-                    }));
+                    Bedienung.Klick(Bediener.Feld<Control>(f, "btnAnlage3Aendern"));
+                    f.Close();
                     return true;
                 });
                 b.Eingabe<Anlage3AnlegenBearbeitenForm>(f =>
@@ -147,13 +132,10 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 using (Hauptfenster h = new Hauptfenster("T24-Pflege", 700003))
                 {
                     // Was die Funktion 700003 nach der Versionsprüfung öffnet.
-                    Fenster.Bedienen(b, () =>
+                    using (KundenVerwaltungsForm form = new KundenVerwaltungsForm(true))
                     {
-                        using (KundenVerwaltungsForm form = new KundenVerwaltungsForm(true))
-                        {
-                            form.ShowDialog(h.Form);
-                        }
-                    }, () => null);
+                        form.ShowDialog(h.Form);
+                    }
                 }
             });
             Assert.Equal(KUNDEN_NR, kundenNr);

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
@@ -63,14 +64,27 @@ namespace De.BradeFen
 
         public static object Wert(string sql, string parameter, object wert)
         {
-            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
+            return Sql(DBWork.getConnectionForCatalogSTAMM(), sql, parameter, wert);
+        }
+
+        /// <summary>
+        /// Führt den Befehl mit den Parametern (Name, Wert, Name, Wert …) aus und liefert den ersten
+        /// Wert; eine geschlossene Verbindung wird dafür geöffnet und danach geschlossen.
+        /// </summary>
+        public static object Sql(SqlConnection con, string sql, params object[] parameter)
+        {
+            using (con.State == ConnectionState.Open ? null : con)
+            using (SqlCommand cmd = new SqlCommand(sql, con))
             {
-                con.Open();
-                using (SqlCommand cmd = new SqlCommand(sql, con))
+                for (int i = 0; i < parameter.Length; i += 2)
                 {
-                    cmd.Parameters.AddWithValue(parameter, wert);
-                    return cmd.ExecuteScalar();
+                    cmd.Parameters.AddWithValue((string)parameter[i], parameter[i + 1]);
                 }
+                if (con.State != ConnectionState.Open)
+                {
+                    con.Open();
+                }
+                return cmd.ExecuteScalar();
             }
         }
 

@@ -21,6 +21,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Konfiguration.initialisiereBenutzer(Benutzer.Benutzer);
             MenueContainer.getInstance().initialisierung();
             Form = new MainForm();
+            // Den Hinweis seines Konstruktors blendet erst das Zeigen des Fensters aus (MainForm_Shown).
+            typeof(MainForm).Assembly.GetType("De.BradeFen.ApoCDNextGen.Forms.Splash").GetMethod("Fadeout").Invoke(null, null);
         }
 
         internal void Oeffne(int funcNr)

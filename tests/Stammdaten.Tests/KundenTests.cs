@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.CommonLib.Objects;
@@ -127,8 +126,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                             Assert.Equal(KASSE, VersichertenNr.getAktuelleVersNr(nr).KassenIK);
                             Assert.Equal(PFLEGEKASSE, PflVersichertenNr.getAktuellePflVersNr(nr).PflKassenIK);
                             Assert.Equal(new[] { gruppe.GrNr }, KundenGrpZuord.getAllKundenGrpZuordForKundenNrAsObject(nr).Select(z => z.GrNr));
-                            typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                                .Invoke(Bediener.Feld<BarButtonItem>(f, "miGeburtstagsliste"), new object[] { null });
+                            Klick(Bediener.Feld<BarButtonItem>(f, "miGeburtstagsliste"));
                         },
                         f =>
                         {

@@ -11,6 +11,7 @@ using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
 
 namespace De.BradeFen.ApoCDNextGen.Tests
 {
@@ -34,7 +35,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             where T : Form
         {
             List<string> gesehen = null;
-            UiThread.Run(b =>
+            Bediener.Run(b =>
             {
                 Func<AuswahlZeitraumApoForm, bool> waehle = f =>
                 {
@@ -49,7 +50,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                             liste.SetItemChecked(i, liste.Name == "clbApotheken" ? apotheken.Split('|').Contains(text) : text.Contains(eintrag));
                         }
                     }
-                    f.BeginInvoke((Action)(() => Feld<SimpleButton>(f, "btOK").PerformClick()));
+                    Feld<SimpleButton>(f, "btOK").PerformClick();
                     return true;
                 };
                 b.Eingabe<AuswahlZeitraumApoForm>(waehle);
@@ -77,16 +78,6 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 gesehen = b.Gesehen;
             });
             return gesehen;
-        }
-
-        private static T Feld<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        private static IEnumerable<T> Alle<T>(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(Alle<T>(c)));
         }
 
         private static void Rufe(object ziel, Type typ, string methode, params object[] parameter)
@@ -230,9 +221,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             List<string> gesehen = Statistik<Form>(funcNr, "", "", null, b =>
             {
-                b.Eingabe<ApoAuswahlForm>(f => { f.BeginInvoke((Action)(() => { Alle<SimpleButton>(f).Single(k => k.Text == "Abrufen").PerformClick(); f.Close(); })); return true; });
-                b.Eingabe<OneMonthAuswahlForm>(f => { f.BeginInvoke((Action)(() => { Bediener.Feld<SimpleButton>(f, "btnOK").PerformClick(); f.Close(); })); return true; });
-                b.Eingabe<AuswahlZeitraumApoForm>(f => { f.BeginInvoke((Action)(() => { Feld<SimpleButton>(f, "btOK").PerformClick(); f.Close(); })); return true; });
+                b.Eingabe<ApoAuswahlForm>(f => { Alle<SimpleButton>(f).Single(k => k.Text == "Abrufen").PerformClick(); f.Close(); return true; });
+                b.Eingabe<OneMonthAuswahlForm>(f => { Bediener.Feld<SimpleButton>(f, "btnOK").PerformClick(); f.Close(); return true; });
+                b.Eingabe<AuswahlZeitraumApoForm>(f => { Feld<SimpleButton>(f, "btOK").PerformClick(); f.Close(); return true; });
             });
             Assert.Contains(gesehen, s => s.StartsWith("MeldungsDialog: " + meldung));
         }
@@ -290,14 +281,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             ChartData daten = null;
             Statistik<ArztUmsatzentwicklungsForm>(510006, BEIDE, "T22-Arzt Zwei", f =>
             {
-                Rufe(Feld<PictureBox>(f, "pbChart"), typeof(Control), "OnClick", EventArgs.Empty);
+                Klick(Feld<PictureBox>(f, "pbChart"));
                 using (ChartForm chart = Application.OpenForms.OfType<ChartForm>().Single())
                 {
                     daten = Bediener.Feld<ChartData>(chart, "chartData");
                 }
             }, b =>
             {
-                b.Eingabe<ChartVorauswahlForm>(f => { f.BeginInvoke((Action)(() => Alle<SimpleButton>(f).Single(k => k.Text == "Diagramm").PerformClick())); return true; });
+                b.Eingabe<ChartVorauswahlForm>(f => { Alle<SimpleButton>(f).Single(k => k.Text == "Diagramm").PerformClick(); return true; });
                 b.Eingabe<ChartForm>(f => false);
             });
             SeriesData serie = daten.getSeriesData().Single();
@@ -321,22 +312,11 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 b.Eingabe<ExportXtraGridControlForm>(f =>
                 {
-                    f.BeginInvoke((Action)(() =>
-                    {
-                        Rufe(f, typeof(ExportXtraGridControlForm), "pbText_Click", null, EventArgs.Empty);
-                        Rufe(f, typeof(ExportXtraGridControlForm), "btnSpeichern_Click", null, EventArgs.Empty);
-                    }));
+                    Rufe(f, typeof(ExportXtraGridControlForm), "pbText_Click", null, EventArgs.Empty);
+                    Rufe(f, typeof(ExportXtraGridControlForm), "btnSpeichern_Click", null, EventArgs.Empty);
                     return true;
                 });
-                // Monos Dateidialog: Dateiname eintragen und speichern.
-                b.BeimErstenSehen = f =>
-                {
-                    if (f.GetType().Name == "DialogForm")
-                    {
-                        Alle<ComboBox>(f).First(c => c.Text == "").Text = datei;
-                        Alle<Button>(f).Single(c => c.Text == "Save").PerformClick();
-                    }
-                };
+                SpeichereUnter(b, datei);
             });
             Assert.Contains("220000101;T22-Praxis;320.24;5;", File.ReadAllText(datei));
             File.Delete(datei);

@@ -37,18 +37,16 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public Statistikdaten()
         {
             Leeren();
-            using (SqlConnection con = DBWork.getConnectionForCatalogARZNEI())
-            {
-                Sql(con, "INSERT INTO Hersteller (AnbieterNr, HerstellerNr, Firmenname, HerstellerName1) VALUES (22001, 22001, 'T22-Pharma', 'T22-Pharma'), (22002, 22002, 'T22-Generika', 'T22-Generika')");
-            }
+            Datenbank.Sql(DBWork.getConnectionForCatalogARZNEI(), "INSERT INTO Hersteller (AnbieterNr, HerstellerNr, Firmenname, HerstellerName1) VALUES (22001, 22001, 'T22-Pharma', 'T22-Pharma'), (22002, 22002, 'T22-Generika', 'T22-Generika')");
             using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
             {
-                Sql(con, "INSERT INTO Kassen (KassenIK, KostentraegerIK, KassenArt, KurzBez, KassenName, IsValid) VALUES (@ik, @ik, 1, 'T22-BKK', 'T22-Betriebskrankenkasse', 1)", "@ik", KASSE);
-                Sql(con, "INSERT INTO Arzt (ArztNr, Vorname, Nachname) VALUES (@a1, 'Anna', 'T22-Arzt Eins'), (@a2, 'Bernd', 'T22-Arzt Zwei')", "@a1", ARZT_1, "@a2", ARZT_2);
-                Sql(con, "INSERT INTO Betriebsstaetten (BetriebsNr, Bezeichnung) VALUES (@bs, 'T22-Praxis')", "@bs", PRAXIS);
-                Sql(con, "INSERT INTO ArztBetrieb (ArztNr, BetriebsNr) VALUES (@a1, @bs), (@a2, @bs)", "@a1", ARZT_1, "@a2", ARZT_2, "@bs", PRAXIS);
-                Sql(con, "INSERT INTO Kunden (KundenNr, Vorname, Nachname, IsAmLeben) VALUES (220001, 'Karl', 'T22-Kunde', 1)");
-                Sql(con, "INSERT INTO VersichertenNr (VersNr, KassenIK, KundenNr, IsAktuell) VALUES (@vers, @ik, 220001, 1)", "@vers", VERSICHERTER, "@ik", KASSE);
+                con.Open();
+                Datenbank.Sql(con, "INSERT INTO Kassen (KassenIK, KostentraegerIK, KassenArt, KurzBez, KassenName, IsValid) VALUES (@ik, @ik, 1, 'T22-BKK', 'T22-Betriebskrankenkasse', 1)", "@ik", KASSE);
+                Datenbank.Sql(con, "INSERT INTO Arzt (ArztNr, Vorname, Nachname) VALUES (@a1, 'Anna', 'T22-Arzt Eins'), (@a2, 'Bernd', 'T22-Arzt Zwei')", "@a1", ARZT_1, "@a2", ARZT_2);
+                Datenbank.Sql(con, "INSERT INTO Betriebsstaetten (BetriebsNr, Bezeichnung) VALUES (@bs, 'T22-Praxis')", "@bs", PRAXIS);
+                Datenbank.Sql(con, "INSERT INTO ArztBetrieb (ArztNr, BetriebsNr) VALUES (@a1, @bs), (@a2, @bs)", "@a1", ARZT_1, "@a2", ARZT_2, "@bs", PRAXIS);
+                Datenbank.Sql(con, "INSERT INTO Kunden (KundenNr, Vorname, Nachname, IsAmLeben) VALUES (220001, 'Karl', 'T22-Kunde', 1)");
+                Datenbank.Sql(con, "INSERT INTO VersichertenNr (VersNr, KassenIK, KundenNr, IsAktuell) VALUES (@vers, @ik, 220001, 1)", "@vers", VERSICHERTER, "@ik", KASSE);
             }
             Arzneimitteldaten arznei = new Arzneimitteldaten(MONAT, 20180501, Encoding.Default.GetBytes(ARZNEI));
             arznei.insertIntoDB();
@@ -120,10 +118,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         /// </summary>
         internal static void Filiale(bool isFiliale)
         {
-            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
-            {
-                Sql(con, "UPDATE Apotheken SET IsFilialApo = @filiale WHERE ApoIK = @sued", "@filiale", isFiliale, "@sued", IK_SUED);
-            }
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "UPDATE Apotheken SET IsFilialApo = @filiale WHERE ApoIK = @sued", "@filiale", isFiliale, "@sued", IK_SUED);
         }
 
         internal static void Leeren()
@@ -134,32 +129,35 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 {
                     using (SqlConnection con = DBWork.getConnectionForCatalogAPO(jahr))
                     {
-                        Sql(con, "DELETE FROM Positionsdaten WHERE PIC BETWEEN 22000000000 AND 22099999999");
-                        Sql(con, "DELETE FROM Rezeptdaten WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
-                        Sql(con, "DELETE FROM ImportAbr WHERE AbrechnungsApothekenIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
+                        con.Open();
+                        Datenbank.Sql(con, "DELETE FROM Positionsdaten WHERE PIC BETWEEN 22000000000 AND 22099999999");
+                        Datenbank.Sql(con, "DELETE FROM Rezeptdaten WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
+                        Datenbank.Sql(con, "DELETE FROM ImportAbr WHERE AbrechnungsApothekenIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
                     }
                 }
             }
             using (SqlConnection con = DBWork.getConnectionForCatalogARZNEI())
             {
-                Sql(con, "DELETE FROM Arzneidaten WHERE PZN BETWEEN 22000000 AND 22099999");
-                Sql(con, "DELETE FROM Hersteller WHERE AnbieterNr IN (22001, 22002)");
+                con.Open();
+                Datenbank.Sql(con, "DELETE FROM Arzneidaten WHERE PZN BETWEEN 22000000 AND 22099999");
+                Datenbank.Sql(con, "DELETE FROM Hersteller WHERE AnbieterNr IN (22001, 22002)");
             }
             using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
             {
+                con.Open();
                 foreach (string tabelle in new[] { "ApothekenKumulierung", "ArztKumulierung", "BetriebsstaettenKumulierung", "KostentraegerKumulierung", "Apotheken" })
                 {
-                    Sql(con, "DELETE FROM " + tabelle + " WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
+                    Datenbank.Sql(con, "DELETE FROM " + tabelle + " WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
                 }
-                Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoGrNr IN (SELECT ApoGrNr FROM Apothekengruppe WHERE ApoGruppenname LIKE 'T22-%')");
-                Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
-                Sql(con, "DELETE FROM Apothekengruppe WHERE ApoGruppenname LIKE 'T22-%' OR PseudoApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
-                Sql(con, "DELETE FROM Kassen WHERE KassenIK = @ik", "@ik", KASSE);
-                Sql(con, "DELETE FROM ArztBetrieb WHERE BetriebsNr = @bs", "@bs", PRAXIS);
-                Sql(con, "DELETE FROM Arzt WHERE ArztNr IN (@a1, @a2)", "@a1", ARZT_1, "@a2", ARZT_2);
-                Sql(con, "DELETE FROM Betriebsstaetten WHERE BetriebsNr = @bs", "@bs", PRAXIS);
-                Sql(con, "DELETE FROM VersichertenNr WHERE VersNr = @vers", "@vers", VERSICHERTER);
-                Sql(con, "DELETE FROM Kunden WHERE KundenNr = 220001");
+                Datenbank.Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoGrNr IN (SELECT ApoGrNr FROM Apothekengruppe WHERE ApoGruppenname LIKE 'T22-%')");
+                Datenbank.Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
+                Datenbank.Sql(con, "DELETE FROM Apothekengruppe WHERE ApoGruppenname LIKE 'T22-%' OR PseudoApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
+                Datenbank.Sql(con, "DELETE FROM Kassen WHERE KassenIK = @ik", "@ik", KASSE);
+                Datenbank.Sql(con, "DELETE FROM ArztBetrieb WHERE BetriebsNr = @bs", "@bs", PRAXIS);
+                Datenbank.Sql(con, "DELETE FROM Arzt WHERE ArztNr IN (@a1, @a2)", "@a1", ARZT_1, "@a2", ARZT_2);
+                Datenbank.Sql(con, "DELETE FROM Betriebsstaetten WHERE BetriebsNr = @bs", "@bs", PRAXIS);
+                Datenbank.Sql(con, "DELETE FROM VersichertenNr WHERE VersNr = @vers", "@vers", VERSICHERTER);
+                Datenbank.Sql(con, "DELETE FROM Kunden WHERE KundenNr = 220001");
             }
             Arzneimitteldatensatz.ClearArzneimitteldatenCache();
         }
@@ -167,22 +165,6 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public void Dispose()
         {
             Leeren();
-        }
-
-        private static void Sql(SqlConnection con, string sql, params object[] parameter)
-        {
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i + 1 < parameter.Length; i += 2)
-                {
-                    cmd.Parameters.AddWithValue((string)parameter[i], parameter[i + 1]);
-                }
-                if (con.State != System.Data.ConnectionState.Open)
-                {
-                    con.Open();
-                }
-                cmd.ExecuteNonQuery();
-            }
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.CommonLib.Objects.Datenuebernahme;
 using De.BradeFen.CommonLib.Objects.VergleichM16vsERezepte.DTOs;
 using De.BradeFen.DBCoreLib;
 using DevExpress.XtraEditors;
@@ -19,7 +20,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     /// <summary>
     /// Die Rezeptrecherche: sucht Rezepte der Abrechnungsmonate (Kataloge APO&lt;JJJJ&gt;) nach
     /// Versicherten, Ärzten, Betriebsstätten, Kostenträgern, PZN oder PIC und zeigt zum gewählten
-    /// Rezept sein Image. Mit einer gestarteten Erfassung wird zum Rezept der Versicherte, Arzt
+    /// Rezept sein Image; als Funktion 700007 sucht sie in den aus der AvP übernommenen Rezepten
+    /// (IMPORTIERTE). Mit einer gestarteten Erfassung wird zum Rezept der Versicherte, Arzt
     /// oder die Betriebsstätte erfasst. Findet eine Anzeige nichts, schließt sich das Formular.
     /// </summary>
     public class RechercheForm : XtraForm
@@ -33,6 +35,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
 
         private const string SPALTEN = "JJMM, PIC, ApoIK, KostentraegerIK, VersichertenNr, KassenNrVersAusweis, ArztNr, Abgabedatum, GesamtBrutto";
+
+        /// <summary>
+        /// Die übernommenen Rezepte in den Spalten der Rezeptdaten, je Position eine Zeile; die
+        /// TA1LfdNr steht für den PIC.
+        /// </summary>
+        private static readonly string IMPORTIERTE = "(SELECT (YEAR(Abgabedatum) - 2000) * 100 + MONTH(Abgabedatum) AS JJMM, TA1LfdNr AS PIC, ApoIK, "
+            + "NULL AS KostentraegerIK, VersichertenNr, NULL AS KassenNrVersAusweis, NULL AS ArztNr, "
+            + "YEAR(Abgabedatum) * 10000 + MONTH(Abgabedatum) * 100 + DAY(Abgabedatum) AS Abgabedatum, NULL AS GesamtBrutto, PZN "
+            + "FROM " + RezeptAvpDaten.getCatalogName() + "..RezepteZuzahlungenAvPDaten) AS Rezeptdaten";
 
         private readonly MenueFunktion menueFunktion;
         private readonly DataTable rezepte = neueTabelle();
@@ -273,21 +284,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
 
         /// <summary>
-        /// Liest die Rezepte der Monate aus den APO-Katalogen der Jahre; Bedingungen werden mit
-        /// ODER verknüpft, PZNs über die Positionsdaten gesucht.
+        /// Liest die Rezepte der Monate aus den APO-Katalogen der Jahre (700007: aus den übernommenen
+        /// Rezepten); Bedingungen werden mit ODER verknüpft, PZNs über die Positionen gesucht.
         /// </summary>
         private void lade(int vonJJJJMM, int bisJJJJMM, int[] apoIKs, List<string> bedingungen, List<SqlParameter> parameter,
             IEnumerable<object> pzns, Func<DataRow, bool> filter)
         {
+            bool isImportiert = menueFunktion != null && menueFunktion.FuncNr == (int)MenueFunktion.MenueEnum.Onlinerezeptrechercheimportierten;
             for (int jahr = vonJJJJMM / 100; jahr <= bisJJJJMM / 100; jahr++)
             {
-                if (!DBWork.isDatabaseCatalogExisting("APO" + jahr))
+                if (!isImportiert && !DBWork.isDatabaseCatalogExisting("APO" + jahr))
                 {
                     continue;
                 }
 
                 List<SqlParameter> p = parameter.Select(x => new SqlParameter(x.ParameterName, x.Value)).ToList();
-                string sql = "SELECT " + SPALTEN + " FROM Rezeptdaten WHERE JJMM BETWEEN @von AND @bis";
+                string sql = "SELECT DISTINCT " + SPALTEN + " FROM " + (isImportiert ? IMPORTIERTE : "Rezeptdaten") + " WHERE JJMM BETWEEN @von AND @bis";
                 p.Add(new SqlParameter("@von", Math.Max(vonJJJJMM, jahr * 100 + 1) % 10000));
                 p.Add(new SqlParameter("@bis", Math.Min(bisJJJJMM, jahr * 100 + 12) % 10000));
                 if (apoIKs != null && apoIKs.Length > 0)
@@ -304,12 +316,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (pzns != null)
                 {
                     List<object> liste = pzns.ToList();
-                    sql += " AND PIC IN (SELECT PIC FROM Positionsdaten WHERE PZN IN ("
+                    sql += (isImportiert ? " AND (PZN IN (" : " AND PIC IN (SELECT PIC FROM Positionsdaten WHERE PZN IN (")
                            + (liste.Count == 0 ? "NULL" : string.Join(", ", liste.Select((z, i) => "@pzn" + i))) + "))";
                     p.AddRange(liste.Select((z, i) => new SqlParameter("@pzn" + i, z)));
                 }
 
-                using (SqlConnection con = DBWork.getConnectionForCatalogAPO(jahr))
+                using (SqlConnection con = isImportiert ? DBWork.getConnectionForCatalogSTAMM() : DBWork.getConnectionForCatalogAPO(jahr))
                 using (SqlCommand cmd = new SqlCommand(sql + " ORDER BY JJMM, PIC", con))
                 {
                     cmd.Parameters.AddRange(p.ToArray());

@@ -55,9 +55,13 @@ namespace DevExpress.XtraEditors
 
         public void NotifyDefault(bool value) => button.NotifyDefault(value);
 
+        // A button that does not allow focus is clicked too (WinForms clicks only selectable ones).
         public void PerformClick()
         {
-            if (CanSelect || (Enabled && Visible)) button.PerformClick();
+            if (!CanSelect && !(Enabled && Visible)) return;
+            button.SetStyleSelectable(true);
+            button.PerformClick();
+            button.SetStyleSelectable(AllowFocus);
         }
 
         protected override void OnAppearanceChanged()

@@ -150,6 +150,14 @@ namespace De.BradeFen.CommonLib.Objects
         /// </summary>
         public int ZuzahlungBisJJJJMM { get; private set; }
 
+        /// <summary>
+        /// So erscheint der Kunde in der Mehrfachauswahl: Titel, Vorname und Nachname.
+        /// </summary>
+        public override string ToString()
+        {
+            return Arzt.getAnzeigename(null, Titel, Vorname, Nachname);
+        }
+
         #region Lesen
 
         private static Kunden ausZeile(SqlDataReader r)

@@ -389,7 +389,8 @@ namespace DevExpress.XtraReports.UI
         List<Brick> Render(Band band)
         {
             var bricks = new List<Brick>();
-            foreach (XRControl c in band.Controls.ToList())
+            // By place, top to bottom and left to right: a control's print events see those left of it.
+            foreach (XRControl c in band.Controls.ToList().OrderBy(c => c.TopF).ThenBy(c => c.Left))
                 RenderControl(c, null, 0, 0, band, bricks);
             return bricks;
         }
