@@ -8,8 +8,10 @@ using System.Threading;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms;
+using De.BradeFen.ApoCDNextGen.Forms.Mitteilungssystem;
 using De.BradeFen.CommonLib;
 using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.CommonLib.Objects.Online.Mitteilungssystem;
 using De.BradeFen.DBCoreLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -145,6 +147,44 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             });
         }
 
+        /// <summary>
+        /// Der erste Benutzer darf die Ärztedatenbank, der zweite nicht: nach dem Wechsel gilt der
+        /// zweite, und das neu aufgebaute Menü weist ihn dort ab.
+        /// </summary>
+        [Fact]
+        public void UserSwitchRefusesAWrongPasswordAndRebuildsTheMenusForTheNewUser()
+        {
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T23-Wechsel", 100003, 200002))
+                using (TestBenutzer zweiter = new TestBenutzer("T23-Zweiter", "Richtig-T23-Zweiter", 100003))
+                {
+                    b.Eingabe<BenutzerWechselnForm>(f =>
+                    {
+                        Bediener.Feld<ComboBoxEdit>(f, "cbBenutzerName").SelectedItem = "T23-Zweiter";
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Falsch-23";
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnWechseln"));
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Richtig-T23-Zweiter";
+                        Klick(Bediener.Feld<SimpleButton>(f, "btnWechseln"));
+                        return true;
+                    });
+                    try
+                    {
+                        h.Oeffne(100003);
+                        Assert.Contains("MeldungsDialog: Das eingegebene Passwort für den Benutzer: 'T23-Zweiter' ist FALSCH !!!", b.Gesehen);
+                        Assert.Equal("T23-Zweiter", Konfiguration.getBenutzer().BenutzerName);
+                        h.Oeffne(200002);
+                        Assert.Contains("MeldungsDialog: Sie besitzen KEINE Zugriffsrechte für diesen Menüpunkt!!!", b.Gesehen);
+                    }
+                    finally
+                    {
+                        LoescheMenueDaten(h.Benutzer.Benutzer);
+                        LoescheMenueDaten(zweiter.Benutzer);
+                    }
+                }
+            });
+        }
+
         [Fact]
         public void TickedFavouriteIsShownOnTheFavouritesTab()
         {
@@ -245,6 +285,37 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "DELETE FROM Apotheken WHERE ApoIK = @ik", "@ik", IK);
                 Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerSummen WHERE ApoIK = @ik", "@ik", IK);
                 Datenbank.Sql(DBWork.getConnectionForCatalogAPO(2091), "DELETE FROM ApoPlanerPositionen WHERE ApoIK = @ik", "@ik", IK);
+            }
+        }
+
+        /// <summary>
+        /// Eine empfangene Mitteilung, gespeichert wie beim Abruf (anlegen, dann ihre Datei; hier
+        /// unverschlüsselt, den Schlüssel gäbe nur das Rechenzentrum), steht im Postfach.
+        /// </summary>
+        [Fact]
+        public void MailboxListsAStoredMessage()
+        {
+            const long ID = 923000023;
+            Nachricht nachricht = new Nachricht(new Mitteilung { id = ID, apoIK = 302300023, title = "T23-Titel", anzeigename = "T23-Nachricht.rtf", messageTyp = 3 });
+            nachricht.insert();
+            nachricht.saveData(Convert.ToBase64String(Encoding.UTF8.GetBytes("{\\rtf1 T23}")), null);
+            try
+            {
+                Bediener.Run(b =>
+                {
+                    using (Hauptfenster h = new Hauptfenster("T23-Postfach", 900004))
+                    {
+                        PostfachForm postfach = Offen<PostfachForm>(b, () => h.Oeffne(900004));
+                        Assert.Equal(new[] { "T23-Nachricht.rtf" }, ((DataTable)Bediener.Feld<GridControl>(postfach, "gridPostfach").DataSource).Rows.Cast<DataRow>()
+                            .Where(r => Convert.ToInt64(r["MitteilungsId"]) == ID).Select(r => r["Anzeigename"]));
+                        postfach.Close();
+                        LoescheMenueDaten(h.Benutzer.Benutzer);
+                    }
+                });
+            }
+            finally
+            {
+                Nachricht.Delete(ID);
             }
         }
 
