@@ -28,11 +28,10 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
             {
                 if (listOfApoIKs.Count > 0 && DBWork.isDatabaseCatalogExisting("APO" + jahr))
                 {
-                    foreach (KeyValuePair<HochpreiserDTO, string> abgabe in ladeAbgaben(jahr, listOfApoIKs, vonJJMM, bisJJMM, betragInCent))
+                    foreach (HochpreiserDTO abgabe in ladeAbgaben(jahr, listOfApoIKs, vonJJMM, bisJJMM, betragInCent, kunden))
                     {
-                        ergaenzeArtikel(abgabe.Key, artikel);
-                        ergaenzeKunde(abgabe.Key, abgabe.Value, kunden);
-                        hinzufuegen(abgabe.Key);
+                        ergaenzeArtikel(abgabe, artikel);
+                        hinzufuegen(abgabe);
                     }
                 }
             }
@@ -158,11 +157,11 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
         }
 
         /// <summary>
-        /// Die Abgaben mit der Versichertennummer ihres Rezepts.
+        /// Die Abgaben mit dem Kunden zur Versichertennummer ihres Rezepts.
         /// </summary>
-        private static List<KeyValuePair<HochpreiserDTO, string>> ladeAbgaben(int jahr, List<int> apoIKs, int vonJJMM, int bisJJMM, int betragInCent)
+        private static List<HochpreiserDTO> ladeAbgaben(int jahr, List<int> apoIKs, int vonJJMM, int bisJJMM, int betragInCent, Dictionary<string, Kunden> kunden)
         {
-            List<KeyValuePair<HochpreiserDTO, string>> liste = new List<KeyValuePair<HochpreiserDTO, string>>();
+            List<HochpreiserDTO> liste = new List<HochpreiserDTO>();
             using (SqlConnection con = DBWork.getConnectionForCatalogAPO(jahr))
             using (SqlCommand cmd = con.CreateCommand())
             {
@@ -186,7 +185,7 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
                     while (r.Read())
                     {
                         int packungen = Tools.getIntField(r, "Packungen");
-                        liste.Add(new KeyValuePair<HochpreiserDTO, string>(new HochpreiserDTO
+                        HochpreiserDTO abgabe = new HochpreiserDTO
                         {
                             apoIK = Tools.getIntField(r, "ApoIK"),
                             jjmm = Tools.getIntField(r, "JJMM"),
@@ -197,7 +196,9 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
                             abgabedatum = Tools.getIntField(r, "Abgabedatum"),
                             taxeAusgewiesenInCent = Tools.getIntField(r, "TaxeAusgewiesen"),
                             rohgewinnInCent = Tools.getIntField(r, "Rohgewinn")
-                        }, Tools.getStringField(r, "VersichertenNr")));
+                        };
+                        ergaenzeKunde(abgabe, Tools.getStringField(r, "VersichertenNr"), kunden);
+                        liste.Add(abgabe);
                     }
                 }
             }

@@ -478,13 +478,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (selectionChanged && fromCode) RaiseSelectionChanged();
         }
 
-        // The focused row also moves the CurrencyManager the code took for the data source, so its PositionChanged handlers run.
+        // The focused row also moves the data source's CurrencyManager, so the code's PositionChanged handlers run.
         void OnFocusedRowChanged(int handle)
         {
-            var bc = GridControl?.BindingContext;
-            if (bc != null && DataSource != null && bc.Contains(DataSource, GridControl.DataMember)
-                && bc[DataSource, GridControl.DataMember] is CurrencyManager cm && cm.List == list && handle >= 0 && handle < rows.Count)
-                cm.Position = rows[handle];
+            if (currency != null && handle >= 0 && handle < rows.Count) currency.Position = rows[handle];
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
         }
 
