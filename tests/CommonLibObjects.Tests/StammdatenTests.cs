@@ -43,6 +43,8 @@ namespace De.BradeFen.CommonLib.Objects.Tests
                 Assert.Equal("Musterfrau", Kunden.getKundenForNr(nr).Nachname);
                 Assert.True(Kunden.getKundenForNr(nr).IsEinwilligung);
                 Assert.Equal(nr, Kunden.isNameVornameGeburtstagExists("Musterfrau", "Erika", new DateTime(1960, 5, 17)));
+                // Ohne Geburtstag (DateTime.MinValue) sucht sie ohne Datumsüberlauf und findet keinen.
+                Assert.Equal(0, Kunden.isNameVornameGeburtstagExists("Musterfrau", "Erika", DateTime.MinValue));
                 Assert.NotNull(geaendert);
             }
             finally

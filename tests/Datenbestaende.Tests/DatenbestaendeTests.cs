@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms;
@@ -13,7 +15,9 @@ using De.BradeFen.CommonLib.Objects.Datenuebernahme;
 using De.BradeFen.DBCoreLib;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using Xunit;
 using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
@@ -135,7 +139,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void MedicineListOfTheCustomerGoesIntoItsReport()
         {
-            Bediener.Run(b =>
+            Lauf(b =>
             {
                 using (Hauptfenster h = new Hauptfenster("T21-Medi", 300002))
                 {
@@ -151,6 +155,16 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     PrintPreviewForm vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Last();
                     DataTable bericht = Bediener.Feld<DataTable>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "dtMedikamentenliste");
                     Assert.Equal(new[] { "T21-Mittel", "T21-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
+
+                    // "Angezeigte Tabelle drucken" druckt die Spalten, die das Fenster dafür sichtbar lässt.
+                    Klick(form, "btDrucken");
+                    vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Last();
+                    List<Brick> teile = Bediener.Feld<PrintingSystem>(vorschau, "printingSystem").Document.Pages[0].InnerBricks;
+                    float kopf = teile.Min(t => t.Rect.Y);
+                    string[] gedruckt = teile.Where(t => t.Rect.Y == kopf).Select(t => Bediener.Feld<string>(t, "Text")).ToArray();
+                    typeof(MedikamentenlisteForm).GetMethod("doDisablegcDetailColumnsForPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { false });
+                    Bediener.Feld<GridColumn>(form, "gcDetailTaxe").Visible = false;
+                    Assert.Equal(Bediener.Feld<GridView>(form, "gvDetail").Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.GetTextCaption().Replace("<br>", "\n")), gedruckt);
                     form.Close();
                 }
             });

@@ -103,7 +103,18 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         h.Oeffne(100002);
                         neu = Benutzer.getBenutzerForName(BENUTZER);
                         gruppe = Benutzergruppe.getBenutzerGruppe(GRUPPE);
-                        Assert.Equal(new[] { 200002 }, MenueFunktion.getAlleMenueFunktionenMitZugriffsrechten(gruppe.BenutzerGrpNr)
+                        // Wieder geöffnet und ein zweites Mal gespeichert, bleiben es die angehakten Rechte.
+                        b.Eingabe<BenutzerZugriffsrechteVerwaltungForm>(f =>
+                        {
+                            ComboBoxEdit cbGruppen = Bediener.Feld<ComboBoxEdit>(f, "cbBenutzergruppen");
+                            cbGruppen.SelectedItem = cbGruppen.Properties.Items.Cast<Benutzergruppe>().First(g => g.BenutzerGrpName == GRUPPE);
+                            Bediener.Feld<TreeView>(f, "tvZugriff").Nodes.Cast<TreeNode>().First(n => (int)n.Tag == 800006).Checked = true;
+                            Klick(Bediener.Feld<SimpleButton>(f, "btnSpeichernZugriffsrechte"));
+                            f.Close();
+                            return true;
+                        });
+                        h.Oeffne(100002);
+                        Assert.Equal(new[] { 200002, 800006 }, MenueFunktion.getAlleMenueFunktionenMitZugriffsrechten(gruppe.BenutzerGrpNr)
                             .Where(m => m.ZugriffsrechtsInfo.IsExecutingAllowed).Select(m => m.FuncNr));
 
                         Konfiguration.initialisiereBenutzer(neu);
@@ -228,19 +239,20 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = new Hauptfenster("T23-Link", 800012))
+                    using (Hauptfenster h = new Hauptfenster("T23-Link", 800012, 800002))
                     {
+                        h.Oeffne(800002);
                         h.Oeffne(800012);
                         Klick(Bediener.Feld<SimpleButton>(h.Form, "btnKontakt"));
                         LoescheMenueDaten(h.Benutzer.Benutzer);
                     }
                 });
-                for (int i = 0; i < 100 && (!File.Exists(adressen) || File.ReadAllLines(adressen).Length < 2); i++)
+                for (int i = 0; i < 100 && (!File.Exists(adressen) || File.ReadAllLines(adressen).Length < 3); i++)
                 {
                     Thread.Sleep(100);
                 }
-                Assert.Equal(new[] { "https://www.dordadex-avn.de/rezeptbedruckung/", "https://www.rechenzentrum.example/#kontakt" },
-                    File.ReadAllLines(adressen).OrderBy(a => a));
+                Assert.Equal(new[] { "http://www.dordadex-avn.de", "https://www.dordadex-avn.de/rezeptbedruckung/", "https://www.rechenzentrum.example/#kontakt" },
+                    File.ReadAllLines(adressen).OrderBy(a => a, StringComparer.Ordinal));
             }
             finally
             {

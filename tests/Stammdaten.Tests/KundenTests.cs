@@ -66,6 +66,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         },
                         f =>
                         {
+                            Assert.Equal("-", Bediener.Feld<LabelControl>(f, "lbLastRezept").Text);
                             Bediener.Feld<TextEdit>(f, "edStrasse").Text = "Teststraße 1";
                             Bediener.Feld<TextEdit>(f, "edPlz").Text = "34117";
                             Bediener.Feld<ComboBoxEdit>(f, "edOrt").Text = "Kassel";

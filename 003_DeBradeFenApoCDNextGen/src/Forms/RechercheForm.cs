@@ -575,7 +575,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             pbImage.SizeMode = PictureBoxSizeMode.Zoom;
             pbImage.BackColor = Color.White;
             panelUnten.Dock = DockStyle.Bottom;
-            panelUnten.Height = 48;
+            panelUnten.Size = new Size(1188, 48);
             panelUnten.Controls.Add(btnErfassen);
             panelUnten.Controls.Add(btnSchliessen);
             btnErfassen.Location = new Point(12, 9);

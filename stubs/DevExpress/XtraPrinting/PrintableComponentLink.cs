@@ -17,6 +17,8 @@ namespace DevExpress.XtraPrinting
         {
             if (!(Component is Control control))
                 return;
+            // Column changes the code has just made are otherwise shown only later.
+            (control as XtraGrid.GridControl)?.SyncAll();
             DataGridView grid = control as DataGridView ?? Descendants(control).OfType<DataGridView>().FirstOrDefault();
             if (grid != null)
             {

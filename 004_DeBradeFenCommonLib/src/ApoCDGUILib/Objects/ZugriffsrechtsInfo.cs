@@ -10,7 +10,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
     /// Das Zugriffsrecht auf eine Menüfunktion: ob sie ausgeführt werden darf und für welche
     /// Apothekengruppen. Gespeichert je Funktion und Benutzergruppe in STAMM..Zugriffsrecht; hat
     /// ein Recht Zeilen in STAMM..ZugriffsrechtApoGruppe, gilt es nur für diese Apothekengruppen,
-    /// sonst für alle.
+    /// sonst ein erlaubtes für alle und ein nicht erlaubtes für keine.
     /// </summary>
     public class ZugriffsrechtsInfo
     {
@@ -94,7 +94,7 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             }
             foreach (ZugriffsrechtsInfo recht in StammSql.Liste("SELECT FuncNr, BenutzerGrpNr, IsExecutingAllowed FROM Zugriffsrecht WHERE BenutzerGrpNr IN (" + liste + ")",
                          r => new ZugriffsrechtsInfo(r.GetInt32(0), r.GetInt32(1), r.GetBoolean(2),
-                             apoGruppen.TryGetValue(r.GetInt32(0) + ":" + r.GetInt32(1), out List<int> gruppen) ? gruppen : null)))
+                             apoGruppen.TryGetValue(r.GetInt32(0) + ":" + r.GetInt32(1), out List<int> gruppen) ? gruppen : r.GetBoolean(2) ? null : new List<int>())))
             {
                 if (!rechte.TryGetValue(recht.FuncNr, out List<ZugriffsrechtsInfo> funktion))
                 {

@@ -214,7 +214,7 @@ namespace De.BradeFen.CommonLib.Objects
         public static int isNameVornameGeburtstagExists(string nachname, string vorname, DateTime geburtstag)
         {
             object nr = StammSql.Wert("SELECT MIN(KundenNr) FROM Kunden WHERE Nachname = @nachname AND Vorname = @vorname AND Geburtstag = @geburtstag",
-                "@nachname", nachname, "@vorname", vorname, "@geburtstag", geburtstag);
+                "@nachname", nachname, "@vorname", vorname, "@geburtstag", Tools.setNullOrValue(geburtstag));
             return nr == null ? 0 : Convert.ToInt32(nr);
         }
 
