@@ -184,7 +184,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
 
-            new RezeptMemosReport(memo).DoShowPreview();
+            RezeptMemosReport report = new RezeptMemosReport(memo);
+            if (ModifierKeys == Keys.Control)
+            {
+                report.DoShowPreview();
+            }
+            else
+            {
+                report.DoPrint();
+            }
         }
 
         private byte[] bildBytes()
