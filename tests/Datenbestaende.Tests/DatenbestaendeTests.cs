@@ -156,15 +156,20 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     DataTable bericht = Bediener.Feld<DataTable>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "dtMedikamentenliste");
                     Assert.Equal(new[] { "T21-Mittel", "T21-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
 
-                    // "Angezeigte Tabelle drucken" druckt die Spalten, die das Fenster dafür sichtbar lässt.
+                    // "Angezeigte Tabelle drucken" druckt die Spalten, die das Fenster dafür sichtbar lässt,
+                    // und zeigt danach die Spalten des Fensters wieder in ihrer Reihenfolge.
+                    GridView detail = Bediener.Feld<GridView>(form, "gvDetail");
+                    Func<string[]> spalten = () => detail.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.GetTextCaption().Replace("<br>", "\n")).ToArray();
+                    string[] vorher = spalten();
                     Klick(form, "btDrucken");
+                    Assert.Equal(vorher, spalten());
                     vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Last();
                     List<Brick> teile = Bediener.Feld<PrintingSystem>(vorschau, "printingSystem").Document.Pages[0].InnerBricks;
                     float kopf = teile.Min(t => t.Rect.Y);
                     string[] gedruckt = teile.Where(t => t.Rect.Y == kopf).Select(t => Bediener.Feld<string>(t, "Text")).ToArray();
                     typeof(MedikamentenlisteForm).GetMethod("doDisablegcDetailColumnsForPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { false });
                     Bediener.Feld<GridColumn>(form, "gcDetailTaxe").Visible = false;
-                    Assert.Equal(Bediener.Feld<GridView>(form, "gvDetail").Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.GetTextCaption().Replace("<br>", "\n")), gedruckt);
+                    Assert.Equal(spalten(), gedruckt);
                     form.Close();
                 }
             });

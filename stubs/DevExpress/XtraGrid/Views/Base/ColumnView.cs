@@ -19,6 +19,8 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class ColumnView : BaseView
     {
         readonly List<GridColumn> visibleColumns = new List<GridColumn>();
+        // Visible columns in order, with each column hidden through Visible kept at the place it had.
+        readonly List<GridColumn> places = new List<GridColumn>();
         IList list;
         IBindingList bindingList;
         CurrencyManager currency;
@@ -94,6 +96,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnColumnRemoved(GridColumn c)
         {
             visibleColumns.Remove(c);
+            places.Remove(c);
             SortInfo.RemoveColumn(c);
             if (focusedColumn == c) focusedColumn = null;
             c.View = null;
@@ -104,7 +107,18 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             visibleColumns.Remove(c);
             if (index < 0) return;
+            bool shownAgain = index == int.MaxValue && places.Contains(c);
+            if (shownAgain)
+            {
+                GridColumn next = places.Skip(places.IndexOf(c) + 1).FirstOrDefault(visibleColumns.Contains);
+                index = next == null ? visibleColumns.Count : visibleColumns.IndexOf(next);
+            }
             visibleColumns.Insert(Math.Min(index, visibleColumns.Count), c);
+            if (shownAgain) return;
+            places.Remove(c);
+            GridColumn after = visibleColumns.ElementAtOrDefault(visibleColumns.IndexOf(c) + 1);
+            int at = after == null ? -1 : places.IndexOf(after);
+            places.Insert(at < 0 ? places.Count : at, c);
         }
 
         internal void OnColumnVisibleChanged(GridColumn c, int index)
@@ -133,6 +147,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 .OrderBy(x => x.c.RequestedIndex).ThenBy(x => x.c.RequestSequence).ThenBy(x => x.i).Select(x => x.c).ToList();
             visibleColumns.Clear();
             visibleColumns.AddRange(ordered);
+            places.Clear();
+            places.AddRange(ordered);
             base.OnEndInit();
         }
 
