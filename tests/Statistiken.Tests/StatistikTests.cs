@@ -10,6 +10,7 @@ using De.BradeFen.ApoCDNextGen.Forms.ImportAnalyse;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraTab;
 using Xunit;
 using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
 
@@ -111,6 +112,31 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public void AmpvGrossProfitSumsTheTaxOfTheChosenPrescriptions(int funcNr, string apotheken, string eintrag, double taxe)
         {
             Statistik<AMPreisVRohgewinnForm>(funcNr, apotheken, eintrag, f => Assert.Equal(taxe, Wert(f, "grApotheke", "Gruppe = 99", "Taxe"), 2));
+        }
+
+        // Der Reiter AMPV Stand 01.01.2012 hat für Mai 2017 bis Mai 2018 keine Gruppen; sein Druck zeigt die Vorschau.
+        [Fact]
+        public void AmpvGrossProfitPrintsAnOverviewWithoutGroups()
+        {
+            bool isVorschau = false;
+            Statistik<AMPreisVRohgewinnForm>(520001, NORD, "", f =>
+            {
+                Feld<XtraTabControl>(f, "tcTabControl").SelectedTabPage = Feld<XtraTabPage>(f, "tpGrosshandel2012");
+                Klick(f, "btDrucken");
+                isVorschau = Application.OpenForms.OfType<PrintPreviewForm>().Any();
+            }, b =>
+            {
+                b.Eingabe<GridSpaltenAuswahlForm>(f => { Klick(f, "btOK"); return true; });
+                b.Eingabe<PrintPreviewForm>(f => false);
+                b.BeimErstenSehen = f =>
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        f.DialogResult = DialogResult.OK;
+                    }
+                };
+            });
+            Assert.True(isVorschau);
         }
 
         // 550003 (ATC-Renner) öffnet dasselbe Fenster mit derselben Abfrage wie 520002.

@@ -467,10 +467,13 @@ public partial class AMPreisVRohgewinnForm : XtraForm
                 activeGrid == grGrosshandel2012)
             {
                 // The overview grids print only the view name, so everything from the first slash
-                // on is cut off. This relies on textDruck holding a slash whenever one of these
-                // grids is active; when the selected tab's handler saw no rows, textDruck has no
-                // slash, IndexOf returns -1 and Substring throws.
-                text = text.Substring(0, text.IndexOf("/"));
+                // on is cut off. When the selected tab's handler saw no rows, textDruck has no
+                // slash and is printed whole.
+                var slashIndex = text.IndexOf("/");
+                if (slashIndex >= 0)
+                {
+                    text = text.Substring(0, slashIndex);
+                }
             }
 
             new PrintPreviewForm(activeGrid, "Rohgewinn gemäß AMPreisV",
