@@ -46,9 +46,9 @@ namespace InstallerLib
 
         private void ShowContext(string where)
         {
-            StringBuilder stringBuilder = new StringBuilder();
+            StringBuilder message = new StringBuilder();
 
-            stringBuilder.Append("From " + where + "\n");
+            message.Append("From " + where + "\n");
 
 
             // Context.Parameters holds the setup parameters passed to this installer; an empty set
@@ -57,11 +57,11 @@ namespace InstallerLib
             {
                 foreach (string key in Context.Parameters.Keys)
                 {
-                    stringBuilder.AppendFormat("String={0} Value= {1}\n", key, Context.Parameters[key]);
+                    message.AppendFormat("String={0} Value= {1}\n", key, Context.Parameters[key]);
                 }
             }
 
-            MessageBox.Show(stringBuilder.ToString());
+            MessageBox.Show(message.ToString());
         }
     }
 }
