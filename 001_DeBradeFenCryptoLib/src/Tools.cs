@@ -18,20 +18,20 @@ namespace De.BradeFen.CryptoLib
         public static String getHexaDecimalFormatDesByteArrays(byte[] data)
         {
             String result = "";
-            String tmp;
+            String hexByte;
 
             for (int i = 0; i < data.Length; i++)
             {
 
-                tmp = System.Convert.ToString(data[i], 16).ToUpper();
+                hexByte = System.Convert.ToString(data[i], 16).ToUpper();
 
-                if (tmp.Length >= 2)
+                if (hexByte.Length >= 2)
                 {
-                    result += tmp.Substring(tmp.Length - 2);
+                    result += hexByte.Substring(hexByte.Length - 2);
                 }
                 else
                 {
-                    result += "0" + tmp.Substring(tmp.Length - 1);
+                    result += "0" + hexByte.Substring(hexByte.Length - 1);
                 }
             }
 
