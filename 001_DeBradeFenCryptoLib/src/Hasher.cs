@@ -154,19 +154,19 @@ namespace De.BradeFen.CryptoLib
         private String getHexaDecimalFormatDesHashcodes(byte[] hashData)
         {
             String result = "";
-            String tmp;
+            String hexByte;
 
             for (int i = 0; i < hashData.Length; i++)
             {
-                tmp = ((byte)hashData[i]).ToString("X").ToUpper();
+                hexByte = ((byte)hashData[i]).ToString("X").ToUpper();
 
-                if (tmp.Length >= 2)
+                if (hexByte.Length >= 2)
                 {
-                    result += tmp.Substring(tmp.Length - 2);
+                    result += hexByte.Substring(hexByte.Length - 2);
                 }
                 else
                 {
-                    result += "0" + tmp.Substring(tmp.Length - 1);
+                    result += "0" + hexByte.Substring(hexByte.Length - 1);
                 }
             }
 
