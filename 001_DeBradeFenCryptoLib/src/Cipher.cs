@@ -40,12 +40,12 @@ namespace De.BradeFen.CryptoLib
         {
             bool fuerVerschluesseln = true;
 
-            MemoryStream s = new MemoryStream(originalDataBytes, false);
+            MemoryStream inStream = new MemoryStream(originalDataBytes, false);
             MemoryStream outStream = new MemoryStream();
 
             IBufferedCipher cipher = createAESCipher(fuerVerschluesseln, aesKeyByteData);
 
-            CipherStream cipherInStream = new CipherStream(s, cipher, null);
+            CipherStream cipherInStream = new CipherStream(inStream, cipher, null);
 
             int ch;
             while ((ch = cipherInStream.ReadByte()) >= 0)
@@ -81,12 +81,12 @@ namespace De.BradeFen.CryptoLib
         {
             bool fuerVerschluesseln = false;
 
-            MemoryStream s = new MemoryStream(encryptedDataBytes, false);
+            MemoryStream inStream = new MemoryStream(encryptedDataBytes, false);
             MemoryStream outStream = new MemoryStream();
 
             IBufferedCipher cipher = createAESCipher(fuerVerschluesseln, aesKeyByteData);
 
-            CipherStream cipherInStream = new CipherStream(s, cipher, null);
+            CipherStream cipherInStream = new CipherStream(inStream, cipher, null);
 
             int ch;
             while ((ch = cipherInStream.ReadByte()) >= 0)
