@@ -54,12 +54,12 @@ namespace De.BradeFen.CryptoLib.Test
             {
                 byte[] encryptedData = DoReadBytesFromFile(inFilename);
 
-                MemoryStream s = new MemoryStream(encryptedData, false);
+                MemoryStream inStream = new MemoryStream(encryptedData, false);
                 MemoryStream outStream = new MemoryStream();
 
                 IBufferedCipher cipher = createDefaultAESCipher(false, key);
 
-                CipherStream cIn = new CipherStream(s, cipher, null);
+                CipherStream cIn = new CipherStream(inStream, cipher, null);
 
                 // create file content
                 int ch;
