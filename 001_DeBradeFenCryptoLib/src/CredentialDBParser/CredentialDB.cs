@@ -20,13 +20,13 @@ namespace De.BradeFen.CryptoLib.CredentialDBParser
             Dictionary<string, string> werte = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (string zeile in File.ReadAllLines(filename))
             {
-                string z = zeile.Trim();
-                int idx = z.IndexOf('=');
-                if (z.Length == 0 || z.StartsWith("#") || idx <= 0)
+                string eintrag = zeile.Trim();
+                int idx = eintrag.IndexOf('=');
+                if (eintrag.Length == 0 || eintrag.StartsWith("#") || idx <= 0)
                 {
                     continue;
                 }
-                werte[z.Substring(0, idx).Trim()] = z.Substring(idx + 1).Trim();
+                werte[eintrag.Substring(0, idx).Trim()] = eintrag.Substring(idx + 1).Trim();
             }
 
             if (!werte.ContainsKey("Server") || !werte.ContainsKey("User") || !werte.ContainsKey("Password"))
