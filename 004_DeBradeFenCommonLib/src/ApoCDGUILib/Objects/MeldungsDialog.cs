@@ -60,9 +60,9 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             }
 
             int knopfBreite = 0;
-            foreach (Schaltflaeche s in schaltflaechen)
+            foreach (Schaltflaeche schaltflaeche in schaltflaechen)
             {
-                knopfBreite += Math.Max(90, TextRenderer.MeasureText(s.Text, Font).Width + 24) + 8;
+                knopfBreite += Math.Max(90, TextRenderer.MeasureText(schaltflaeche.Text, Font).Width + 24) + 8;
             }
             breite = Math.Max(breite, knopfBreite - 8 + RAND) + RAND;
             ClientSize = new Size(Math.Max(breite, 260), unten + 28 + RAND);
@@ -70,9 +70,9 @@ namespace De.BradeFen.ApoCDGUILib.Objects
             int x = ClientSize.Width - RAND;
             for (int i = schaltflaechen.Length - 1; i >= 0; i--)
             {
-                Schaltflaeche s = schaltflaechen[i];
-                SimpleButton knopf = new SimpleButton { Name = "btn" + s.Ergebnis, Text = s.Text, DialogResult = s.Ergebnis };
-                knopf.Width = Math.Max(90, TextRenderer.MeasureText(s.Text, Font).Width + 24);
+                Schaltflaeche schaltflaeche = schaltflaechen[i];
+                SimpleButton knopf = new SimpleButton { Name = "btn" + schaltflaeche.Ergebnis, Text = schaltflaeche.Text, DialogResult = schaltflaeche.Ergebnis };
+                knopf.Width = Math.Max(90, TextRenderer.MeasureText(schaltflaeche.Text, Font).Width + 24);
                 knopf.Height = 28;
                 x -= knopf.Width;
                 knopf.Location = new Point(x, unten);
