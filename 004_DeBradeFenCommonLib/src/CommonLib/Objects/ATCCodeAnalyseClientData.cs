@@ -84,8 +84,8 @@ namespace De.BradeFen.CommonLib.Objects
 
         private string bezeichnung(string code, int ebene)
         {
-            string text;
-            return code.Length >= EBENEN[ebene] && bezeichnungen.TryGetValue(code.Substring(0, EBENEN[ebene]), out text) ? text : "";
+            string atcBezeichnung;
+            return code.Length >= EBENEN[ebene] && bezeichnungen.TryGetValue(code.Substring(0, EBENEN[ebene]), out atcBezeichnung) ? atcBezeichnung : "";
         }
     }
 }
