@@ -69,12 +69,12 @@ namespace De.BradeFen.CommonLib.Objects
             }
             var sperre = liste(katalog, "SELECT LockVon, LockAm FROM " + tabelle + " WHERE " + bedingung(schluessel),
                 r => Tuple.Create(r.IsDBNull(0) ? 0 : r.GetInt32(0), r.IsDBNull(1) ? DateTime.MinValue : r.GetDateTime(1)), parameter(werte));
-            string text = sperre.Count == 0
+            string meldung = sperre.Count == 0
                 ? "Der Datensatz '" + wert + "' ist nicht (mehr) vorhanden."
                 : "Der Datensatz '" + wert + "' wird seit " + sperre[0].Item2.ToString("dd.MM.yyyy HH:mm") + " von Benutzer '"
                   + (Benutzer.getBenutzerForNr(sperre[0].Item1)?.BenutzerName ?? sperre[0].Item1.ToString()) + "' bearbeitet.";
-            Log.getInstance().warn(typeof(DatensatzSperre).FullName, text);
-            MessageBox.Show(text, "Datensatz gesperrt", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            Log.getInstance().warn(typeof(DatensatzSperre).FullName, meldung);
+            MessageBox.Show(meldung, "Datensatz gesperrt", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return false;
         }
 
