@@ -92,11 +92,11 @@ namespace De.BradeFen.CommonLib.Objects.EasytaxRezeptkontrolle
             dt.Columns.Add("Artikel", typeof(string));
             dt.Columns.Add("Packungen", typeof(int));
             dt.Columns.Add("Taxe", typeof(decimal));
-            FiveRxDiffData f = listOfFiveRxDiffData.FirstOrDefault(x => x.muster16Id == transaktionsNr);
-            if (f != null)
+            FiveRxDiffData diffDaten = listOfFiveRxDiffData.FirstOrDefault(x => x.muster16Id == transaktionsNr);
+            if (diffDaten != null)
             {
                 int position = 0;
-                foreach ((long pzn, int faktor, int taxe) in positionen(f))
+                foreach ((long pzn, int faktor, int taxe) in positionen(diffDaten))
                 {
                     position++;
                     if (pzn > 0)
