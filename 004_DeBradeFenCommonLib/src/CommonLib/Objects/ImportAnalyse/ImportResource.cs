@@ -36,8 +36,8 @@ namespace De.BradeFen.CommonLib.Objects.ImportAnalyse
 
         public string getAponameForApoIK(int apoIK)
         {
-            Mandant m = result.ListOfMandanten.FirstOrDefault(x => x.apothekenIK == apoIK);
-            return m == null ? apoIK.ToString() : m.aponame;
+            Mandant mandant = result.ListOfMandanten.FirstOrDefault(x => x.apothekenIK == apoIK);
+            return mandant == null ? apoIK.ToString() : mandant.aponame;
         }
 
         public bool hasHauptApotheke()
