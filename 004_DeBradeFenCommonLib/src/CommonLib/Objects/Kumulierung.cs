@@ -98,9 +98,9 @@ namespace De.BradeFen.CommonLib.Objects
                 con.Open();
                 for (byte typ = 0; typ < Kennzahlen.ANZAHL; typ++)
                 {
-                    RennerstatistikSumme s = summen[typ];
+                    RennerstatistikSumme summe = summen[typ];
                     object[] werte = new object[] { jjjjmm, ApoIK, typ }.Concat(SchluesselWerte)
-                        .Concat(new object[] { s.UmsatzCent, s.UmsatzSprCent, s.ZuzahlungCent, s.RohgewinnCent, s.Packungen, s.Verordnungen, s.Rezepte.Count, s.RezepteSpr.Count })
+                        .Concat(new object[] { summe.UmsatzCent, summe.UmsatzSprCent, summe.ZuzahlungCent, summe.RohgewinnCent, summe.Packungen, summe.Verordnungen, summe.Rezepte.Count, summe.RezepteSpr.Count })
                         .ToArray();
                     KatalogSql.Ausfuehren(con, sql, spalten.SelectMany((sp, i) => new[] { "@" + sp, werte[i] }).ToArray());
                 }
