@@ -50,7 +50,7 @@ namespace De.BradeFen.CommonLib.Objects
         {
             List<object> parameter = new List<object> { "@von", jjmmVon, "@bis", jjmmBis };
             string where = "";
-            int n = 0;
+            int parameterNr = 0;
             foreach (KeyValuePair<string, string> bedingung in bedingungen)
             {
                 string[] werte = liste(bedingung.Value);
@@ -59,9 +59,9 @@ namespace De.BradeFen.CommonLib.Objects
                     continue;
                 }
                 bool isZahl = bedingung.Key.EndsWith("IK");
-                where += " AND " + bedingung.Key + " IN (" + string.Join(", ", werte.Select((w, i) => "@w" + (n + i))) + ")";
-                parameter.AddRange(werte.SelectMany((w, i) => new object[] { "@w" + (n + i), isZahl ? (object)Convert.ToInt32(w) : w }));
-                n += werte.Length;
+                where += " AND " + bedingung.Key + " IN (" + string.Join(", ", werte.Select((w, i) => "@w" + (parameterNr + i))) + ")";
+                parameter.AddRange(werte.SelectMany((w, i) => new object[] { "@w" + (parameterNr + i), isZahl ? (object)Convert.ToInt32(w) : w }));
+                parameterNr += werte.Length;
             }
             parameter.AddRange(zusatzParameter);
             return KatalogSql.Ausfuehren(con, "INSERT INTO #MediList (" + SPALTEN + ") SELECT RZPT.JJMM, RZPT.PIC, POS.Stelle, RZPT.JJMM / 100 + 2000, "
