@@ -80,13 +80,13 @@ namespace De.BradeFen.CommonLib.Objects
                 .GroupBy(p => p.Key).ToDictionary(g => g.Key, g => g.First().Value);
             foreach (string code in KatalogSql.Liste(con, "SELECT DISTINCT ATCCode FROM #MediListKumu WHERE ATCCode IS NOT NULL", r => Tools.getStringField(r, "ATCCode")))
             {
-                string c = code.Trim();
-                string text;
-                List<object> parameter = new List<object> { "@code", code, "@bez", bezeichnungen.TryGetValue(c, out text) ? text : "" };
+                string codeGetrimmt = code.Trim();
+                string atcBezeichnung;
+                List<object> parameter = new List<object> { "@code", code, "@bez", bezeichnungen.TryGetValue(codeGetrimmt, out atcBezeichnung) ? atcBezeichnung : "" };
                 for (int i = 0; i < ATC_EBENEN.Length; i++)
                 {
                     parameter.Add("@bez" + (i + 1));
-                    parameter.Add(c.Length >= ATC_EBENEN[i] && bezeichnungen.TryGetValue(c.Substring(0, ATC_EBENEN[i]), out text) ? text : "");
+                    parameter.Add(codeGetrimmt.Length >= ATC_EBENEN[i] && bezeichnungen.TryGetValue(codeGetrimmt.Substring(0, ATC_EBENEN[i]), out atcBezeichnung) ? atcBezeichnung : "");
                 }
                 KatalogSql.Ausfuehren(con, "UPDATE #MediListKumu SET BEZEICHNUNG = @bez, BEZ1 = @bez1, BEZ2 = @bez2, BEZ3 = @bez3, BEZ4 = @bez4, BEZ5 = @bez5 "
                                            + "WHERE ATCCode = @code", parameter.ToArray());
