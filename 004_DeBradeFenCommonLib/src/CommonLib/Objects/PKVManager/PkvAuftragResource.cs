@@ -171,8 +171,8 @@ namespace De.BradeFen.CommonLib.Objects.PKVManager
 
         private static decimal betrag(object wert)
         {
-            string t = text(wert);
-            return t.Length == 0 ? 0m : wert is string ? decimal.Parse(t.Replace('.', ','), DEUTSCH) : Convert.ToDecimal(wert);
+            string wertText = text(wert);
+            return wertText.Length == 0 ? 0m : wert is string ? decimal.Parse(wertText.Replace('.', ','), DEUTSCH) : Convert.ToDecimal(wert);
         }
 
         /// <summary>
