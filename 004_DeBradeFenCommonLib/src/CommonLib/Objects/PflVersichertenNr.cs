@@ -54,20 +54,20 @@ namespace De.BradeFen.CommonLib.Objects
 
         public static bool isPflVersNrExists(string pflVersNr, out int kundenNr)
         {
-            PflVersichertenNr v = lade(" WHERE PflVersNr = @versNr ORDER BY IsAktuell DESC, KundenNr", "@versNr", pflVersNr).FirstOrDefault();
-            kundenNr = v?.KundenNr ?? 0;
-            return v != null;
+            PflVersichertenNr treffer = lade(" WHERE PflVersNr = @versNr ORDER BY IsAktuell DESC, KundenNr", "@versNr", pflVersNr).FirstOrDefault();
+            kundenNr = treffer?.KundenNr ?? 0;
+            return treffer != null;
         }
 
         public static bool isPflVersNrKassenIKExists(string pflVersNr, int pflKassenIK, ref int kundenNr)
         {
-            PflVersichertenNr v = lade(" WHERE PflVersNr = @versNr AND PflKassenIK = @ik ORDER BY IsAktuell DESC, KundenNr",
+            PflVersichertenNr treffer = lade(" WHERE PflVersNr = @versNr AND PflKassenIK = @ik ORDER BY IsAktuell DESC, KundenNr",
                 "@versNr", pflVersNr, "@ik", pflKassenIK).FirstOrDefault();
-            if (v == null)
+            if (treffer == null)
             {
                 return false;
             }
-            kundenNr = v.KundenNr;
+            kundenNr = treffer.KundenNr;
             return true;
         }
 
