@@ -94,24 +94,24 @@ namespace De.BradeFen.CommonLib.Objects
         /// </summary>
         public static bool isVersNrExists(string versNr, ref int kundenNr)
         {
-            VersichertenNr v = lade(" WHERE VersNr = @versNr ORDER BY IsAktuell DESC, KundenNr", "@versNr", versNr).FirstOrDefault();
-            if (v == null)
+            VersichertenNr treffer = lade(" WHERE VersNr = @versNr ORDER BY IsAktuell DESC, KundenNr", "@versNr", versNr).FirstOrDefault();
+            if (treffer == null)
             {
                 return false;
             }
-            kundenNr = v.KundenNr;
+            kundenNr = treffer.KundenNr;
             return true;
         }
 
         public static bool isVersNrKassenIKExists(string versNr, int kassenIK, ref int kundenNr)
         {
-            VersichertenNr v = lade(" WHERE VersNr = @versNr AND KassenIK = @ik ORDER BY IsAktuell DESC, KundenNr", "@versNr", versNr, "@ik", kassenIK)
+            VersichertenNr treffer = lade(" WHERE VersNr = @versNr AND KassenIK = @ik ORDER BY IsAktuell DESC, KundenNr", "@versNr", versNr, "@ik", kassenIK)
                 .FirstOrDefault();
-            if (v == null)
+            if (treffer == null)
             {
                 return false;
             }
-            kundenNr = v.KundenNr;
+            kundenNr = treffer.KundenNr;
             return true;
         }
 
