@@ -82,32 +82,32 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
             return tabelle;
         }
 
-        private static string bezeichnung(Arzneimitteldatensatz a, bool isHerstellerAnzeigen)
+        private static string bezeichnung(Arzneimitteldatensatz datensatz, bool isHerstellerAnzeigen)
         {
-            string name = a.Kurzname ?? "";
-            if (isHerstellerAnzeigen && a.HerstellerNr > 0)
+            string name = datensatz.Kurzname ?? "";
+            if (isHerstellerAnzeigen && datensatz.HerstellerNr > 0)
             {
-                string hersteller = Hersteller.getFromCache(a.HerstellerNr)?.getName();
+                string hersteller = Hersteller.getFromCache(datensatz.HerstellerNr)?.getName();
                 name += string.IsNullOrEmpty(hersteller) ? "" : " (" + hersteller + ")";
             }
             return name;
         }
 
-        private static void zeile(DataTable tabelle, int position, long pzn, int packungen, Arzneimitteldatensatz a, bool isHerstellerAnzeigen, string status)
+        private static void zeile(DataTable tabelle, int position, long pzn, int packungen, Arzneimitteldatensatz datensatz, bool isHerstellerAnzeigen, string status)
         {
             if (pzn <= 0)
             {
                 return;
             }
-            bool bekannt = a != null && a.Pzn == pzn;
-            tabelle.Rows.Add(position, pzn, bekannt ? bezeichnung(a, isHerstellerAnzeigen) : "unbekannte PZN", bekannt ? a.Form : "",
-                bekannt ? (a.Menge + " " + a.Einheit).Trim() : "", packungen, bekannt ? a.PackungsGroesse : "", status);
+            bool bekannt = datensatz != null && datensatz.Pzn == pzn;
+            tabelle.Rows.Add(position, pzn, bekannt ? bezeichnung(datensatz, isHerstellerAnzeigen) : "unbekannte PZN", bekannt ? datensatz.Form : "",
+                bekannt ? (datensatz.Menge + " " + datensatz.Einheit).Trim() : "", packungen, bekannt ? datensatz.PackungsGroesse : "", status);
         }
 
         /// <summary>
-        /// Die Positionen der FiveRx-Daten; list enthält die Arzneimitteldaten je Position (1 bis 7).
+        /// Die Positionen der FiveRx-Daten; arzneidaten enthält die Arzneimitteldaten je Position (1 bis 7).
         /// </summary>
-        public DataTable GenerateDataTableArzneidataForFiveRx(List<Arzneimitteldatensatz> list, FiveRxData fiveRxData, bool isHerstellerAnzeigen)
+        public DataTable GenerateDataTableArzneidataForFiveRx(List<Arzneimitteldatensatz> arzneidaten, FiveRxData fiveRxData, bool isHerstellerAnzeigen)
         {
             DataTable tabelle = neueTabelle();
             if (fiveRxData == null)
@@ -117,22 +117,22 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
             long[] pzns = { fiveRxData.pzn1, fiveRxData.pzn2, fiveRxData.pzn3, fiveRxData.pzn4, fiveRxData.pzn5, fiveRxData.pzn6, fiveRxData.pzn7 };
             for (int i = 0; i < pzns.Length; i++)
             {
-                zeile(tabelle, i + 1, pzns[i], fiveRxData.getPackungenAt(i + 1), datensatzAn(list, i, pzns[i], fiveRxData.getAbgabedatumAsYYYYMMDD()),
+                zeile(tabelle, i + 1, pzns[i], fiveRxData.getPackungenAt(i + 1), datensatzAn(arzneidaten, i, pzns[i], fiveRxData.getAbgabedatumAsYYYYMMDD()),
                     isHerstellerAnzeigen, "");
             }
             return tabelle;
         }
 
-        public DataTable GenerateDataTableArzneidataForFlatRezept(List<Arzneimitteldatensatz> list, FlatRezept flatRezept, bool isHerstellerAnzeigen)
+        public DataTable GenerateDataTableArzneidataForFlatRezept(List<Arzneimitteldatensatz> arzneidaten, FlatRezept flatRezept, bool isHerstellerAnzeigen)
         {
-            return GenerateDataTableArzneidataForFlatRezept(list, flatRezept, isHerstellerAnzeigen, null);
+            return GenerateDataTableArzneidataForFlatRezept(arzneidaten, flatRezept, isHerstellerAnzeigen, null);
         }
 
         /// <summary>
         /// Die gelesenen Positionen des Rezeptes mit Feldstatus; mit Verordnungszeilen wird
         /// vermerkt, ob die PZN verordnet war.
         /// </summary>
-        public DataTable GenerateDataTableArzneidataForFlatRezept(List<Arzneimitteldatensatz> list, FlatRezept flatRezept, bool isHerstellerAnzeigen,
+        public DataTable GenerateDataTableArzneidataForFlatRezept(List<Arzneimitteldatensatz> arzneidaten, FlatRezept flatRezept, bool isHerstellerAnzeigen,
                                                                   ArztVerordZeilen arztVerordZeilen)
         {
             DataTable tabelle = neueTabelle();
@@ -147,18 +147,18 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
                 {
                     status = (status + " " + (verordnet.Contains(pzns[i]) ? "verordnet" : "nicht verordnet")).Trim();
                 }
-                zeile(tabelle, i + 1, pzns[i], faktoren[i], datensatzAn(list, i, pzns[i], flatRezept.getAbgabedatumAsYYYYMMDD()), isHerstellerAnzeigen, status);
+                zeile(tabelle, i + 1, pzns[i], faktoren[i], datensatzAn(arzneidaten, i, pzns[i], flatRezept.getAbgabedatumAsYYYYMMDD()), isHerstellerAnzeigen, status);
             }
             return tabelle;
         }
 
-        private Arzneimitteldatensatz datensatzAn(List<Arzneimitteldatensatz> list, int index, long pzn, int abgabedatum)
+        private Arzneimitteldatensatz datensatzAn(List<Arzneimitteldatensatz> arzneidaten, int index, long pzn, int abgabedatum)
         {
-            if (list != null && index < list.Count && list[index] != null && list[index].Pzn == pzn)
+            if (arzneidaten != null && index < arzneidaten.Count && arzneidaten[index] != null && arzneidaten[index].Pzn == pzn)
             {
-                return list[index];
+                return arzneidaten[index];
             }
-            return pzn > 0 ? GetArzneiDataForPZNandAbgabedatum(pzn, abgabedatumOderHeute(abgabedatum), list ?? new List<Arzneimitteldatensatz>()) : null;
+            return pzn > 0 ? GetArzneiDataForPZNandAbgabedatum(pzn, abgabedatumOderHeute(abgabedatum), arzneidaten ?? new List<Arzneimitteldatensatz>()) : null;
         }
 
         public ArztVerordZeilen GetArztVerordZeilenForFlatRezept(FlatRezept flatRezept, List<ArztVerordZeilen> listOfArztVerordZeilen)
