@@ -59,20 +59,20 @@ namespace De.BradeFen.CommonLib.Objects.NvvFaktorAnalyse
             return dt;
         }
 
-        private static DataRow zeile(DataTable dt, AuswertungsDatensatz a, int kostentraegerIK)
+        private static DataRow zeile(DataTable dt, AuswertungsDatensatz datensatz, int kostentraegerIK)
         {
             DataRow r = dt.NewRow();
-            r["TypeOfValue"] = a.typeOfValue;
-            r["ApoIK"] = a.apoIK;
+            r["TypeOfValue"] = datensatz.typeOfValue;
+            r["ApoIK"] = datensatz.apoIK;
             r["KostentraegerIK"] = kostentraegerIK;
-            r["BundeslandId"] = a.bundeslandId;
-            r["Name"] = a.name;
-            r["PackungenRx"] = a.packungenRx;
-            r["AnteilRxAnGesamtPackungen"] = anteil(a.packungenRx, a.packungenGesamt);
+            r["BundeslandId"] = datensatz.bundeslandId;
+            r["Name"] = datensatz.name;
+            r["PackungenRx"] = datensatz.packungenRx;
+            r["AnteilRxAnGesamtPackungen"] = anteil(datensatz.packungenRx, datensatz.packungenGesamt);
             foreach (int f in FAKTOREN)
             {
-                r["PackungenF" + f] = a.packungenF(f);
-                r["AnteilF" + f] = anteil(a.packungenF(f), a.packungenRx);
+                r["PackungenF" + f] = datensatz.packungenF(f);
+                r["AnteilF" + f] = anteil(datensatz.packungenF(f), datensatz.packungenRx);
             }
             dt.Rows.Add(r);
             return r;
@@ -136,8 +136,8 @@ namespace De.BradeFen.CommonLib.Objects.NvvFaktorAnalyse
             dt.Columns.Add("Packungen", typeof(int));
             foreach (IGrouping<long, Medikament> pzn in liste.GroupBy(m => m.pzn).OrderByDescending(g => g.Sum(m => m.packungen)))
             {
-                string[] a = result.getArtikel(pzn.Key);
-                dt.Rows.Add(pzn.Key, a[0], a[1], a[2], pzn.Sum(m => m.packungen));
+                string[] artikel = result.getArtikel(pzn.Key);
+                dt.Rows.Add(pzn.Key, artikel[0], artikel[1], artikel[2], pzn.Sum(m => m.packungen));
             }
             return dt;
         }
