@@ -118,15 +118,15 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
             return dt;
         }
 
-        private void hinzufuegen(HochpreiserDTO a)
+        private void hinzufuegen(HochpreiserDTO abgabe)
         {
-            string key = a.pzn + "-" + a.apoEKInCent;
-            decimal ek = Tools.getEuroFromCent(a.apoEKInCent);
-            rezepte.Add(a.apoIK + "-" + a.jjmm + "-" + a.pic);
+            string key = abgabe.pzn + "-" + abgabe.apoEKInCent;
+            decimal ek = Tools.getEuroFromCent(abgabe.apoEKInCent);
+            rezepte.Add(abgabe.apoIK + "-" + abgabe.jjmm + "-" + abgabe.pic);
             DataRow summe = DataTableKumuliert.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["Key"] == key);
             if (summe == null)
             {
-                summe = DataTableKumuliert.Rows.Add(key, a.pzn, a.kurzname, a.form, a.menge, a.einheit, ek, 0, 0, 0m, DBNull.Value, false, 0m, 0m);
+                summe = DataTableKumuliert.Rows.Add(key, abgabe.pzn, abgabe.kurzname, abgabe.form, abgabe.menge, abgabe.einheit, ek, 0, 0, 0m, DBNull.Value, false, 0m, 0m);
                 DataTable details = new DataTable("Details");
                 details.Columns.Add("ApoIK", typeof(int));
                 details.Columns.Add("JJMM", typeof(int));
@@ -147,13 +147,13 @@ namespace De.BradeFen.CommonLib.Objects.Hochpreis
                 detailsJeKey[key] = details;
             }
             summe["Abgaben"] = (int)summe["Abgaben"] + 1;
-            summe["Packungen"] = (int)summe["Packungen"] + a.packungen;
-            summe["Summe"] = (decimal)summe["Summe"] + ek * a.packungen;
-            summe["TaxeAusgewiesen"] = (decimal)summe["TaxeAusgewiesen"] + Tools.getEuroFromCent(a.taxeAusgewiesenInCent);
-            summe["Rohgewinn"] = (decimal)summe["Rohgewinn"] + Tools.getEuroFromCent(a.rohgewinnInCent);
-            detailsJeKey[key].Rows.Add(a.apoIK, a.jjmm, a.pic, a.idStapel, a.packungen, ek, a.vorname, a.nachname,
-                a.abgabedatum > 0 ? (object)Tools.getDateTimeFromYYYYMMDD(a.abgabedatum) : DBNull.Value, a.pzn, a.kurzname, a.form, a.menge, a.einheit,
-                Tools.getEuroFromCent(a.taxeAusgewiesenInCent), Tools.getEuroFromCent(a.rohgewinnInCent));
+            summe["Packungen"] = (int)summe["Packungen"] + abgabe.packungen;
+            summe["Summe"] = (decimal)summe["Summe"] + ek * abgabe.packungen;
+            summe["TaxeAusgewiesen"] = (decimal)summe["TaxeAusgewiesen"] + Tools.getEuroFromCent(abgabe.taxeAusgewiesenInCent);
+            summe["Rohgewinn"] = (decimal)summe["Rohgewinn"] + Tools.getEuroFromCent(abgabe.rohgewinnInCent);
+            detailsJeKey[key].Rows.Add(abgabe.apoIK, abgabe.jjmm, abgabe.pic, abgabe.idStapel, abgabe.packungen, ek, abgabe.vorname, abgabe.nachname,
+                abgabe.abgabedatum > 0 ? (object)Tools.getDateTimeFromYYYYMMDD(abgabe.abgabedatum) : DBNull.Value, abgabe.pzn, abgabe.kurzname, abgabe.form, abgabe.menge, abgabe.einheit,
+                Tools.getEuroFromCent(abgabe.taxeAusgewiesenInCent), Tools.getEuroFromCent(abgabe.rohgewinnInCent));
         }
 
         /// <summary>
