@@ -184,9 +184,9 @@ namespace De.BradeFen.CommonLib.Objects.Online.Ruecklaeufer
             }
         }
 
-        private static bool isZugeordnet(DetailsData d, bool isZuordnungsliste)
+        private static bool isZugeordnet(DetailsData details, bool isZuordnungsliste)
         {
-            return d.isAnderemRezeptZugeordnet || (isZuordnungsliste ? d.originalJJMM > 0 : d.referenzJJMM > 0);
+            return details.isAnderemRezeptZugeordnet || (isZuordnungsliste ? details.originalJJMM > 0 : details.referenzJJMM > 0);
         }
 
         #endregion
@@ -238,49 +238,49 @@ namespace De.BradeFen.CommonLib.Objects.Online.Ruecklaeufer
             return tabelle;
         }
 
-        private static DataRow zeile(DataTable tabelle, DetailsData d, bool isZuordnungsliste)
+        private static DataRow zeile(DataTable tabelle, DetailsData details, bool isZuordnungsliste)
         {
-            bool zugeordnet = isZugeordnet(d, isZuordnungsliste);
+            bool zugeordnet = isZugeordnet(details, isZuordnungsliste);
             DataRow row = tabelle.NewRow();
-            row["Monat"] = Tools.getMonatShortJahrTextForJJJJMM((d.jjmm + 200000) + "");
-            row["JJMM"] = d.jjmm;
-            row["PIC"] = d.pic;
-            row["TA1"] = d.ta1;
-            row["StapelId"] = d.stapelId;
-            row["ApoIK"] = d.apoIK;
-            row["Grund"] = d.kommentar ?? "";
-            row["Vermerk"] = d.vermerk ?? "";
-            row["GesamtBrutto"] = d.getGesamtBruttoAsEuro();
-            row["Zuzahlung"] = d.getZuzahlungAsEuro();
+            row["Monat"] = Tools.getMonatShortJahrTextForJJJJMM((details.jjmm + 200000) + "");
+            row["JJMM"] = details.jjmm;
+            row["PIC"] = details.pic;
+            row["TA1"] = details.ta1;
+            row["StapelId"] = details.stapelId;
+            row["ApoIK"] = details.apoIK;
+            row["Grund"] = details.kommentar ?? "";
+            row["Vermerk"] = details.vermerk ?? "";
+            row["GesamtBrutto"] = details.getGesamtBruttoAsEuro();
+            row["Zuzahlung"] = details.getZuzahlungAsEuro();
             DateTime abgabedatum;
-            row["Abgabedatum"] = DateTime.TryParse(d.abgabedatum, System.Globalization.CultureInfo.GetCultureInfo("de-DE"), System.Globalization.DateTimeStyles.None, out abgabedatum)
+            row["Abgabedatum"] = DateTime.TryParse(details.abgabedatum, System.Globalization.CultureInfo.GetCultureInfo("de-DE"), System.Globalization.DateTimeStyles.None, out abgabedatum)
                 ? (object)abgabedatum : DBNull.Value;
             row["Status"] = zugeordnet ? "zugeordnet" : "offen";
-            row["HartZugeordnet"] = zugeordnet && d.isHarteReferenz;
-            row["AutoZugeordnet"] = zugeordnet && !d.isHarteReferenz;
-            row["Sofortversand"] = d.isSofortversand;
-            row["ReferenzJJMM"] = d.referenzJJMM;
-            row["ReferenzPIC"] = d.referenzPIC;
-            row["ReferenzTA1"] = d.referenzTA1;
-            row["ReferenzStapelId"] = d.referenzStapelId;
-            row["OriginalJJMM"] = d.originalJJMM;
-            row["OriginalPIC"] = d.originalPIC;
-            row["OriginalTA1"] = d.originalTA1;
-            row["OriginalStapelId"] = d.originalStapelId;
-            row["Base64ImageData"] = d.imageDataBase64 ?? "";
+            row["HartZugeordnet"] = zugeordnet && details.isHarteReferenz;
+            row["AutoZugeordnet"] = zugeordnet && !details.isHarteReferenz;
+            row["Sofortversand"] = details.isSofortversand;
+            row["ReferenzJJMM"] = details.referenzJJMM;
+            row["ReferenzPIC"] = details.referenzPIC;
+            row["ReferenzTA1"] = details.referenzTA1;
+            row["ReferenzStapelId"] = details.referenzStapelId;
+            row["OriginalJJMM"] = details.originalJJMM;
+            row["OriginalPIC"] = details.originalPIC;
+            row["OriginalTA1"] = details.originalTA1;
+            row["OriginalStapelId"] = details.originalStapelId;
+            row["Base64ImageData"] = details.imageDataBase64 ?? "";
             row["IsSaved"] = false;
-            row["VersNr"] = d.versNr ?? "";
-            row["BetrSt"] = d.betrSt;
-            long[] pzn = { d.pzn1, d.pzn2, d.pzn3, d.pzn4, d.pzn5, d.pzn6, d.pzn7 };
-            int[] faktor = { d.faktor1, d.faktor2, d.faktor3, d.faktor4, d.faktor5, d.faktor6, d.faktor7 };
-            decimal[] taxe = { d.getTaxe1AsEuro(), d.getTaxe2AsEuro(), d.getTaxe3AsEuro(), d.getTaxe4AsEuro(), d.getTaxe5AsEuro(), d.getTaxe6AsEuro(), d.getTaxe7AsEuro() };
+            row["VersNr"] = details.versNr ?? "";
+            row["BetrSt"] = details.betrSt;
+            long[] pzn = { details.pzn1, details.pzn2, details.pzn3, details.pzn4, details.pzn5, details.pzn6, details.pzn7 };
+            int[] faktor = { details.faktor1, details.faktor2, details.faktor3, details.faktor4, details.faktor5, details.faktor6, details.faktor7 };
+            decimal[] taxe = { details.getTaxe1AsEuro(), details.getTaxe2AsEuro(), details.getTaxe3AsEuro(), details.getTaxe4AsEuro(), details.getTaxe5AsEuro(), details.getTaxe6AsEuro(), details.getTaxe7AsEuro() };
             for (int i = 0; i < 7; i++)
             {
                 row["PZN" + (i + 1)] = pzn[i];
                 row["Faktor" + (i + 1)] = faktor[i];
                 row["Taxe" + (i + 1)] = taxe[i];
             }
-            row["IsHarteReferenz"] = d.isHarteReferenz;
+            row["IsHarteReferenz"] = details.isHarteReferenz;
             return row;
         }
 
