@@ -31,9 +31,9 @@ namespace De.BradeFen.CommonLib.Objects.EasytaxRezeptkontrolle
         public DataTable DataTableEasytaxRezepteNotFound { get; private set; }
         public DataTable DataTableEasytaxRezepteNotFoundOrImageStatusIn95u98 { get; private set; }
 
-        private RezeptCore rezeptZu(FiveRxDiffData f)
+        private RezeptCore rezeptZu(FiveRxDiffData diffDaten)
         {
-            return listOfRezeptCore.FirstOrDefault(r => r.muster16Id == f.muster16Id);
+            return listOfRezeptCore.FirstOrDefault(r => r.muster16Id == diffDaten.muster16Id);
         }
 
         public bool IsKomplettAbgeglichen()
