@@ -248,15 +248,15 @@ namespace De.BradeFen.CommonLib.Objects.ERezept
             return zustaende.Any(z => string.Equals(rezept.zustand ?? Z.ZUSTAND_FEHLERFREI, z, StringComparison.OrdinalIgnoreCase));
         }
 
-        private bool IsAbgerechnetesRezept(ERezeptCore r)
+        private bool IsAbgerechnetesRezept(ERezeptCore rezept)
         {
-            return IsAbgerechnet(r.jjmm) && IstZustand(r, ABGERECHNETE_ZUSTAENDE);
+            return IsAbgerechnet(rezept.jjmm) && IstZustand(rezept, ABGERECHNETE_ZUSTAENDE);
         }
 
-        private bool IsHandlungNotwendig(ERezeptCore r)
+        private bool IsHandlungNotwendig(ERezeptCore rezept)
         {
-            return IstZustand(r, Z.ZUSTAND_NICHT_ABRECHENBAR, Z.ZUSTAND_ZURUECKGEWIESEN, Z.ZUSTAND_NICHT_ANGENOMMEN)
-                   || (!IsAbgerechnet(r.jjmm) && IstZustand(r, Z.ZUSTAND_FEHLER));
+            return IstZustand(rezept, Z.ZUSTAND_NICHT_ABRECHENBAR, Z.ZUSTAND_ZURUECKGEWIESEN, Z.ZUSTAND_NICHT_ANGENOMMEN)
+                   || (!IsAbgerechnet(rezept.jjmm) && IstZustand(rezept, Z.ZUSTAND_FEHLER));
         }
 
         private Func<ERezeptCore, bool> AuswahlFuer(string zustand)
