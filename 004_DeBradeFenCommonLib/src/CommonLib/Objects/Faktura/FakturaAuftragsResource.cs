@@ -38,9 +38,9 @@ namespace De.BradeFen.CommonLib.Objects.Faktura
                                                 && jjjjmmtt(a) >= vonJJJJMMTT && jjjjmmtt(a) <= bisJJJJMMTT));
         }
 
-        private static int jjjjmmtt(Auftrag a)
+        private static int jjjjmmtt(Auftrag auftrag)
         {
-            return a.CreateDate.Year * 10000 + a.CreateDate.Month * 100 + a.CreateDate.Day;
+            return auftrag.CreateDate.Year * 10000 + auftrag.CreateDate.Month * 100 + auftrag.CreateDate.Day;
         }
 
         private DataTable tabelle(IEnumerable<Auftrag> liste)
