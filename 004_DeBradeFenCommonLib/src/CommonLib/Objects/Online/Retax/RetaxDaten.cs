@@ -44,7 +44,7 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
         /// </summary>
         public DataTable getDataTableFor(int apoIK, int filterIndex, DateTime vergleichsDatum)
         {
-            DataTable dataTable = NeueTabelle();
+            DataTable tabelle = NeueTabelle();
             long vergleich = Tools.getUnixTimestampFromDateTimeInSekunden(vergleichsDatum);
             List<RetaxV5> auswahl = listOfRetax.Where(r => (apoIK == 0 || r.apoIK == apoIK) && Math.Max(r.retaxVom, r.einspruchVom) >= vergleich).ToList();
             countOfAbgeschlossene = auswahl.Count(r => r.isChecked);
@@ -53,10 +53,10 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
             {
                 if (filterIndex == FILTER_ALLE || (filterIndex == FILTER_ABGESCHLOSSENE) == retax.isChecked || filterIndex < 0)
                 {
-                    addRow(retax, dataTable);
+                    addRow(retax, tabelle);
                 }
             }
-            return dataTable;
+            return tabelle;
         }
 
         public string CountOfAbgeschlosseneAsText()
@@ -72,9 +72,9 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
         /// <summary>
         /// Fügt der Tabelle die Zeile des Vorgangs an.
         /// </summary>
-        public void addRow(RetaxV5 retax, DataTable dataTable)
+        public void addRow(RetaxV5 retax, DataTable tabelle)
         {
-            DataRow row = dataTable.NewRow();
+            DataRow row = tabelle.NewRow();
             row["ApoIK"] = retax.apoIK;
             row["ApoName"] = PrivatePublicOnlineKey.GetApothekenName(retax.apoIK);
             row["JJJJMM"] = retax.jjjjmm;
@@ -101,7 +101,7 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
             row["UserNameErledigt"] = retax.userNameErledigt;
             row["MemoText"] = retax.memoText;
             row["EinspruchText"] = retax.isEinspruch ? retax.getAnschreibenAsBase64() : "";
-            dataTable.Rows.Add(row);
+            tabelle.Rows.Add(row);
         }
 
         public void addRetaxToList(RetaxV5 retax)
@@ -132,34 +132,34 @@ namespace De.BradeFen.CommonLib.Objects.Online.Retax
 
         private static DataTable NeueTabelle()
         {
-            DataTable dataTable = new DataTable("EinzelRetax");
-            dataTable.Columns.Add("ApoIK", typeof(int));
-            dataTable.Columns.Add("ApoName", typeof(string));
-            dataTable.Columns.Add("JJJJMM", typeof(int));
-            dataTable.Columns.Add("TA1", typeof(int));
-            dataTable.Columns.Add("PIC", typeof(int));
-            dataTable.Columns.Add("StapelId", typeof(long));
-            dataTable.Columns.Add("BelegNummer", typeof(string));
-            dataTable.Columns.Add("KostentraegerIK", typeof(int));
-            dataTable.Columns.Add("KostentraegerName", typeof(string));
-            dataTable.Columns.Add("TypeOfRetax", typeof(string));
-            dataTable.Columns.Add("RetaxVom", typeof(DateTime));
-            dataTable.Columns.Add("Kategorie", typeof(string));
-            dataTable.Columns.Add("RetaxGrund", typeof(string));
-            dataTable.Columns.Add("RetaxStatus", typeof(string));
-            dataTable.Columns.Add("GutschriftStatus", typeof(string));
-            dataTable.Columns.Add("EinspruchStatus", typeof(string));
-            dataTable.Columns.Add("Sachbearbeiter", typeof(string));
-            dataTable.Columns.Add("RueckforderungKasse", typeof(double));
-            dataTable.Columns.Add("AkzeptierterBetragApo", typeof(double));
-            dataTable.Columns.Add("BuchungsBetrag", typeof(double));
-            dataTable.Columns.Add("BuchungAmJJMM", typeof(string));
-            dataTable.Columns.Add("IsChecked", typeof(string));
-            dataTable.Columns.Add("IsEinspruch", typeof(string));
-            dataTable.Columns.Add("UserNameErledigt", typeof(string));
-            dataTable.Columns.Add("MemoText", typeof(string));
-            dataTable.Columns.Add("EinspruchText", typeof(string));
-            return dataTable;
+            DataTable tabelle = new DataTable("EinzelRetax");
+            tabelle.Columns.Add("ApoIK", typeof(int));
+            tabelle.Columns.Add("ApoName", typeof(string));
+            tabelle.Columns.Add("JJJJMM", typeof(int));
+            tabelle.Columns.Add("TA1", typeof(int));
+            tabelle.Columns.Add("PIC", typeof(int));
+            tabelle.Columns.Add("StapelId", typeof(long));
+            tabelle.Columns.Add("BelegNummer", typeof(string));
+            tabelle.Columns.Add("KostentraegerIK", typeof(int));
+            tabelle.Columns.Add("KostentraegerName", typeof(string));
+            tabelle.Columns.Add("TypeOfRetax", typeof(string));
+            tabelle.Columns.Add("RetaxVom", typeof(DateTime));
+            tabelle.Columns.Add("Kategorie", typeof(string));
+            tabelle.Columns.Add("RetaxGrund", typeof(string));
+            tabelle.Columns.Add("RetaxStatus", typeof(string));
+            tabelle.Columns.Add("GutschriftStatus", typeof(string));
+            tabelle.Columns.Add("EinspruchStatus", typeof(string));
+            tabelle.Columns.Add("Sachbearbeiter", typeof(string));
+            tabelle.Columns.Add("RueckforderungKasse", typeof(double));
+            tabelle.Columns.Add("AkzeptierterBetragApo", typeof(double));
+            tabelle.Columns.Add("BuchungsBetrag", typeof(double));
+            tabelle.Columns.Add("BuchungAmJJMM", typeof(string));
+            tabelle.Columns.Add("IsChecked", typeof(string));
+            tabelle.Columns.Add("IsEinspruch", typeof(string));
+            tabelle.Columns.Add("UserNameErledigt", typeof(string));
+            tabelle.Columns.Add("MemoText", typeof(string));
+            tabelle.Columns.Add("EinspruchText", typeof(string));
+            return tabelle;
         }
     }
 }
