@@ -53,12 +53,12 @@ namespace De.BradeFen.CommonLib.Objects.Online.SammelRetaxation
             List<SammelRetax> auswahl = listOfSammelRetaxe.Where(s => (apoIK == 0 || s.apoIK == apoIK) && s.retaxVom >= vergleichsDatum).ToList();
             countOfAbgeschlossene = auswahl.Count(s => s.isErledigt);
             countOfNichtAbgeschlossene = auswahl.Count - countOfAbgeschlossene;
-            DataTable dataTable = NeueTabelle();
+            DataTable tabelle = NeueTabelle();
             foreach (SammelRetax sammelRetax in auswahl)
             {
                 if (filterIndex == FILTER_ALLE || filterIndex < 0 || (filterIndex == FILTER_ABGESCHLOSSENE) == sammelRetax.isErledigt)
                 {
-                    dataTable.Rows.Add(sammelRetax.id, sammelRetax.apoIK, PrivatePublicOnlineKey.GetApothekenName(sammelRetax.apoIK), sammelRetax.vorgangsNr,
+                    tabelle.Rows.Add(sammelRetax.id, sammelRetax.apoIK, PrivatePublicOnlineKey.GetApothekenName(sammelRetax.apoIK), sammelRetax.vorgangsNr,
                                        sammelRetax.retaxVom, sammelRetax.angelegtAm, sammelRetax.kategorie, sammelRetax.retaxGrund, sammelRetax.status,
                                        sammelRetax.gutschriftStatus, sammelRetax.sachbearbeiter, sammelRetax.GetGesamtRueckforderungsBetragDerKasseInEuro(),
                                        sammelRetax.GetGesamtAkzeptierterBetragDerApothekeInEuro(), sammelRetax.GetBuchungsbetragInEuro(),
@@ -67,7 +67,7 @@ namespace De.BradeFen.CommonLib.Objects.Online.SammelRetaxation
                                        sammelRetax.userNameErledigt, sammelRetax.memoText);
                 }
             }
-            return dataTable;
+            return tabelle;
         }
 
         public string CountOfAbgeschlosseneAsText()
@@ -98,29 +98,29 @@ namespace De.BradeFen.CommonLib.Objects.Online.SammelRetaxation
 
         private static DataTable NeueTabelle()
         {
-            DataTable dataTable = new DataTable("SammelRetax");
-            dataTable.Columns.Add("ID", typeof(long));
-            dataTable.Columns.Add("ApoIK", typeof(int));
-            dataTable.Columns.Add("Apothekenname", typeof(string));
-            dataTable.Columns.Add("VorgangsNr", typeof(string));
-            dataTable.Columns.Add("RetaxVom", typeof(DateTime));
-            dataTable.Columns.Add("AngelegtAm", typeof(DateTime));
-            dataTable.Columns.Add("Kategorie", typeof(string));
-            dataTable.Columns.Add("RetaxGrund", typeof(string));
-            dataTable.Columns.Add("Status", typeof(string));
-            dataTable.Columns.Add("GutschriftStatus", typeof(string));
-            dataTable.Columns.Add("Sachbearbeiter", typeof(string));
-            dataTable.Columns.Add("RueckforderungsbetragKasse", typeof(decimal));
-            dataTable.Columns.Add("AkzeptierterBetragApo", typeof(decimal));
-            dataTable.Columns.Add("BuchungsBetrag", typeof(decimal));
-            dataTable.Columns.Add("BuchungAmJJJJMM", typeof(int));
-            dataTable.Columns.Add("AnzahlRezepte", typeof(int));
-            dataTable.Columns.Add("AnzahlEinsprueche", typeof(int));
-            dataTable.Columns.Add("IsErledigt", typeof(bool));
-            dataTable.Columns.Add("ErledigtAm", typeof(DateTime));
-            dataTable.Columns.Add("UserNameErledigt", typeof(string));
-            dataTable.Columns.Add("MemoText", typeof(string));
-            return dataTable;
+            DataTable tabelle = new DataTable("SammelRetax");
+            tabelle.Columns.Add("ID", typeof(long));
+            tabelle.Columns.Add("ApoIK", typeof(int));
+            tabelle.Columns.Add("Apothekenname", typeof(string));
+            tabelle.Columns.Add("VorgangsNr", typeof(string));
+            tabelle.Columns.Add("RetaxVom", typeof(DateTime));
+            tabelle.Columns.Add("AngelegtAm", typeof(DateTime));
+            tabelle.Columns.Add("Kategorie", typeof(string));
+            tabelle.Columns.Add("RetaxGrund", typeof(string));
+            tabelle.Columns.Add("Status", typeof(string));
+            tabelle.Columns.Add("GutschriftStatus", typeof(string));
+            tabelle.Columns.Add("Sachbearbeiter", typeof(string));
+            tabelle.Columns.Add("RueckforderungsbetragKasse", typeof(decimal));
+            tabelle.Columns.Add("AkzeptierterBetragApo", typeof(decimal));
+            tabelle.Columns.Add("BuchungsBetrag", typeof(decimal));
+            tabelle.Columns.Add("BuchungAmJJJJMM", typeof(int));
+            tabelle.Columns.Add("AnzahlRezepte", typeof(int));
+            tabelle.Columns.Add("AnzahlEinsprueche", typeof(int));
+            tabelle.Columns.Add("IsErledigt", typeof(bool));
+            tabelle.Columns.Add("ErledigtAm", typeof(DateTime));
+            tabelle.Columns.Add("UserNameErledigt", typeof(string));
+            tabelle.Columns.Add("MemoText", typeof(string));
+            return tabelle;
         }
     }
 }
