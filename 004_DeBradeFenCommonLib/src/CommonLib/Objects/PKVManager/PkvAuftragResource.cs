@@ -92,14 +92,14 @@ namespace De.BradeFen.CommonLib.Objects.PKVManager
         {
             foreach (DataRow row in dataTable.Rows)
             {
-                PkvAuftrag a = GetPkvAuftragByOid((int)row["Oid"]);
-                if (a != null)
+                PkvAuftrag auftrag = GetPkvAuftragByOid((int)row["Oid"]);
+                if (auftrag != null)
                 {
-                    string status = PkvConstants.AuftragsStatusAsText(a.IndexOfAufragsStatus);
+                    string status = PkvConstants.AuftragsStatusAsText(auftrag.IndexOfAufragsStatus);
                     if (!status.Equals(row["AuftragsStatus"]))
                     {
                         row["AuftragsStatus"] = status;
-                        row["LastStateChange"] = a.LastStateChange;
+                        row["LastStateChange"] = auftrag.LastStateChange;
                     }
                 }
             }
