@@ -39,8 +39,8 @@ namespace De.BradeFen.CommonLib.Objects
         /// </summary>
         internal static Positionsdatensatz ausZeile(string zeile, short jjmm)
         {
-            string[] f = zeile.Split(';');
-            Func<int, string> text = i => i < f.Length ? f[i].Trim() : "";
+            string[] felder = zeile.Split(';');
+            Func<int, string> text = i => i < felder.Length ? felder[i].Trim() : "";
             Func<int, int> zahl = i => int.TryParse(text(i), out int z) ? z : 0;
             Positionsdatensatz satz = new Positionsdatensatz
             {
