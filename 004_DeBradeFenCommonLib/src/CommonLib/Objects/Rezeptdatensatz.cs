@@ -35,8 +35,8 @@ namespace De.BradeFen.CommonLib.Objects
         /// </summary>
         internal static Rezeptdatensatz ausZeile(string zeile, int apoIK, short jjmm)
         {
-            string[] f = zeile.Split(';');
-            Func<int, string> text = i => i < f.Length ? f[i].Trim() : "";
+            string[] felder = zeile.Split(';');
+            Func<int, string> text = i => i < felder.Length ? felder[i].Trim() : "";
             Func<int, int> zahl = i => int.TryParse(text(i), out int z) ? z : 0;
             return new Rezeptdatensatz
             {
