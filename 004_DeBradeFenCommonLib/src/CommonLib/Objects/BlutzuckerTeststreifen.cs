@@ -30,11 +30,11 @@ namespace De.BradeFen.CommonLib.Objects
             string sql = "INSERT INTO #BlutzuckerTeststreifen (" + SPALTEN + ") VALUES (" + string.Join(", ", spalten.Select(s => "@" + s)) + ")";
             foreach (string zeile in (csvDaten ?? "").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Where(z => z.Trim().Length > 0))
             {
-                string[] f = zeile.Split(';').Select(t => t.Trim()).ToArray();
+                string[] felder = zeile.Split(';').Select(t => t.Trim()).ToArray();
                 object[] werte =
                 {
-                    int.Parse(f[0]), long.Parse(f[1]), short.Parse(f[2]), f[3], int.Parse(f[4], CultureInfo.InvariantCulture), int.Parse(f[5]),
-                    int.Parse(f[6]), int.Parse(f[7]), int.Parse(f[8]), f[9]
+                    int.Parse(felder[0]), long.Parse(felder[1]), short.Parse(felder[2]), felder[3], int.Parse(felder[4], CultureInfo.InvariantCulture), int.Parse(felder[5]),
+                    int.Parse(felder[6]), int.Parse(felder[7]), int.Parse(felder[8]), felder[9]
                 };
                 KatalogSql.Ausfuehren(SqlConnection, sql, spalten.SelectMany((s, i) => new[] { "@" + s, werte[i] }).ToArray());
             }
