@@ -82,16 +82,16 @@ public partial class DatentransferForm : XtraForm, GuiIF
             // This throws if the list is empty. The next month after the first item is appended,
             // and month 12 rolls over into January of the next year.
             Periode periode = (Periode)clbOnlineZeitraum.Items[0].Value;
-            int num = periode.getJJJJ();
-            int num2 = periode.getMM();
-            num2++;
-            if (num2 > 12)
+            int jahr = periode.getJJJJ();
+            int monat = periode.getMM();
+            monat++;
+            if (monat > 12)
             {
-                num2 = 1;
-                num++;
+                monat = 1;
+                jahr++;
             }
-            Periode value = new Periode(num * 100 + num2);
-            clbOnlineZeitraum.Items.Add(value);
+            Periode naechstePeriode = new Periode(jahr * 100 + monat);
+            clbOnlineZeitraum.Items.Add(naechstePeriode);
         }
     }
 
@@ -115,11 +115,11 @@ public partial class DatentransferForm : XtraForm, GuiIF
             }
             return;
         }
-        foreach (CheckedListBoxItem item2 in clbOnlineZeitraum.Items)
+        foreach (CheckedListBoxItem item in clbOnlineZeitraum.Items)
         {
-            if (item2.Value.ToString().Contains(clbOnlineZeitraumJahre.SelectedValue.ToString()))
+            if (item.Value.ToString().Contains(clbOnlineZeitraumJahre.SelectedValue.ToString()))
             {
-                item2.CheckState = CheckState.Unchecked;
+                item.CheckState = CheckState.Unchecked;
             }
         }
     }
@@ -214,112 +214,112 @@ public partial class DatentransferForm : XtraForm, GuiIF
         apoIKApoNameDVDDIC.Clear();
         string laufwerksBuchstabePlus = transferInfoDVD.getLaufwerksBuchstabePlus();
         string[] directories = Directory.GetDirectories(laufwerksBuchstabePlus);
-        foreach (string text in directories)
+        foreach (string ikVerzeichnis in directories)
         {
             // Only top-level folders with a 9-character name are considered. The last 9
             // characters must parse as an int and are taken as the pharmacy IK.
-            if (text.Length != laufwerksBuchstabePlus.Length + 9)
+            if (ikVerzeichnis.Length != laufwerksBuchstabePlus.Length + 9)
             {
                 continue;
             }
-            string text2 = text.Substring(text.Length - 9, 9);
-            if (text2.Length != 9)
+            string apoIKText = ikVerzeichnis.Substring(ikVerzeichnis.Length - 9, 9);
+            if (apoIKText.Length != 9)
             {
                 continue;
             }
             try
             {
-                Convert.ToInt32(text2);
+                Convert.ToInt32(apoIKText);
             }
             catch
             {
                 continue;
             }
-            string text3 = "IK: " + text2;
-            string text4 = laufwerksBuchstabePlus + text2 + "\\Info.txt";
-            if (File.Exists(text4))
+            string apoName = "IK: " + apoIKText;
+            string infoDateiPfad = laufwerksBuchstabePlus + apoIKText + "\\Info.txt";
+            if (File.Exists(infoDateiPfad))
             {
-                string s = File.ReadAllText(text4);
+                string infoBase64 = File.ReadAllText(infoDateiPfad);
                 // Info.txt is Base64 text in the system default encoding. Its first line becomes
                 // the tab caption and the name cached per IK.
-                text3 = Encoding.Default.GetString(Convert.FromBase64String(s)).Split('\n')[0];
-                apoIKApoNameDVDDIC.Add(text2, text3);
+                apoName = Encoding.Default.GetString(Convert.FromBase64String(infoBase64)).Split('\n')[0];
+                apoIKApoNameDVDDIC.Add(apoIKText, apoName);
             }
             Font font = new Font("Tahoma", 8.25f, FontStyle.Bold);
-            XtraTabPage xtraTabPage = new XtraTabPage();
-            xtraTabPage.Name = text2;
-            xtraTabPage.Text = text3;
-            xtraTabPage.Tag = text2;
-            tabDaten.TabPages.Add(xtraTabPage);
-            xtraTabPage.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.Apotheke16x16;
-            CheckedListBoxControl checkedListBoxControl = new CheckedListBoxControl();
-            checkedListBoxControl.Name = "CheckListBox" + text2;
-            checkedListBoxControl.Parent = xtraTabPage;
-            checkedListBoxControl.Size = new Size(170, 210);
-            checkedListBoxControl.Location = new Point(10, 7);
-            checkedListBoxControl.Font = font;
-            checkedListBoxControl.HotTrackItems = true;
-            checkedListBoxControl.ItemHeight = 24;
-            checkedListBoxControl.HighlightedItemStyle = HighlightStyle.Skinned;
-            SimpleButton simpleButton = new SimpleButton();
-            simpleButton.Text = "Alle auswählen";
-            simpleButton.Parent = xtraTabPage;
-            simpleButton.Font = font;
-            simpleButton.Size = new Size(154, 37);
-            simpleButton.Location = new Point(193, 7);
-            simpleButton.Click += alleMarkierenClick;
-            simpleButton.Tag = checkedListBoxControl.Name;
-            simpleButton.Image = this.simpleButton1.Image;
-            SimpleButton simpleButton2 = new SimpleButton();
-            simpleButton2.Text = "Auswahl aufheben";
-            simpleButton2.Parent = xtraTabPage;
-            simpleButton2.Font = font;
-            simpleButton2.Size = new Size(154, 37);
-            simpleButton2.Location = new Point(193, 60);
-            simpleButton2.Click += alleDeMarkierenClick;
-            simpleButton2.Tag = checkedListBoxControl.Name;
-            simpleButton2.Image = this.simpleButton2.Image;
+            XtraTabPage apoTabPage = new XtraTabPage();
+            apoTabPage.Name = apoIKText;
+            apoTabPage.Text = apoName;
+            apoTabPage.Tag = apoIKText;
+            tabDaten.TabPages.Add(apoTabPage);
+            apoTabPage.Image = global::Apotheken_CD_Next_Generation.Properties.Resources.Apotheke16x16;
+            CheckedListBoxControl monateListBox = new CheckedListBoxControl();
+            monateListBox.Name = "CheckListBox" + apoIKText;
+            monateListBox.Parent = apoTabPage;
+            monateListBox.Size = new Size(170, 210);
+            monateListBox.Location = new Point(10, 7);
+            monateListBox.Font = font;
+            monateListBox.HotTrackItems = true;
+            monateListBox.ItemHeight = 24;
+            monateListBox.HighlightedItemStyle = HighlightStyle.Skinned;
+            SimpleButton alleAuswaehlenButton = new SimpleButton();
+            alleAuswaehlenButton.Text = "Alle auswählen";
+            alleAuswaehlenButton.Parent = apoTabPage;
+            alleAuswaehlenButton.Font = font;
+            alleAuswaehlenButton.Size = new Size(154, 37);
+            alleAuswaehlenButton.Location = new Point(193, 7);
+            alleAuswaehlenButton.Click += alleMarkierenClick;
+            alleAuswaehlenButton.Tag = monateListBox.Name;
+            alleAuswaehlenButton.Image = this.simpleButton1.Image;
+            SimpleButton auswahlAufhebenButton = new SimpleButton();
+            auswahlAufhebenButton.Text = "Auswahl aufheben";
+            auswahlAufhebenButton.Parent = apoTabPage;
+            auswahlAufhebenButton.Font = font;
+            auswahlAufhebenButton.Size = new Size(154, 37);
+            auswahlAufhebenButton.Location = new Point(193, 60);
+            auswahlAufhebenButton.Click += alleDeMarkierenClick;
+            auswahlAufhebenButton.Tag = monateListBox.Name;
+            auswahlAufhebenButton.Image = this.simpleButton2.Image;
             CheckEdit checkEdit = new CheckEdit();
             checkEdit.Text = "nur Imagedaten transferieren.";
-            checkEdit.Parent = xtraTabPage;
+            checkEdit.Parent = apoTabPage;
             checkEdit.Font = font;
             checkEdit.Size = new Size(250, 40);
-            checkEdit.Location = new Point(simpleButton2.Location.X, simpleButton2.Location.Y + simpleButton2.Height + 20);
-            List<string> list = new List<string>();
-            string[] directories2 = Directory.GetDirectories(laufwerksBuchstabePlus + text2);
-            int num = 0;
-            foreach (string text5 in directories2)
+            checkEdit.Location = new Point(auswahlAufhebenButton.Location.X, auswahlAufhebenButton.Location.Y + auswahlAufhebenButton.Height + 20);
+            List<string> monatsListe = new List<string>();
+            string[] monatsVerzeichnisse = Directory.GetDirectories(laufwerksBuchstabePlus + apoIKText);
+            int monatsIndex = 0;
+            foreach (string monatsVerzeichnis in monatsVerzeichnisse)
             {
                 // Month folders must have a 6-character name below the IK folder. The last 6
                 // characters are read as JJJJMM, and characters 2 to 5 of that (YYMM) name the
                 // .cip files.
-                if (text5.Length != laufwerksBuchstabePlus.Length + 16)
+                if (monatsVerzeichnis.Length != laufwerksBuchstabePlus.Length + 16)
                 {
                     continue;
                 }
-                string text6 = text5.Substring(text5.Length - 6, 6);
-                if (text6.Length != 6)
+                string jjjjmm = monatsVerzeichnis.Substring(monatsVerzeichnis.Length - 6, 6);
+                if (jjjjmm.Length != 6)
                 {
                     continue;
                 }
-                string text7 = text6.Substring(2, 4);
-                string path = text5 + DIR_DATEN + text7 + "_Arz.cip";
-                string path2 = text5 + DIR_DATEN + text7 + "_Pos.cip";
-                string path3 = text5 + DIR_DATEN + text7 + "_Rez.cip";
+                string jjmm = jjjjmm.Substring(2, 4);
+                string arzDateiPfad = monatsVerzeichnis + DIR_DATEN + jjmm + "_Arz.cip";
+                string posDateiPfad = monatsVerzeichnis + DIR_DATEN + jjmm + "_Pos.cip";
+                string rezDateiPfad = monatsVerzeichnis + DIR_DATEN + jjmm + "_Rez.cip";
                 // A month is listed only if all three .cip files exist. Insert(0) reverses the
                 // directory order, so the later months come first.
-                if (File.Exists(path) && File.Exists(path2) && File.Exists(path3))
+                if (File.Exists(arzDateiPfad) && File.Exists(posDateiPfad) && File.Exists(rezDateiPfad))
                 {
-                    list.Insert(0, text6);
+                    monatsListe.Insert(0, jjjjmm);
                 }
             }
-            foreach (string item in list)
+            foreach (string monatJJJJMM in monatsListe)
             {
-                string arg = item.Substring(0, 4);
-                string text8 = item.Substring(4, 2);
-                checkedListBoxControl.Items.Add(string.Concat(Tools.getMonatsLangname(Convert.ToInt32(text8))) + " " + arg);
-                // All listed months start out checked. num follows the index of each added item.
-                checkedListBoxControl.SetItemCheckState(num++, CheckState.Checked);
+                string jahr = monatJJJJMM.Substring(0, 4);
+                string monat = monatJJJJMM.Substring(4, 2);
+                monateListBox.Items.Add(string.Concat(Tools.getMonatsLangname(Convert.ToInt32(monat))) + " " + jahr);
+                // All listed months start out checked. monatsIndex follows the index of each added item.
+                monateListBox.SetItemCheckState(monatsIndex++, CheckState.Checked);
             }
         }
     }
@@ -337,12 +337,12 @@ public partial class DatentransferForm : XtraForm, GuiIF
         }
         // The cache is cleared so lookups are not served from data held before this import.
         Arzneimitteldatensatz.ClearArzneimitteldatenCache();
-        int num = 0;
-        ArrayList arrayList = new ArrayList();
+        int anzahlMonateUndJahre = 0;
+        ArrayList transferAuftraege = new ArrayList();
         foreach (XtraTabPage tabPage in tabDaten.TabPages)
         {
-            int num2 = Convert.ToInt32(tabPage.Tag.ToString());
-            ApoIKTransferAuftrag apoIKTransferAuftrag = new ApoIKTransferAuftrag(num2, "", transferInfoDVD.getLaufwerksBuchstabePlus());
+            int tabApoIK = Convert.ToInt32(tabPage.Tag.ToString());
+            ApoIKTransferAuftrag apoIKTransferAuftrag = new ApoIKTransferAuftrag(tabApoIK, "", transferInfoDVD.getLaufwerksBuchstabePlus());
             foreach (Control control in tabPage.Controls)
             {
                 if (control.GetType() == typeof(CheckEdit))
@@ -361,65 +361,61 @@ public partial class DatentransferForm : XtraForm, GuiIF
             }
             // The count includes distinct years as well as months, so two months in one year give
             // 3. Zero means nothing was checked on any tab.
-            num += apoIKTransferAuftrag.getAnzahlZuTransferierendeMonate() + apoIKTransferAuftrag.getAnzahlDistincteZuTransferierendeJahre();
-            arrayList.Add(apoIKTransferAuftrag);
+            anzahlMonateUndJahre += apoIKTransferAuftrag.getAnzahlZuTransferierendeMonate() + apoIKTransferAuftrag.getAnzahlDistincteZuTransferierendeJahre();
+            transferAuftraege.Add(apoIKTransferAuftrag);
         }
-        if (num < 1)
+        if (anzahlMonateUndJahre < 1)
         {
             CancelMessageBox.ShowBox(this, "Sie haben bisher KEINEN Monat zum Transfer ausgewählt!", "Hinweis:");
             return;
         }
         Cursor = Cursors.WaitCursor;
-        ArrayList arrayList2 = new ArrayList();
-        arrayList2.Add("STAMM");
-        arrayList2.Add("ARZNEI");
-        arrayList2.Add("KUMUL");
-        arrayList2.Add("BENCH");
-        arrayList2.Add("TmpDB");
+        ArrayList kataloge = new ArrayList();
+        kataloge.Add("STAMM");
+        kataloge.Add("ARZNEI");
+        kataloge.Add("KUMUL");
+        kataloge.Add("BENCH");
+        kataloge.Add("TmpDB");
         setlabStatus("Prüfe Arzneimitteldatenbank ...");
         Arzneimitteldaten.InitialisiereArzneimitteldatenbank();
         setlabStatus("Prüfung der Arzneimitteldatenbank abgeschlossen.");
-        bool flag = false;
+        bool isAbbruch = false;
         bar.Position = 0;
         // Each selected month and each distinct year is weighted by 17 progress steps, plus one
         // step per fixed catalog and 10 for the closing phases. For example, 3 months in one year
         // give (3+1)*17 + 5 + 10 = 83.
-        bar.Properties.Maximum = num * 17 + arrayList2.Count + 10;
+        bar.Properties.Maximum = anzahlMonateUndJahre * 17 + kataloge.Count + 10;
         // Master data from the disc's MiscData folder is updated once, before any pharmacy month
         // is imported.
         doDatenbankAktualisierungen(transferInfoDVD.getLaufwerksBuchstabePlus() + "MiscData\\", true, false);
-        foreach (ApoIKTransferAuftrag item in arrayList)
+        foreach (ApoIKTransferAuftrag auftrag in transferAuftraege)
         {
-            foreach (string jJJJMMZuTransferierendeMonateListe in item.getJJJJMMZuTransferierendeMonateListe())
+            foreach (string jjjjmm in auftrag.getJJJJMMZuTransferierendeMonateListe())
             {
-                string ds_name = "APO" + jJJJMMZuTransferierendeMonateListe.Substring(0, 4);
-                string ds_name2 = "IMG" + jJJJMMZuTransferierendeMonateListe.Substring(0, 4);
-                if (!arrayList2.Contains(ds_name))
+                string apoKatalog = "APO" + jjjjmm.Substring(0, 4);
+                string imgKatalog = "IMG" + jjjjmm.Substring(0, 4);
+                if (!kataloge.Contains(apoKatalog))
                 {
-                    arrayList2.Add(ds_name);
+                    kataloge.Add(apoKatalog);
                     // A new catalog adds one shrink step at the end, so the maximum grows with it
                     // and the bar does not overrun.
                     bar.Properties.Maximum++;
                 }
-                if (!arrayList2.Contains(ds_name2) && item.IsMitImages)
+                if (!kataloge.Contains(imgKatalog) && auftrag.IsMitImages)
                 {
-                    arrayList2.Add(ds_name2);
+                    kataloge.Add(imgKatalog);
                     bar.Properties.Maximum++;
                 }
-                setlabStatus("Transferiere Daten für:  " + getInfoTextForApoIK(item.ApoIK) + "   Abrechnungsmonat: " + Tools.getMonatJahrTextForJJJJMM(jJJJMMZuTransferierendeMonateListe));
-                string text = labStatus.Text;
+                setlabStatus("Transferiere Daten für:  " + getInfoTextForApoIK(auftrag.ApoIK) + "   Abrechnungsmonat: " + Tools.getMonatJahrTextForJJJJMM(jjjjmm));
+                string statusText = labStatus.Text;
                 Apotheke apotheke = null;
                 try
                 {
                     LOGGER.info(this, "------------------------------------------------------------------------------------");
-                    Log lOGGER = LOGGER;
-                    DatentransferForm datentransferForm = this;
-                    string text2 = "Transferiere ";
-                    int aPOIK = item.ApoIK;
-                    lOGGER.info(datentransferForm, text2 + aPOIK + " für Monat: " + Tools.getMonatJahrTextForJJJJMM(jJJJMMZuTransferierendeMonateListe));
-                    byte[] arg = getAESKeyByteData(item.ApoIK, item.getAESKeyVerzeichnis(jJJJMMZuTransferierendeMonateListe));
-                    apotheke = getApothekeFromInfoCIPDatei(item.ApoIK, jJJJMMZuTransferierendeMonateListe, item.getAESKeyVerzeichnis(jJJJMMZuTransferierendeMonateListe), arg);
-                    if (item.IsNurImagesTransferieren)
+                    LOGGER.info(this, "Transferiere " + auftrag.ApoIK + " für Monat: " + Tools.getMonatJahrTextForJJJJMM(jjjjmm));
+                    byte[] arg = getAESKeyByteData(auftrag.ApoIK, auftrag.getAESKeyVerzeichnis(jjjjmm));
+                    apotheke = getApothekeFromInfoCIPDatei(auftrag.ApoIK, jjjjmm, auftrag.getAESKeyVerzeichnis(jjjjmm), arg);
+                    if (auftrag.IsNurImagesTransferieren)
                     {
                         // An images-only month skips the data import, so its steps are added in
                         // one jump to keep the bar in line with the estimate.
@@ -431,31 +427,31 @@ public partial class DatentransferForm : XtraForm, GuiIF
                         // the transfer then fails, the catch block deletes it once more, so a
                         // failed month leaves no pharmacy entry behind.
                         apotheke.delete();
-                        doTransferiereApothekenDaten(item.ApoIK, jJJJMMZuTransferierendeMonateListe, item.getDatenVerzeichnisForJJJJMM(jJJJMMZuTransferierendeMonateListe), arg, apotheke);
+                        doTransferiereApothekenDaten(auftrag.ApoIK, jjjjmm, auftrag.getDatenVerzeichnisForJJJJMM(jjjjmm), arg, apotheke);
                     }
-                    if (item.IsMitImages)
+                    if (auftrag.IsMitImages)
                     {
-                        setlabStatus(text, "Images");
-                        doImagedatenTransfer(item.ApoIK, jJJJMMZuTransferierendeMonateListe, item.getImageVerzeichnisForJJJJMM(jJJJMMZuTransferierendeMonateListe), item.getApoIKVerzeichnis(jJJJMMZuTransferierendeMonateListe), arg);
+                        setlabStatus(statusText, "Images");
+                        doImagedatenTransfer(auftrag.ApoIK, jjjjmm, auftrag.getImageVerzeichnisForJJJJMM(jjjjmm), auftrag.getApoIKVerzeichnis(jjjjmm), arg);
                     }
                     doIncProgressBar();
-                    if (!item.IsNurImagesTransferieren)
+                    if (!auftrag.IsNurImagesTransferieren)
                     {
-                        setlabStatus(text, "aktualisiere Stammdaten");
+                        setlabStatus(statusText, "aktualisiere Stammdaten");
                         ApoKonfig.initialisiereApoIK(apotheke.ApoIK);
                         if (ApoKonfig.isNoStammdatenUpdateLikeApoName)
                         {
-                            Apotheke apotheke2 = null;
+                            Apotheke aktuellsteApotheke = null;
                             try
                             {
-                                apotheke2 = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apotheke.ApoIK);
+                                aktuellsteApotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apotheke.ApoIK);
                             }
                             catch
                             {
                             }
-                            if (apotheke2 != null)
+                            if (aktuellsteApotheke != null)
                             {
-                                apotheke.ApoName = apotheke2.ApoName;
+                                apotheke.ApoName = aktuellsteApotheke.ApoName;
                             }
                             apotheke.InsertApotheke();
                             Log.getInstance().info(this, "KEIN Update des 'Apothekennamens' in den Stammdaten (wurde deaktiviert)!");
@@ -467,14 +463,14 @@ public partial class DatentransferForm : XtraForm, GuiIF
                         }
                         doIncProgressBar();
                     }
-                    if (!Apothekengruppe.isPseudoGruppeExisting(item.ApoIK))
+                    if (!Apothekengruppe.isPseudoGruppeExisting(auftrag.ApoIK))
                     {
-                        Apothekengruppe.createNewUserApothekengruppeInDerDatenbank(apotheke.ApoName, "Einzelapotheke", pseudogruppe: true, item.ApoIK).addApothekenMitglied(item.ApoIK);
+                        Apothekengruppe.createNewUserApothekengruppeInDerDatenbank(apotheke.ApoName, "Einzelapotheke", pseudogruppe: true, auftrag.ApoIK).addApothekenMitglied(auftrag.ApoIK);
                         // A newly created pseudo group already carries the current name, so the
                         // rename step below is skipped.
                         continue;
                     }
-                    Apothekengruppe pseudoApothekenGruppeForApoIK = Apothekengruppe.getPseudoApothekenGruppeForApoIK(item.ApoIK);
+                    Apothekengruppe pseudoApothekenGruppeForApoIK = Apothekengruppe.getPseudoApothekenGruppeForApoIK(auftrag.ApoIK);
                     if (pseudoApothekenGruppeForApoIK != null)
                     {
                         ApoKonfig.initialisiereApoIK(apotheke.ApoIK);
@@ -487,7 +483,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
                             // This indexer throws if the disc had no Info.txt for this IK, because
                             // only IKs with a name file are put into the dictionary. The outer
                             // catch then treats it as a transfer error.
-                            pseudoApothekenGruppeForApoIK.ApoGruppenname = apoIKApoNameDVDDIC[item.ApoIK.ToString()];
+                            pseudoApothekenGruppeForApoIK.ApoGruppenname = apoIKApoNameDVDDIC[auftrag.ApoIK.ToString()];
                             pseudoApothekenGruppeForApoIK.Update();
                         }
                     }
@@ -496,33 +492,27 @@ public partial class DatentransferForm : XtraForm, GuiIF
                 {
                     bar.Properties.StartColor = Color.Red;
                     LOGGER.warn(this, "ABBRUCH - " + ex3);
-                    CancelMessageBox.ShowBox(this, "Bitte zuerst die Daten Key-CD einspielen für " + getInfoTextForApoIK(item.ApoIK), "Hinweis:");
+                    CancelMessageBox.ShowBox(this, "Bitte zuerst die Daten Key-CD einspielen für " + getInfoTextForApoIK(auftrag.ApoIK), "Hinweis:");
                     // A missing key stops the whole transfer, not only this pharmacy. The
                     // finalisation steps below still run.
                     break;
                 }
-                catch (Exception ex4)
+                catch (Exception ex)
                 {
                     bar.Properties.StartColor = Color.Red;
-                    string text3 = "Fehler beim Datentransfer bei '" + getInfoTextForApoIK(item.ApoIK) + "' im Monat: " + Tools.getMonatJahrTextForJJJJMM(jJJJMMZuTransferierendeMonateListe) + "\n\n" + ex4.ToString();
-                    LOGGER.error(this, text3);
+                    string fehlerText = "Fehler beim Datentransfer bei '" + getInfoTextForApoIK(auftrag.ApoIK) + "' im Monat: " + Tools.getMonatJahrTextForJJJJMM(jjjjmm) + "\n\n" + ex.ToString();
+                    LOGGER.error(this, fehlerText);
                     if (apotheke != null)
                     {
-                        Log lOGGER2 = LOGGER;
-                        DatentransferForm datentransferForm2 = this;
-                        string text4 = "Lösche Apothekenstammdateneintrag aufgrund eines aufgetretenden Fehlers: ";
-                        string apoName = apotheke.ApoName;
-                        string text5 = " - ";
-                        int aPOIK = apotheke.ApoIK;
-                        lOGGER2.warn(datentransferForm2, text4 + apoName + text5 + aPOIK);
+                        LOGGER.warn(this, "Lösche Apothekenstammdateneintrag aufgrund eines aufgetretenden Fehlers: " + apotheke.ApoName + " - " + apotheke.ApoIK);
                         apotheke.delete();
                     }
-                    if (IgnoreCancelMessageBox.ShowBox(this, "Es ist ein Fehler aufgetreten: fortsetzen oder abbrechen ???\n\n" + text3, "Achtung:") == DialogResult.Cancel)
+                    if (IgnoreCancelMessageBox.ShowBox(this, "Es ist ein Fehler aufgetreten: fortsetzen oder abbrechen ???\n\n" + fehlerText, "Achtung:") == DialogResult.Cancel)
                     {
                         LOGGER.debug(this, "Abbruch auf Anwenderwunsch.");
                         // The flag is needed because this break only leaves the month loop, and
                         // the outer IK loop has to stop as well.
-                        flag = true;
+                        isAbbruch = true;
                         break;
                     }
                 }
@@ -533,7 +523,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
                     doIncProgressBar();
                 }
             }
-            if (flag)
+            if (isAbbruch)
             {
                 break;
             }
@@ -547,9 +537,9 @@ public partial class DatentransferForm : XtraForm, GuiIF
             doEintragLastRezept();
             setLogAndStatus("Rezeptdatumseintrag erfolgreich!");
         }
-        catch (Exception ex5)
+        catch (Exception ex)
         {
-            LOGGER.warn(this, "Exception beim Rezeptdatumseintrag!", ex5);
+            LOGGER.warn(this, "Exception beim Rezeptdatumseintrag!", ex);
         }
         finally
         {
@@ -557,24 +547,24 @@ public partial class DatentransferForm : XtraForm, GuiIF
         }
         // Catalogs are shrunk one by one. A failure is only logged, so one bad catalog does not
         // block the rest or the reindex.
-        foreach (string item2 in arrayList2)
+        foreach (string katalog in kataloge)
         {
             try
             {
                 // Only the yearly APO catalogs get views. IMG and the fixed catalogs are only
                 // shrunk.
-                if (item2.StartsWith("APO"))
+                if (katalog.StartsWith("APO"))
                 {
-                    setLogAndStatus("Erzeuge Views auf: '" + item2 + "' ...");
-                    Rezeptdaten.CreateViewRezeptsatz(item2);
+                    setLogAndStatus("Erzeuge Views auf: '" + katalog + "' ...");
+                    Rezeptdaten.CreateViewRezeptsatz(katalog);
                 }
-                setLogAndStatus("Verkleinere Datenbank: '" + item2 + "' ...");
-                DBWork.ShrinkDatabaseFilesAndRebuildIndicesForCatalog(item2);
+                setLogAndStatus("Verkleinere Datenbank: '" + katalog + "' ...");
+                DBWork.ShrinkDatabaseFilesAndRebuildIndicesForCatalog(katalog);
                 setLogAndStatus("Verkleinern der Datenbank erfolgreich!");
             }
-            catch (Exception ex6)
+            catch (Exception ex)
             {
-                LOGGER.warn(this, "Exception beim Verkleinern/Views der Datenbank für Catalog: '" + item2 + "'", ex6);
+                LOGGER.warn(this, "Exception beim Verkleinern/Views der Datenbank für Catalog: '" + katalog + "'", ex);
             }
             finally
             {
@@ -588,9 +578,9 @@ public partial class DatentransferForm : XtraForm, GuiIF
             Tools.doReIndex(this, this);
             setLogAndStatus("Optimierung der Indices abgeschlossen!");
         }
-        catch (Exception ex8)
+        catch (Exception ex)
         {
-            LOGGER.warn(this, "Exception beim Index-Neuaufbau!", ex8);
+            LOGGER.warn(this, "Exception beim Index-Neuaufbau!", ex);
         }
         finally
         {
@@ -603,9 +593,9 @@ public partial class DatentransferForm : XtraForm, GuiIF
             Apothekengruppe.DoKonsolidierung();
             setLogAndStatus("Konsolidierung erfolgreich!");
         }
-        catch (Exception ex9)
+        catch (Exception ex)
         {
-            LOGGER.warn(this, "Exception beim Konsolidieren der Apotheken und Apothekengruppen!", ex9);
+            LOGGER.warn(this, "Exception beim Konsolidieren der Apotheken und Apothekengruppen!", ex);
         }
         finally
         {
@@ -617,9 +607,9 @@ public partial class DatentransferForm : XtraForm, GuiIF
             Apothekengruppe.DoApoGruppennamenAktualisierungForPseudogruppen();
             setLogAndStatus("Aktualisierung erfolgreich!");
         }
-        catch (Exception ex10)
+        catch (Exception ex)
         {
-            LOGGER.warn(this, "Exception bei der Aktualisierung der Pseudo Apothekengruppennamen!", ex10);
+            LOGGER.warn(this, "Exception bei der Aktualisierung der Pseudo Apothekengruppennamen!", ex);
         }
         finally
         {
@@ -636,7 +626,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
 
     private void doIncProgressBar()
     {
-        int num = 0;
+        int prozent = 0;
         if (isOnlineTransfer)
         {
             barOnline.Increment(1);
@@ -644,7 +634,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
             {
                 // The cast adds 0.5 to round to the nearest percent, for example 41 of 83 steps
                 // gives 49.9, which becomes 49 %. The catch only guards the division.
-                num = (int)((double)(barOnline.Position * 100) / (double)barOnline.Properties.Maximum + 0.5);
+                prozent = (int)((double)(barOnline.Position * 100) / (double)barOnline.Properties.Maximum + 0.5);
             }
             catch
             {
@@ -655,13 +645,13 @@ public partial class DatentransferForm : XtraForm, GuiIF
             bar.Increment(1);
             try
             {
-                num = (int)((double)(bar.Position * 100) / (double)bar.Properties.Maximum + 0.5);
+                prozent = (int)((double)(bar.Position * 100) / (double)bar.Properties.Maximum + 0.5);
             }
             catch
             {
             }
         }
-        Text = "Datentransfer " + num + " %";
+        Text = "Datentransfer " + prozent + " %";
         Refresh();
         // DoEvents keeps the form responsive while the transfer runs on the UI thread. Closing is
         // blocked by isRunning in FormClosing.
@@ -673,13 +663,13 @@ public partial class DatentransferForm : XtraForm, GuiIF
 
     private void doIncProgressBar(int steps)
     {
-        int num = 0;
+        int prozent = 0;
         if (isOnlineTransfer)
         {
             barOnline.Increment(steps);
             try
             {
-                num = (int)((double)(barOnline.Position * 100) / (double)barOnline.Properties.Maximum + 0.5);
+                prozent = (int)((double)(barOnline.Position * 100) / (double)barOnline.Properties.Maximum + 0.5);
             }
             catch
             {
@@ -690,13 +680,13 @@ public partial class DatentransferForm : XtraForm, GuiIF
             bar.Increment(steps);
             try
             {
-                num = (int)((double)(bar.Position * 100) / (double)bar.Properties.Maximum + 0.5);
+                prozent = (int)((double)(bar.Position * 100) / (double)bar.Properties.Maximum + 0.5);
             }
             catch
             {
             }
         }
-        Text = "Datentransfer " + num + " %";
+        Text = "Datentransfer " + prozent + " %";
         Refresh();
         Application.DoEvents();
         ticks = DateTime.Now.Ticks;
