@@ -22,25 +22,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		/// </summary>
 		private void setImporteRow(DataTable table, DataRow rowImporteDetail)
 		{
-			long longValue = (long)rowImporteDetail["PZN"];
+			long pzn = (long)rowImporteDetail["PZN"];
 			// The filter is built by concatenating the numeric PZN, so it needs no quoting; at
 			// most one row per PZN can exist, because a row is only added when this lookup finds
 			// none.
-			DataRow[] array = table.Select("PZN=" + longValue.ToString());
-			bool flag = true;
+			DataRow[] vorhandeneRows = table.Select("PZN=" + pzn.ToString());
+			bool isNeu = true;
 			DataRow row;
-			if (array.GetLength(0) > 0)
+			if (vorhandeneRows.GetLength(0) > 0)
 			{
-				row = array[0];
-				flag = false;
+				row = vorhandeneRows[0];
+				isNeu = false;
 			}
 			else
 			{
 				row = table.NewRow();
 			}
-			if (flag)
+			if (isNeu)
 			{
-				row["PZN"] = longValue;
+				row["PZN"] = pzn;
 				row["Kurzname"] = rowImporteDetail["Kurzname"];
 				row["Menge"] = rowImporteDetail["Menge"];
 				row["Einheit"] = rowImporteDetail["Einheit"];
@@ -56,7 +56,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			row["Einsparung"] = Tools.setNullOrValue(((row["Einsparung"] == DBNull.Value) ? 0m : ((decimal)row["Einsparung"])) + (decimal)rowImporteDetail["Einsparung"]);
 			// The row is added only after its totals are set, so a new PZN enters the table once
 			// and already filled.
-			if (flag)
+			if (isNeu)
 			{
 				table.Rows.Add(row);
 			}
@@ -67,22 +67,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		/// </summary>
 		private void setOrgDetailRow(DataTable table, DataRow rowOrgDetail)
 		{
-			long longValue = (long)rowOrgDetail["PZN"];
-			DataRow[] array = table.Select("PZN=" + longValue.ToString());
-			bool flag = true;
+			long pzn = (long)rowOrgDetail["PZN"];
+			DataRow[] vorhandeneRows = table.Select("PZN=" + pzn.ToString());
+			bool isNeu = true;
 			DataRow row;
-			if (array.GetLength(0) > 0)
+			if (vorhandeneRows.GetLength(0) > 0)
 			{
-				row = array[0];
-				flag = false;
+				row = vorhandeneRows[0];
+				isNeu = false;
 			}
 			else
 			{
 				row = table.NewRow();
 			}
-			if (flag)
+			if (isNeu)
 			{
-				row["PZN"] = longValue;
+				row["PZN"] = pzn;
 				row["Kurzname"] = rowOrgDetail["Kurzname"];
 				row["Menge"] = rowOrgDetail["Menge"];
 				row["Einheit"] = rowOrgDetail["Einheit"];
@@ -92,7 +92,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			row["Packungen"] = Tools.setNullOrValue(((row["Packungen"] == DBNull.Value) ? 0 : ((int)row["Packungen"])) + (short)rowOrgDetail["Packungen"]);
 			row["UmsatzOriginale"] = Tools.setNullOrValue(((row["UmsatzOriginale"] == DBNull.Value) ? 0m : ((decimal)row["UmsatzOriginale"])) + (decimal)rowOrgDetail["UmsatzOriginale"]);
 			row["MaxEinsparung"] = Tools.setNullOrValue(((row["MaxEinsparung"] == DBNull.Value) ? 0m : ((decimal)row["MaxEinsparung"])) + (decimal)rowOrgDetail["MaxEinsparung"]);
-			if (flag)
+			if (isNeu)
 			{
 				table.Rows.Add(row);
 			}
@@ -105,45 +105,45 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			// Here PZN is read as int and widened to long, unlike the other tables, where it is
 			// read straight as long.
-			long longValue = (int)importeRowPZNOrg["PZN"];
-			DataRow[] array = table.Select("PZN=" + longValue.ToString() + " AND KostentraegerIK=" + kostentraegerIK.ToString());
+			long pzn = (int)importeRowPZNOrg["PZN"];
+			DataRow[] vorhandeneRows = table.Select("PZN=" + pzn.ToString() + " AND KostentraegerIK=" + kostentraegerIK.ToString());
 			// The new row is created before the duplicate check but is only added to the table
 			// after it, so an early return leaves the table unchanged.
-			DataRow dataRow = table.NewRow();
-			if (array.GetLength(0) > 0)
+			DataRow row = table.NewRow();
+			if (vorhandeneRows.GetLength(0) > 0)
 			{
 				return;
 			}
-			dataRow["KostentraegerIK"] = kostentraegerIK;
-			dataRow["PZN"] = longValue;
-			dataRow["PZNOriginal"] = (int)importeRowPZNOrg["PZNOriginal"];
-			dataRow["Kurzname"] = importeRowPZNOrg["Kurzname"];
-			dataRow["Menge"] = importeRowPZNOrg["Menge"];
-			dataRow["Einheit"] = importeRowPZNOrg["Einheit"];
-			dataRow["MengeEinheit"] = importeRowPZNOrg["MengeEinheit"];
-			dataRow["Form"] = importeRowPZNOrg["Form"];
+			row["KostentraegerIK"] = kostentraegerIK;
+			row["PZN"] = pzn;
+			row["PZNOriginal"] = (int)importeRowPZNOrg["PZNOriginal"];
+			row["Kurzname"] = importeRowPZNOrg["Kurzname"];
+			row["Menge"] = importeRowPZNOrg["Menge"];
+			row["Einheit"] = importeRowPZNOrg["Einheit"];
+			row["MengeEinheit"] = importeRowPZNOrg["MengeEinheit"];
+			row["Form"] = importeRowPZNOrg["Form"];
 			if ((importeRowPZNOrg["ApoEK"] != DBNull.Value))
 			{
-				dataRow["ApoEK"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoEK"]);
+				row["ApoEK"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoEK"]);
 			}
 			if ((importeRowPZNOrg["ApoVK"] != DBNull.Value))
 			{
-				dataRow["ApoVK"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoVK"]);
+				row["ApoVK"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoVK"]);
 			}
 			if ((importeRowPZNOrg["ApoVKOriginal"] != DBNull.Value))
 			{
-				dataRow["ApoVKOriginal"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoVKOriginal"]);
+				row["ApoVKOriginal"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoVKOriginal"]);
 				// The saving is set only when both prices exist; for example ApoVKOriginal 52.40
 				// and ApoVK 47.90 gives an Einsparung of 4.50, and when either price is missing
 				// the column stays empty.
 				if ((importeRowPZNOrg["ApoVK"] != DBNull.Value))
 				{
-					dataRow["Einsparung"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoVKOriginal"] - (decimal)importeRowPZNOrg["ApoVK"]);
+					row["Einsparung"] = Tools.setNullOrValue((decimal)importeRowPZNOrg["ApoVKOriginal"] - (decimal)importeRowPZNOrg["ApoVK"]);
 				}
 			}
-			dataRow["Firmenname"] = importeRowPZNOrg["Firmenname"];
-			dataRow["Ort"] = importeRowPZNOrg["Ort"];
-			table.Rows.Add(dataRow);
+			row["Firmenname"] = importeRowPZNOrg["Firmenname"];
+			row["Ort"] = importeRowPZNOrg["Ort"];
+			table.Rows.Add(row);
 		}
 		/// <summary>
 		/// Rebuilds the detail grid of the selected tab for the focused payer row. Rezept viewing
@@ -152,7 +152,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		/// </summary>
 		private void CM_ImportAbrPositionChanged(object sender, EventArgs e)
 		{
-			bool flag = false;
+			bool isRezeptAnzeigbar = false;
 			if (gvImportAbr.RowCount > 0)
 			{
 				if (gvImportAbr.FocusedRowHandle < 0)
@@ -161,16 +161,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				}
 				// The handle is clamped to the last row because it can point past the end after
 				// the data changes.
-				DataRow dataRow = gvImportAbr.GetDataRow(Math.Min(gvImportAbr.RowCount - 1, gvImportAbr.FocusedRowHandle));
-				if (dataRow == null)
+				DataRow kostentraegerRow = gvImportAbr.GetDataRow(Math.Min(gvImportAbr.RowCount - 1, gvImportAbr.FocusedRowHandle));
+				if (kostentraegerRow == null)
 				{
 					return;
 				}
 				try
 				{
-					int num = (int)dataRow["KostentraegerIK"];
-					string text = dataRow["KassenName"].ToString();
-					lbKassenName.Text = "<B>Für: <color=blue>" + text;
+					int kostentraegerIK = (int)kostentraegerRow["KostentraegerIK"];
+					string kassenName = kostentraegerRow["KassenName"].ToString();
+					lbKassenName.Text = "<B>Für: <color=blue>" + kassenName;
 					if ((tcMedikamente.SelectedTabPage == tsImporte))
 					{
 						if ((ActiveControl == tcMedikamente))
@@ -179,24 +179,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						}
 						dtImportDisp = getNewImporteTable();
 						dtOrgDetail = getNewOrgDetailTable();
-						string arg = "";
+						string kostentraegerFilter = "";
 						// The SUMMENIK row stands for all payers, so it adds no payer filter and
 						// the Select covers every row.
-						if ((num != SUMMENIK))
+						if ((kostentraegerIK != SUMMENIK))
 						{
-							arg = "KostentraegerIK = " + num.ToString() + " AND ";
+							kostentraegerFilter = "KostentraegerIK = " + kostentraegerIK.ToString() + " AND ";
 						}
 
 						// Only finished drugs that are importable and themselves imports count
 						// here; the originals tab uses the same flags with Originalarzneimittel.
-						DataRow[] array = dtImportDetail.Select(arg + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Importarzneimittel = 1");
-						foreach (DataRow rowImporteDetail in array)
+						DataRow[] importRows = dtImportDetail.Select(kostentraegerFilter + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Importarzneimittel = 1");
+						foreach (DataRow rowImporteDetail in importRows)
 						{
 							setImporteRow(dtImportDisp, rowImporteDetail);
 						}
 						dtImportDisp.DefaultView.Sort = "Einsparung DESC";
 						grImportDetail.DataSource = dtImportDisp;
-						flag = (dtImportDisp.Rows.Count > 0);
+						isRezeptAnzeigbar = (dtImportDisp.Rows.Count > 0);
 					}
 					else if ((tcMedikamente.SelectedTabPage == tsOriginale))
 					{
@@ -205,15 +205,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 							activeGrid = grOrgDetail;
 						}
 						dtOrgDetail = getNewOrgDetailTable();
-						string arg2 = "";
-						if ((num != SUMMENIK))
+						string kostentraegerFilter = "";
+						if ((kostentraegerIK != SUMMENIK))
 						{
-							arg2 = "KostentraegerIK = " + num.ToString() + " AND ";
+							kostentraegerFilter = "KostentraegerIK = " + kostentraegerIK.ToString() + " AND ";
 						}
 						// nichtVerfuegbarZusatz is appended as a raw filter fragment, so it must
 						// either be empty or begin with its own AND clause.
-						DataRow[] array2 = dtImportDetail.Select(arg2 + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Originalarzneimittel = 1" + this.nichtVerfuegbarZusatz);
-						foreach (DataRow rowOrgDetail in array2)
+						DataRow[] originalRows = dtImportDetail.Select(kostentraegerFilter + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Originalarzneimittel = 1" + this.nichtVerfuegbarZusatz);
+						foreach (DataRow rowOrgDetail in originalRows)
 						{
 							setOrgDetailRow(dtOrgDetail, rowOrgDetail);
 						}
@@ -225,12 +225,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						CMOrgDetail = (CurrencyManager)(grOrgDetail.BindingContext[dtOrgDetail]);
 						CMOrgDetail.PositionChanged += CM_OrgDetailPositionChanged;
 						CM_OrgDetailPositionChanged(null, null);
-						flag = (dtOrgDetail.Rows.Count > 0);
+						isRezeptAnzeigbar = (dtOrgDetail.Rows.Count > 0);
 					}
 				}
 				catch (Exception ex)
 				{
-					flag = false;
+					isRezeptAnzeigbar = false;
 					MessageBox.Show(ex.Message);
 				}
 				// Runs after a successful rebuild and after a failed one, so the save and print
@@ -241,8 +241,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				btViewRezept.Enabled = false;
 			}
-			btViewRezept.Enabled = flag;
-			miViewRezepte.Enabled = flag;
+			btViewRezept.Enabled = isRezeptAnzeigbar;
+			miViewRezepte.Enabled = isRezeptAnzeigbar;
 		}
 		/// <summary>
 		/// Fills the alternatives for the focused original under the focused payer, and records the
@@ -259,26 +259,26 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					gvImportAbr.FocusedRowHandle = 0;
 				}
-				DataRow dataRow = gvImportAbr.GetDataRow(Math.Min(gvImportAbr.RowCount - 1, gvImportAbr.FocusedRowHandle));
-				DataRow dataRow2 = gvOrgDetail.GetDataRow(gvOrgDetail.FocusedRowHandle);
-				if (dataRow == null || dataRow2 == null)
+				DataRow kostentraegerRow = gvImportAbr.GetDataRow(Math.Min(gvImportAbr.RowCount - 1, gvImportAbr.FocusedRowHandle));
+				DataRow originalRow = gvOrgDetail.GetDataRow(gvOrgDetail.FocusedRowHandle);
+				if (kostentraegerRow == null || originalRow == null)
 				{
 					return;
 				}
 				try
 				{
-					long num = (long)dataRow2["PZN"];
-					int num2 = (int)dataRow["KostentraegerIK"];
-					this.actOriginal = dataRow2["Kurzname"].ToString();
+					long pzn = (long)originalRow["PZN"];
+					int kostentraegerIK = (int)kostentraegerRow["KostentraegerIK"];
+					this.actOriginal = originalRow["Kurzname"].ToString();
 					dtAlDetail = getNewAlternativenTable();
-					string arg = "PZNOriginal=" + num.ToString();
-					if ((num2 != SUMMENIK))
+					string filter = "PZNOriginal=" + pzn.ToString();
+					if ((kostentraegerIK != SUMMENIK))
 					{
-						arg = arg + " AND KostentraegerIK = " + num2.ToString();
+						filter = filter + " AND KostentraegerIK = " + kostentraegerIK.ToString();
 					}
 					// SelectDistinct on PZN keeps one row per alternative even when several payers
 					// list it, which matters in the SUMMENIK case where there is no payer filter.
-					dtAlDetail = Tools.SelectDistinct(arg, new string[]
+					dtAlDetail = Tools.SelectDistinct(filter, new string[]
 					{
 						"PZN"
 					}, dtAlternativen);
@@ -286,20 +286,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					// The lowest ApoEK starts at the value of SUMMENIK, so the minimum only moves
 					// when a price is below that starting value.
 					this.niedrigsterApoEK = new decimal(SUMMENIK);
-					foreach (DataRow dataRow3 in dtAlDetail.Rows)
+					foreach (DataRow alternativeRow in dtAlDetail.Rows)
 					{
-						if (dataRow3["Einsparung"] != DBNull.Value)
+						if (alternativeRow["Einsparung"] != DBNull.Value)
 						{
-							if ((decimal)dataRow3["Einsparung"] > maxMglEinsparung)
+							if ((decimal)alternativeRow["Einsparung"] > maxMglEinsparung)
 							{
-								maxMglEinsparung = (decimal)dataRow3["Einsparung"];
+								maxMglEinsparung = (decimal)alternativeRow["Einsparung"];
 							}
 						}
-						if (dataRow3["ApoEK"] != DBNull.Value)
+						if (alternativeRow["ApoEK"] != DBNull.Value)
 						{
-							if ((decimal)dataRow3["ApoEK"] < niedrigsterApoEK)
+							if ((decimal)alternativeRow["ApoEK"] < niedrigsterApoEK)
 							{
-								niedrigsterApoEK = (decimal)dataRow3["ApoEK"];
+								niedrigsterApoEK = (decimal)alternativeRow["ApoEK"];
 							}
 						}
 					}
@@ -387,28 +387,28 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				return;
 			}
-			string text = "";
+			string druckTitel = "";
 			if ((activeGrid == grImportAbr))
 			{
-				text = "Importabrechnung";
+				druckTitel = "Importabrechnung";
 			}
 			else if ((activeGrid == grOrgDetail))
 			{
-				text = "Abgegebene Originale bzw. weitere mögliche Importe";
+				druckTitel = "Abgegebene Originale bzw. weitere mögliche Importe";
 			}
 			else if ((activeGrid == grImportDetail))
 			{
-				text = "Abgegebene Importe";
+				druckTitel = "Abgegebene Importe";
 			}
 			else if ((activeGrid == grAlternativen))
 			{
-				text = "Alternativen zu: " + this.actOriginal;
+				druckTitel = "Alternativen zu: " + this.actOriginal;
 			}
 			// While isNotPrint is false the grid is refreshed for printing; it is set back to true
 			// and refreshed again after the dialog, whether or not printing went ahead.
 			isNotPrint = false;
 			activeGrid.Refresh();
-			if (MessageBox.Show("Daten (" + text + ") ausdrucken?", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
+			if (MessageBox.Show("Daten (" + druckTitel + ") ausdrucken?", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
 			{
 				// Grids with more than 1000 rows need a second confirmation, and that dialog
 				// defaults to Cancel.
@@ -419,7 +419,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						return;
 					}
 				}
-				PrintPreviewForm printPreviewForm = new PrintPreviewForm(activeGrid, this.Text, " \r\n" + text, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
+				PrintPreviewForm printPreviewForm = new PrintPreviewForm(activeGrid, this.Text, " \r\n" + druckTitel, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
 				printPreviewForm.Show();
 			}
 			isNotPrint = true;
@@ -543,38 +543,38 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		/// </summary>
 		private void gvAlternativen_RowCellStyle(object sender, RowCellStyleEventArgs e)
 		{
-			DataRow dataRow = gvAlternativen.GetDataRow(e.RowHandle);
-			bool flag = false;
-			bool flag2 = false;
-			if (dataRow == null)
+			DataRow row = gvAlternativen.GetDataRow(e.RowHandle);
+			bool isNiedrigsterApoEK = false;
+			bool isMaxEinsparung = false;
+			if (row == null)
 			{
 				return;
 			}
 			if (e.Column == gcAlternativenApoEK || e.Column == gcAlternativenEinsparung || e.Column == gcAlternativenKurzname || e.Column == gcAlternativenFirmenname)
 			{
-				if ((dataRow["ApoEK"] != DBNull.Value) && (decimal)dataRow["ApoEK"] == this.niedrigsterApoEK)
+				if ((row["ApoEK"] != DBNull.Value) && (decimal)row["ApoEK"] == this.niedrigsterApoEK)
 				{
-					flag = true;
+					isNiedrigsterApoEK = true;
 				}
-				else if (dataRow["Einsparung"] != DBNull.Value && (decimal)dataRow["Einsparung"] == maxMglEinsparung)
+				else if (row["Einsparung"] != DBNull.Value && (decimal)row["Einsparung"] == maxMglEinsparung)
 				{
-					flag2 = true;
+					isMaxEinsparung = true;
 				}
-				if ((flag | flag2))
+				if ((isNiedrigsterApoEK | isMaxEinsparung))
 				{
 					if ((e.Column == gcAlternativenApoEK))
 					{
 						// The ApoEK cell is not coloured on rows that are marked only for the best
 						// saving, and likewise the Einsparung cell on rows marked only for the
 						// lowest price.
-						if (flag2 && !flag)
+						if (isMaxEinsparung && !isNiedrigsterApoEK)
 						{
 							return;
 						}
 					}
 					if ((e.Column == gcAlternativenEinsparung))
 					{
-						if (flag && !flag2)
+						if (isNiedrigsterApoEK && !isMaxEinsparung)
 						{
 							return;
 						}
@@ -620,9 +620,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				// The width is capped at 1920 and the height at 1024, minus 75; the window is then
 				// 24 pixels narrower than that width.
-				int num = (Screen.PrimaryScreen.Bounds.Size.Width > 1920) ? 1920 : (miDispExtColumns.Checked ? Screen.PrimaryScreen.Bounds.Size.Width : 1024);
-				int num2 = ((Screen.PrimaryScreen.Bounds.Size.Height > 1024) ? 1024 : Screen.PrimaryScreen.Bounds.Size.Height) - 75;
-				Size = new Size(num - 24, num2);
+				int breite = (Screen.PrimaryScreen.Bounds.Size.Width > 1920) ? 1920 : (miDispExtColumns.Checked ? Screen.PrimaryScreen.Bounds.Size.Width : 1024);
+				int hoehe = ((Screen.PrimaryScreen.Bounds.Size.Height > 1024) ? 1024 : Screen.PrimaryScreen.Bounds.Size.Height) - 75;
+				Size = new Size(breite - 24, hoehe);
 				Tools.CenterScreen(this);
 				Tools.restGridColumnsVisibleIndex(this.arIAbrColumns, gvImportAbr);
 			}
@@ -630,26 +630,26 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		private void btViewRezept_Click(object sender, EventArgs e)
 		{
 			// A payer row has to be focused here, because the row is read without a null check.
-			int num = (int)(gvImportAbr.GetDataRow(gvImportAbr.FocusedRowHandle)["KostentraegerIK"]);
-			List<PicJJJJMM> list = new List<PicJJJJMM>();
+			int kostentraegerIK = (int)(gvImportAbr.GetDataRow(gvImportAbr.FocusedRowHandle)["KostentraegerIK"]);
+			List<PicJJJJMM> picListe = new List<PicJJJJMM>();
 			// For SUMMENIK only " AND " is inserted, so the PZN filter goes straight on to the
 			// drug flags.
-			string kostentraegerFilter = (num == SUMMENIK) ? " AND " : ("AND KostentraegerIK = " + num.ToString() + " AND ");
+			string kostentraegerFilter = (kostentraegerIK == SUMMENIK) ? " AND " : ("AND KostentraegerIK = " + kostentraegerIK.ToString() + " AND ");
 
 			if ((tcMedikamente.SelectedTabPage == tsOriginale))
 			{
-				long longValue = (long)(gvOrgDetail.GetDataRow(gvOrgDetail.FocusedRowHandle)["PZN"]);
-				DataRow[] array = dtImportDetail.Select("PZN=" + longValue.ToString() + kostentraegerFilter + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Originalarzneimittel = 1" + this.nichtVerfuegbarZusatz);
+				long pzn = (long)(gvOrgDetail.GetDataRow(gvOrgDetail.FocusedRowHandle)["PZN"]);
+				DataRow[] originalRows = dtImportDetail.Select("PZN=" + pzn.ToString() + kostentraegerFilter + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Originalarzneimittel = 1" + this.nichtVerfuegbarZusatz);
 				try
 				{
-					DataRow[] array2 = array;
-					for (int i = 0; i < array2.Length; i++)
+					DataRow[] rows = originalRows;
+					for (int i = 0; i < rows.Length; i++)
 					{
-						DataRow dataRow = array2[i];
+						DataRow row = rows[i];
 						// The two-digit JJMM gets 200000 added, so 2403 becomes 202403, which
 						// assumes every month falls in the 2000s; an empty or non-short value
 						// throws, and the empty catch then keeps the images collected so far.
-						list.Add(new PicJJJJMM((long)dataRow["PIC"], 200000 + (short)dataRow["JJMM"]));
+						picListe.Add(new PicJJJJMM((long)row["PIC"], 200000 + (short)row["JJMM"]));
 					}
 				}
 				catch
@@ -658,28 +658,28 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			}
 			else if ((tcMedikamente.SelectedTabPage == tsImporte))
 			{
-				long longValue2 = (long)(gvImportDetail.GetDataRow(gvImportDetail.FocusedRowHandle)["PZN"]);
-				DataRow[] array3 = dtImportDetail.Select("PZN=" + longValue2.ToString() + kostentraegerFilter + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Importarzneimittel = 1");
+				long pzn = (long)(gvImportDetail.GetDataRow(gvImportDetail.FocusedRowHandle)["PZN"]);
+				DataRow[] importRows = dtImportDetail.Select("PZN=" + pzn.ToString() + kostentraegerFilter + "Fertigarzneimittel = 1 AND Importfaehigesarzneimittel = 1 AND Importarzneimittel = 1");
 				try
 				{
-					DataRow[] array2 = array3;
-					for (int i = 0; i < array2.Length; i++)
+					DataRow[] rows = importRows;
+					for (int i = 0; i < rows.Length; i++)
 					{
-						DataRow dataRow = array2[i];
-						list.Add(new PicJJJJMM((long)dataRow["PIC"], 200000 + (short)dataRow["JJMM"]));
+						DataRow row = rows[i];
+						picListe.Add(new PicJJJJMM((long)row["PIC"], 200000 + (short)row["JJMM"]));
 					}
 				}
 				catch
 				{
 				}
 			}
-			if ((list.Count == 0))
+			if ((picListe.Count == 0))
 			{
 				MessageBox.Show("Keine Daten vorhanden.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 			RechercheForm rechercheForm = new RechercheForm();
-			rechercheForm.imagePics(list, false, false);
+			rechercheForm.imagePics(picListe, false, false);
 			rechercheForm.Show();
 			// LadeImage is called after Show, so the images load into a window that is already
 			// visible.
