@@ -349,7 +349,7 @@ WHERE
                             // out when isNICHT_FA_ZUSATZ is set.
                             if (!isNichtVerf) {
                                 if (isFert) {
-                                    //HIGH-24363:  Nicht verfügbar - Zusatz  filtern
+                                    //Nicht verfügbar - Zusatz  filtern
                                     if (isNICHT_FA_ZUSATZ == false || (byte)rowImportDetail["ImportKZ"] != 4) {
                                         #region (8.a)
                                         analyseSatz.FertigarzneimittelUmsatz += uOriginale;
@@ -411,7 +411,7 @@ WHERE
                                     setAlternativenRow(dtAlternativen, dtAlternativenRow, kostentraegerIK);
                                 }
 
-                                //HIGH-24363:  Nicht verfügbar - Zusatz  filtern
+                                //Nicht verfügbar - Zusatz  filtern
                                 if (isNICHT_FA_ZUSATZ == false || (byte)rowImportDetail["ImportKZ"] != 4) {
                                     #region (10.a)
                                     analyseSatz.UmsatzOriginale += uOriginale;
@@ -444,7 +444,7 @@ WHERE
                             // Prescriptions marked IsBVG or IsSprStB are not counted in the import
                             // values of the line.
                             if (isFert && isImFaeh && isImport && !(bool)rowImportDetail["IsBVG"] && !(bool)rowImportDetail["IsSprStB"]) {
-                                //HIGH-24363:  Nicht verfügbar - Zusatz  filtern
+                                //Nicht verfügbar - Zusatz  filtern
                                 if (isNICHT_FA_ZUSATZ == false || (byte)rowImportDetail["ImportKZ"] != 4) {
                                     #region (9.a)
                                     wertDerOriginale = (decimal)importRows[0]["ApoVKOriginal"] * (short)rowImportDetail["Packungen"];
