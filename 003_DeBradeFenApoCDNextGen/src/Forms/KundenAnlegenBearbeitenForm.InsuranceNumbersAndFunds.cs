@@ -583,14 +583,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             int kundenNr = 0;
             if (VersichertenNr.isVersNrKassenIKExists(versNr, kassenIK, ref kundenNr))
             {
-                Kunden kunde1 = Kunden.getKundenForNr(kundenNr);
+                Kunden vorhandenerKunde = Kunden.getKundenForNr(kundenNr);
                 string kundenPerson = "nicht angelegt";
-                if (kunde1 != null)
+                if (vorhandenerKunde != null)
                 {
-                    kundenPerson = kunde1.Nachname;
-                    if (!String.IsNullOrEmpty(kunde1.Vorname))
+                    kundenPerson = vorhandenerKunde.Nachname;
+                    if (!String.IsNullOrEmpty(vorhandenerKunde.Vorname))
                     {
-                        kundenPerson = kundenPerson + ", " + kunde1.Vorname;
+                        kundenPerson = kundenPerson + ", " + vorhandenerKunde.Vorname;
                     }
                 }
                 DialogResult msgRet = DialogResult.No;

@@ -300,7 +300,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                 MessageBoxIcon.Warning,
                                 MessageBoxDefaultButton.Button2) == DialogResult.No)
             {
-              //-- Abfrage, ob neue Versichernenr dem existierenden Kunden zugeordnet werden soll (Bug 3043)
+              //-- Abfrage, ob neue Versichernenr dem existierenden Kunden zugeordnet werden soll
               if (oldKassenIK > 0)
               {
                 if (MessageBox.Show("Möchten Sie die neue Versichertennummer dem vorhandenen Kunden " + kunde.Vorname + " " +
@@ -597,7 +597,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       int bearbeitet_Von = 0;
       long apoCardNr = 0;
       
-      bool isHausApoModell = false; //bug 2350;
+      bool isHausApoModell = false;
       int mahnungsZaehler = 0;
       bool dsgvoEinwilligung = false;
       bool IsBeihilfeberechtigt = false;
@@ -688,7 +688,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     }
 
 
-    //-- BUG [1193] .....
     private void edPlz_Leave(object sender, EventArgs e)
     {
       ArrayList orte;
@@ -780,9 +779,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         if (isKundeVersNrKasseExist(edVersNr.Text, Convert.ToInt32(edKassenIK.Text))) { btVersNrSave.Enabled = false; return; }
       }
 
-      int kv;
-      if (!string.IsNullOrEmpty(edKassenIK.Text)) { kv = Convert.ToInt32(edKassenIK.Text); }
-      else { kv = 0; }
+      int kassenIK;
+      if (!string.IsNullOrEmpty(edKassenIK.Text)) { kassenIK = Convert.ToInt32(edKassenIK.Text); }
+      else { kassenIK = 0; }
 
       //-- neue Zuordnung ändert die Gültigkeitsgrenze der alten Zuordnung bei inserts,
       if (versNrModus == 1)
@@ -790,16 +789,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         // Before a new number is inserted, the current assignment gets the new start date as its
         // end date, so validity periods follow one another. This applies only if the new period
         // starts later; otherwise the old one stays unchanged.
-        VersichertenNr una = VersichertenNr.getAktuelleVersNr(KundenNr);  // bug 3043
-        if (una != null && edDatum_Ab.DateTime > una.Datum_Ab)
+        VersichertenNr aktuelleVersNr = VersichertenNr.getAktuelleVersNr(KundenNr);
+        if (aktuelleVersNr != null && edDatum_Ab.DateTime > aktuelleVersNr.Datum_Ab)
         {
-          VersichertenNr update = new VersichertenNr(una.KundenNr, una.VersNr, una.KassenIK, una.Datum_Ab, edDatum_Ab.DateTime, false);
+          VersichertenNr update = new VersichertenNr(aktuelleVersNr.KundenNr, aktuelleVersNr.VersNr, aktuelleVersNr.KassenIK, aktuelleVersNr.Datum_Ab, edDatum_Ab.DateTime, false);
           update.doUpdateVersichertenNr(false);
         }
       }
 
 
-      VersichertenNr versNr = new VersichertenNr(KundenNr, edVersNr.Text, kv, edDatum_Ab.DateTime, edDatum_Bis.DateTime, false);
+      VersichertenNr versNr = new VersichertenNr(KundenNr, edVersNr.Text, kassenIK, edDatum_Ab.DateTime, edDatum_Bis.DateTime, false);
       bool ok;
 
       if (versNrModus == 1)
