@@ -110,10 +110,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			DataRow dr = table.NewRow();
 			dr["GrNr"] = grpGrpAuswertSatz.GrNr;
-			BetriebsstaettenGrp g;
-			if (betriebsstaettenGrpDatenDIC.TryGetValue(grpGrpAuswertSatz.GrNr, out g))
+			BetriebsstaettenGrp gruppe;
+			if (betriebsstaettenGrpDatenDIC.TryGetValue(grpGrpAuswertSatz.GrNr, out gruppe))
 			{
-				dr["Gruppenname"] = g.Gruppenname;
+				dr["Gruppenname"] = gruppe.Gruppenname;
 			}
 			dr["Umsatz"] = Tools.setNullOrValue(grpGrpAuswertSatz.Umsatz);
 			dr["Packungsanzahl"] = Tools.setNullOrValue(grpGrpAuswertSatz.Packungsanzahl);
@@ -176,8 +176,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// form with the chosen period.
 			if (auswahlForm.IsAuswertungInNeuemFensterOeffnen)
 			{
-				BetriebsstaettenRennerstatistikForm u = new BetriebsstaettenRennerstatistikForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm);
-				u.Show();
+				BetriebsstaettenRennerstatistikForm neuesFenster = new BetriebsstaettenRennerstatistikForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm);
+				neuesFenster.Show();
 			}
 			else
 			{
@@ -501,8 +501,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				// After the dialog the master record is read again, and the focused grid row is
 				// updated in place, so the statistics need not be reloaded. If no record exists,
 				// for example when the dialog was cancelled, the row is left alone.
-				Betriebsstaetten b = Betriebsstaetten.getBetriebsstaettenForNr(betriebsNr);
-				if (b != null)
+				Betriebsstaetten betriebsstaette = Betriebsstaetten.getBetriebsstaettenForNr(betriebsNr);
+				if (betriebsstaette != null)
 				{
 					GridView gv = (GridView)activeGrid.Views[0];
 					DataRow dr = gv.GetDataRow(gv.FocusedRowHandle);
@@ -510,15 +510,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					{
 						dr.BeginEdit();
 						dr["BetriebsNr"] = betriebsNr;
-						dr["Bezeichnung"] = b.Bezeichnung;
+						dr["Bezeichnung"] = betriebsstaette.Bezeichnung;
 						dr["IsBetriebsstaetten"] = true;
 						// Address columns are missing from some grids, so the exception on writing
 						// them is swallowed on purpose, and the name fields are kept.
 						try
 						{
-							dr["Strasse"] = b.Strasse;
-							dr["Plz"] = b.Plz;
-							dr["Ort"] = b.Ort;
+							dr["Strasse"] = betriebsstaette.Strasse;
+							dr["Plz"] = betriebsstaette.Plz;
+							dr["Ort"] = betriebsstaette.Ort;
 						}
 						catch
 						{
@@ -562,8 +562,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						f.Dispose();
 					}
 				}
-				Arzt a = Arzt.getArztForNr(arztNr);
-				if (a != null)
+				Arzt arzt = Arzt.getArztForNr(arztNr);
+				if (arzt != null)
 				{
 					GridView gv = (GridView)activeGrid.Views[0];
 					DataRow dr = gv.GetDataRow(gv.FocusedRowHandle);
@@ -571,17 +571,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					{
 						dr.BeginEdit();
 						dr["ArztNr"] = arztNr;
-						dr["Nachname"] = a.Nachname;
-						dr["Vorname"] = a.Vorname;
+						dr["Nachname"] = arzt.Nachname;
+						dr["Vorname"] = arzt.Vorname;
 						dr["IsArzt"] = true;
 						// The title and address may be missing from the table, so failures here
 						// are ignored and the name fields already written remain.
 						try
 						{
-							dr["Titel"] = a.Titel;
-							dr["Strasse"] = a.Strasse;
-							dr["Plz"] = a.Plz;
-							dr["Ort"] = a.Ort;
+							dr["Titel"] = arzt.Titel;
+							dr["Strasse"] = arzt.Strasse;
+							dr["Plz"] = arzt.Plz;
+							dr["Ort"] = arzt.Ort;
 						}
 						catch
 						{
