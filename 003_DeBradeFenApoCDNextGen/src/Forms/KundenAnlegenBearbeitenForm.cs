@@ -464,27 +464,27 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 angelegtVon = kunden.AngelegtVon;
                 bearbeitetAm = kunden.BearbeitetAm;
                 bearbeitetVon = kunden.BearbeitetVon;
-                string aa;
-                string ab;
+                string angelegtVonName;
+                string bearbeitetVonName;
                 Benutzer benutzer = Benutzer.getBenutzerForNr(kunden.AngelegtVon);
                 if (benutzer != null)
-                    aa = benutzer.BenutzerName;
+                    angelegtVonName = benutzer.BenutzerName;
                 else
-                    aa = "nicht angelegt";
+                    angelegtVonName = "nicht angelegt";
                 benutzer = Benutzer.getBenutzerForNr(kunden.BearbeitetVon);
                 if (benutzer != null)
-                    ab = benutzer.BenutzerName;
+                    bearbeitetVonName = benutzer.BenutzerName;
                 else
-                    ab = "nicht angelegt";
+                    bearbeitetVonName = "nicht angelegt";
                 if (angelegtAm > DateTime.MinValue)
                 {
                     lbAngelegtAm.Text = angelegtAm.ToShortDateString();
-                    lbAngelegtAm.ToolTip = lbAngelegtAm.Text + " durch " + aa;
+                    lbAngelegtAm.ToolTip = lbAngelegtAm.Text + " durch " + angelegtVonName;
                 }
                 if (bearbeitetAm > DateTime.MinValue)
                 {
                     lbBearbeitetAm.Text = bearbeitetAm.ToString();
-                    lbBearbeitetAm.ToolTip = lbBearbeitetAm.Text + " durch " + ab;
+                    lbBearbeitetAm.ToolTip = lbBearbeitetAm.Text + " durch " + bearbeitetVonName;
                 }
                 edNachname.Text = kunden.Nachname;
                 edVorname.Text = kunden.Vorname;
