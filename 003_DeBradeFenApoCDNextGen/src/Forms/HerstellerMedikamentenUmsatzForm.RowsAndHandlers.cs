@@ -359,14 +359,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                 }
 
-                String text = textDruck;
+                String untertitel = textDruck;
                 // The overview prints without a subtitle; every other grid prints the textDruck of
                 // its tab.
-                if (activeGrid == grHerUeber) text = "";
+                if (activeGrid == grHerUeber) untertitel = "";
 
                 // The print title is the window caption up to its first colon.
                 PrintPreviewForm form = new PrintPreviewForm(activeGrid, this.Text.Substring(0, this.Text.IndexOf(':')),
-                    "Zeitraum: " + zeitraum + CRLF + text, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
+                    "Zeitraum: " + zeitraum + CRLF + untertitel, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
                 form.Show();
             }
         }
