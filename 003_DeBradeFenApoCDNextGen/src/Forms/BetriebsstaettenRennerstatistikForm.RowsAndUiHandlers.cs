@@ -469,7 +469,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				if (isBetriebsstaetten)
 				{
 					BetriebsstaettenAnlegenBearbeitenForm f = new BetriebsstaettenAnlegenBearbeitenForm();
-					f.modus = 2;
+					f.modus = BetriebsstaettenAnlegenBearbeitenForm.MODE_EDIT;
 					try
 					{
 						if (f.SetUp(betriebsNr))
@@ -485,7 +485,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				else
 				{
 					BetriebsstaettenAnlegenBearbeitenForm f = new BetriebsstaettenAnlegenBearbeitenForm();
-					f.modus = 1;
+					f.modus = BetriebsstaettenAnlegenBearbeitenForm.MODE_NEW;
 					try
 					{
 						if (f.SetUp(betriebsNr))
@@ -533,7 +533,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				if (isArzt)
 				{
 					ArztAnlegenBearbeitenForm f = new ArztAnlegenBearbeitenForm();
-					f.modus = 2;
+					f.modus = ArztAnlegenBearbeitenForm.MODE_EDIT;
 					try
 					{
 						if (f.SetUp(arztNr))
@@ -549,7 +549,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				else
 				{
 					ArztAnlegenBearbeitenForm f = new ArztAnlegenBearbeitenForm();
-					f.modus = 1;
+					f.modus = ArztAnlegenBearbeitenForm.MODE_NEW;
 					try
 					{
 						if (f.SetUp(arztNr))
