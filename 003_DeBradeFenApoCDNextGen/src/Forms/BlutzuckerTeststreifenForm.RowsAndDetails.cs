@@ -715,7 +715,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // Mode 2 edits the existing customer kundenNr. Mode 1 below creates a new one,
                     // prefilled from the focused row.
-                    kundenAnlegenBearbeitenForm.modus = 2;
+                    kundenAnlegenBearbeitenForm.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
                     if (kundenAnlegenBearbeitenForm.SetUp(kundenNr))
                     {
                         kundenAnlegenBearbeitenForm.ShowDialog();
@@ -756,7 +756,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 using (KundenAnlegenBearbeitenForm kundenAnlegenBearbeitenForm = new KundenAnlegenBearbeitenForm())
                 {
 
-                    kundenAnlegenBearbeitenForm.modus = 1;
+                    kundenAnlegenBearbeitenForm.modus = KundenAnlegenBearbeitenForm.MODE_NEW;
                     if (kundenAnlegenBearbeitenForm.SetUp(versKundeNeuSatz, false))
                     {
                         kundenAnlegenBearbeitenForm.ShowDialog();
