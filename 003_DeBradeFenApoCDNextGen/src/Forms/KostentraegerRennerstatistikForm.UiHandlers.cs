@@ -121,7 +121,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (isKostentraeger)
             {
                 KassenAnlegenBearbeitenForm ffAKStamm = new KassenAnlegenBearbeitenForm();
-                ffAKStamm.modus = 3;
+                ffAKStamm.modus = KassenAnlegenBearbeitenForm.MODE_VIEW;
                 try
                 {
                     ffAKStamm.SetUp(kostentraegerIK);
