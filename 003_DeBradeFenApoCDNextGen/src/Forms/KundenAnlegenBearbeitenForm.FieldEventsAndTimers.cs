@@ -442,7 +442,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // The duplicate hint is only shown in mode 1. It needs last name, first name and a
             // birthday, and any of them missing hides it.
-            if (modus == 1)
+            if (modus == MODE_NEW)
             {
                 if (!String.IsNullOrEmpty(edNachname.Text.Trim()) && !String.IsNullOrEmpty(edVorname.Text.Trim()) && edGeburtstag.DateTime > DateTime.MinValue)
                 {

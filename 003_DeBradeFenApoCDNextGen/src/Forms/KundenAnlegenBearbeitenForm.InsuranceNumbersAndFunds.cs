@@ -185,7 +185,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             edPflDatum_Ab.Enabled = enableControls;
             edPflDatum_Bis.Enabled = enableControls;
             btPflVersNrCancel.Enabled = enableControls;
-            btPflVersNrNew.Enabled = (!enableControls && modus != 3);
+            btPflVersNrNew.Enabled = (!enableControls && modus != MODE_VIEW);
             // On a new entry, save stays disabled until edPflVersNr_EditValueChanged sees both a
             // number and an IK.
             btPflVersNrSave.Enabled = (pflVersNrModus == 2);
@@ -418,7 +418,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // isSetUp blocks change tracking while the form fills its controls, and modus 3 is
             // read-only. Either would otherwise mark the record as changed.
-            if (!isSetUp && modus != 3)
+            if (!isSetUp && modus != MODE_VIEW)
             {
                 isValueChanged = true;
                 if (!btSave.Enabled)

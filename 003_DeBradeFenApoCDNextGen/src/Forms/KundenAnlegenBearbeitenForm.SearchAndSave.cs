@@ -285,7 +285,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         //-- Existenzprüfungen ob ein Datensatz bereits vorhanden ist. Wenn ja wird nachgefragt, ob trotzdem ein Datensatz
         //-- mit den angegebenen Daten angelegt werden soll.
 
-        if (modus == 1)
+        if (modus == MODE_NEW)
         {
           int kundenNr = Kunden.isNameVornameGeburtstagExists(edNachname.Text, edVorname.Text, edGeburtstag.DateTime);
           if (kundenNr != 0)
@@ -369,7 +369,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         kunden.doUpdateKunden();
 
         //-- nach Kundenbearbeitung den Grid-Data-Wert nachführen
-        if (modus == 2 && GridView != null)
+        if (modus == MODE_EDIT && GridView != null)
         {
           DataRow dr = GridView.GetDataRow(GridView.FocusedRowHandle);
           if (dr != null)
@@ -414,7 +414,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       doNewCancel();
 
       //-- neu machen editieren der existierenden Kunden
-      this.modus = 2;
+      this.modus = MODE_EDIT;
       this.Text = "Kundenbearbeitung";
       // Clearing oldVersNr lets DisplayAktVersNr capture the existing customer's current number as
       // the new baseline.
@@ -509,7 +509,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
     private void KundenAnlegenBearbeitenForm_Shown(object sender, EventArgs e)
     {
-      if (modus == 2 || !edKundenNr.Enabled)
+      if (modus == MODE_EDIT || !edKundenNr.Enabled)
         edNachname.Focus();
       else
         edKundenNr.Focus();
@@ -664,7 +664,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
 
       //-- Aufräumaktionen wegen Abbruch
-      if (modus == 1 && KundenNr != 0 && DialogResult != DialogResult.OK)
+      if (modus == MODE_NEW && KundenNr != 0 && DialogResult != DialogResult.OK)
       {
         doNewCancel();
         return;
@@ -749,7 +749,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       edDatum_Ab.Enabled = modusInsertUpdate;
       edDatum_Bis.Enabled = modusInsertUpdate;
       btVersNrCancel.Enabled = modusInsertUpdate;
-      btVersNrNew.Enabled = !modusInsertUpdate && modus != 3;
+      btVersNrNew.Enabled = !modusInsertUpdate && modus != MODE_VIEW;
       btVersNrSave.Enabled = versNrModus == 2;
 
       VersNrBrow.Enabled = !modusInsertUpdate;

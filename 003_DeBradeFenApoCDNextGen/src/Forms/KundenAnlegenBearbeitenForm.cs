@@ -277,23 +277,23 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             isNextEditWithReturn = false;
             helpProvider.HelpNamespace = GlobalKonfiguration.HelpNamespace;
             // Auto-Complete...
-            ((TextBox)edTitel.MaskBox).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            ((TextBox)edNachname.MaskBox).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            ((TextBox)edVorname.MaskBox).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            ((TextBox)edStrasse.MaskBox).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            ((TextBox)edOrt.MaskBox).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            edTitel.MaskBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            edNachname.MaskBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            edVorname.MaskBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            edStrasse.MaskBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            edOrt.MaskBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
 
-            ((TextBox)edTitel.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
-            ((TextBox)edNachname.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
-            ((TextBox)edVorname.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
-            ((TextBox)edStrasse.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
-            ((TextBox)edOrt.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
+            edTitel.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            edNachname.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            edVorname.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            edStrasse.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            edOrt.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
-            ((TextBox)edTitel.MaskBox).AutoCompleteCustomSource = Kunden.getAutoCompleteTitel();
-            ((TextBox)edNachname.MaskBox).AutoCompleteCustomSource = Kunden.getAutoCompleteNachname();
-            ((TextBox)edVorname.MaskBox).AutoCompleteCustomSource = Kunden.getAutoCompleteVorname();
-            ((TextBox)edStrasse.MaskBox).AutoCompleteCustomSource = Kunden.getAutoCompleteStrasse();
-            ((TextBox)edOrt.MaskBox).AutoCompleteCustomSource = Kunden.getAutoCompleteOrt();
+            edTitel.MaskBox.AutoCompleteCustomSource = Kunden.getAutoCompleteTitel();
+            edNachname.MaskBox.AutoCompleteCustomSource = Kunden.getAutoCompleteNachname();
+            edVorname.MaskBox.AutoCompleteCustomSource = Kunden.getAutoCompleteVorname();
+            edStrasse.MaskBox.AutoCompleteCustomSource = Kunden.getAutoCompleteStrasse();
+            edOrt.MaskBox.AutoCompleteCustomSource = Kunden.getAutoCompleteOrt();
         }
         #endregion
 
