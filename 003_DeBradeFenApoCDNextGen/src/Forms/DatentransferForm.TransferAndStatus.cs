@@ -202,8 +202,8 @@ public partial class DatentransferForm : XtraForm, GuiIF
         // the number.
         if (apoIKApoNameDVDDIC.ContainsKey(string.Concat(apoIK)))
         {
-            apoIKApoNameDVDDIC.TryGetValue(string.Concat(apoIK), out var value);
-            return value;
+            apoIKApoNameDVDDIC.TryGetValue(string.Concat(apoIK), out var apoName);
+            return apoName;
         }
         return " Apotheken-IK: " + apoIK;
     }
