@@ -132,8 +132,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     ffAKStamm.Dispose();
                 }
             }
-            Kassen k = Kassen.getKasseForKostentraegerIK(kostentraegerIK);
-            if (k != null)
+            Kassen kasse = Kassen.getKasseForKostentraegerIK(kostentraegerIK);
+            if (kasse != null)
             {
                 GridView gvAlle = (GridView)activeGrid.Views[0];
                 DataRow dr = gvAlle.GetDataRow(gvAlle.FocusedRowHandle);
@@ -141,15 +141,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     dr.BeginEdit();
                     dr["KostentraegerIK"] = kostentraegerIK;
-                    dr["KassenName"] = k.KassenName;
+                    dr["KassenName"] = kasse.KassenName;
                     dr["IsKostentraeger"] = true;
                     // A failure while writing the address fields is ignored. The IK, name and flag
                     // set above are still committed by EndEdit.
                     try
                     {
-                        dr["Strasse"] = k.Strasse;
-                        dr["Plz"] = k.Plz;
-                        dr["Ort"] = k.Ort;
+                        dr["Strasse"] = kasse.Strasse;
+                        dr["Plz"] = kasse.Plz;
+                        dr["Ort"] = kasse.Ort;
                     }
                     catch { }
                     dr.EndEdit();
