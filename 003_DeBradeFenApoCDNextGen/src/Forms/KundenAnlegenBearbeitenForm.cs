@@ -531,8 +531,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 DisplayAktPflVersNr();
                 DisplayKundenGrp();
                 // Ermitteln ApoStandort...
-                var switchTest = kunden.Plz.Trim();
-                if (Konfiguration.apoStandortNRW_Plz.TryGetValue(switchTest, out string apoStandort))
+                if (Konfiguration.apoStandortNRW_Plz.TryGetValue(kunden.Plz.Trim(), out string apoStandort))
                 {
                     lcApoSitzNRW.ForeColor = Color.Blue;
                     lcApoSitzNRW.Text = "lt. Plz-Anbieter: " + apoStandort;
