@@ -352,12 +352,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             bool edit = (sender == btRezeptErfassung) || (e.Item == miRezeptErfassung);
             if (isBetriebSelected)
             {
-                List<string> arztNrTemp = new List<string>();
-                // In site mode the single key passed is the selected site number, despite the
-                // list's name.
-                arztNrTemp.Add(betriebsNr);
+                List<string> betriebsNrTemp = new List<string>();
+                // In site mode the single key passed is the selected site number.
+                betriebsNrTemp.Add(betriebsNr);
                 RechercheForm rechercheFormTemp = new RechercheForm();
-                rechercheFormTemp.imageAnzeigeBetriebsstaette(auswahlZeitraumApo.getVonMonatJJJJMM(), auswahlZeitraumApo.getBisMonatJJJJMM(), auswahlZeitraumApo.getDistincteApothekenAsApoIK(), arztNrTemp, false, edit);
+                rechercheFormTemp.imageAnzeigeBetriebsstaette(auswahlZeitraumApo.getVonMonatJJJJMM(), auswahlZeitraumApo.getBisMonatJJJJMM(), auswahlZeitraumApo.getDistincteApothekenAsApoIK(), betriebsNrTemp, false, edit);
                 if (!rechercheFormTemp.IsDisposed)
                 {
                     rechercheFormTemp.Show(); rechercheFormTemp.BringToFront();
