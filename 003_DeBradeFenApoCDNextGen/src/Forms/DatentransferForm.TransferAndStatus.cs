@@ -90,8 +90,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
                 monat = 1;
                 jahr++;
             }
-            Periode naechstePeriode = new Periode(jahr * 100 + monat);
-            clbOnlineZeitraum.Items.Add(naechstePeriode);
+            clbOnlineZeitraum.Items.Add(new Periode(jahr * 100 + monat));
         }
     }
 
@@ -213,8 +212,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
         tabDaten.TabPages.Clear();
         apoIKApoNameDVDDIC.Clear();
         string laufwerksBuchstabePlus = transferInfoDVD.getLaufwerksBuchstabePlus();
-        string[] directories = Directory.GetDirectories(laufwerksBuchstabePlus);
-        foreach (string ikVerzeichnis in directories)
+        foreach (string ikVerzeichnis in Directory.GetDirectories(laufwerksBuchstabePlus))
         {
             // Only top-level folders with a 9-character name are considered. The last 9
             // characters must parse as an int and are taken as the pharmacy IK.
@@ -341,8 +339,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
         ArrayList transferAuftraege = new ArrayList();
         foreach (XtraTabPage tabPage in tabDaten.TabPages)
         {
-            int tabApoIK = Convert.ToInt32(tabPage.Tag.ToString());
-            ApoIKTransferAuftrag apoIKTransferAuftrag = new ApoIKTransferAuftrag(tabApoIK, "", transferInfoDVD.getLaufwerksBuchstabePlus());
+            ApoIKTransferAuftrag apoIKTransferAuftrag = new ApoIKTransferAuftrag(Convert.ToInt32(tabPage.Tag.ToString()), "", transferInfoDVD.getLaufwerksBuchstabePlus());
             foreach (Control control in tabPage.Controls)
             {
                 if (control.GetType() == typeof(CheckEdit))
@@ -353,8 +350,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
                 {
                     foreach (object checkedItem in ((CheckedListBoxControl)control).CheckedItems)
                     {
-                        string jJJJMMFromText = Tools.getJJJJMMFromText(checkedItem.ToString());
-                        apoIKTransferAuftrag.addJJJJMM(jJJJMMFromText);
+                        apoIKTransferAuftrag.addJJJJMM(Tools.getJJJJMMFromText(checkedItem.ToString()));
                     }
                 }
                 apoIKTransferAuftrag.IsMitImages = rgImageTransferieren.SelectedIndex > 0;
@@ -704,10 +700,9 @@ public partial class DatentransferForm : XtraForm, GuiIF
             labStatusOnline.Text = status;
             if (!string.IsNullOrEmpty(statusLine2))
             {
-                LabelControl labelControl = labStatusOnline;
                 // The second line depends on the label's HTML-style formatting, so it shows in
                 // bold blue below the status.
-                labelControl.Text = labelControl.Text + "<br><B><color=blue>" + statusLine2;
+                labStatusOnline.Text = labStatusOnline.Text + "<br><B><color=blue>" + statusLine2;
             }
         }
         else
@@ -715,8 +710,7 @@ public partial class DatentransferForm : XtraForm, GuiIF
             labStatus.Text = status;
             if (!string.IsNullOrEmpty(statusLine2))
             {
-                LabelControl labelControl2 = labStatus;
-                labelControl2.Text = labelControl2.Text + "<br><B><color=blue>" + statusLine2;
+                labStatus.Text = labStatus.Text + "<br><B><color=blue>" + statusLine2;
             }
         }
         Refresh();
