@@ -155,19 +155,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             else
             {
-                bool existing = false;
+                bool isKatalogFehlend = false;
                 // Unlike the button handler, this checks every year including both ends and does
                 // not narrow the range. One missing catalog stops the whole action.
                 for (int jjjj = vonJJJJ; jjjj <= bisJJJJ; jjjj++)
                 {
                     if (!DBWork.isDatabaseCatalogExisting("APO" + jjjj.ToString()))
                     {
-                        existing = true;
+                        isKatalogFehlend = true;
                         break;
                     }
                 }
 
-                if (existing)
+                if (isKatalogFehlend)
                 {
                     MessageBox.Show("Keine lokalen Daten für den angegebenen Zeitraum vorhanden.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -176,8 +176,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     var recherche = new RechercheForm();
                     // Already captured records are skipped only for a single grid row, never for a
                     // customer's list.
-                    bool skpDblrs = kundenNr == 0;
-                    recherche.imageAnzeigeVersicherte(vonJJJJMM, bisJJJJMM, apoIKs, versNrKassenNrTable, skpDblrs, doPatErfassung);
+                    bool skipDoubles = kundenNr == 0;
+                    recherche.imageAnzeigeVersicherte(vonJJJJMM, bisJJJJMM, apoIKs, versNrKassenNrTable, skipDoubles, doPatErfassung);
                     if (!recherche.IsDisposed)
                     {
                         recherche.Show();
