@@ -225,17 +225,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 Tools.setStatusBar(statusBar, barStaticItem1, "Tabellen werden aufbereitet");
                 herstellerDatenDIC.Clear();
                 herUeberSatz summe = new herUeberSatz();
-                foreach (AnalyseSatz s in analyseDatenDIC.Values)
+                foreach (AnalyseSatz analyseSatz in analyseDatenDIC.Values)
                 {
-                    string key = s.AnbieterNr.ToString();
+                    string key = analyseSatz.AnbieterNr.ToString();
                     herUeberSatz her;
                     if (!herstellerDatenDIC.TryGetValue(key, out her))
                     {
-                        her = new herUeberSatz { AnbieterNr = s.AnbieterNr, Firmenname = s.Firmenname };
+                        her = new herUeberSatz { AnbieterNr = analyseSatz.AnbieterNr, Firmenname = analyseSatz.Firmenname };
                         herstellerDatenDIC.Add(key, her);
                     }
-                    addAnalyseSatz(her, s);
-                    addAnalyseSatz(summe, s);
+                    addAnalyseSatz(her, analyseSatz);
+                    addAnalyseSatz(summe, analyseSatz);
                 }
 
                 dtHerUeber = getNewHerUeberTable();
@@ -252,9 +252,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 CM_HerUeberPositionChanged(null, null);
 
                 dtKumu = getNewKumuTable();
-                foreach (HerstellerMedikamentenUmsatzClientData.KumuAuswertSatz k in kumuAuswertSatzDIC.Values)
+                foreach (HerstellerMedikamentenUmsatzClientData.KumuAuswertSatz kumuAuswertSatz in kumuAuswertSatzDIC.Values)
                 {
-                    setKumuRow(dtKumu, k);
+                    setKumuRow(dtKumu, kumuAuswertSatz);
                 }
                 dtKumu.DefaultView.Sort = "Umsatz DESC";
                 grKumuAlle.DataSource = dtKumu;
@@ -283,18 +283,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
         }
 
-        private static void addAnalyseSatz(herUeberSatz her, AnalyseSatz s)
+        private static void addAnalyseSatz(herUeberSatz her, AnalyseSatz analyseSatz)
         {
             // ApoRabattSatz is summed weighted by packs; setHerUeberSatzDurchAnteile divides it.
-            her.ApoRabattSatz += s.ApoRabattSatz * s.Packungen;
-            her.Packungen += s.Packungen;
-            her.Verordnungen += s.Verordnungen;
-            her.ApoRabatt += s.ApoRabatt;
-            her.ApoRohgewinn += s.ApoRohgewinn;
-            her.ApoEKSumme += s.ApoEKSumme;
-            her.ApoVKSumme += s.ApoVKSumme;
-            her.Taxe += s.Taxe;
-            her.TaxeAusgewiesen += s.TaxeAusgewiesen;
+            her.ApoRabattSatz += analyseSatz.ApoRabattSatz * analyseSatz.Packungen;
+            her.Packungen += analyseSatz.Packungen;
+            her.Verordnungen += analyseSatz.Verordnungen;
+            her.ApoRabatt += analyseSatz.ApoRabatt;
+            her.ApoRohgewinn += analyseSatz.ApoRohgewinn;
+            her.ApoEKSumme += analyseSatz.ApoEKSumme;
+            her.ApoVKSumme += analyseSatz.ApoVKSumme;
+            her.Taxe += analyseSatz.Taxe;
+            her.TaxeAusgewiesen += analyseSatz.TaxeAusgewiesen;
         }
 
         /// <summary>
