@@ -294,11 +294,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             progressBar.Position = 0;
             progressBar.Properties.Maximum = 100;
             int iOldPercent = 0;
-            int i = 0;
+            int zaehler = 0;
             // The progress total covers both loops, so the bar runs once from 0 to 100 percent.
             // With 50 period rows and 150 kumulative rows, row 3 shows 3*100/200 = 1 percent. When
-            // both are empty neither loop runs, so the division by j never happens.
-            int j = kostentraegerAuswertSatzDIC.Count + kumuKostentraegerAuswertSatzDIC.Count;
+            // both are empty neither loop runs, so the division by gesamtAnzahl never happens.
+            int gesamtAnzahl = kostentraegerAuswertSatzDIC.Count + kumuKostentraegerAuswertSatzDIC.Count;
             KostentraegerSatz kostentraegerSatz;
             foreach(KostentraegerRennerstatistikClientData.KostentraegerAuswertSatz kostentraegerAuswertSatz in kostentraegerAuswertSatzDIC.Values)
             {
@@ -307,10 +307,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                   break;
                }
 
-               i++;
-               if(iOldPercent != (i * 100) / j)
+               zaehler++;
+               if(iOldPercent != (zaehler * 100) / gesamtAnzahl)
                {
-                  iOldPercent = (i * 100) / j;
+                  iOldPercent = (zaehler * 100) / gesamtAnzahl;
                   progressBar.Position = iOldPercent;
                   progressBar.Refresh();
                   // Lets pending UI messages run, so a click on btAbbruch can set isAbbruch while
@@ -383,10 +383,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                      break;
                   }
 
-                  i++;
-                  if(iOldPercent != (i * 100) / j)
+                  zaehler++;
+                  if(iOldPercent != (zaehler * 100) / gesamtAnzahl)
                   {
-                     iOldPercent = (i * 100) / j;
+                     iOldPercent = (zaehler * 100) / gesamtAnzahl;
                      progressBar.Position = iOldPercent;
                      progressBar.Refresh();
                      Application.DoEvents();
