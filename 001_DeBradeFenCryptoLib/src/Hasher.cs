@@ -158,7 +158,7 @@ namespace De.BradeFen.CryptoLib
 
             for (int i = 0; i < hashData.Length; i++)
             {
-                hexByte = ((byte)hashData[i]).ToString("X").ToUpper();
+                hexByte = hashData[i].ToString("X").ToUpper();
 
                 if (hexByte.Length >= 2)
                 {
