@@ -282,9 +282,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
             }
             catch (Exception ex)
             {
-                string str = "Fehler beim Drucken der Zuzahlungsquittung - Printer: '" + printerName + "'\n";
-                Log.getInstance().error(this, str, ex);
-                CancelMessageBox.ShowBox(this, str + ex.ToString(), "Fehler");
+                string fehlermeldung = "Fehler beim Drucken der Zuzahlungsquittung - Printer: '" + printerName + "'\n";
+                Log.getInstance().error(this, fehlermeldung, ex);
+                CancelMessageBox.ShowBox(this, fehlermeldung + ex.ToString(), "Fehler");
             }
             finally
             {

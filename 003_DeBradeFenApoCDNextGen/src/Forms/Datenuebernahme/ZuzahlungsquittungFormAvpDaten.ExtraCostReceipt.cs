@@ -214,9 +214,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
             {
                 // The printer name is included in both log and message box to help trace errors
                 // tied to a specific printer.
-                string str = "Fehler beim Drucken der Mehrkostenquittung - Printer: '" + printerName + "'\n";
-                Log.getInstance ().error ( this, str, ex );
-                CancelMessageBox.ShowBox ( this, str + ex.ToString (), "Fehler" );
+                string fehlermeldung = "Fehler beim Drucken der Mehrkostenquittung - Printer: '" + printerName + "'\n";
+                Log.getInstance ().error ( this, fehlermeldung, ex );
+                CancelMessageBox.ShowBox ( this, fehlermeldung + ex.ToString (), "Fehler" );
             }
             finally
             {
