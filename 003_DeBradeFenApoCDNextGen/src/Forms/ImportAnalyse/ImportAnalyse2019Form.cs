@@ -294,14 +294,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ImportAnalyse
                 if (focusedXtraTabPage == null) { focusedXtraTabPage = xtraTabPage; }
                 if (typApoIKForFocusedXtraTabPage == null) { typApoIKForFocusedXtraTabPage = typApoIK; }
 
-                String text = this.importResource.getAponameForApoIK(typApoIK.ApoIK);
+                String apoName = this.importResource.getAponameForApoIK(typApoIK.ApoIK);
                 if (typApoIK.isRealedaten())
                 {
                     // When a main pharmacy exists, the Realedaten tab stands for the whole branch
                     // network, and its caption, tooltip and icon say so instead of naming the
                     // single ApoIK.
-                    xtraTabPage.Text = importResource.hasHauptApotheke() ? text + " im Filialverbund" : text;
-                    xtraTabPage.Tooltip = importResource.hasHauptApotheke() ? "Filialverbund" : text + " - Apotheken-IK: " + typApoIK.ApoIK;
+                    xtraTabPage.Text = importResource.hasHauptApotheke() ? apoName + " im Filialverbund" : apoName;
+                    xtraTabPage.Tooltip = importResource.hasHauptApotheke() ? "Filialverbund" : apoName + " - Apotheken-IK: " + typApoIK.ApoIK;
                     xtraTabPage.Image = importResource.hasHauptApotheke() ? Resources.ApoGrp28x28 : Resources.Apotheke24x241;
 
                     focusedXtraTabPage = xtraTabPage;
@@ -310,8 +310,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ImportAnalyse
                 else
                 {
                     // Pages that are not Realedaten are marked as informational only.
-                    xtraTabPage.Text = text + " - nur informativ";
-                    xtraTabPage.Tooltip = text + " - Apotheken-IK: " + typApoIK.ApoIK;
+                    xtraTabPage.Text = apoName + " - nur informativ";
+                    xtraTabPage.Tooltip = apoName + " - Apotheken-IK: " + typApoIK.ApoIK;
                     xtraTabPage.Image = Resources.Apotheke24x241;
                 }
                 xtraTabPage.Tag = typApoIK.Typ + typApoIK.ApoIK;
