@@ -431,13 +431,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                             // table.
                             if (tab.SelectedTabPageIndex == 0)
                             {
-                                DataTable dt2 = berichtigungsDaten.getDataTableForKey(currentApoIK.ToString() ?? "");
-                                AktualisiereIsErledigtInDataTable(dt2, isErledigt, currentBelegNr, currentApoIK, currentZeilenNr);
+                                DataTable dtApotheke = berichtigungsDaten.getDataTableForKey(currentApoIK.ToString() ?? "");
+                                AktualisiereIsErledigtInDataTable(dtApotheke, isErledigt, currentBelegNr, currentApoIK, currentZeilenNr);
                             }
                             else
                             {
-                                DataTable dt3 = berichtigungsDaten.getDataTableForKey(TEXT_ALLE);
-                                AktualisiereIsErledigtInDataTable(dt3, isErledigt, currentBelegNr, currentApoIK, currentZeilenNr);
+                                DataTable dtAlle = berichtigungsDaten.getDataTableForKey(TEXT_ALLE);
+                                AktualisiereIsErledigtInDataTable(dtAlle, isErledigt, currentBelegNr, currentApoIK, currentZeilenNr);
                             }
                         }
                         return true;
