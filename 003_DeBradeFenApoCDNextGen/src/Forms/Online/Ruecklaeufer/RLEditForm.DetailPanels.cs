@@ -52,7 +52,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
           SimpleButton btnZo = btnZO;
           Image image2 = (Image) Properties.Resources.HakenLightGreen16x16;
           Image image3 = image2;
-          btnZo.Image = (Image) image2;
+          btnZo.Image = image2;
           Image image4 = image3;
           btnZuordnenSr.Image = image4;
           btnZuordnenSR.Tag = (object) "zuordnen";
@@ -91,7 +91,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             SimpleButton btnZo = btnZO;
             Image image2 = (Image) Properties.Resources.DeMarkieren24x24;
             Image image3 = image2;
-            btnZo.Image = (Image) image2;
+            btnZo.Image = image2;
             Image image4 = image3;
             btnZuordnenSr.Image = image4;
             btnZuordnenSR.Tag = (object) "aufheben";
@@ -221,14 +221,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
           tabOL.TabPages.Add(pageDatenL);
         // The reference fields are concatenated as objects, so a DBNull reference shows as empty
         // text.
-        labReferenz1.Text = "JJMM: " + (object) row["referenzJJMM"] + "  PIC: " + (object) row["referenzPIC"];
+        labReferenz1.Text = "JJMM: " + row["referenzJJMM"] + "  PIC: " + row["referenzPIC"];
         labStatusText1.Text = row["Status"].ToString();
-        bool flag = row["Status"].ToString().Equals("offen");
-        labStatusText1.ForeColor = flag ? Color.Red : Color.Green;
+        bool isOffen = row["Status"].ToString().Equals("offen");
+        labStatusText1.ForeColor = isOffen ? Color.Red : Color.Green;
         // An open record offers a search for a similar prescription, and a matched one offers to
         // show its assigned counterpart.
-        btnAehnlichesRezeptSuchenRL.Text = flag ? "Ähnliches Rezept anzeigen" : "Zugeordnetes anzeigen";
-        btnAehnlichesRezeptSuchenFL.Text = flag ? "Ähnliches Rezept anzeigen" : "Zugeordnetes anzeigen";
+        btnAehnlichesRezeptSuchenRL.Text = isOffen ? "Ähnliches Rezept anzeigen" : "Zugeordnetes anzeigen";
+        btnAehnlichesRezeptSuchenFL.Text = isOffen ? "Ähnliches Rezept anzeigen" : "Zugeordnetes anzeigen";
         labPIC1.Text = "PIC: " + row["PIC"].ToString();
         labApoIK1.Text = "Apotheken-IK: " + this.apoIK.ToString();
         labVersNr1.Text = "Vers. Nr.: " + row["VersNr"].ToString();
@@ -381,7 +381,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
       if (row == null)
       {
         this.clearPanel(isZuordnungsPanel);
-        panel.BackgroundImage = (Image) null;
+        panel.BackgroundImage = null;
         if (isZuordnungsPanel)
           this.panelRight.BackColor = Color.White;
         else
@@ -405,8 +405,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         // The four-digit JJMM is widened to the six-digit JJJJMM by adding 200000, so 2403 becomes
         // 202403. Convert.ToInt16 throws for values above 32767 and for an empty cell.
         int jJJJMM = 200000 + Convert.ToInt16(row["JJMM"].ToString());
-        long num1 = Convert.ToInt64(row["StapelId"].ToString());
-        bool flag = row["IsSaved"].ToString().ToLower().Equals("true");
+        long stapelId = Convert.ToInt64(row["StapelId"].ToString());
+        bool isSaved = row["IsSaved"].ToString().ToLower().Equals("true");
         if (row["Status"].ToString().Equals("offen"))
         {
           if (isZuordnungsPanel)
@@ -426,7 +426,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         }
         else
         {
-          TiffImage tiffImage = (TiffImage) null;
+          TiffImage tiffImage = null;
           try
           {
             // Inline data of 10 characters or fewer counts as absent.
@@ -435,7 +435,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
               // The year-month passed here comes from the form's currentJJMM, not from the row.
               tiffImage = new TiffImage((int) this.currentJJMM, (long) pic, this.apoIK, Convert.FromBase64String(ImageBase64));
               panel.BackgroundImage = (Image) tiffImage.getBitmap();
-              if (!flag)
+              if (!isSaved)
               {
                 try
                 {
@@ -466,7 +466,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             }
             catch
             {
-              this.getImageViaWebRequest(jJJJMM, pic, this.apoIK, num1, panel);
+              this.getImageViaWebRequest(jJJJMM, pic, this.apoIK, stapelId, panel);
             }
           }
         }
@@ -482,7 +482,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
     {
       // This reverses the widening done by the caller: 202403 - 200000 = 2403.
       int JJMM = jjjjmm - 200000;
-      WebServiceLib.wsResponseContainer<WebServiceLib.ImageDataResponse> response = (WebServiceLib.wsResponseContainer<WebServiceLib.ImageDataResponse>) null;
+      WebServiceLib.wsResponseContainer<WebServiceLib.ImageDataResponse> response = null;
       try
       {
         // This sets 90000 ms, which is 90 seconds. The value goes on the shared static config, so
@@ -492,16 +492,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         response = new WebServiceLib.wsImageResponse().dienstAbfragen(apothekenIK, jjjjmm, pic, idStapel, zahlungsanweisung, (int[]) null);
         if (response.IsAborted)
         {
-          string str1 = response.RequestInfoMessage.AbortMessage;
-          string str2 = response.RequestInfoMessage.UserInterfaceMessage;
+          string abortMsg = response.RequestInfoMessage.AbortMessage;
+          string uiMsg = response.RequestInfoMessage.UserInterfaceMessage;
           // Abort texts from the request info take precedence, and the service info is used only
           // when they are null or empty.
-          if (str1 == null || str1.Equals(""))
-            str1 = response.DienstInfoMessage.AbortMessage;
-          if (str2 == null || str2.Equals(""))
-            str2 = response.DienstInfoMessage.UserInterfaceMessage;
+          if (abortMsg == null || abortMsg.Equals(""))
+            abortMsg = response.DienstInfoMessage.AbortMessage;
+          if (uiMsg == null || uiMsg.Equals(""))
+            uiMsg = response.DienstInfoMessage.UserInterfaceMessage;
           this.Cursor = Cursors.Default;
-          CancelMessageBox.ShowBox((IWin32Window) this, string.Format("{0} \n{1}", (object) str1, (object) str2), "Imageabruf");
+          CancelMessageBox.ShowBox((IWin32Window) this, string.Format("{0} \n{1}", (object) abortMsg, (object) uiMsg), "Imageabruf");
         }
         else if (response.DienstInfoMessage.UserInterfaceMessage.Equals("") && response.DienstInfoMessage.AbortMessage.Equals(""))
         {

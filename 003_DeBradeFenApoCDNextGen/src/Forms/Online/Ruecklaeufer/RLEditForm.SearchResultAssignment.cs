@@ -512,9 +512,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         {
             // The original keys of the focused row name the prescription to look for; zero keys
             // only match a row whose JJMM and PIC are zero.
-            DataRow tmp = gridView.GetDataRow(gridView.FocusedRowHandle);
-            int searchPic = Convert.ToInt32(tmp["OriginalPIC"].ToString());
-            short searchJJMM = Convert.ToInt16(tmp["OriginalJJMM"].ToString());
+            DataRow focusedRow = gridView.GetDataRow(gridView.FocusedRowHandle);
+            int searchPic = Convert.ToInt32(focusedRow["OriginalPIC"].ToString());
+            short searchJJMM = Convert.ToInt16(focusedRow["OriginalJJMM"].ToString());
 
             // The returned list is searched first, then the following-month list; the first grid
             // that holds the prescription wins.
