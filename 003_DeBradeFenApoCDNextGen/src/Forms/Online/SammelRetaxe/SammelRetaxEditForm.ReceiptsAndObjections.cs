@@ -357,10 +357,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             RetaxBeleg retaxBeleg = retaxBelegResource.GetRetaxBelegByID(retaxBelegID);
             if (retaxBeleg != null)
             {
-                string text = String.Format("Wollen Sie wirklich das Rezept mit der TA1-Nummer: {0} aus dem Abrechnungsmonat: {1} entfernen?",
+                string frage = String.Format("Wollen Sie wirklich das Rezept mit der TA1-Nummer: {0} aus dem Abrechnungsmonat: {1} entfernen?",
                     retaxBeleg.ta1,
                     CommonLib.Tools.getJahrPlusMonatAsTextForJJJJMM(retaxBeleg.jjjjmm));
-                if (DialogResult.Yes == YesNoMessageBox.ShowBox(this, text, "Frage", "",
+                if (DialogResult.Yes == YesNoMessageBox.ShowBox(this, frage, "Frage", "",
                     "Rezept entfernen", "Abbruch"))
                 {
                     // The prescription is removed through the resource only after the user
@@ -600,9 +600,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             RetaxEinspruch retaxEinspruch = retaxEinspruchResource.GetRetaxBelegByNr(retaxEinspruchNr);
             if (retaxEinspruch != null)
             {
-                string text = String.Format("Wollen Sie wirklich den Einspruch mit der Nr. {0} unwiderruflich löschen?",
+                string frage = String.Format("Wollen Sie wirklich den Einspruch mit der Nr. {0} unwiderruflich löschen?",
                     retaxEinspruchNr);
-                if (DialogResult.Yes == YesNoMessageBox.ShowBox(this, text, "Frage", "",
+                if (DialogResult.Yes == YesNoMessageBox.ShowBox(this, frage, "Frage", "",
                     "Einspruch löschen", "Abbruch"))
                 {
                     // Removal only happens after confirmation, and it is recorded as an unsaved

@@ -417,32 +417,32 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
         private void FillSachbeareiter()
         {
             cbSachbearbeiter.Properties.Items.Clear();
-            List<Mitarbeiter> list = Mitarbeiter.GetAlleMitarbeiter();
-            foreach (Mitarbeiter ma in list) { cbSachbearbeiter.Properties.Items.Add(ma); }
+            List<Mitarbeiter> alleMitarbeiter = Mitarbeiter.GetAlleMitarbeiter();
+            foreach (Mitarbeiter ma in alleMitarbeiter) { cbSachbearbeiter.Properties.Items.Add(ma); }
             cbSachbearbeiter.Text = "";
         }
 
         private void FillMitarbeiter()
         {
             cbMitarbeiter.Properties.Items.Clear();
-            List<Mitarbeiter> list = Mitarbeiter.GetAlleMitarbeiter();
-            foreach (Mitarbeiter ma in list) { cbMitarbeiter.Properties.Items.Add(ma); }
+            List<Mitarbeiter> alleMitarbeiter = Mitarbeiter.GetAlleMitarbeiter();
+            foreach (Mitarbeiter ma in alleMitarbeiter) { cbMitarbeiter.Properties.Items.Add(ma); }
             cbMitarbeiter.Text = "";
         }
 
         private void FillRetaxGrund()
         {
             cbRetaxGrund.Properties.Items.Clear();
-            List<RetaxGrund> list = RetaxGrund.GetAlleRetaxGruende();
-            foreach (RetaxGrund retaxGrund in list) { cbRetaxGrund.Properties.Items.Add(retaxGrund); }
+            List<RetaxGrund> alleRetaxGruende = RetaxGrund.GetAlleRetaxGruende();
+            foreach (RetaxGrund retaxGrund in alleRetaxGruende) { cbRetaxGrund.Properties.Items.Add(retaxGrund); }
             cbRetaxGrund.Text = "";
         }
 
         private void FillRetaxStatus()
         {
             cbRetaxStatus.Properties.Items.Clear();
-            List<RetaxStatus> list = RetaxStatus.GetAlleRetaxStatus();
-            foreach (RetaxStatus retaxStatus in list) { cbRetaxStatus.Properties.Items.Add(retaxStatus); }
+            List<RetaxStatus> alleRetaxStatus = RetaxStatus.GetAlleRetaxStatus();
+            foreach (RetaxStatus retaxStatus in alleRetaxStatus) { cbRetaxStatus.Properties.Items.Add(retaxStatus); }
             cbRetaxStatus.Text = "";
         }
 
@@ -572,13 +572,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             // Einfügen
             RetaxKategorie neuKat = new RetaxKategorie(0, neu);
             neuKat.insert();
-            List<RetaxKategorie> list = RetaxKategorie.GetAlleRetaxKategorien();
+            List<RetaxKategorie> alleKategorien = RetaxKategorie.GetAlleRetaxKategorien();
             cbKategorie.Properties.Items.Clear();
-            cbKategorie.Properties.Items.AddRange(list);
+            cbKategorie.Properties.Items.AddRange(alleKategorien);
             int index = 0;
             // The 1-based counter is converted back to an index below; if the new name is not
             // found, index ends at Count and the last item is selected.
-            foreach (RetaxKategorie rk in list) { index++; if (rk.getKategorie().Equals(neu)) { break; } }
+            foreach (RetaxKategorie rk in alleKategorien) { index++; if (rk.getKategorie().Equals(neu)) { break; } }
             cbKategorie.SelectedIndex = index - 1;
         }
 
