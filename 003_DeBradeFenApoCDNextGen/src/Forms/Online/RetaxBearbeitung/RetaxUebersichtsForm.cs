@@ -448,9 +448,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
 				// The window position is saved even if the transfer failed.
 				WindowMemory.SavePosition(this);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				global::De.BradeFen.CommonLib.Log.getInstance().error(this, "Exception beim Speichern der Fensterposition", ex2);
+				global::De.BradeFen.CommonLib.Log.getInstance().error(this, "Exception beim Speichern der Fensterposition", ex);
 			}
 		}
 
