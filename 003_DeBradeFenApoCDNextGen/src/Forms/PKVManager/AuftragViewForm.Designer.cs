@@ -42,9 +42,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager {
                 return;
             }
             catch (Exception e) {
-                string text = "Es ist eine Fehler beim Drucken der Patientenabrechnung aufgetreten.";
-                Log.getInstance().error(this, text, e);
-                CancelMessageBox.ShowBox(this, text +
+                string message = "Es ist eine Fehler beim Drucken der Patientenabrechnung aufgetreten.";
+                Log.getInstance().error(this, message, e);
+                CancelMessageBox.ShowBox(this, message +
                                             "\n\n                          Rufen Sie ggf. die Hotline an.\n" +
                                             "                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n" +
                                             "                            Telefon 0123 - 45 67 890", "Fehler");
