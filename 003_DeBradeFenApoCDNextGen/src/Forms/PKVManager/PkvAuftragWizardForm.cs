@@ -344,37 +344,37 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 
 		private void initDatumsEingaben()
 		{
-			string day;
-			string day2;
-			string day3;
-			string day4;
-			string day5;
-			string day6;
-			string day7;
-			// Only the day of the month is shown, for today and each of the six days before it. On
+			string tagHeute;
+			string tagMinus1;
+			string tagMinus2;
+			string tagMinus3;
+			string tagMinus4;
+			string tagMinus5;
+			string tagMinus6;
+			// Only the tagHeute of the month is shown, for today and each of the six days before it. On
 			// the 2nd of a month the buttons read 2, 1, then the last five days of the previous
 			// month.
-			day = System.DateTime.Now.Day.ToString();
-			day2 = System.DateTime.Now.AddDays(-1.0).Day.ToString();
-			day3 = System.DateTime.Now.AddDays(-2.0).Day.ToString();
-			day4 = System.DateTime.Now.AddDays(-3.0).Day.ToString();
-			day5 = System.DateTime.Now.AddDays(-4.0).Day.ToString();
-			day6 = System.DateTime.Now.AddDays(-5.0).Day.ToString();
-			day7 = System.DateTime.Now.AddDays(-6.0).Day.ToString();
-			btnAbH.Text = day;
-			btnAbM1.Text = day2;
-			btnAbM2.Text = day3;
-			btnAbM3.Text = day4;
-			btnAbM4.Text = day5;
-			btnAbM5.Text = day6;
-			btnAbM6.Text = day7;
-			btnAusH.Text = day;
-			btnAusM1.Text = day2;
-			btnAusM2.Text = day3;
-			btnAusM3.Text = day4;
-			btnAusM4.Text = day5;
-			btnAusM5.Text = day6;
-			btnAusM6.Text = day7;
+			tagHeute = System.DateTime.Now.Day.ToString();
+			tagMinus1 = System.DateTime.Now.AddDays(-1.0).Day.ToString();
+			tagMinus2 = System.DateTime.Now.AddDays(-2.0).Day.ToString();
+			tagMinus3 = System.DateTime.Now.AddDays(-3.0).Day.ToString();
+			tagMinus4 = System.DateTime.Now.AddDays(-4.0).Day.ToString();
+			tagMinus5 = System.DateTime.Now.AddDays(-5.0).Day.ToString();
+			tagMinus6 = System.DateTime.Now.AddDays(-6.0).Day.ToString();
+			btnAbH.Text = tagHeute;
+			btnAbM1.Text = tagMinus1;
+			btnAbM2.Text = tagMinus2;
+			btnAbM3.Text = tagMinus3;
+			btnAbM4.Text = tagMinus4;
+			btnAbM5.Text = tagMinus5;
+			btnAbM6.Text = tagMinus6;
+			btnAusH.Text = tagHeute;
+			btnAusM1.Text = tagMinus1;
+			btnAusM2.Text = tagMinus2;
+			btnAusM3.Text = tagMinus3;
+			btnAusM4.Text = tagMinus4;
+			btnAusM5.Text = tagMinus5;
+			btnAusM6.Text = tagMinus6;
 		}
 
 		private void initEingabefelder()
@@ -506,16 +506,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 			// The button's Tag holds how many days back to go and must be an integer string, or
 			// Convert throws. A Tag of "3" sets the date to three days before now, with the
 			// current time of day kept.
-			int num = System.Convert.ToInt32(((DevExpress.XtraEditors.SimpleButton)sender).Tag.ToString()) * -1;
-			deAusstelldatum.DateTime = System.DateTime.Now.AddDays(num);
+			int tageVersatz = System.Convert.ToInt32(((DevExpress.XtraEditors.SimpleButton)sender).Tag.ToString()) * -1;
+			deAusstelldatum.DateTime = System.DateTime.Now.AddDays(tageVersatz);
 			deAusstelldatum.Focus();
 		}
 
 		private void btnSetAbgabedatum_Click(object sender, System.EventArgs e)
 		{
 			// Same rule as for the issue date. The Tag is the number of days back from today.
-			int num = System.Convert.ToInt32(((DevExpress.XtraEditors.SimpleButton)sender).Tag.ToString()) * -1;
-			deAbgabedatum.DateTime = System.DateTime.Now.AddDays(num);
+			int tageVersatz = System.Convert.ToInt32(((DevExpress.XtraEditors.SimpleButton)sender).Tag.ToString()) * -1;
+			deAbgabedatum.DateTime = System.DateTime.Now.AddDays(tageVersatz);
 			deAbgabedatum.Focus();
 		}
 
@@ -644,24 +644,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 			}
 			if (tab.SelectedTabPage == pageKaskadierendeAbrech)
 			{
-				string text = "";
+				string hinweis = "";
 				// The visibility of the "please print" labels is the only record of whether the
 				// consent forms were printed. A visible label blocks moving on.
 				if (labBitteDruckenDirekt.Visible && labBitteDruckenPatient.Visible)
 				{
-					text = "Bitte Drucken Sie zunächst die 'Datenschutz Einwilligungen zur Direktabrechnung und Patientenabrechnung'.";
+					hinweis = "Bitte Drucken Sie zunächst die 'Datenschutz Einwilligungen zur Direktabrechnung und Patientenabrechnung'.";
 				}
 				else if (labBitteDruckenDirekt.Visible)
 				{
-					text = "Bitte Drucken Sie zunächst die 'Datenschutz Einwilligung Direktabrechnung'.";
+					hinweis = "Bitte Drucken Sie zunächst die 'Datenschutz Einwilligung Direktabrechnung'.";
 				}
 				else if (labBitteDruckenPatient.Visible)
 				{
-					text = "Bitte Drucken Sie zunächst die 'Datenschutz Einwilligung Patientenabrechnung'.";
+					hinweis = "Bitte Drucken Sie zunächst die 'Datenschutz Einwilligung Patientenabrechnung'.";
 				}
-				if (!string.IsNullOrEmpty(text))
+				if (!string.IsNullOrEmpty(hinweis))
 				{
-					De.BradeFen.ApoCDGUILib.Objects.InfoMessageBox.ShowBox(this, text, "Hinweis");
+					De.BradeFen.ApoCDGUILib.Objects.InfoMessageBox.ShowBox(this, hinweis, "Hinweis");
 					return;
 				}
 				// Checked a second time because the user can leave scanDirFestlegen without
@@ -721,9 +721,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 				}
 				catch (System.Exception ex)
 				{
-					string text2 = "Beim Erstellen und Prüfen des PKV-Auftrages ist ein Problem aufgetreten.";
-					De.BradeFen.CommonLib.Log.getInstance().error(this, text2, ex);
-					De.BradeFen.ApoCDGUILib.Objects.CancelMessageBox.ShowBox(this, text2 + "\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0123 - 45 67 890", "Fehler");
+					string message = "Beim Erstellen und Prüfen des PKV-Auftrages ist ein Problem aufgetreten.";
+					De.BradeFen.CommonLib.Log.getInstance().error(this, message, ex);
+					De.BradeFen.ApoCDGUILib.Objects.CancelMessageBox.ShowBox(this, message + "\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0123 - 45 67 890", "Fehler");
 					return;
 				}
 				// Check hints do not block the wizard. They are passed on to the send page for
@@ -812,11 +812,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 		/// </summary>
 		private void recalculateLdfNrDerPkvBelege()
 		{
-			int num = 0;
-			foreach (De.BradeFen.CommonLib.Objects.PKVManager.PkvBeleg listOfPkvBeleg in listOfPkvBelege)
+			int lfdNr = 0;
+			foreach (De.BradeFen.CommonLib.Objects.PKVManager.PkvBeleg pkvBeleg in listOfPkvBelege)
 			{
-				num++;
-				listOfPkvBeleg.LfdNr = num;
+				lfdNr++;
+				pkvBeleg.LfdNr = lfdNr;
 			}
 		}
 
