@@ -61,7 +61,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         {
             // Runs on every edit; skipped while the form is being filled and in modus 3, so
             // neither can flag the form as changed or toggle the save button.
-            if (this.isSetup || modus == 3) return;
+            if (this.isSetup || modus == MODE_VIEW) return;
 
             isValueChanged = true;
 
@@ -113,7 +113,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 isValid = false;
                 for (int i = 0; i < 10; i++)
                 {
-                    if (formType == 0)
+                    if (formType == TYPE_ANTRAG)
                     {
                         if (arAnzahlAntrag[i] > 0)
                         {
@@ -133,7 +133,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                 if (!isValid)
                 {
-                    if (this.formType == 0)
+                    if (this.formType == TYPE_ANTRAG)
                     {
                         this.lbBeantragt.BackColor = Color.Red;
                     }
@@ -174,7 +174,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 int anzahlAntrag = Convert.ToInt32(edAnzahlAntrag10.EditValue.ToString());
                 int anzahlGenehmigt = Convert.ToInt32(edAnzahlGenehmigt10.EditValue.ToString());
 
-                if (formType == 0)
+                if (formType == TYPE_ANTRAG)
                 {
                     // The PG 51 position is accepted if applied plus approved is above zero; in
                     // delivery mode the delivered quantity counts as well, e.g. 0 + 0 + 2 passes.
@@ -207,7 +207,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
             #endregion PG51
 
-            if (isValid && formType == 0 && edAntragDatum.DateTime == DateTime.MinValue)
+            if (isValid && formType == TYPE_ANTRAG && edAntragDatum.DateTime == DateTime.MinValue)
             {
                 edAntragDatum.BackColor = Color.Red;
                 edAntragDatum.Focus();
@@ -289,7 +289,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
 
             // Only deliveries (formType 1) need a delivery date; applications may leave it empty.
-            if (isValid && formType == 1 && edLieferDatum.DateTime == DateTime.MinValue)
+            if (isValid && formType == TYPE_ANLAGE && edLieferDatum.DateTime == DateTime.MinValue)
             {
                 edLieferDatum.BackColor = Color.Red;
                 edLieferDatum.Focus();
@@ -399,7 +399,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
             try
             {
-                if (formType == 0)
+                if (formType == TYPE_ANTRAG)
                 {
                     ComboBoxEdit aAntrag = ((ComboBoxEdit)(this.panelPG54.Controls["edAnzahlAntrag" + nr.ToString()]));
                     arAnzahlAntrag[nr] = Convert.ToInt32(aAntrag.EditValue.ToString());
@@ -443,7 +443,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             try
             {
                 double summe = 0;
-                if (formType == 0)
+                if (formType == TYPE_ANTRAG)
                 {
                     arAnzahlAntrag[10] = Convert.ToInt32(edAnzahlAntrag10.EditValue.ToString());
                     warenwertPG51 = pflegeUtils.GetGesamtPreisForPosition(arAnzahlAntrag[10], preisBrutto, arPreisEinheit[10], IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), ceIsBeihilfeberechtigt.Checked, false, false, edLieferDatum.DateTime);

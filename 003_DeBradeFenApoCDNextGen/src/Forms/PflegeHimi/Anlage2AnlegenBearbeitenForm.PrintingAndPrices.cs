@@ -53,7 +53,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 }
                 this.labGeliefert10.Text = "0";
                 this.labBereitsGeliefertEigenAnteilPG51.Text = $"{0M:c}";
-                double num2 = 0.0;
+                double eigenanteilPG51 = 0.0;
                 // The connection is opened lazily by the first query and shared through ref by
                 // every later query, so it is closed once after both loops instead of per call.
                 SqlConnection useConn = null;
@@ -86,11 +86,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                                                 // hand accumulate across all earlier forms.
                                                 this.arGeliefertPreis[j] = pos.PreisBrutto;
                                                 this.arGeliefertAnzahl[j] += pos.Anzahl;
-                                                LabelControl control2 = (LabelControl) this.panelPG54.Controls["labGeliefert" + j.ToString()];
+                                                LabelControl labGeliefertSlot = (LabelControl) this.panelPG54.Controls["labGeliefert" + j.ToString()];
                                                 // The label already holds the running count, so the
                                                 // new quantity is added to the parsed label text
                                                 // rather than to the array value.
-                                                control2.Text = (De.BradeFen.CommonLib.Tools.getInt32FromText(control2.Text) + pos.Anzahl).ToString();
+                                                labGeliefertSlot.Text = (De.BradeFen.CommonLib.Tools.getInt32FromText(labGeliefertSlot.Text) + pos.Anzahl).ToString();
                                                 this.bereitsGeliefertSummePG54 += this.pflegeUtils.GetGesamtPreisForPosition(pos.Anzahl, pos.PreisBrutto, pos.Einheit, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, false, this.edLieferDatum.DateTime);
                                             }
                                         }
@@ -100,7 +100,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                                         this.arGeliefertPreis[10] = pos.PreisBrutto;
                                         this.arGeliefertAnzahl[10] += pos.Anzahl;
                                         this.labGeliefert10.Text = (De.BradeFen.CommonLib.Tools.getInt32FromText(this.labGeliefert10.Text) + pos.Anzahl).ToString();
-                                        double num3 = this.pflegeUtils.GetGesamtPreisForPosition(pos.Anzahl, pos.PreisBrutto, pos.Einheit, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, false, this.edLieferDatum.DateTime);
+                                        double gesamtPreisPG51 = this.pflegeUtils.GetGesamtPreisForPosition(pos.Anzahl, pos.PreisBrutto, pos.Einheit, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, false, this.edLieferDatum.DateTime);
                                         // The patient's own share is counted only for approval
                                         // states 1 and 3; other states add the full amount to the
                                         // PG51 sum without a deduction.
@@ -110,11 +110,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                                             // total share can differ by a cent from rounding the
                                             // sum once. With a divisor of 10, a 40.00 position
                                             // gives 4.00.
-                                            num2 = De.BradeFen.CommonLib.Tools.round(num3 / EIGENANTEIL_PATIENT_PG51_PROZENT_10, 2);
-                                            this.gesGeliefertEigenAnteilPG51 += num2;
+                                            eigenanteilPG51 = De.BradeFen.CommonLib.Tools.round(gesamtPreisPG51 / EIGENANTEIL_PATIENT_PG51_PROZENT_10, 2);
+                                            this.gesGeliefertEigenAnteilPG51 += eigenanteilPG51;
                                             this.labBereitsGeliefertEigenAnteilPG51.Text = $"{this.gesGeliefertEigenAnteilPG51:c}";
                                         }
-                                        this.bereitsGeliefertSummePG51 += num3;
+                                        this.bereitsGeliefertSummePG51 += gesamtPreisPG51;
                                     }
                                 }
                             }
@@ -238,7 +238,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                             this.btnSave.Enabled = false;
                             this.isValueChanged = false;
                         }
-                        if (this.formType == 0)
+                        if (this.formType == TYPE_ANTRAG)
                         {
                             this.DruckeAntrag();
                         }
@@ -294,8 +294,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // The label holds a currency string; the last character (the currency symbol) is
                 // cut off and the rest parsed with the current culture. A format that puts a space
                 // or other text at the end makes this throw.
-                double num = Convert.ToDouble(this.labEigenanteilPG51.Text.Substring(0, this.labEigenanteilPG51.Text.Length - 1));
-                report.Setup(this.antragNr, this.lfdNr, this.labGesamtSummePG54u51.Text, this.eigenanteilPatientPG54, this.labZwischenSummePG54.Text, num, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBefreitPG51.Checked, this.ceIsBeihilfeberechtigt.Checked, (int) (this.zahlbetragBeihilfePG51 * 100.0), (int) (this.zahlbetragBeihilfePG54 * 100.0), this.deGeburtsdatum.DateTime);
+                double eigenanteilPG51 = Convert.ToDouble(this.labEigenanteilPG51.Text.Substring(0, this.labEigenanteilPG51.Text.Length - 1));
+                report.Setup(this.antragNr, this.lfdNr, this.labGesamtSummePG54u51.Text, this.eigenanteilPatientPG54, this.labZwischenSummePG54.Text, eigenanteilPG51, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBefreitPG51.Checked, this.ceIsBeihilfeberechtigt.Checked, (int) (this.zahlbetragBeihilfePG51 * 100.0), (int) (this.zahlbetragBeihilfePG54 * 100.0), this.deGeburtsdatum.DateTime);
                 if (this.ceDruckMitVorschau105.Checked)
                 {
                     using (ReportPrintTool tool = new ReportPrintTool(report))
@@ -353,9 +353,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
             catch (Exception exception)
             {
-                string text = "Der " + typeof(Anlage2BeihilfeReport).Name + " konnte NICHT gedruckt werden.";
-                De.BradeFen.CommonLib.Log.getInstance().error(this, text, exception);
-                De.BradeFen.ApoCDGUILib.Objects.CancelMessageBox.ShowBox(this, text);
+                string fehlermeldung = "Der " + typeof(Anlage2BeihilfeReport).Name + " konnte NICHT gedruckt werden.";
+                De.BradeFen.CommonLib.Log.getInstance().error(this, fehlermeldung, exception);
+                De.BradeFen.ApoCDGUILib.Objects.CancelMessageBox.ShowBox(this, fehlermeldung);
             }
         }
 
@@ -365,29 +365,29 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         /// </summary>
         private void edAnzahlAntrag0_EditValueChanged(object sender, EventArgs e)
         {
-            int num = 0;
+            int positionNr = 0;
             // Any other sender type leaves the index at 0 and recalculates slot 0.
             if (sender is ComboBoxEdit)
             {
-                num = Convert.ToInt32((sender as ComboBoxEdit).Tag);
+                positionNr = Convert.ToInt32((sender as ComboBoxEdit).Tag);
             }
             else if (sender is TextEdit)
             {
-                num = Convert.ToInt32((sender as TextEdit).Tag);
+                positionNr = Convert.ToInt32((sender as TextEdit).Tag);
             }
             TableLayoutPanel panelPG = this.panelPG54;
-            if (num == 10)
+            if (positionNr == 10)
             {
                 panelPG = this.panelPG51;
             }
-            LabelControl control = (LabelControl) panelPG.Controls["labGesamtPreis" + num.ToString()];
-            if (num == 10)
+            LabelControl control = (LabelControl) panelPG.Controls["labGesamtPreis" + positionNr.ToString()];
+            if (positionNr == 10)
             {
                 control.Text = $"{this.getPreisPG51():c}";
             }
             else
             {
-                control.Text = $"{this.getPreisForPositionX(num):c}";
+                control.Text = $"{this.getPreisForPositionX(positionNr):c}";
             }
             this.ChangeForAll(sender, e);
             this.DisplaySummen();
@@ -398,10 +398,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             De.BradeFen.CommonLib.Objects.Benutzer benutzer = De.BradeFen.CommonLib.Konfiguration.getBenutzer();
             // One history line per action: time, user, "Antrag" or "Anlage" with number/sequence,
             // then the text, ended by CRLF.
-            string text = string.Format("{0:T} ", DateTime.Now) + benutzer.BenutzerName + " " + ((this.formType == 0) ? "Antrag" : "Anlage") + this.antragNr + "/" + this.lfdNr + ": " + historie + "\r\n";
-            // Appending through the inner TextBox keeps the existing text and caret instead of
+            string historienZeile = string.Format("{0:T} ", DateTime.Now) + benutzer.BenutzerName + " " + ((this.formType == TYPE_ANTRAG) ? "Antrag" : "Anlage") + this.antragNr + "/" + this.lfdNr + ": " + historie + "\r\n";
+            // Appending through the inner TextBox keeps the existing historienZeile and caret instead of
             // reassigning the whole value. If the editor has no inner TextBox this throws.
-            this.GetInnerTextBox(this.meHistorie).AppendText(text);
+            this.GetInnerTextBox(this.meHistorie).AppendText(historienZeile);
         }
 
         private TextBox GetInnerTextBox(TextEdit editor)
@@ -508,12 +508,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             {
                 // Currency style lets "11,90 €" parse under the current culture. Text that still
                 // fails to parse throws out of the handler.
-                double num = double.Parse(this.popUpMenuEdit.EditValue.ToString(), NumberStyles.Currency);
-                double apoPreisNetto = De.BradeFen.CommonLib.Tools.round(num / (100.0 + De.BradeFen.CommonLib.Objects.Online.DordadexKonstante.GetVolleMwStInProzent(DateTime.Now)) * 100.0, 2);
+                double apoPreisBrutto = double.Parse(this.popUpMenuEdit.EditValue.ToString(), NumberStyles.Currency);
+                double apoPreisNetto = De.BradeFen.CommonLib.Tools.round(apoPreisBrutto / (100.0 + De.BradeFen.CommonLib.Objects.Online.DordadexKonstante.GetVolleMwStInProzent(DateTime.Now)) * 100.0, 2);
                 // Every field other than the pharmacy price, its date and the net value is copied
                 // unchanged from the loaded article, so the update only touches the pharmacy
                 // price.
-                De.BradeFen.CommonLib.Objects.HIMIArtikel artikel = new De.BradeFen.CommonLib.Objects.HIMIArtikel(this.popUpMenuHIMIArtikel.ArtikelNr, this.popUpMenuHIMIArtikel.KurzBez, this.popUpMenuHIMIArtikel.LangText, this.popUpMenuHIMIArtikel.VorAktDatum, this.popUpMenuHIMIArtikel.VorPreisNetto, this.popUpMenuHIMIArtikel.VorPreisBrutto, this.popUpMenuHIMIArtikel.VorPreiseinheit, this.popUpMenuHIMIArtikel.VorMengeneinheit, DateTime.Now, apoPreisNetto, num, this.popUpMenuHIMIArtikel.ApoPreiseinheit, this.popUpMenuHIMIArtikel.ApoMengeneinheit, this.popUpMenuHIMIArtikel.IsPG51);
+                De.BradeFen.CommonLib.Objects.HIMIArtikel artikel = new De.BradeFen.CommonLib.Objects.HIMIArtikel(this.popUpMenuHIMIArtikel.ArtikelNr, this.popUpMenuHIMIArtikel.KurzBez, this.popUpMenuHIMIArtikel.LangText, this.popUpMenuHIMIArtikel.VorAktDatum, this.popUpMenuHIMIArtikel.VorPreisNetto, this.popUpMenuHIMIArtikel.VorPreisBrutto, this.popUpMenuHIMIArtikel.VorPreiseinheit, this.popUpMenuHIMIArtikel.VorMengeneinheit, DateTime.Now, apoPreisNetto, apoPreisBrutto, this.popUpMenuHIMIArtikel.ApoPreiseinheit, this.popUpMenuHIMIArtikel.ApoMengeneinheit, this.popUpMenuHIMIArtikel.IsPG51);
                 artikel.DoUpdateArtikel();
             }
         }
@@ -539,7 +539,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         /// </summary>
         private void doCheckKassenIK_PG51(int kassenIK)
         {
-            if (this.formType != 0)
+            if (this.formType != TYPE_ANTRAG)
             {
                 if (!this.pflegeUtils.isPG51AllowedForPflegekassenIK(kassenIK))
                 {
@@ -550,7 +550,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     this.ceIsAntragPG51.ToolTip = "Bei dieser Pflegekasse ist eine Abrechnung nach PG51 nicht zulässig (§302)";
                     // Only in mode 1 are existing PG51 ticks cleared, with a message if PG51 was
                     // actually selected.
-                    if (this.modus == 1)
+                    if (this.modus == MODE_NEW)
                     {
                         if (this.ceIsAntragPG51.Checked)
                         {
@@ -647,49 +647,49 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             {
                 return true;
             }
-            bool flag = true;
+            bool isGueltig = true;
             try
             {
                 if (Convert.ToInt32(this.edAnzahlAntrag0.Text) > 0)
                 {
                     if (this.edPreisBrutto0.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag1.Text) > 0)
                 {
                     if (this.edPreisBrutto1.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag2.Text) > 0)
                 {
                     if (this.edPreisBrutto2.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag3.Text) > 0)
                 {
                     if (this.edPreisBrutto3.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag4.Text) > 0)
                 {
                     if (this.edPreisBrutto4.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag5.Text) > 0)
                 {
                     if (this.edPreisBrutto5.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 // Slots 6 and 7 may hold text around the number, so only the first digit run is
@@ -699,35 +699,35 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 {
                     if (this.edPreisBrutto6.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(Regex.Match(this.edAnzahlAntrag7.Text, @"\d+").ToString()) > 0)
                 {
                     if (this.edPreisBrutto7.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag8.Text) > 0)
                 {
                     if (this.edPreisBrutto8.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag9.Text) > 0)
                 {
                     if (this.edPreisBrutto9.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag10.Text) > 0)
                 {
                     if (this.edPreisBrutto10.Value == 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 // The second pass rejects a price without a quantity, so a leftover price on an
@@ -736,77 +736,77 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 {
                     if (this.edPreisBrutto0.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag1.Text) == 0)
                 {
                     if (this.edPreisBrutto1.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag2.Text) == 0)
                 {
                     if (this.edPreisBrutto2.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag3.Text) == 0)
                 {
                     if (this.edPreisBrutto3.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag4.Text) == 0)
                 {
                     if (this.edPreisBrutto4.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag5.Text) == 0)
                 {
                     if (this.edPreisBrutto5.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(Regex.Match(this.edAnzahlAntrag6.Text, @"\d+").ToString()) == 0)
                 {
                     if (this.edPreisBrutto6.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(Regex.Match(this.edAnzahlAntrag7.Text, @"\d+").ToString()) == 0)
                 {
                     if (this.edPreisBrutto7.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag8.Text) == 0)
                 {
                     if (this.edPreisBrutto8.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag9.Text) == 0)
                 {
                     if (this.edPreisBrutto9.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
                 if (Convert.ToInt32(this.edAnzahlAntrag10.Text) == 0)
                 {
                     if (this.edPreisBrutto10.Value > 0M)
                     {
-                        flag = false;
+                        isGueltig = false;
                     }
                 }
             }
@@ -816,7 +816,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // exception reach the caller.
                 return false;
             }
-            return flag;
+            return isGueltig;
         }
     }
 }

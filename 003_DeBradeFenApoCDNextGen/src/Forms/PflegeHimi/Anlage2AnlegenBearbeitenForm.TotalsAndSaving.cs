@@ -43,24 +43,24 @@ namespace De.BradeFen.ApoCDNextGen
                     // History is loaded per application number and supply month, and the current
                     // lfdNr is passed along so the list can tell it apart from other entries of
                     // the same month.
-                    List<Zahlbetraege> list = Zahlbetraege.GetHistoryListForAntragNrByVersorungsmonat(antragNr, GetAusgewaehltenVersorgungsMonatAsJJJJMM(), lfdNr);
+                    List<Zahlbetraege> zahlbetraegeHistorie = Zahlbetraege.GetHistoryListForAntragNrByVersorungsmonat(antragNr, GetAusgewaehltenVersorgungsMonatAsJJJJMM(), lfdNr);
 
                     warenwertPG54 = GetWarenwertPG54();
                     labZwischenSummePG54.ToolTip = "Warenwert-PG-54: " + string.Format("{0:c}", warenwertPG54);
-                    eigenanteilPatientPG54 = pflegeUtils.GetEigenanteilPatientPG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, list);
-                    zahlbetragPatientAnApoPG54 = pflegeUtils.GetZuLeistendeZahlungVersicherterPG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, list);
-                    zahlbetragKassePG54 = pflegeUtils.GetZahlbetragKassePG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, list);
-                    zahlbetragBeihilfePG54 = pflegeUtils.GetZahlbetragBeihilfePG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, list);
+                    eigenanteilPatientPG54 = pflegeUtils.GetEigenanteilPatientPG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, zahlbetraegeHistorie);
+                    zahlbetragPatientAnApoPG54 = pflegeUtils.GetZuLeistendeZahlungVersicherterPG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, zahlbetraegeHistorie);
+                    zahlbetragKassePG54 = pflegeUtils.GetZahlbetragKassePG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, zahlbetraegeHistorie);
+                    zahlbetragBeihilfePG54 = pflegeUtils.GetZahlbetragBeihilfePG54(warenwertPG54, ceIsBeihilfeberechtigt.Checked, zahlbetraegeHistorie);
 
                     labZwischenSummePG54.Text = string.Format("{0:c}", GetZwischenSummePG54());
 
-                    double eigenanteilBereitsGeliefertPG54 = pflegeUtils.GetEigenanteilPatientPG54ImLaufendenVersorgungsMonat(warenwertPG54, ceIsBeihilfeberechtigt.Checked, list);
+                    double eigenanteilBereitsGeliefertPG54 = pflegeUtils.GetEigenanteilPatientPG54ImLaufendenVersorgungsMonat(warenwertPG54, ceIsBeihilfeberechtigt.Checked, zahlbetraegeHistorie);
                     labBereitsGeliefertEigenanteilPG54.Text = string.Format("{0:c}", eigenanteilBereitsGeliefertPG54);
                     labEigenanteilPG54.Text = string.Format("{0:c}", eigenanteilPatientPG54);
 
                     // The insurer total for the month is the amount already recorded in the
                     // history plus the amount calculated for this entry.
-                    double gesamtKosstenBruttoKasseMonatPG54 = pflegeUtils.GetGesamtZahlbetragKassePG54(list) + zahlbetragKassePG54;
+                    double gesamtKosstenBruttoKasseMonatPG54 = pflegeUtils.GetGesamtZahlbetragKassePG54(zahlbetraegeHistorie) + zahlbetragKassePG54;
                     // The warning is shown when insurer total plus the patient's own share exceeds
                     // the fixed amount. For example, 30.00 in history, 12.00 now and 2.00 own
                     // share give 44.00, which is above a fixed amount of 40.00.
@@ -201,7 +201,7 @@ namespace De.BradeFen.ApoCDNextGen
                 if (!panelPG54.Enabled)
                 {
                     // Pflegekasse darf nicht PG-54 abrechnen
-                    if (formType == 0)
+                    if (formType == TYPE_ANTRAG)
                     {
                         edAnzahlAntrag0.Text = "0";
                         edAnzahlAntrag1.Text = "0";
@@ -270,7 +270,7 @@ namespace De.BradeFen.ApoCDNextGen
                 if (!panelPG51.Enabled)
                 {
                     // Pflegekasse darf nicht PG-51 abrechnen
-                    if (formType == 0)
+                    if (formType == TYPE_ANTRAG)
                     {
                         edAnzahlAntrag10.Text = "0";
                         edAnzahlGenehmigt10.Text = "0";
@@ -420,7 +420,7 @@ namespace De.BradeFen.ApoCDNextGen
 
                 // In modus 2 the focused grid row is updated directly with the saved header
                 // values, so the list reflects the change without being reloaded.
-                if (modus == 2 && GridView != null)
+                if (modus == MODE_EDIT && GridView != null)
                 {
                     DataRow rw = GridView.GetDataRow(GridView.FocusedRowHandle);
                     if (rw != null)
@@ -454,7 +454,7 @@ namespace De.BradeFen.ApoCDNextGen
                 {
                     // Payment amounts are stored only for formType 1, and they use the values from
                     // the last DisplaySummen run.
-                    if (formType == 1)
+                    if (formType == TYPE_ANLAGE)
                     {
                         Zahlbetraege z = new Zahlbetraege(antragNr, lfdNr, GetAusgewaehltenVersorgungsMonatAsJJJJMM(), warenwertPG51, warenwertPG54, eigenanteilPatientPG51,
                             eigenanteilPatientPG54, zahlbetragKassePG51, zahlbetragKassePG54, zahlbetragBeihilfePG51, zahlbetragBeihilfePG54,
@@ -506,7 +506,7 @@ namespace De.BradeFen.ApoCDNextGen
                     DialogResult = DialogResult.OK;
                 // In modus 1, 4 and 5 a header record already exists before the user saves. If the
                 // dialog closes without OK, that record is deleted again.
-                if (modus == 1 || modus == 4 || modus == 5)
+                if (modus == MODE_NEW || modus == MODE_COPY || modus == MODE_COPYTOANLAGE)
                 {
                     if (AntragNr != 0)
                     {
@@ -623,18 +623,18 @@ namespace De.BradeFen.ApoCDNextGen
                 }
 
                 DateTime lDatum = edLieferDatum.DateTime;
-                int x = Convert.ToInt32(e.NewValue.ToString());
+                int neuerWert = Convert.ToInt32(e.NewValue.ToString());
 
                 if (((SpinEdit)sender).Name.Equals(edVersorgungsMonat.Name))
                 {
-                    if (x == lDatum.Month && edVersorgungsJahr.Value == lDatum.Year)
+                    if (neuerWert == lDatum.Month && edVersorgungsJahr.Value == lDatum.Year)
                     {
                         return;
                     }
                 }
                 else if (((SpinEdit)sender).Name.Equals(edVersorgungsJahr.Name))
                 {
-                    if (edVersorgungsMonat.Value == lDatum.Month && x == lDatum.Year)
+                    if (edVersorgungsMonat.Value == lDatum.Month && neuerWert == lDatum.Year)
                     {
                         return;
                     }

@@ -17,7 +17,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 		{
 			if (IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231())
 			{
-				if (formType == 0)
+				if (formType == TYPE_ANTRAG)
 				{
 					if (Convert.ToInt32(edAnzahlAntrag0.Text) == 0)
 					{
@@ -375,7 +375,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
 			// Modus 4 skips the expiry check here and in checkKundenGenehmigungAufLaeuftAb. Unlike
 			// checkKundenGenehmigungIsValideBeiAnlage, an expired approval always blocks here.
-			if (modus != 4 && edGenehmigtBis.EditValue != null && edGenehmigtBis.DateTime != SqlDateTime.MinValue && edGenehmigtBis.DateTime.AddHours(23d).AddMinutes(59d).AddSeconds(59d) < DateTime.Now)
+			if (modus != MODE_COPY && edGenehmigtBis.EditValue != null && edGenehmigtBis.DateTime != SqlDateTime.MinValue && edGenehmigtBis.DateTime.AddHours(23d).AddMinutes(59d).AddSeconds(59d) < DateTime.Now)
 			{
 				MessageBox.Show("HINWEIS: Genehmigung ist abgelaufen.", messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return false;
@@ -390,7 +390,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 			// Warns from seven days before the expiry date onwards, and also after it has passed.
 			// The days are counted to midnight of the expiry date, not to 23:59:59, so on the
 			// expiry day itself anzahlTage is below 1.
-			if ((modus != 4 && edGenehmigtBis.EditValue != null && edGenehmigtBis.DateTime != SqlDateTime.MinValue && edGenehmigtBis.DateTime.AddDays(-7d) < DateTime.Now))
+			if ((modus != MODE_COPY && edGenehmigtBis.EditValue != null && edGenehmigtBis.DateTime != SqlDateTime.MinValue && edGenehmigtBis.DateTime.AddDays(-7d) < DateTime.Now))
 			{
 				long now = DateTime.Now.Ticks;
 				TimeSpan ts = TimeSpan.FromTicks(edGenehmigtBis.DateTime.Ticks - now);
