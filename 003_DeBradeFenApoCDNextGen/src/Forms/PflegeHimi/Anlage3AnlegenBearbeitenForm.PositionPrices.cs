@@ -77,23 +77,23 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     {
       // The month is compared as a JJMM number, so 2506 means June 2025 or later. The Anlage 2
       // check below uses the same threshold.
-      return this.GetAusgewaehltenVersorgungsMonatAsJJMM() >= 2506 && this.formType == 1;
+      return this.GetAusgewaehltenVersorgungsMonatAsJJMM() >= 2506 && this.formType == FORM_TYPE_ANLAGE;
     }
 
     private bool IsTypeAntragAnlage2()
     {
-      return this.GetAusgewaehltenVersorgungsMonatAsJJMM() >= 2506 && this.formType == 0;
+      return this.GetAusgewaehltenVersorgungsMonatAsJJMM() >= 2506 && this.formType == FORM_TYPE_ANTRAG;
     }
 
     private void SetFensterTitel()
     {
       Log.getInstance().info((object) this, string.Format("Versorgungsmonat: {0}.", (object) this.GetAusgewaehltenVersorgungsMonatAsJJMM()));
-      if (this.formType == 0)
+      if (this.formType == FORM_TYPE_ANTRAG)
       {
         // Applications for months before the June 2025 cutoff are titled Anlage 4, later ones
         // Anlage 2. Declarations switch from Anlage 2 to Anlage 3 at the same date.
-        string str = this.GetAusgewaehltenVersorgungsMonatFormGUI() < Constants.DATETIME_01_06_2025 ? "4" : "2";
-        this.Text = "Genehmigungsantrag auf Kostenübernahme zur Pflegehilfsmittelversorgung (Anlage " + str + ")";
+        string anlageNr = this.GetAusgewaehltenVersorgungsMonatFormGUI() < Constants.DATETIME_01_06_2025 ? "4" : "2";
+        this.Text = "Genehmigungsantrag auf Kostenübernahme zur Pflegehilfsmittelversorgung (Anlage " + anlageNr + ")";
       }
       else
         this.Text = this.GetAusgewaehltenVersorgungsMonatFormGUI() < Constants.DATETIME_01_06_2025 ? "Erklärung zum Erhalt eines Pflegehilfsmittels (Anlage 2)" : "Erklärung zum Erhalt eines Pflegehilfsmittels (Anlage 3)";
@@ -136,9 +136,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             this.telefonNrDerApotheke = apothekenForApoIkDatTyp.Telefon;
           // With every part empty the string is ",, ", 3 characters long, so the length check
           // above 3 rejects an address made only of separators.
-          string str = (apothekenForApoIkDatTyp.Strasse + ", " + apothekenForApoIkDatTyp.PLZ + " " + apothekenForApoIkDatTyp.Ort).Trim() + ", " + this.telefonNrDerApotheke.Trim();
-          if (str.Length > 3)
-            return str;
+          string anschrift = (apothekenForApoIkDatTyp.Strasse + ", " + apothekenForApoIkDatTyp.PLZ + " " + apothekenForApoIkDatTyp.Ort).Trim() + ", " + this.telefonNrDerApotheke.Trim();
+          if (anschrift.Length > 3)
+            return anschrift;
         }
         Apotheke forApoIk = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
         if (forApoIk != null)
@@ -169,9 +169,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
           }
           // The same 3-character rule applies as for the extra data record.
-          string str = (forApoIk.Strasse + ", " + forApoIk.Plz + " " + forApoIk.Ort).Trim() + ", " + ApoKonfig.p105ApothekenTelefonnummer.Trim();
-          if (str.Length > 3)
-            return str;
+          string anschrift = (forApoIk.Strasse + ", " + forApoIk.Plz + " " + forApoIk.Ort).Trim() + ", " + ApoKonfig.p105ApothekenTelefonnummer.Trim();
+          if (anschrift.Length > 3)
+            return anschrift;
         }
       }
       catch (Exception ex)
@@ -245,10 +245,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     private void ChangeForAll(object sender, EventArgs e)
     {
       // Nothing is validated during setup or in mode 3.
-      if (this.isSetup || this.modus == 3)
+      if (this.isSetup || this.modus == MODE_VIEW)
         return;
       this.isValueChanged = true;
-      if (this.modus != 3)
+      if (this.modus != MODE_VIEW)
       {
         // For insurers listed in KassenPG_einzelnDIC, PG 51 and PG 54 may not share one form. The
         // colouring and the message apply only when one of the two boxes triggered the change.
@@ -283,7 +283,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
           this.isValid = false;
           for (int index = 0; index < MAX_ANZAHL_PG_ARTIKEL; ++index)
           {
-            if (this.formType == 0)
+            if (this.formType == FORM_TYPE_ANTRAG)
             {
               if (this.arAnzahlAntrag[index] > 0)
               {
@@ -299,7 +299,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
           }
           if (!this.isValid)
           {
-            if (this.formType == 0)
+            if (this.formType == FORM_TYPE_ANTRAG)
               this.lbBeantragt.BackColor = Color.Red;
             else
             {
@@ -323,7 +323,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
           // Throws if either PG 51 combo holds a non-number.
           int int32_1 = Convert.ToInt32(this.edAnzahlAntrag12.EditValue.ToString());
           int int32_2 = Convert.ToInt32(this.edAnzahlGenehmigt12.EditValue.ToString());
-          if (this.formType == 0)
+          if (this.formType == FORM_TYPE_ANTRAG)
           {
             if (int32_1 + int32_2 == 0)
             {
@@ -346,7 +346,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         }
 
         // Applications require an application date. Declarations skip this check.
-        if (this.isValid && this.formType == 0 && this.deAntragDatum.DateTime == System.DateTime.MinValue)
+        if (this.isValid && this.formType == FORM_TYPE_ANTRAG && this.deAntragDatum.DateTime == System.DateTime.MinValue)
         {
           this.deAntragDatum.BackColor = Color.Red;
           this.isValid = false;
@@ -377,14 +377,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         else if (this.deGenehmigtAm.BackColor != Color.White)
           this.deGenehmigtAm.BackColor = Color.White;
 
-        // flag keeps the next check from clearing the red colour set by this one.
-        bool flag = true;
+        // isBisDatumOhneFehler keeps the next check from clearing the red colour set by this one.
+        bool isBisDatumOhneFehler = true;
         // An end date without a start date is invalid.
         if (this.isValid && this.deGenehmigtAm.DateTime == System.DateTime.MinValue && this.deGenehmigtBis.EditValue != null && (SqlDateTime) this.deGenehmigtBis.DateTime != SqlDateTime.MinValue)
         {
           this.deGenehmigtBis.BackColor = Color.Red;
           this.isValid = false;
-          flag = false;
+          isBisDatumOhneFehler = false;
         }
         else if (this.deGenehmigtBis.BackColor != Color.White)
           this.deGenehmigtBis.BackColor = Color.White;
@@ -395,11 +395,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
           this.deGenehmigtBis.BackColor = Color.Red;
           this.isValid = false;
         }
-        else if (flag && this.deGenehmigtBis.BackColor != Color.White)
+        else if (isBisDatumOhneFehler && this.deGenehmigtBis.BackColor != Color.White)
           this.deGenehmigtBis.BackColor = Color.White;
 
         // Declarations require a delivery date.
-        if (this.isValid && this.formType == 1 && this.deAbgabedatum.DateTime == System.DateTime.MinValue)
+        if (this.isValid && this.formType == FORM_TYPE_ANLAGE && this.deAbgabedatum.DateTime == System.DateTime.MinValue)
         {
           this.deAbgabedatum.BackColor = Color.Red;
           this.isValid = false;
@@ -505,10 +505,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     /// </summary>
     private double GetWarenwertPG54()
     {
-      double num = 0.0;
+      double warenwert = 0.0;
       for (int nr = 0; nr < MAX_ANZAHL_PG_ARTIKEL; ++nr)
-        num += this.getPreisForPositionX(nr, false);
-      return num;
+        warenwert += this.getPreisForPositionX(nr, false);
+      return warenwert;
     }
 
     private double getPreisForPositionX(int nr)
@@ -522,13 +522,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     /// </summary>
     private double getPreisForPositionX(int nr, bool isBeihilfeBeruecksichtigen)
     {
-      double num1 = 0.0;
-      double num2;
+      double preisBrutto = 0.0;
+      double gesamtPreis;
       SpinEdit spinEdit = (this.tablePanelPG54.Controls["edPreisBrutto" + nr.ToString()] as SpinEdit);
       try
       {
         if (!string.IsNullOrEmpty(spinEdit.EditValue.ToString().Trim()))
-          num1 = double.Parse(spinEdit.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
+          preisBrutto = double.Parse(spinEdit.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
       }
       catch
       {
@@ -536,57 +536,57 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       }
       try
       {
-        if (this.formType == 0)
+        if (this.formType == FORM_TYPE_ANTRAG)
         {
           ComboBoxEdit comboBoxEdit = (this.tablePanelPG54.Controls["edAnzahlAntrag" + nr.ToString()] as ComboBoxEdit);
           this.arAnzahlAntrag[nr] = Convert.ToInt32(comboBoxEdit.EditValue.ToString());
           // Applications price by the delivery date, or by the selected supply month when no
           // delivery date is set.
-          num2 = this.pflegeUtils.GetGesamtPreisForPosition(this.arAnzahlAntrag[nr], num1, this.arAnzahlGrundmengeAnlage3[nr], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAntragAnlage2(), this.deAbgabedatum.DateTime <= System.DateTime.MinValue ? this.GetAusgewaehltenVersorgungsMonatFormGUI() : this.deAbgabedatum.DateTime);
+          gesamtPreis = this.pflegeUtils.GetGesamtPreisForPosition(this.arAnzahlAntrag[nr], preisBrutto, this.arAnzahlGrundmengeAnlage3[nr], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAntragAnlage2(), this.deAbgabedatum.DateTime <= System.DateTime.MinValue ? this.GetAusgewaehltenVersorgungsMonatFormGUI() : this.deAbgabedatum.DateTime);
         }
         else
         {
           ComboBoxEdit comboBoxEdit = (this.tablePanelPG54.Controls["edMenge" + nr.ToString()] as ComboBoxEdit);
           this.arMengen[nr] = Convert.ToInt32(comboBoxEdit.EditValue.ToString());
-          num2 = this.pflegeUtils.GetGesamtPreisForPosition(this.arMengen[nr], num1, this.arAnzahlGrundmengeAnlage3[nr], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAnlage3(), this.deAbgabedatum.DateTime);
+          gesamtPreis = this.pflegeUtils.GetGesamtPreisForPosition(this.arMengen[nr], preisBrutto, this.arAnzahlGrundmengeAnlage3[nr], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAnlage3(), this.deAbgabedatum.DateTime);
         }
         // Aid-entitled customers pay half, rounded down to cents, for example 25.99 becomes 12.99.
         if (this.ceIsBeihilfeberechtigt.Checked & isBeihilfeBeruecksichtigen)
-          num2 = Tools.roundDown(num2 / 2.0, 2);
+          gesamtPreis = Tools.roundDown(gesamtPreis / 2.0, 2);
       }
       catch
       {
         return 0.0;
       }
-      return num2;
+      return gesamtPreis;
     }
 
     private double getPreisPG51()
     {
-      double num1 = 0.0;
+      double preisBrutto = 0.0;
       if (!string.IsNullOrEmpty(this.edPreisBrutto12.EditValue.ToString()))
-        num1 = double.Parse(this.edPreisBrutto12.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
+        preisBrutto = double.Parse(this.edPreisBrutto12.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
       // warenwertPG51 keeps the full value before halving. On a parse error it stays the raw unit
       // price.
-      this.warenwertPG51 = num1;
+      this.warenwertPG51 = preisBrutto;
       try
       {
-        double num2;
-        if (this.formType == 0)
+        double gesamtPreis;
+        if (this.formType == FORM_TYPE_ANTRAG)
         {
           this.arAnzahlAntrag[MAX_ANZAHL_PG_ARTIKEL] = Convert.ToInt32(this.edAnzahlAntrag12.EditValue.ToString());
-          this.warenwertPG51 = this.pflegeUtils.GetGesamtPreisForPosition(this.arAnzahlAntrag[MAX_ANZAHL_PG_ARTIKEL], num1, this.arAnzahlGrundmengeAnlage3[MAX_ANZAHL_PG_ARTIKEL], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAntragAnlage2(), this.deAbgabedatum.DateTime <= System.DateTime.MinValue ? this.GetAusgewaehltenVersorgungsMonatFormGUI() : this.deAbgabedatum.DateTime);
-          num2 = this.warenwertPG51;
+          this.warenwertPG51 = this.pflegeUtils.GetGesamtPreisForPosition(this.arAnzahlAntrag[MAX_ANZAHL_PG_ARTIKEL], preisBrutto, this.arAnzahlGrundmengeAnlage3[MAX_ANZAHL_PG_ARTIKEL], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAntragAnlage2(), this.deAbgabedatum.DateTime <= System.DateTime.MinValue ? this.GetAusgewaehltenVersorgungsMonatFormGUI() : this.deAbgabedatum.DateTime);
+          gesamtPreis = this.warenwertPG51;
         }
         else
         {
           this.arMengen[MAX_ANZAHL_PG_ARTIKEL] = Convert.ToInt32(this.edMenge12.EditValue.ToString());
-          this.warenwertPG51 = this.pflegeUtils.GetGesamtPreisForPosition(this.arMengen[MAX_ANZAHL_PG_ARTIKEL], num1, this.arAnzahlGrundmengeAnlage3[MAX_ANZAHL_PG_ARTIKEL], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAnlage3(), this.deAbgabedatum.DateTime);
-          num2 = this.warenwertPG51;
+          this.warenwertPG51 = this.pflegeUtils.GetGesamtPreisForPosition(this.arMengen[MAX_ANZAHL_PG_ARTIKEL], preisBrutto, this.arAnzahlGrundmengeAnlage3[MAX_ANZAHL_PG_ARTIKEL], this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBeihilfeberechtigt.Checked, false, this.IsTypeAnlage3(), this.deAbgabedatum.DateTime);
+          gesamtPreis = this.warenwertPG51;
         }
         if (this.ceIsBeihilfeberechtigt.Checked)
-          num2 = Tools.roundDown(num2 / 2.0, 2);
-        return num2;
+          gesamtPreis = Tools.roundDown(gesamtPreis / 2.0, 2);
+        return gesamtPreis;
       }
       catch
       {
@@ -599,10 +599,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     /// </summary>
     private double GetZwischenSummePG54()
     {
-      double num = 0.0;
+      double summe = 0.0;
       for (int nr = 0; nr < MAX_ANZAHL_PG_ARTIKEL; ++nr)
-        num += this.getPreisForPositionX(nr);
-      return num;
+        summe += this.getPreisForPositionX(nr);
+      return summe;
     }
   }
 }

@@ -60,7 +60,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
 		private void btPrint_Click(object sender, EventArgs e)
 		{
-			if (this.formType == 1)
+			if (this.formType == FORM_TYPE_ANLAGE)
 			{
 				this.PrintAnlage3();
 			}

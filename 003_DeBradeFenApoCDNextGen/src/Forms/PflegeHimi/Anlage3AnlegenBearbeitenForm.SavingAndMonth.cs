@@ -27,7 +27,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // Saving only happens while the billing status is at most 1. When formType is 0,
                 // the entries must also pass IsAntragValid(). Otherwise the method logs the reason
                 // and returns without writing anything.
-                if (idAbrechnungsStatus <= 1 && (formType != 0 || IsAntragValid()))
+                if (idAbrechnungsStatus <= 1 && (formType != FORM_TYPE_ANTRAG || IsAntragValid()))
                 {
                     DateTime antragDatum = (DateTime)deAntragDatum.DateTime;
                     DateTime lieferDatum = (DateTime)deAbgabedatum.DateTime;
@@ -118,7 +118,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                             {
                                 Log.getInstance().info(this, "edPreisBruttoX ist NULL!");
                             }
-                            // PCU 554
                             double preisBrutto = double.Parse(edPreisBrutto.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
                             // A line is stored only when it has a quantity somewhere, either a
                             // delivered, requested or approved amount. Lines with all three at
@@ -166,7 +165,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                     // Only in edit mode (modus 2) is the focused grid row updated in place to
                     // match the saved header. In other modes the grid row is left as it was.
-                    if (modus == 2 && GridView != null)
+                    if (modus == MODE_EDIT && GridView != null)
                     {
                         DataRow dataRow = ((ColumnView)GridView).GetDataRow(((ColumnView)GridView).FocusedRowHandle);
                         if (dataRow != null)
@@ -199,7 +198,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     }
 
                     // Payment amounts are stored only for formType 1.
-                    if (formType == 1)
+                    if (formType == FORM_TYPE_ANLAGE)
                     {
                         Zahlbetraege standardP105 = new Zahlbetraege(antragNr, lfdNr, GetAusgewaehltenVersorgungsMonatAsJJJJMM(),
                             warenwertPG51, warenwertPG54, eigenanteilPatientPG51, eigenanteilPatientPG54,
@@ -236,7 +235,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            SaveHimiAntragAnlage3(); // PCU 554
+            SaveHimiAntragAnlage3();
         }
 
         private string GetKundenAnschriftForAnlageType()
@@ -273,16 +272,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         /// </summary>
         private int GetTypOfAnlage()
         {
-            if (modus == 2)
+            if (modus == MODE_EDIT)
             {
-                if (formType == 1)
+                if (formType == FORM_TYPE_ANLAGE)
                 {
                     return deAbgabedatum.DateTime < DATETIME_01_06_2025 ? 2 : 3;
                 }
                 return GetAusgewaehltenVersorgungsMonatAsJJMM() >= 2506 ? 5 : 4;
             }
 
-            if (formType == 1)
+            if (formType == FORM_TYPE_ANLAGE)
             {
                 return DateTime.Now < DATETIME_01_06_2025 ? 2 : 3;
             }
@@ -379,7 +378,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             return GetAusgewaehltenVersorgungsMonatAsJJMM();
         }
 
-        private void EdVersorgungsMonat_EditValueChanging(object sender, ChangingEventArgs e) // PCU 554
+        private void EdVersorgungsMonat_EditValueChanging(object sender, ChangingEventArgs e)
         {
             // Once a record is locked for billing (status 2) or already billed (status 3), its
             // supply month can no longer be changed, except while the form is being set up.
@@ -408,7 +407,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
             // An Anlage-3 record that is being edited cannot be moved to a supply month before
             // 2506. Such a record has to be recreated as Anlage-2.
-            if (!isSetup && modus == 2 && IsTypeAnlage3() &&
+            if (!isSetup && modus == MODE_EDIT && IsTypeAnlage3() &&
                 GetJJMMFromChangingDateEdit(e.NewValue, (sender as Control).Name == edVersorgungsMonat.Name) < Tools.getJJMMFromDateTime(DATETIME_01_06_2025))
             {
                 InfoMessageBox.ShowBox(this, "Wenn Sie irrtümlicherweise einen Anlage-3 statt eines Anlage-2 Belegs erstellt haben, löschen Sie bitte diesen Beleg und legen einen neuen Anlage-2 Beleg an.", "ACHTUNG");
@@ -462,7 +461,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 "ACHTUNG") != DialogResult.Yes;
         }
 
-        private void EdVersorgungsMonat_EditValueChanged(object sender, EventArgs e) // PCU 554
+        private void EdVersorgungsMonat_EditValueChanged(object sender, EventArgs e)
         {
             if (isSetup && sender != null || isShowVersorgungsmonatChangingForKopierenOderWeiterfuehren)
             {
@@ -509,7 +508,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             btnEinreichenPrint.Focus();
         }
 
-        void ArraysUndLabelsZuruecksetzenUndBerechnungBereitsGelieferterArtikel() // PCU 554
+        void ArraysUndLabelsZuruecksetzenUndBerechnungBereitsGelieferterArtikel()
         {
             // The totals are only recalculated for a supply month in the form "YYYY.MM", which is
             // 7 characters long. Otherwise the labels show the totals as they were before.
@@ -661,12 +660,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
         }
 
-        private void BtnApoAdresseBearbeiten_Click(object sender, EventArgs e) // PCU 554
+        private void BtnApoAdresseBearbeiten_Click(object sender, EventArgs e)
         {
             ApothekenAdresseBearbeiten();
         }
 
-        void ApothekenAdresseBearbeiten() // PCU 554
+        void ApothekenAdresseBearbeiten()
         {
             ApothekenExtradatenEditForm? adr = null;
             try

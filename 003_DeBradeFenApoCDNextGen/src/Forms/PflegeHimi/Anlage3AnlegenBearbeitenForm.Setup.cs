@@ -67,7 +67,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 deGeburtsdatum.EditValue = kunde.Geburtstag;
 
                 // Den aktuellen Monat und das Jahr voreinstellen
-                if (modus != 2)
+                if (modus != MODE_EDIT)
                 {
                     // In modus 2 the month and year are kept. In every other modus they start at
                     // today and may be replaced by the saved supply month further down.
@@ -75,7 +75,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     edVersorgungsJahr.Value = DateTime.Now.Date.Year;
                 }
 
-                if (modus != 2)
+                if (modus != MODE_EDIT)
                 {
                     ceIsBeihilfeberechtigt.Checked = kunde.IsBeihilfeberechtigt;
                 }
@@ -83,7 +83,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
             SetAnzahlGrundeinheitToUIForAnlage2();
 
-            if ((modus == 1) && (formType == 1))
+            if ((modus == MODE_NEW) && (formType == FORM_TYPE_ANLAGE))
             {
                 deAbgabedatum.DateTime = DateTime.Today;
             }
@@ -147,7 +147,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                 // When a Anlage is made from an application (modus 5, sequence 0, type 5), the
                 // PG54 and PG51 flags come from the copy options, not from the stored application.
-                if ((modus == 5) && (lfdNr == 0) && (antragskopf.TypeOfAnlage == 5))
+                if ((modus == MODE_COPYTOANLAGE) && (lfdNr == 0) && (antragskopf.TypeOfAnlage == 5))
                 {
                     ceIsAntragPG54.Checked = isCopyPG54FromAntrag;
                     ceIsAntragPG51.Checked = isCopyPG51FromAntrag;
@@ -187,7 +187,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // Daten nochmals holen,wenn die Werte im HIMIAntragKopf nicht gesetzt sind trotz korrektem Kundenstamm
                 if (string.IsNullOrEmpty(teVorname.Text) || string.IsNullOrEmpty(teNachname.Text))
                 {
-                    if (modus == 5 || modus == 4)
+                    if (modus == MODE_COPYTOANLAGE || modus == MODE_COPY)
                     {
                         SetKundenInformationenImUI(true);
                     }
@@ -248,7 +248,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                                     qZeile.AnzahlAntrag.ToString();
 
                                 // Genehmigt vom Kostenträger
-                                if ((formType != 0) || (modus != 4))
+                                if ((formType != FORM_TYPE_ANTRAG) || (modus != MODE_COPY))
                                 {
                                     ((ComboBoxEdit)tablePanelPG54.Controls["edAnzahlGenehmigt" + posPGArticle]).Text =
                                         qZeile.AnzahlErteilt.ToString();
@@ -278,7 +278,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                         edAnzahlAntrag12.Text = qZeile.AnzahlAntrag.ToString();
 
                         // Genehmigt vom Kostenträger
-                        if ((formType != 0) || (modus != 4))
+                        if ((formType != FORM_TYPE_ANTRAG) || (modus != MODE_COPY))
                         {
                             edAnzahlGenehmigt12.Text = qZeile.AnzahlErteilt.ToString();
                         }
@@ -411,7 +411,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
             //Gibt es eine PflegeVersNr so wird geprüft ob eine Gültige vorliegt und dann wird die Kasse verwendet
             //Ist keine gültige da kann aus den Beständen VersNr eine genommen werden
-            if ((modus == Modus.NEW) || (modus == 4) || (modus == 5))
+            if ((modus == Modus.NEW) || (modus == MODE_COPY) || (modus == MODE_COPYTOANLAGE))
             {
                 // This check runs before a number is taken, so a rejected setup does not use up an
                 // application number.
@@ -469,7 +469,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     return DialogResult.Cancel;
                 }
 
-                if (formType == 1)
+                if (formType == FORM_TYPE_ANLAGE)
                 {
                     deAbgabedatum.DateTime = DateTime.Today;
                 }
@@ -498,7 +498,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                 SetStandardEinzelpreisePG54undPG51Before20200401OrAfter20211231();
                 // A copy to a new application must not keep the approval dates of the source.
-                if ((formType == 0) && (modus == 4))
+                if ((formType == FORM_TYPE_ANTRAG) && (modus == MODE_COPY))
                 {
                     deGenehmigtAm.EditValue = null;
                     deGenehmigtBis.EditValue = null;
@@ -514,7 +514,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                 // Sequence number 0 marks the application and 1 marks an Anlage. The same rule is
                 // used for the application check further down, which looks for sequence 0.
-                if ((formType == 0) && ((modus == Modus.NEW) || (modus == 4)))
+                if ((formType == FORM_TYPE_ANTRAG) && ((modus == Modus.NEW) || (modus == MODE_COPY)))
                 {
                     lfdNr = 0;
                     if (modus == Modus.NEW)
@@ -530,10 +530,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                     SetVisibilityForSonderregelungVerkaufspreis();
                 }
-                else if (((formType == 1) && (modus == 4)) || (modus == 5))
+                else if (((formType == FORM_TYPE_ANLAGE) && (modus == MODE_COPY)) || (modus == MODE_COPYTOANLAGE))
                 {
                     lfdNr = 1;
-                    if (modus == 4)
+                    if (modus == MODE_COPY)
                     {
                         historieText = "Neue Anlage aus Anlage " + parAntragNr + "/" + parLfdNr + " erstellt";
                     }
@@ -635,7 +635,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // amounts on the application are locked.
             bool isGenexists = HIMIAntragKopf.isAnyAnlageExists(antragNr) > 0;
 
-            if (formType == 1) // Anlage 2
+            if (formType == FORM_TYPE_ANLAGE) // Anlage 2
             {
                 deAntragDatum.Enabled = false;      // Abfrage Antragsdatum sperren
                 deGenehmigtAm.Enabled = GetTypOfAnlage() == 3 ? true : false;
@@ -697,7 +697,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
 
             // Beantragt beim Kostenträger
-            bool enabled = ((formType == 0) && (!isGenexists)) ? true : false;
+            bool enabled = ((formType == FORM_TYPE_ANTRAG) && (!isGenexists)) ? true : false;
 
             edAnzahlAntrag0.Enabled = enabled;
             edAnzahlAntrag1.Enabled = enabled;
@@ -714,7 +714,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             edAnzahlAntrag12.Enabled = enabled;
 
             // Genehmigt vom Kostenträger
-            enabled = ((formType == 0) && (!isGenexists)) ? true : false;
+            enabled = ((formType == FORM_TYPE_ANTRAG) && (!isGenexists)) ? true : false;
 
             edAnzahlGenehmigt0.Enabled = enabled;
             edAnzahlGenehmigt1.Enabled = enabled;
@@ -757,7 +757,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // The insurer lookup button only works while no IK has been entered.
             teKassenIK.Properties.Buttons[0].Enabled = string.IsNullOrEmpty(teKassenIK.Text);
 
-            if (formType == 1)
+            if (formType == FORM_TYPE_ANLAGE)
             {
                 EdVersorgungsMonat_EditValueChanged(null, null);
             }
@@ -767,7 +767,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // steps after it therefore run outside the setup state.
             this.isSetup = false;
 
-            if ((modus == 4) || (modus == 5))
+            if ((modus == MODE_COPY) || (modus == MODE_COPYTOANLAGE))
             {
                 ChangeForAll(null, null);
             }

@@ -21,54 +21,54 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
         private List<P105ArtikelBeliefertDTO> GetListOfBelieferteArtikel()
         {
-            List<P105ArtikelBeliefertDTO> list = new List<P105ArtikelBeliefertDTO>();
+            List<P105ArtikelBeliefertDTO> belieferteArtikel = new List<P105ArtikelBeliefertDTO>();
             // The bound is inclusive, so indices 0 through MAX_ANZAHL_PG_ARTIKEL are visited. Any
             // index whose quantity combo box is not on the form is skipped.
             for (int i = 0; i <= MAX_ANZAHL_PG_ARTIKEL; i++)
             {
-                string name = "labPflName" + i;
-                string name2 = "labPflNummer" + i;
-                string name3 = "edMenge" + i;
-                ComboBoxEdit comboBoxEdit = Controls.Find(name3, true).FirstOrDefault() as ComboBoxEdit;
-                if (comboBoxEdit == null)
+                string pflNameLabelName = "labPflName" + i;
+                string pflNummerLabelName = "labPflNummer" + i;
+                string mengeEditName = "edMenge" + i;
+                ComboBoxEdit mengeEdit = Controls.Find(mengeEditName, true).FirstOrDefault() as ComboBoxEdit;
+                if (mengeEdit == null)
                 {
                     continue;
                 }
                 // A null EditValue becomes -1. Null and non-positive quantities both leave the
                 // item out of the list, so only rows actually delivered are submitted.
-                int num = -1;
-                if (comboBoxEdit.EditValue != null)
+                int menge = -1;
+                if (mengeEdit.EditValue != null)
                 {
-                    num = Convert.ToInt32(comboBoxEdit.EditValue);
+                    menge = Convert.ToInt32(mengeEdit.EditValue);
                 }
-                if (num <= 0)
+                if (menge <= 0)
                 {
                     continue;
                 }
-                LabelControl labelControl = Controls.Find(name, true).FirstOrDefault() as LabelControl;
-                string name4 = labelControl?.Text ?? "";
-                LabelControl labelControl2 = Controls.Find(name2, true).FirstOrDefault() as LabelControl;
-                string text = labelControl2?.Text ?? "";
+                LabelControl pflNameLabel = Controls.Find(pflNameLabelName, true).FirstOrDefault() as LabelControl;
+                string artikelName = pflNameLabel?.Text ?? "";
+                LabelControl pflNummerLabel = Controls.Find(pflNummerLabelName, true).FirstOrDefault() as LabelControl;
+                string artikelNr = pflNummerLabel?.Text ?? "";
                 // Only row 12 gets the three PG51 article-number fields appended to its label
                 // number. The combined string becomes the article number sent for that row.
                 if (i == 12)
                 {
-                    text = text + edArtNrPG51St1.Text + edArtNrPG51St2.Text + edArtNrPG51St3.Text;
+                    artikelNr = artikelNr + edArtNrPG51St1.Text + edArtNrPG51St2.Text + edArtNrPG51St3.Text;
                 }
                 // The unit price is handed over in euros and the result is turned back into
                 // rounded cents. For example, a base price of 1299 cents goes in as 12.99, and a
                 // returned total of 25.98 becomes 2598.
-                int num2 = (int)Math.Round(pflegeUtils.GetGesamtPreisForPosition(num, (double)arGrundpreisInCentAnlage3[i] / 100.0, arAnzahlGrundmengeAnlage3[i], isPG: false, ceIsBeihilfeberechtigt.Checked, isPrivatversicherter: false, istAnlage3: true, deAbgabedatum.DateTime) * 100.0);
+                int gesamtpreisBruttoInCent = (int)Math.Round(pflegeUtils.GetGesamtPreisForPosition(menge, (double)arGrundpreisInCentAnlage3[i] / 100.0, arAnzahlGrundmengeAnlage3[i], isPG: false, ceIsBeihilfeberechtigt.Checked, isPrivatversicherter: false, istAnlage3: true, deAbgabedatum.DateTime) * 100.0);
                 bool isPgArtikelMengeZuHoch = false;
                 // This is integer division, so any remainder is dropped. For example, a quantity
                 // of 250 with a base quantity of 100 gives 2.
-                int pgMenge = num / arAnzahlGrundmengeAnlage3[i];
+                int pgMenge = menge / arAnzahlGrundmengeAnlage3[i];
                 // Position numbers are one-based (i + 1). Rows 8 and 9 report the quantity divided
                 // by the base quantity; every other row reports the raw quantity entered.
-                P105ArtikelBeliefertDTO item = new P105ArtikelBeliefertDTO(i + 1, name4, text, (i == 8 || i == 9) ? pgMenge : num, arGrundpreisInCentAnlage3[i], arMengenEinheit[i].Replace("Stck.", "Stück"), arAnzahlGrundmengeAnlage3[i], num2, pflegeUtils.GetGesamtMwStInCentForAnlage3(num, arGrundpreisInCentAnlage3[i], deAbgabedatum.DateTime, arAnzahlGrundmengeAnlage3[i]), isPgArtikelMengeZuHoch);
-                list.Add(item);
+                P105ArtikelBeliefertDTO item = new P105ArtikelBeliefertDTO(i + 1, artikelName, artikelNr, (i == 8 || i == 9) ? pgMenge : menge, arGrundpreisInCentAnlage3[i], arMengenEinheit[i].Replace("Stck.", "Stück"), arAnzahlGrundmengeAnlage3[i], gesamtpreisBruttoInCent, pflegeUtils.GetGesamtMwStInCentForAnlage3(menge, arGrundpreisInCentAnlage3[i], deAbgabedatum.DateTime, arAnzahlGrundmengeAnlage3[i]), isPgArtikelMengeZuHoch);
+                belieferteArtikel.Add(item);
             }
-            return list;
+            return belieferteArtikel;
         }
 
         private void BtnGrund_Click(object sender, EventArgs e)
@@ -86,20 +86,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // Anything below 100000000 is rejected before any service call is made.
                 if (string.IsNullOrEmpty(guid) || apoIKFromGUI < 100000000)
                 {
-                    string text = $"Das Einreichen der Anlage-3 ist NICHT möglich, da die GUID: '{guid}' nicht vorhanden oder das Apotheken-IK: {apoIKFromGUI} ungültig ist.";
-                    Log.getInstance().warn(this, text);
-                    CancelMessageBox.ShowBox(this, text, "Hinweis");
+                    string meldung = $"Das Einreichen der Anlage-3 ist NICHT möglich, da die GUID: '{guid}' nicht vorhanden oder das Apotheken-IK: {apoIKFromGUI} ungültig ist.";
+                    Log.getInstance().warn(this, meldung);
+                    CancelMessageBox.ShowBox(this, meldung, "Hinweis");
                     return false;
                 }
                 P105Anlage3SendDataDTO pflegeSendDataDTO = GetSendDataDTO(apoIKFromGUI, isForAnlage3: true);
                 WSAnlage3 wSAnlage = new WSAnlage3();
-                string text2 = wSAnlage.SendAnlage3Beleg(pflegeSendDataDTO, isSilent: false, this);
+                string antwortText = wSAnlage.SendAnlage3Beleg(pflegeSendDataDTO, isSilent: false, this);
                 // When the service reports failure, its returned text is shown for
                 // acknowledgement. An exception from that dialog is only logged, so the method
                 // still goes on to return false.
                 if (!wSAnlage.IsErfolgreich)
                 {
-                    using (ZurKenntnisGenommenForm zurKenntnisGenommenForm = new ZurKenntnisGenommenForm(text2, "Zur Kenntnis genommen - ABBRUCH"))
+                    using (ZurKenntnisGenommenForm zurKenntnisGenommenForm = new ZurKenntnisGenommenForm(antwortText, "Zur Kenntnis genommen - ABBRUCH"))
                     {
                         try
                         {
@@ -120,9 +120,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 }
                 return false;
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                Log.getInstance().error(this, "Fehler beim Einreichen der Anlage-3.", ex2);
+                Log.getInstance().error(this, "Fehler beim Einreichen der Anlage-3.", ex);
                 return false;
             }
         }
@@ -188,8 +188,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             {
                 // The image is rendered from the finished DTO. It must stay after all amounts and
                 // items are set, or the printed form would not match the submitted data.
-                byte[] array = ExportReportToMonochromeTiffMemoryStream(pflegeSendDataDTO);
-                pflegeSendDataDTO.tifImageAsBase64 = Convert.ToBase64String(array);
+                byte[] tiffBytes = ExportReportToMonochromeTiffMemoryStream(pflegeSendDataDTO);
+                pflegeSendDataDTO.tifImageAsBase64 = Convert.ToBase64String(tiffBytes);
             }
             return pflegeSendDataDTO;
         }
@@ -200,15 +200,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         /// </summary>
         private int getGesamtSummeBruttoPG54InCent(List<P105ArtikelBeliefertDTO> listOfBelieferteArtikel)
         {
-            int num = 0;
-            foreach (P105ArtikelBeliefertDTO listOfBelieferteArtikel2 in listOfBelieferteArtikel)
+            int summeInCent = 0;
+            foreach (P105ArtikelBeliefertDTO belieferterArtikel in listOfBelieferteArtikel)
             {
-                if (listOfBelieferteArtikel2.nr.StartsWith("54"))
+                if (belieferterArtikel.nr.StartsWith("54"))
                 {
-                    num += listOfBelieferteArtikel2.gesamtpreisBruttoInCent;
+                    summeInCent += belieferterArtikel.gesamtpreisBruttoInCent;
                 }
             }
-            return num;
+            return summeInCent;
         }
 
         private bool AbrufBasisDatenFuerAnlage3()
@@ -216,12 +216,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             try
             {
                 Log.getInstance().info(this, "Beginne mit der Aktualisierung der Basis-Daten ...");
-                int num = Convert.ToInt32(teApoIK.Text);
-                int num2 = GetAusgewaehltenVersorgungsMonatAsJJMM();
+                int apoIK = Convert.ToInt32(teApoIK.Text);
+                int versorgungsMonatJJMM = GetAusgewaehltenVersorgungsMonatAsJJMM();
                 WSAnlage3 wSAnlage = new WSAnlage3();
                 // The month is passed in YYMM form as returned by
                 // GetAusgewaehltenVersorgungsMonatAsJJMM.
-                P105BasicDataDTO p105BasicDataDTO = wSAnlage.AbrufVertragsBasisdaten(num, num2, isSilent: true, this);
+                P105BasicDataDTO p105BasicDataDTO = wSAnlage.AbrufVertragsBasisdaten(apoIK, versorgungsMonatJJMM, isSilent: true, this);
                 // If the contract data cannot be fetched, the dialog is closed with the
                 // hard-cancel flag set. The caller then gets false, and isBasicDataLoaded stays
                 // unset.
@@ -236,14 +236,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 infoZurSperrfrist = p105BasicDataDTO.infoZurSperrfrist;
                 // The configured institution code is re-initialised only when the entered code
                 // differs from it.
-                if (num != ApoKonfig.getApoIK())
+                if (apoIK != ApoKonfig.getApoIK())
                 {
-                    ApoKonfig.initialisiereApoIK(num);
+                    ApoKonfig.initialisiereApoIK(apoIK);
                 }
                 // This must follow the assignments above, because it displays legs and
                 // infoZurSperrfrist.
                 SetFelderFuerAnlage3();
-                if (modus == 2 || modus == 3)
+                if (modus == MODE_EDIT || modus == MODE_VIEW)
                 {
                     deAbgabedatum.Enabled = false;
                 }
@@ -355,19 +355,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
         /// <summary>
         /// Switches the form between the two form types based on the selected supply month and
-        /// formType. flag3 means a formType 1 form dated on or after the cutoff; flag4 means a
-        /// formType 0 form dated on or after the cutoff.
+        /// formType. isAnlage3 means a formType 1 form dated on or after the cutoff;
+        /// isAntragAbStichtag means a formType 0 form dated on or after the cutoff.
         /// </summary>
         private void Anlage2ArtikelEinAusblenden()
         {
             DateTime versorgungsMonat = GetAusgewaehltenVersorgungsMonatFormGUI();
-            bool flag = versorgungsMonat >= Constants.DATETIME_01_06_2025;
-            bool flag3 = formType == 1 && flag;
-            bool flag4 = formType == 0 && flag;
-            typOfAnlage = (flag3 ? 3 : 2);
+            bool isAbStichtag = versorgungsMonat >= Constants.DATETIME_01_06_2025;
+            bool isAnlage3 = formType == FORM_TYPE_ANLAGE && isAbStichtag;
+            bool isAntragAbStichtag = formType == FORM_TYPE_ANTRAG && isAbStichtag;
+            typOfAnlage = (isAnlage3 ? 3 : 2);
             // Before the cutoff month, rows 10 and 11 are reset to zero and the prices in rows 4
             // and 7 are cleared. The month and year selectors are also locked.
-            if (!flag3 && !flag4)
+            if (!isAnlage3 && !isAntragAbStichtag)
             {
                 edMenge10.SelectedIndex = 0;
                 edMenge11.SelectedIndex = 0;
@@ -382,42 +382,42 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 edVersorgungsMonat.Enabled = false;
                 edVersorgungsJahr.Enabled = false;
             }
-            labGenehmigtBis.Visible = !flag3;
-            labAntragsdatum.Visible = !flag3;
-            deGenehmigtBis.Visible = !flag3;
-            deAntragDatum.Visible = !flag3;
-            panelAnlage3.Visible = flag3;
-            labLEGS.Visible = flag3;
-            bool num = flag3 || flag4;
-            deGenehmigtAm.Properties.ReadOnly = !num;
-            deGenehmigtAm.Enabled = num;
-            labGenehmigungskennzeichen.Visible = num;
-            teGenehmigungskennzeichen.Visible = num;
-            labPflName10.Visible = num;
-            labPflName11.Visible = num;
-            labPflNummer10.Visible = num;
-            labPflNummer11.Visible = num;
-            edAnzahlAntrag10.Visible = num;
-            edAnzahlAntrag11.Visible = num;
-            edAnzahlGenehmigt10.Visible = num;
-            edAnzahlGenehmigt11.Visible = num;
-            edMenge10.Visible = num;
-            edMenge11.Visible = num;
-            labGesamtPreis10.Visible = num;
-            labGesamtPreis11.Visible = num;
-            labGeliefert10.Visible = num;
-            labGeliefert11.Visible = num;
-            edPreisBrutto10.Visible = num;
-            edPreisBrutto11.Visible = num;
+            labGenehmigtBis.Visible = !isAnlage3;
+            labAntragsdatum.Visible = !isAnlage3;
+            deGenehmigtBis.Visible = !isAnlage3;
+            deAntragDatum.Visible = !isAnlage3;
+            panelAnlage3.Visible = isAnlage3;
+            labLEGS.Visible = isAnlage3;
+            bool isNeuesFormular = isAnlage3 || isAntragAbStichtag;
+            deGenehmigtAm.Properties.ReadOnly = !isNeuesFormular;
+            deGenehmigtAm.Enabled = isNeuesFormular;
+            labGenehmigungskennzeichen.Visible = isNeuesFormular;
+            teGenehmigungskennzeichen.Visible = isNeuesFormular;
+            labPflName10.Visible = isNeuesFormular;
+            labPflName11.Visible = isNeuesFormular;
+            labPflNummer10.Visible = isNeuesFormular;
+            labPflNummer11.Visible = isNeuesFormular;
+            edAnzahlAntrag10.Visible = isNeuesFormular;
+            edAnzahlAntrag11.Visible = isNeuesFormular;
+            edAnzahlGenehmigt10.Visible = isNeuesFormular;
+            edAnzahlGenehmigt11.Visible = isNeuesFormular;
+            edMenge10.Visible = isNeuesFormular;
+            edMenge11.Visible = isNeuesFormular;
+            labGesamtPreis10.Visible = isNeuesFormular;
+            labGesamtPreis11.Visible = isNeuesFormular;
+            labGeliefert10.Visible = isNeuesFormular;
+            labGeliefert11.Visible = isNeuesFormular;
+            edPreisBrutto10.Visible = isNeuesFormular;
+            edPreisBrutto11.Visible = isNeuesFormular;
             // The prices in rows 4 and 7 can be edited only when the form is neither an Anlage 3
             // nor formType 0.
-            bool flag5 = flag3 || formType == 0;
-            edPreisBrutto7.Properties.ReadOnly = flag5;
-            edPreisBrutto4.Properties.ReadOnly = flag5;
-            btnSave.Visible = flag4;
+            bool isPreiseReadOnly = isAnlage3 || formType == FORM_TYPE_ANTRAG;
+            edPreisBrutto7.Properties.ReadOnly = isPreiseReadOnly;
+            edPreisBrutto4.Properties.ReadOnly = isPreiseReadOnly;
+            btnSave.Visible = isAntragAbStichtag;
             btnEinreichenPrint.Text = ((!IsTypeAnlage3() || IsAnlage3NichtMehrEinreichbar()) ? "Drucken" : "Zur Abrechnung einreichen und drucken");
             SetFelderFuerAnlage3();
-            bool isModusAnlegenOderBearbeiten = modus == 1 || modus == 5 || modus == 4;
+            bool isModusAnlegenOderBearbeiten = modus == MODE_NEW || modus == MODE_COPYTOANLAGE || modus == MODE_COPY;
             // Only in create or edit modes is billing status 0 moved to 1 for type 3, and 1 moved
             // back to 0 for type 2. Other modes keep the stored status.
             if (isModusAnlegenOderBearbeiten && GetTypOfAnlage() == 3 && idAbrechnungsStatus == 0)

@@ -190,7 +190,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                 // Only in modus 1 are existing PG51 settings cleared, with a message if PG51 had
                 // been chosen.
-                if (this.modus == 1)
+                if (this.modus == MODE_NEW)
                 {
                     if (ceIsAntragPG51.Checked == true)
                     {
@@ -562,7 +562,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
 
             // In modus 4 neither the expiry check nor the expiring warning below applies.
-            if ((modus != 4) && ((deGenehmigtBis.EditValue != null) && (deGenehmigtBis.DateTime != System.Data.SqlTypes.SqlDateTime.MinValue) &&
+            if ((modus != MODE_COPY) && ((deGenehmigtBis.EditValue != null) && (deGenehmigtBis.DateTime != System.Data.SqlTypes.SqlDateTime.MinValue) &&
                 (deGenehmigtBis.DateTime.AddHours(23).AddMinutes(59).AddSeconds(59) < DateTime.Now)))
             {
                 InfoMessageBox.ShowBox(this, "HINWEIS: Die Genehmigung ist abgelaufen!", "Hinweis", "Abbruch");
@@ -579,7 +579,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         {
             // Warns when the approval ends within seven days, or has already ended when called
             // from a path that allowed it.
-            if ((modus != 4) && ((deGenehmigtBis.EditValue != null) && deGenehmigtBis.DateTime != System.Data.SqlTypes.SqlDateTime.MinValue && (deGenehmigtBis.DateTime.AddDays(-7) < DateTime.Now)))
+            if ((modus != MODE_COPY) && ((deGenehmigtBis.EditValue != null) && deGenehmigtBis.DateTime != System.Data.SqlTypes.SqlDateTime.MinValue && (deGenehmigtBis.DateTime.AddDays(-7) < DateTime.Now)))
             {
                 long dtNow = DateTime.Now.Ticks;
                 TimeSpan ts = new TimeSpan(deGenehmigtBis.DateTime.Ticks - dtNow);
