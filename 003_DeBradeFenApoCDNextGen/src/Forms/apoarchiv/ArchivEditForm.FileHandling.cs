@@ -454,14 +454,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                         }
                     }
 
-                    String temp = null;
+                    String anmerkungKlartext = null;
                     try
                     {
                         // The note is sent Base64-encoded and then restored in finally. The local
                         // record therefore keeps the readable text even if the send fails.
                         if (akte.anmerkung != null && akte.anmerkung.Length > 0)
                         {
-                            temp = akte.anmerkung;
+                            anmerkungKlartext = akte.anmerkung;
                             akte.anmerkung = Convert.ToBase64String(Tools.GetBytes(akte.anmerkung));
                         }
 
@@ -482,9 +482,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                     }
                     finally
                     {
-                        if (temp != null)
+                        if (anmerkungKlartext != null)
                         {
-                            akte.anmerkung = temp;
+                            akte.anmerkung = anmerkungKlartext;
                         }
                     }
 

@@ -492,9 +492,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			{
 				WindowMemory.LoadPosition(this);
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				Log.getInstance().error(this, "Exception beim Wiederherstellen der Fenstereinstellungen.", e2);
+				Log.getInstance().error(this, "Exception beim Wiederherstellen der Fenstereinstellungen.", ex);
 			}
 			try
 			{
@@ -523,9 +523,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			{
 				WindowMemory.SavePosition(this);
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				Log.getInstance().error(this, "Exception beim Speichern der Fensterposition", e2);
+				Log.getInstance().error(this, "Exception beim Speichern der Fensterposition", ex);
 			}
 			// Ignore closes without prompting, saving or restarting the archive daemon.
 			if (base.DialogResult == DialogResult.Ignore)
@@ -703,12 +703,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			}
 			setAnzahlDocs2Page();
 			List<AkteFile> filesForAktenId = AkteFile.GetFilesForAktenId(akte.akteId, loadFileData: false);
-			int num = 0;
+			int anzahlDateien = 0;
 			foreach (AkteFile akteFile in filesForAktenId)
 			{
 				if (akteFile.isOriginalRezept())
 				{
-					AkteData akteData2 = AkteData.GetAkteData(akteFile.akteId, akteFile.fileId, akteFile.schemaName, akte.aesKey);
+					AkteData originalRezeptDaten = AkteData.GetAkteData(akteFile.akteId, akteFile.fileId, akteFile.schemaName, akte.aesKey);
 					// A stored original of under 10 bytes is treated as holding no image, so the
 					// e-prescription data is fetched by pic instead.
 					if (akteFile.dataSizeBytes < 10)
@@ -742,18 +742,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 					}
 					else
 					{
-						eRezeptImage.SetBitmapOfImageAsBase64(akteData2.getDataBase64(), ParentFormName.ArchivEditForm);
+						eRezeptImage.SetBitmapOfImageAsBase64(originalRezeptDaten.getDataBase64(), ParentFormName.ArchivEditForm);
 					}
 				}
 				else
 				{
-					AkteData akteData3 = AkteData.GetAkteData(akteFile.akteId, akteFile.fileId, akteFile.schemaName, akte.aesKey);
-					akteFile.dateiDataAsBase64 = akteData3.getDataBase64();
+					AkteData dateiDaten = AkteData.GetAkteData(akteFile.akteId, akteFile.fileId, akteFile.schemaName, akte.aesKey);
+					akteFile.dateiDataAsBase64 = dateiDaten.getDataBase64();
 					akteFilesView.add(akteFile);
-					num++;
+					anzahlDateien++;
 				}
 			}
-			pageFiles.Text = "hinzugefügte Dateien - " + num;
+			pageFiles.Text = "hinzugefügte Dateien - " + anzahlDateien;
 			SetTotalMB();
 			isInit = false;
 		}
@@ -769,7 +769,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			((Control)teOrt).Text = akteAdresse.ort;
 			((Control)teTelefon).Text = akteAdresse.telefon;
 			((Control)teEMail).Text = akteAdresse.eMail;
-			((DateEdit)deGeburtstag).DateTime = akteAdresse.getGeburtstag();
+			deGeburtstag.DateTime = akteAdresse.getGeburtstag();
 		}
 
 		private void SetSpeicherverbrauch()
@@ -788,19 +788,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 				// left unchanged.
 				if (listOfPPOK != null && listOfPPOK.Count > 0)
 				{
-					int num = 0;
-					int num2 = 0;
+					int index = 0;
+					int auswahlIndex = 0;
 					foreach (PrivatePublicOnlineKey apothekenKey in listOfPPOK)
 					{
 						((ComboBox)cbApotheken).Items.Add((object)apothekenKey);
 						if (apothekenKey.ApoIK == auswahlApoIK)
 						{
 							akte.apoik = apothekenKey.ApoIK;
-							num2 = num;
+							auswahlIndex = index;
 						}
-						num++;
+						index++;
 					}
-					((ListControl)cbApotheken).SelectedIndex = num2;
+					((ListControl)cbApotheken).SelectedIndex = auswahlIndex;
 				}
 				else
 				{
