@@ -338,17 +338,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apocash
         /// </summary>
         private List<Kontoverbindung> getKontenForApoIK(int apoIK)
         {
-            List<Kontoverbindung> tempList = new List<Kontoverbindung>();
+            List<Kontoverbindung> kontenDerApotheke = new List<Kontoverbindung>();
 
             foreach (Kontoverbindung konto in listOfKontoverbindungen)
             {
                 if (konto.apoIK == apoIK)
                 {
-                    tempList.Add(konto);
+                    kontenDerApotheke.Add(konto);
                 }
             }
 
-            return tempList;
+            return kontenDerApotheke;
         }
 
         /// <summary>
@@ -381,17 +381,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apocash
         /// </summary>
         private List<Kontoverbindung> getKontoverbindungenForApoIK(int apoIK)
         {
-            List<Kontoverbindung> tmpList = new List<Kontoverbindung>();
+            List<Kontoverbindung> kontenDerApotheke = new List<Kontoverbindung>();
 
             foreach (Kontoverbindung konto in this.listOfKontoverbindungen)
             {
                 if (apoIK == konto.apoIK)
                 {
-                    tmpList.Add(konto);
+                    kontenDerApotheke.Add(konto);
                 }
             }
-            tmpList.Sort();
-            return tmpList;
+            kontenDerApotheke.Sort();
+            return kontenDerApotheke;
         }
 
         /// <summary>
