@@ -363,13 +363,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
 				}
 
 				var wsService = new WSGenericIDService();
-				var text = wsService.GetTerminERezeptAnnahmeschlussAsText(true, this);
+				var annahmeschlussText = wsService.GetTerminERezeptAnnahmeschlussAsText(true, this);
 
 				if (wsService.IsErfolgreich)
 				{
 					// The text is set through BeginInvoke, so the label is updated from the
 					// message loop.
-					BeginInvoke(new Action(() => labTicker.Text = text));
+					BeginInvoke(new Action(() => labTicker.Text = annahmeschlussText));
 				}
 			}
 			catch (Exception exception)

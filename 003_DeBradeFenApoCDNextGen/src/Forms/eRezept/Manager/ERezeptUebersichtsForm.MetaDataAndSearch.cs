@@ -257,12 +257,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
             }
             catch (Exception ex)
             {
-                string text = "Fehler beim Anzeigen der eAbgabedaten, eVerordnung und Meldungen.";
-                Log.getInstance().error(this, text, ex);
+                string fehlermeldung = "Fehler beim Anzeigen der eAbgabedaten, eVerordnung und Meldungen.";
+                Log.getInstance().error(this, fehlermeldung, ex);
 
                 CancelMessageBox.ShowBox(
                     this,
-                    text + "\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 01234 - 56 78 900",
+                    fehlermeldung + "\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 01234 - 56 78 900",
                     "Fehler");
             }
         }
