@@ -62,11 +62,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                 DataRow row = dt.Rows[i];
 
                 string currentBelegNr = row["BelegNummer"].ToString();
-                int currentZeilenNr2 = Convert.ToInt32(row["ZeilenNummer"].ToString());
-                int currentApoIK2 = Convert.ToInt32(row["ApoIK"].ToString());
+                int rowZeilenNr = Convert.ToInt32(row["ZeilenNummer"].ToString());
+                int rowApoIK = Convert.ToInt32(row["ApoIK"].ToString());
 
-                if (currentApoIK2 == currentApoIK
-                    && currentZeilenNr2 == currentZeilenNr
+                if (rowApoIK == currentApoIK
+                    && rowZeilenNr == currentZeilenNr
                     && currentBelegNr.Equals(currentBelegNummer))
                 {
                     row["IsChecked"] = isErledigt;
@@ -377,16 +377,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                     }
                     else
                     {
-                        ADBChecked checked1 = ADBChecked.FromJJJJMMandTA1(currentAbrechJJMM, currentTA1);
-                        if (checked1 == null)
+                        ADBChecked erledigtEintrag = ADBChecked.FromJJJJMMandTA1(currentAbrechJJMM, currentTA1);
+                        if (erledigtEintrag == null)
                         {
                             // With no stored entry, unmarking has nothing to remove, so it also
                             // counts as handled.
                             if (isErledigt == true)
                             {
-                                ADBChecked checked2 = new ADBChecked(currentAbrechJJMM, currentTA1, Konfiguration.getBenutzer().BenutzerName);
+                                ADBChecked neuerErledigtEintrag = new ADBChecked(currentAbrechJJMM, currentTA1, Konfiguration.getBenutzer().BenutzerName);
                                 row["UserNameErledigt"] = De.BradeFen.CommonLib.Konfiguration.getBenutzer().BenutzerName;
-                                checked2.insert();
+                                neuerErledigtEintrag.insert();
                                 return true;
                             }
                             return true;
@@ -399,14 +399,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                             if (isErledigt == true &&
                                 userNameErledigt != null)
                             {
-                                checked1.UserNameErledigt = userNameErledigt;
-                                checked1.UpdateUserNameErledigt();
+                                erledigtEintrag.UserNameErledigt = userNameErledigt;
+                                erledigtEintrag.UpdateUserNameErledigt();
                                 return true;
                             }
                             else
                             {
                                 row["UserNameErledigt"] = "";
-                                checked1.Delete();
+                                erledigtEintrag.Delete();
                             }
                         }
                     }
