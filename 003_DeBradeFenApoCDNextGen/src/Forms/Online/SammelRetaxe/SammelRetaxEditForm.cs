@@ -402,16 +402,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             cbApotheken.Items.Clear();
 
             int index = -1;
-            int index2 = -1;
-            // index2 stays -1 if the case's pharmacy is not among the permitted ones, which leaves
-            // the combo box without a selection.
+            int auswahlIndex = -1;
+            // auswahlIndex stays -1 if the case's pharmacy is not among the permitted ones, which
+            // leaves the combo box without a selection.
             foreach (PrivatePublicOnlineKey ponl in moeglicheMassnahmenApo)
             {
                 index++;
                 cbApotheken.Items.Add(ponl);
-                if (ponl.ApoIK == sammelRetax.apoIK) { index2 = index; }
+                if (ponl.ApoIK == sammelRetax.apoIK) { auswahlIndex = index; }
             }
-            cbApotheken.SelectedIndex = index2;
+            cbApotheken.SelectedIndex = auswahlIndex;
         }
 
         private void FillSachbeareiter()
