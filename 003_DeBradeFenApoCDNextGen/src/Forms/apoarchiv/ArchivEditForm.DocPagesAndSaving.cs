@@ -91,12 +91,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
         private void SetTotalMB()
         {
             //Gesamt MB
-            double mbOfFiles = akteFilesView.getGesamtDataSize();
-            double mbOfDocs = akteDocsView.getGesamtDataSizeInBytes();
-            double gesamtMB = Math.Round((mbOfFiles + mbOfDocs) / 1024 / 1024, 2);
+            double bytesOfFiles = akteFilesView.getGesamtDataSize();
+            double bytesOfDocs = akteDocsView.getGesamtDataSizeInBytes();
+            double gesamtMB = Math.Round((bytesOfFiles + bytesOfDocs) / 1024 / 1024, 2);
             // The stored size is in bytes, while the display is rounded to two decimals in MB. For
             // example, 1,572,864 bytes in total shows as 1.5 MB.
-            akte.dataSizeBytes = (long)mbOfFiles + (long)mbOfDocs;
+            akte.dataSizeBytes = (long)bytesOfFiles + (long)bytesOfDocs;
             tfMB.Text = gesamtMB + " MB";
         }
 

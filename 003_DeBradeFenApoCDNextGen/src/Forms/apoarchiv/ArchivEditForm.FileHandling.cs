@@ -200,9 +200,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
         private void btnPWChange_Click(object sender, EventArgs e)
         {
-            ArchivTresorPWChangeForm f = new ArchivTresorPWChangeForm(this.akte.apoik);
-            f.ShowDialog(this);
-            f.Dispose();
+            ArchivTresorPWChangeForm pwChangeForm = new ArchivTresorPWChangeForm(this.akte.apoik);
+            pwChangeForm.ShowDialog(this);
+            pwChangeForm.Dispose();
         }
 
         #region Tab Dokumente - Button "Dokument Speichern"
@@ -222,16 +222,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             // Each document tab stores its docId in Tag, and that value is parsed back to a long
             // here.
             long docId = Convert.ToInt64(tabDocs.SelectedTabPage.Tag.ToString());
-            AkteDoc a = akteDocsView.getDocForId(docId);
+            AkteDoc akteDoc = akteDocsView.getDocForId(docId);
 
             // The suggested name is "Akten-Id <akteId> - <bezeichnung> - <docId>.jpg". The image
             // data is written in JPG form whatever the original extension was.
-            saveFileDialog.FileName = "Akten-Id " + akte.akteId.ToString() + " - " + a.bezeichnung + " - " + a.docId.ToString() + ".jpg";
+            saveFileDialog.FileName = "Akten-Id " + akte.akteId.ToString() + " - " + akteDoc.bezeichnung + " - " + akteDoc.docId.ToString() + ".jpg";
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                foreach (String fn in saveFileDialog.FileNames)
+                foreach (String dateiPfad in saveFileDialog.FileNames)
                 {
-                    File.WriteAllBytes(fn, a.getImageDataAsJPG());
+                    File.WriteAllBytes(dateiPfad, akteDoc.getImageDataAsJPG());
                 }
             }
         }
@@ -253,7 +253,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             }
 
             long docId = Convert.ToInt64(tabDocs.SelectedTabPage.Tag.ToString());
-            Bitmap b = Tools.getBitmapFromBytes(akteDocsView.getDocForId(docId).getImageDataAsJPG());
+            Bitmap bitmap = Tools.getBitmapFromBytes(akteDocsView.getDocForId(docId).getImageDataAsJPG());
 
             // A null printer name leaves PrintDocument on the system default printer.
             string chosenPrinter = null;
@@ -266,14 +266,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                     if (daf.ShowDialog(this) == DialogResult.OK)
                     {
                         chosenPrinter = daf.getSelectedPrinterName();
-                        printDokument(b, chosenPrinter);
+                        printDokument(bitmap, chosenPrinter);
                     }
                 }
             }
             else
             {
                 // Ausdrucken ohne Frage 
-                printDokument(b, chosenPrinter);
+                printDokument(bitmap, chosenPrinter);
             }   
         }
 
@@ -298,19 +298,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
                 pd.PrintPage += ((sndr, args) =>
                 {
-                    Image i = originalBitmap;
+                    Image bild = originalBitmap;
                     Rectangle m = args.MarginBounds;
 
                     // The image is scaled to fit inside the margin bounds while keeping its aspect
                     // ratio. For example, a 2000x1000 image in a 600x800 area is wider than the
                     // area, so the height becomes 1000/2000*600 = 300 and the result is 600x300.
-                    if ((double)i.Width / (double)i.Height > (double)m.Width / (double)m.Height)
+                    if ((double)bild.Width / (double)bild.Height > (double)m.Width / (double)m.Height)
                     {
-                        m.Height = (int)((double)i.Height / (double)i.Width * (double)m.Width);
+                        m.Height = (int)((double)bild.Height / (double)bild.Width * (double)m.Width);
                     }
                     else
                     {
-                        m.Width = (int)((double)i.Width / (double)i.Height * (double)m.Height);
+                        m.Width = (int)((double)bild.Width / (double)bild.Height * (double)m.Height);
                     }
                     // This is set inside the PrintPage handler, after the page for this call has
                     // already been laid out.
@@ -321,7 +321,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                     m.Y = (((PrintDocument)sndr).DefaultPageSettings.PaperSize.Height - m.Height) / 2;
                     m.X = (((PrintDocument)sndr).DefaultPageSettings.PaperSize.Width - m.Width) / 2;
 
-                    args.Graphics.DrawImage(i, m);
+                    args.Graphics.DrawImage(bild, m);
                 });
 
                 pd.Print();
@@ -360,8 +360,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             String hash_224 = Tools.SHA224HashForString("123");
             InfoMessageBox.ShowBox(this, hash_224, "SHA224 HEX-Hashwert of 123");
 
-            Hasher h = new Hasher();
-            String hash_MD5 = h.getMD5HexHash("123");
+            Hasher hasher = new Hasher();
+            String hash_MD5 = hasher.getMD5HexHash("123");
             InfoMessageBox.ShowBox(this, hash_MD5, "MD5 HEX-Hashwert of 123");
         }
 
@@ -373,18 +373,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                 return;
             }
 
-            DataRow d = viewFiles.GetDataRow(viewFiles.FocusedRowHandle);
+            DataRow row = viewFiles.GetDataRow(viewFiles.FocusedRowHandle);
 
-            if (d == null)
+            if (row == null)
             {
                 InfoMessageBox.ShowBox(this, "Es existiert zurzeit KEINE Datei zum Löschen!", "Hinweis");
                 return;
             }
-            String dateiname = d["Dateiname"].ToString();
+            String dateiname = row["Dateiname"].ToString();
             if (DialogResult.Yes == De.BradeFen.ApoCDGUILib.Objects.YesNoMessageBox.ShowBox(this, "Wollen Sie die Datei '" + dateiname + "' unwiderruflich aus der Akte löschen?", "Frage", "", "Unwiderruflich löschen", "Abbruch"))
             {
                 // FileId is parsed as Int32, so an id beyond int range throws here.
-                long fileId = Convert.ToInt32(d["FileId"].ToString());
+                long fileId = Convert.ToInt32(row["FileId"].ToString());
                 // Only ids above 9999 are treated as files already stored in the database. In that
                 // case a delete marker and an open AkteTrans are written so the online backup
                 // removes the file. Lower ids exist only in the grid and are just removed from it.
@@ -392,14 +392,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                 {
                     isDocsAndFileWhereDeleted = true;
                     akte.lastAction = "U";
-                    AkteFile f = AkteFile.GetFile(fileId);
-                    f.lastAction = "D";
-                    f.update();
+                    AkteFile akteFile = AkteFile.GetFile(fileId);
+                    akteFile.lastAction = "D";
+                    akteFile.update();
 
-                    AkteTrans t = new AkteTrans(f.akteId, f.fileId, f.apoik, AkteTrans.STATE_OPEN, DateTime.Now, new DateTime(1900, 1, 1), false);
-                    t.insert();
+                    AkteTrans akteTrans = new AkteTrans(akteFile.akteId, akteFile.fileId, akteFile.apoik, AkteTrans.STATE_OPEN, DateTime.Now, new DateTime(1900, 1, 1), false);
+                    akteTrans.insert();
 
-                    AkteData.DeleteForAkteIdAndId(f.akteId, f.fileId);
+                    AkteData.DeleteForAkteIdAndId(akteFile.akteId, akteFile.fileId);
                 }
                 akteFilesView.removeFromDataTable(fileId);
             }
@@ -511,8 +511,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                     {
                         // AkteTrans löschen
                         AkteTrans.DeleteAllForAktenId(akte.akteId);
-                        AkteTrans t = new AkteTrans(akte.akteId, 0, akte.apoik, AkteTrans.STATE_OPEN, DateTime.Now, new DateTime(1900, 1, 1), false);
-                        t.insert();
+                        AkteTrans akteTrans = new AkteTrans(akte.akteId, 0, akte.apoik, AkteTrans.STATE_OPEN, DateTime.Now, new DateTime(1900, 1, 1), false);
+                        akteTrans.insert();
 
                         akte.update();
                         // AkteDocs löschen
@@ -564,9 +564,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             // The directory buttons are hidden when speicherOrt is empty.
             // SetSpeicherVerzeichnisFuerAktenDateien fills in a default first, so they are hidden
             // only if that default is also empty.
-            bool b = speicherOrt.Length > 0;
-            btnChangeSaveDir.Visible = b;
-            btnOpenSaveDir.Visible = b;
+            bool isSpeicherOrtGesetzt = speicherOrt.Length > 0;
+            btnChangeSaveDir.Visible = isSpeicherOrtGesetzt;
+            btnOpenSaveDir.Visible = isSpeicherOrtGesetzt;
         }
 
         private void SetSpeicherVerzeichnisFuerAktenDateien()
@@ -590,20 +590,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
         private void btnSpeichernAnzeigen_Click(object sender, EventArgs e)
         {
-            DataRow d = viewFiles.GetDataRow(viewFiles.FocusedRowHandle);
-            if (d == null)
+            DataRow row = viewFiles.GetDataRow(viewFiles.FocusedRowHandle);
+            if (row == null)
             {
                 return;
             }
 
             Cursor = Cursors.WaitCursor;
 
-            long fileId = Convert.ToInt32(d["FileId"].ToString());
-            AkteFile f = akteFilesView.getAkteFileForFileId(fileId);
+            long fileId = Convert.ToInt32(row["FileId"].ToString());
+            AkteFile akteFile = akteFilesView.getAkteFileForFileId(fileId);
 
             // In-house staff may still open a file whose isvisible is not 0. Only files with
             // isvisible 0 are blocked.
-            if ((isInHouseAndNotTestApoIK) && (f.isvisible == 0))
+            if ((isInHouseAndNotTestApoIK) && (akteFile.isvisible == 0))
             {
                 Cursor = Cursors.Default;
                 InfoMessageBox.ShowBox(this, "Sie besitzen KEINE Berechtigung zum Speichern!", "Hinweis");
@@ -614,23 +614,23 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
             Cursor = Cursors.WaitCursor;
 
-            String fn = speicherOrt + "\\" + f.dateiName;
+            String dateiPfad = speicherOrt + "\\" + akteFile.dateiName;
             try
             {
                 // An existing file with the same name is deleted first, so the newest stored bytes
                 // always replace it. The delete fails if another program has the file open, which
                 // is what the error text refers to.
-                if (File.Exists(fn))
+                if (File.Exists(dateiPfad))
                 {
-                    File.Delete(fn);
+                    File.Delete(dateiPfad);
                 }
 
-                File.WriteAllBytes(fn, f.getFileByteData());
+                File.WriteAllBytes(dateiPfad, akteFile.getFileByteData());
             }
             catch (Exception ex)
             {
                 Cursor = Cursors.Default;
-                String Message = "Die Datei '" + fn + "' konnte am gewählten Speicherort NICHT gespeichert werden.\n\nVermutlich ist die Datei geöffnet und wird angezeigt!";
+                String Message = "Die Datei '" + dateiPfad + "' konnte am gewählten Speicherort NICHT gespeichert werden.\n\nVermutlich ist die Datei geöffnet und wird angezeigt!";
                 CancelMessageBox.ShowBox(this, Message, "Fehler beim Speichern");
                 Log.getInstance().error(this, Message, ex);
                 return;
@@ -638,7 +638,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
             // Process.Start opens the written file with the program Windows associates with its
             // extension.
-            Process.Start(fn);
+            Process.Start(dateiPfad);
 
             Cursor = Cursors.Default;
         }
@@ -727,29 +727,29 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
                 for (int i2 = 0; i2 < this.viewFiles.RowCount; i2++)
                 {
-                    DataRow d = viewFiles.GetDataRow(i2);
+                    DataRow row = viewFiles.GetDataRow(i2);
 
                     viewFiles.FocusedRowHandle = i2;
                     viewFiles.MakeRowVisible(i2, false);
 
-                    long fileId = Convert.ToInt32(d["FileId"].ToString());
-                    AkteFile f = akteFilesView.getAkteFileForFileId(fileId);
+                    long fileId = Convert.ToInt32(row["FileId"].ToString());
+                    AkteFile akteFile = akteFilesView.getAkteFileForFileId(fileId);
 
-                    string fn = speicherOrt + "\\" + f.dateiName;
+                    string dateiPfad = speicherOrt + "\\" + akteFile.dateiName;
                     try
                     {
-                        if (File.Exists(fn))
+                        if (File.Exists(dateiPfad))
                         {
-                            File.Delete(fn);
+                            File.Delete(dateiPfad);
                         }
 
-                        File.WriteAllBytes(fn, f.getFileByteData());
+                        File.WriteAllBytes(dateiPfad, akteFile.getFileByteData());
                         ok++;
                     }
                     catch (Exception ex)
                     {
                         Cursor = Cursors.Default;
-                        string Message = "Die Datei '" + fn + "' konnte am gewählten Speicherort NICHT gespeichert werden.\n\nVermutlich ist die Datei geöffnet und wird angezeigt!";
+                        string Message = "Die Datei '" + dateiPfad + "' konnte am gewählten Speicherort NICHT gespeichert werden.\n\nVermutlich ist die Datei geöffnet und wird angezeigt!";
                         CancelMessageBox.ShowBox(this, Message, "Fehler beim Speichern");
                         Log.getInstance().error(this, Message, ex);
                         Cursor = Cursors.WaitCursor;
