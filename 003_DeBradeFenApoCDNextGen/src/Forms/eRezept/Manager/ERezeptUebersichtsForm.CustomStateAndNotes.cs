@@ -252,7 +252,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager {
 
         private string GetEigeneZustandsTextFromMittlereTabelle() {
             CommonLib.Log.getInstance().info(this, "Start");
-            int nFocusRowHandle = (int)this.viewDetail.FocusedRowHandle;            
+            int nFocusRowHandle = this.viewDetail.FocusedRowHandle;            
             string oldZustandsText = "";
 
             // Negative handles, such as group rows or no focus at all, yield an empty old text.
