@@ -304,8 +304,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 
         private void timerBlink_Tick(object sender, EventArgs e)
         {
-            Color c = labHinweise.ForeColor == Color.Crimson ? Color.Black : Color.Crimson;
-            labHinweise.ForeColor = c;
+            labHinweise.ForeColor = labHinweise.ForeColor == Color.Crimson ? Color.Black : Color.Crimson;
         }
 
         /// <summary>
