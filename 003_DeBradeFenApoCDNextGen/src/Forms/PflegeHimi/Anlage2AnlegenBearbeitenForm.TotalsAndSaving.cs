@@ -456,11 +456,11 @@ namespace De.BradeFen.ApoCDNextGen
                     // the last DisplaySummen run.
                     if (formType == TYPE_ANLAGE)
                     {
-                        Zahlbetraege z = new Zahlbetraege(antragNr, lfdNr, GetAusgewaehltenVersorgungsMonatAsJJJJMM(), warenwertPG51, warenwertPG54, eigenanteilPatientPG51,
+                        Zahlbetraege zahlbetraege = new Zahlbetraege(antragNr, lfdNr, GetAusgewaehltenVersorgungsMonatAsJJJJMM(), warenwertPG51, warenwertPG54, eigenanteilPatientPG51,
                             eigenanteilPatientPG54, zahlbetragKassePG51, zahlbetragKassePG54, zahlbetragBeihilfePG51, zahlbetragBeihilfePG54,
                             zahlbetragPatientAnApoPG51, zahlbetragPatientAnApoPG54, ceIsBefreitPG51.Checked, ceIsBeihilfeberechtigt.Checked);
 
-                        z.save();
+                        zahlbetraege.save();
                     }
                 }
                 catch

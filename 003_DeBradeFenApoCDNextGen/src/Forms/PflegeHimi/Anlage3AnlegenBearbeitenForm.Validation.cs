@@ -74,10 +74,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         {
             try
             {
-                Benutzer b = Konfiguration.getBenutzer();
+                Benutzer benutzer = Konfiguration.getBenutzer();
                 // Entries read as time, user, "Antrag" or "Anlage" plus number/running number,
                 // then the text, each ending with a line break.
-                string inhalt = String.Format("{0:T} " + b.BenutzerName + " " + (this.formType == (int)ApoAntragType.Antrag ? "Antrag" : "Anlage") + this.antragNr.ToString() + "/" + this.lfdNr.ToString() + ": " + historie + "\r\n", DateTime.Now);
+                string inhalt = String.Format("{0:T} " + benutzer.BenutzerName + " " + (this.formType == (int)ApoAntragType.Antrag ? "Antrag" : "Anlage") + this.antragNr.ToString() + "/" + this.lfdNr.ToString() + ": " + historie + "\r\n", DateTime.Now);
                 // The inner TextBox is written directly so AppendText scrolls to the new entry; if
                 // none is found the call throws and the error is only logged.
                 TextBox innerTextBox = GetInnerTextBox(this.meHistorie);
