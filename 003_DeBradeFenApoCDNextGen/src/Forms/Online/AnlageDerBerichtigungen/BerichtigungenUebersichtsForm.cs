@@ -315,12 +315,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
 
         private void resizeToScreen()
         {
-            Rectangle r = Screen.FromControl(this).Bounds;
+            Rectangle screenBounds = Screen.FromControl(this).Bounds;
 
             // Without a stored position the window fills nearly the whole screen and is placed at
             // the top edge.
-            Height = r.Height - 50;
-            Width = r.Width - 30;
+            Height = screenBounds.Height - 50;
+            Width = screenBounds.Width - 30;
             CenterToScreen();
             Top = 0;
         }
@@ -507,7 +507,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
             }
 
             bool isSaved = row["IsSaved"].ToString().ToLower().Equals("true");
-            TiffImage ti = null;
+            TiffImage tiffImage = null;
             try
             {
                 // Image data shipped with the row is used first. Strings of 10 characters or fewer
@@ -515,8 +515,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                 // instead.
                 if (imageDataAsBase64Text != null && imageDataAsBase64Text.Length > 10)
                 {
-                    ti = new TiffImage(jjmm, pic, apoIK, Convert.FromBase64String(imageDataAsBase64Text));
-                    eRezeptImage.SetBitmap(ti.getBitmap(), Constants.ParentFormName.Form_AnlageDerBerichtigungen);
+                    tiffImage = new TiffImage(jjmm, pic, apoIK, Convert.FromBase64String(imageDataAsBase64Text));
+                    eRezeptImage.SetBitmap(tiffImage.getBitmap(), Constants.ParentFormName.Form_AnlageDerBerichtigungen);
                     // IsSaved keeps the same image from being written to the database again each
                     // time the row is focused. The flag is set even if the insert fails, so a
                     // failed insert is not retried for this row.
@@ -524,7 +524,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                     {
                         try
                         {
-                            ti.insertTiffByteDataIntoDB();
+                            tiffImage.insertTiffByteDataIntoDB();
                         }
                         catch
                         {
@@ -537,9 +537,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
             {
             }
 
-            // ti stays null when the row had no usable image or decoding it threw. Only then is
+            // tiffImage stays null when the row had no usable image or decoding it threw. Only then is
             // the database tried, and after that the online service.
-            if (ti == null)
+            if (tiffImage == null)
             {
                 try
                 {
