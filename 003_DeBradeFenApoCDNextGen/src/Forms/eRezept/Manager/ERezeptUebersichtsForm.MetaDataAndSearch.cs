@@ -182,53 +182,53 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
         /// </summary>
         private void btnSpeichernOben_Click(object sender, EventArgs e)
         {
-            GridControl g = null;
+            GridControl exportGrid = null;
             if (tabUebersicht.SelectedTabPage == pageAlle)
             {
-                g = gridAlle;
+                exportGrid = gridAlle;
             }
             else if (tabUebersicht.SelectedTabPage == pageKeineHandlungNotwendig)
             {
                 if (tabKeineHandlungNotwendig.SelectedTabPage == pageAbgerechnet)
                 {
-                    g = gridAbgerechnet;
+                    exportGrid = gridAbgerechnet;
                 }
                 else if (tabKeineHandlungNotwendig.SelectedTabPage == pageInAbrechnungFehlerfrei)
                 {
-                    g = gridInAbrechnungFehlerfrei;
+                    exportGrid = gridInAbrechnungFehlerfrei;
                 }
                 else if (tabKeineHandlungNotwendig.SelectedTabPage == pageAbgerechnetHinweisVerbesserbarFehler)
                 {
-                    g = gridAbgerechnetHinweisVerbesserbarFehler;
+                    exportGrid = gridAbgerechnetHinweisVerbesserbarFehler;
                 }
             }
             else if (tabUebersicht.SelectedTabPage == pageHandlungOptionalEmpfohlen)
             {
-                g = gridHandlungOptionalEmpfohlen;
+                exportGrid = gridHandlungOptionalEmpfohlen;
             }
             else if (tabUebersicht.SelectedTabPage == pageHandlungNotwendig)
             {
                 if (tabHandlungNotwendig.SelectedTabPage == pageNichtAbrechenbar)
                 {
-                    g = gridFehlerNichtAbrechenbar;
+                    exportGrid = gridFehlerNichtAbrechenbar;
                 }
                 else
                 {
-                    g = gridDatenuebertragungUnvollstaendig;
+                    exportGrid = gridDatenuebertragungUnvollstaendig;
                 }
             }
             else if (tabUebersicht.SelectedTabPage == pageStorniert)
             {
-                g = gridStorniertZurueckgeholt;
+                exportGrid = gridStorniertZurueckgeholt;
             }
             else if (tabUebersicht.SelectedTabPage == pageVorPruefung)
             {
-                g = gridVorPruefung;
+                exportGrid = gridVorPruefung;
             }
 
-            if (g != null)
+            if (exportGrid != null)
             {
-                new ExportXtraGridControlForm(g).ShowDialog(this);
+                new ExportXtraGridControlForm(exportGrid).ShowDialog(this);
             }
         }
         #endregion
@@ -587,8 +587,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
         /// </summary>
         private void searchERezeptId_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SearchControl c = sender as SearchControl;
-            if (c == null)
+            SearchControl searchControl = sender as SearchControl;
+            if (searchControl == null)
                 return;
 
             // Only digits, backspace (char 8), dot and comma get through; every other key is
@@ -602,9 +602,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
             // empty id can be typed.
             if (e.KeyChar == '.' || e.KeyChar == ',')
             {
-                if (c.Text.Length > 0)
+                if (searchControl.Text.Length > 0)
                 {
-                    char lastChar = c.Text[c.Text.Length - 1];
+                    char lastChar = searchControl.Text[searchControl.Text.Length - 1];
                     if (lastChar == '.' || lastChar == ',')
                     {
                         e.Handled = true;
@@ -619,7 +619,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
                 e.Handled = true;
                 // Only the part after the last comma is reformatted, so earlier ids in a list stay
                 // exactly as typed.
-                string[] eRezeptIds = c.Text.Split(',');
+                string[] eRezeptIds = searchControl.Text.Split(',');
 
                 string zuletztEingegebeneERezeptId = eRezeptIds[eRezeptIds.Length - 1];
                 // Existing separator dots are stripped so the grouping is rebuilt from scratch on
@@ -652,8 +652,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
                     eRezeptIdsAufbereitet.Append(',');
                 }
                 eRezeptIdsAufbereitet.Append(tausenderSeparierteZahl.ToString());
-                c.Text = eRezeptIdsAufbereitet.ToString();
-                c.SelectionStart = c.Text.Length;
+                searchControl.Text = eRezeptIdsAufbereitet.ToString();
+                searchControl.SelectionStart = searchControl.Text.Length;
             }
         }
         /// <summary>
@@ -661,18 +661,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
         /// </summary>
         private void KeyUpToCopyPasteSelectAllTextForTextBox(object sender, KeyEventArgs e)
         {
-            SearchControl c = sender as SearchControl;
+            SearchControl searchControl = sender as SearchControl;
             if (e.KeyCode == Keys.V && e.Modifiers == Keys.Control)
             {
-                c.Paste();
+                searchControl.Paste();
             }
             else if (e.KeyCode == Keys.C && e.Modifiers == Keys.Control)
             {
-                c.Copy();
+                searchControl.Copy();
             }
             else if (e.KeyCode == Keys.A && e.Modifiers == Keys.Control)
             {
-                c.SelectAll();
+                searchControl.SelectAll();
             }
             else
             {
