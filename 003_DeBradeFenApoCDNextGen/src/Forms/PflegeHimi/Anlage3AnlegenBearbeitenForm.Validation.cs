@@ -583,16 +583,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             {
                 long dtNow = DateTime.Now.Ticks;
                 TimeSpan ts = new TimeSpan(deGenehmigtBis.DateTime.Ticks - dtNow);
-                double d = ts.TotalDays;
+                double restTage = ts.TotalDays;
                 // Under one day, including negative values after expiry, gives the general warning
                 // instead of a day count.
-                if (d < 1)
+                if (restTage < 1)
                 {
                     MessageBox.Show("HINWEIS: Genehmigung läuft bald ab!", this.messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 // Days are rounded, so 2.6 remaining days are shown as 3.
-                MessageBox.Show("HINWEIS: Genehmigung läuft in " + Math.Round(d) + " Tagen ab.", this.messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("HINWEIS: Genehmigung läuft in " + Math.Round(restTage) + " Tagen ab.", this.messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
     }
