@@ -57,21 +57,21 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // The connection is opened lazily by the first query and shared through ref by
                 // every later query, so it is closed once after both loops instead of per call.
                 SqlConnection useConn = null;
-                using (List<De.BradeFen.CommonLib.Objects.HIMIAntragKopf>.Enumerator enumerator = De.BradeFen.CommonLib.Objects.HIMIAntragKopf.getHIMIAntragKopfAsObjectForVersorgungsMonatForAnlage2(this.kundenNr, this.versorgungsMonat, ref useConn).GetEnumerator())
+                using (List<De.BradeFen.CommonLib.Objects.HIMIAntragKopf>.Enumerator kopfEnumerator = De.BradeFen.CommonLib.Objects.HIMIAntragKopf.getHIMIAntragKopfAsObjectForVersorgungsMonatForAnlage2(this.kundenNr, this.versorgungsMonat, ref useConn).GetEnumerator())
                 {
-                    while (enumerator.MoveNext())
+                    while (kopfEnumerator.MoveNext())
                     {
-                        De.BradeFen.CommonLib.Objects.HIMIAntragKopf antragKopf = enumerator.Current;
+                        De.BradeFen.CommonLib.Objects.HIMIAntragKopf antragKopf = kopfEnumerator.Current;
                         // Only earlier sequence numbers of the same application count as already
                         // delivered. The current form and later ones are excluded, so editing an
                         // old form does not count its successors.
                         if ((antragKopf.AntragNr == this.antragNr) && (antragKopf.LfdNr < this.lfdNr))
                         {
-                            using (List<De.BradeFen.CommonLib.Objects.HIMIAntragPos>.Enumerator enumerator2 = new List<De.BradeFen.CommonLib.Objects.HIMIAntragPos>(De.BradeFen.CommonLib.Objects.HIMIAntragPos.getHIMIAntragPosAsObject(antragKopf.AntragNr, antragKopf.LfdNr, ref useConn)).GetEnumerator())
+                            using (List<De.BradeFen.CommonLib.Objects.HIMIAntragPos>.Enumerator posEnumerator = new List<De.BradeFen.CommonLib.Objects.HIMIAntragPos>(De.BradeFen.CommonLib.Objects.HIMIAntragPos.getHIMIAntragPosAsObject(antragKopf.AntragNr, antragKopf.LfdNr, ref useConn)).GetEnumerator())
                             {
-                                while (enumerator2.MoveNext())
+                                while (posEnumerator.MoveNext())
                                 {
-                                    De.BradeFen.CommonLib.Objects.HIMIAntragPos pos = enumerator2.Current;
+                                    De.BradeFen.CommonLib.Objects.HIMIAntragPos pos = posEnumerator.Current;
                                     if (!pos.IsPG51)
                                     {
                                         for (int j = 0; j < 10; j++)
@@ -614,11 +614,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // Outside the period each slot takes the pharmacy gross price of its article from
                 // the article list. Every PG51 article writes slot 10, so the last one listed
                 // wins.
-                using (List<De.BradeFen.CommonLib.Objects.HIMIArtikel>.Enumerator enumerator = De.BradeFen.CommonLib.Objects.HIMIArtikel.getHIMIArtikelAsObject().GetEnumerator())
+                using (List<De.BradeFen.CommonLib.Objects.HIMIArtikel>.Enumerator artikelEnumerator = De.BradeFen.CommonLib.Objects.HIMIArtikel.getHIMIArtikelAsObject().GetEnumerator())
                 {
-                    while (enumerator.MoveNext())
+                    while (artikelEnumerator.MoveNext())
                     {
-                        De.BradeFen.CommonLib.Objects.HIMIArtikel artikel = enumerator.Current;
+                        De.BradeFen.CommonLib.Objects.HIMIArtikel artikel = artikelEnumerator.Current;
                         if (!artikel.IsPG51)
                         {
                             for (int j = 0; j < 10; j++)
