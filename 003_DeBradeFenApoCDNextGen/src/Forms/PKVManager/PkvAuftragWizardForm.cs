@@ -351,7 +351,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 			string tagMinus4;
 			string tagMinus5;
 			string tagMinus6;
-			// Only the tagHeute of the month is shown, for today and each of the six days before it. On
+			// Only the day of the month is shown, for today and each of the six days before it. On
 			// the 2nd of a month the buttons read 2, 1, then the last five days of the previous
 			// month.
 			tagHeute = System.DateTime.Now.Day.ToString();
