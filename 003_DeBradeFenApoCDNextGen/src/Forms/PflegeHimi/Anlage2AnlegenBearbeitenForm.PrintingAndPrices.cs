@@ -399,7 +399,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // One history line per action: time, user, "Antrag" or "Anlage" with number/sequence,
             // then the text, ended by CRLF.
             string historienZeile = string.Format("{0:T} ", DateTime.Now) + benutzer.BenutzerName + " " + ((this.formType == TYPE_ANTRAG) ? "Antrag" : "Anlage") + this.antragNr + "/" + this.lfdNr + ": " + historie + "\r\n";
-            // Appending through the inner TextBox keeps the existing historienZeile and caret instead of
+            // Appending through the inner TextBox keeps the existing text and caret instead of
             // reassigning the whole value. If the editor has no inner TextBox this throws.
             this.GetInnerTextBox(this.meHistorie).AppendText(historienZeile);
         }
