@@ -537,8 +537,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
             {
             }
 
-            // tiffImage stays null when the row had no usable image or decoding it threw. Only then is
-            // the database tried, and after that the online service.
+            // tiffImage stays null when the row had no usable image or decoding it threw. Only then
+            // is the database tried, and after that the online service.
             if (tiffImage == null)
             {
                 try
