@@ -299,11 +299,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                     Log.getInstance().info(this, "##################: " + row["IsChecked"].ToString());
                     // The stored IsChecked flag is read from the row, because only the user name
                     // is being edited here.
-                    bool isErledigt3 = row["IsChecked"].ToString().Equals("True") ? true : false;
+                    bool isErledigt = row["IsChecked"].ToString().Equals("True") ? true : false;
                     string userNameErledigt = Convert.ToString(e.Value);
                     // This path runs synchronously and passes the new name. UpdateIsErledigt then
                     // stores it on an existing ADBChecked entry.
-                    UpdateIsErledigt(isErledigt3, userNameErledigt);
+                    UpdateIsErledigt(isErledigt, userNameErledigt);
                 }
             }
         }
