@@ -561,10 +561,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
                 bool gefunden = false;
                 // The search starts at index -1, so after the loop index is the position of the
                 // match; with no match the selection falls back to 0.
-                foreach (object obj in cbFilterCustomZustand.Properties.Items)
+                foreach (object eintrag in cbFilterCustomZustand.Properties.Items)
                 {
                     index++;
-                    if (obj.ToString().Equals(filterText))
+                    if (eintrag.ToString().Equals(filterText))
                     {
                         gefunden = true;
                         break;
