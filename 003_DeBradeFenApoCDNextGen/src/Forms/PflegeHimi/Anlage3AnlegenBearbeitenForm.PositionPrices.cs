@@ -321,17 +321,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         if (this.isValid && this.ceIsAntragPG51.Checked)
         {
           // Throws if either PG 51 combo holds a non-number.
-          int int32_1 = Convert.ToInt32(this.edAnzahlAntrag12.EditValue.ToString());
-          int int32_2 = Convert.ToInt32(this.edAnzahlGenehmigt12.EditValue.ToString());
+          int anzahlAntrag = Convert.ToInt32(this.edAnzahlAntrag12.EditValue.ToString());
+          int anzahlGenehmigt = Convert.ToInt32(this.edAnzahlGenehmigt12.EditValue.ToString());
           if (this.formType == FORM_TYPE_ANTRAG)
           {
-            if (int32_1 + int32_2 == 0)
+            if (anzahlAntrag + anzahlGenehmigt == 0)
             {
               this.edAnzahlAntrag12.BackColor = Color.Red;
               this.isValid = false;
             }
           }
-          else if (int32_1 + int32_2 + this.arMengen[MAX_ANZAHL_PG_ARTIKEL] == 0)
+          else if (anzahlAntrag + anzahlGenehmigt + this.arMengen[MAX_ANZAHL_PG_ARTIKEL] == 0)
           {
             this.edMenge12.BackColor = Color.Red;
             this.isValid = false;
