@@ -404,7 +404,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         int pic = Convert.ToInt32(row["PIC"].ToString());
         // The four-digit JJMM is widened to the six-digit JJJJMM by adding 200000, so 2403 becomes
         // 202403. Convert.ToInt16 throws for values above 32767 and for an empty cell.
-        int jJJJMM = 200000 + Convert.ToInt16(row["JJMM"].ToString());
+        int jjjjmm = 200000 + Convert.ToInt16(row["JJMM"].ToString());
         long stapelId = Convert.ToInt64(row["StapelId"].ToString());
         bool isSaved = row["IsSaved"].ToString().ToLower().Equals("true");
         if (row["Status"].ToString().Equals("offen"))
@@ -462,11 +462,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             {
               // The local store is tried first. Any exception from it, including a missing entry,
               // falls through to the online request.
-              panel.BackgroundImage = (Image) TiffImage.GetTiffImageFromDB(jJJJMM, pic).getBitmap();
+              panel.BackgroundImage = (Image) TiffImage.GetTiffImageFromDB(jjjjmm, pic).getBitmap();
             }
             catch
             {
-              this.getImageViaWebRequest(jJJJMM, pic, this.apoIK, stapelId, panel);
+              this.getImageViaWebRequest(jjjjmm, pic, this.apoIK, stapelId, panel);
             }
           }
         }
