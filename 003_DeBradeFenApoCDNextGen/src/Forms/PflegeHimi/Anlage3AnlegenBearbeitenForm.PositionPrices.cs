@@ -20,16 +20,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     {
       // Becomes true once at least one position carries an approved quantity. If it stays false,
       // the notice at the end is shown.
-      bool isNachricht = false;
-      HIMIAntragPos[] hIMIAntragPosArray = HIMIAntragPos.getHIMIAntragPosForAntragNrAndPG(antragNr, lfdNr, isPG51);
-      foreach (HIMIAntragPos hIMIAntragPos in hIMIAntragPosArray)
+      bool isGenehmigteMengeGefunden = false;
+      HIMIAntragPos[] antragPositionen = HIMIAntragPos.getHIMIAntragPosForAntragNrAndPG(antragNr, lfdNr, isPG51);
+      foreach (HIMIAntragPos antragPos in antragPositionen)
       {
-        if (hIMIAntragPos.IsPG51)
+        if (antragPos.IsPG51)
         {
-          if (hIMIAntragPos.AnzahlErteilt > 0)
+          if (antragPos.AnzahlErteilt > 0)
           {
-            this.edMenge12.Text = hIMIAntragPos.AnzahlErteilt.ToString();
-            isNachricht = true;
+            this.edMenge12.Text = antragPos.AnzahlErteilt.ToString();
+            isGenehmigteMengeGefunden = true;
             break;
           }
         }
@@ -39,16 +39,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
           // this row loop, so the remaining positions are still processed.
           for (int i = 0; i < MAX_ANZAHL_PG_ARTIKEL; i++)
           {
-            if (arArtikelNr[i] != hIMIAntragPos.ArtikelNr.Trim())
+            if (arArtikelNr[i] != antragPos.ArtikelNr.Trim())
               continue;
-            (tablePanelPG54.Controls["edAnzahlGenehmigt" + i.ToString()] as ComboBoxEdit).Text = hIMIAntragPos.AnzahlErteilt.ToString();
+            (tablePanelPG54.Controls["edAnzahlGenehmigt" + i.ToString()] as ComboBoxEdit).Text = antragPos.AnzahlErteilt.ToString();
             ComboBoxEdit mengenComboBoxEdit = (tablePanelPG54.Controls["edMenge" + i.ToString()] as ComboBoxEdit);
             // The requested quantity is the default. An approved quantity above zero replaces it.
-            mengenComboBoxEdit.Text = hIMIAntragPos.Anzahl.ToString();
-            if (hIMIAntragPos.AnzahlErteilt > 0)
+            mengenComboBoxEdit.Text = antragPos.Anzahl.ToString();
+            if (antragPos.AnzahlErteilt > 0)
             {
-              mengenComboBoxEdit.Text = hIMIAntragPos.AnzahlErteilt.ToString();
-              isNachricht = true;
+              mengenComboBoxEdit.Text = antragPos.AnzahlErteilt.ToString();
+              isGenehmigteMengeGefunden = true;
               break;
             }
           }
@@ -57,7 +57,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       // Recomputes the dependent values once, after all fields are set, instead of once per
       // position.
       RefreshValues();
-      if (!isNachricht)
+      if (!isGenehmigteMengeGefunden)
         InfoMessageBox.ShowBox((IWin32Window) null, "Im ausgewähtlen Antrag ist KEIN Artikel als genehmigt eingetragen, obwohl das Genehmigungsdatum gesetzt ist!\n\nAufgrund dessen konnten KEINE Artikel zur Belieferung übernommen werden.", "Hinweis");
     }
 

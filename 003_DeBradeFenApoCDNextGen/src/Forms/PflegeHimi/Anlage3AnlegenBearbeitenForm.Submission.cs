@@ -92,12 +92,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     return false;
                 }
                 P105Anlage3SendDataDTO pflegeSendDataDTO = GetSendDataDTO(apoIKFromGUI, isForAnlage3: true);
-                WSAnlage3 wSAnlage = new WSAnlage3();
-                string antwortText = wSAnlage.SendAnlage3Beleg(pflegeSendDataDTO, isSilent: false, this);
+                WSAnlage3 wsAnlage3 = new WSAnlage3();
+                string antwortText = wsAnlage3.SendAnlage3Beleg(pflegeSendDataDTO, isSilent: false, this);
                 // When the service reports failure, its returned text is shown for
                 // acknowledgement. An exception from that dialog is only logged, so the method
                 // still goes on to return false.
-                if (!wSAnlage.IsErfolgreich)
+                if (!wsAnlage3.IsErfolgreich)
                 {
                     using (ZurKenntnisGenommenForm zurKenntnisGenommenForm = new ZurKenntnisGenommenForm(antwortText, "Zur Kenntnis genommen - ABBRUCH"))
                     {
@@ -113,7 +113,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 }
                 // The out parameter is filled only on success. Every failure path leaves data as
                 // null.
-                if (wSAnlage.IsErfolgreich)
+                if (wsAnlage3.IsErfolgreich)
                 {
                     data = pflegeSendDataDTO;
                     return true;
@@ -218,14 +218,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 Log.getInstance().info(this, "Beginne mit der Aktualisierung der Basis-Daten ...");
                 int apoIK = Convert.ToInt32(teApoIK.Text);
                 int versorgungsMonatJJMM = GetAusgewaehltenVersorgungsMonatAsJJMM();
-                WSAnlage3 wSAnlage = new WSAnlage3();
+                WSAnlage3 wsAnlage3 = new WSAnlage3();
                 // The month is passed in YYMM form as returned by
                 // GetAusgewaehltenVersorgungsMonatAsJJMM.
-                P105BasicDataDTO p105BasicDataDTO = wSAnlage.AbrufVertragsBasisdaten(apoIK, versorgungsMonatJJMM, isSilent: true, this);
+                P105BasicDataDTO p105BasicDataDTO = wsAnlage3.AbrufVertragsBasisdaten(apoIK, versorgungsMonatJJMM, isSilent: true, this);
                 // If the contract data cannot be fetched, the dialog is closed with the
                 // hard-cancel flag set. The caller then gets false, and isBasicDataLoaded stays
                 // unset.
-                if (!wSAnlage.IsErfolgreich)
+                if (!wsAnlage3.IsErfolgreich)
                 {
                     CancelMessageBox.ShowBox(this, "Die Vertragsdaten konnten NICHT abgerufen werden, versuchen Sie es später nochmal.", "ACHTUNG - Abbruch");
                     isHartAbbrechen = true;
