@@ -122,7 +122,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				cmd.Prepare();
 				rd = cmd.ExecuteReader();
 
-				AnalyseSatz s, a12;
+				AnalyseSatz analyseSatz, analyseSatz2012;
 
 				string meldung;
 				short jjmm;
@@ -514,59 +514,59 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						key2012 = key;
 					}
 
-					if( analyseDatenDIC.TryGetValue(key, out s) )
+					if( analyseDatenDIC.TryGetValue(key, out analyseSatz) )
 					{
-						s.Packungen += packungen;
-						s.Verordnungen += verordnungen;
-						s.ApoRabatt += apoRabattNetto;
-						s.EkNetto3P += ekNetto3P;
-						s.ApoRohspanne += apoRohspanne;
-						s.ApoRohgewinn += apoRohgewinn;
-						s.GHRohspanne += ghRohspanneSumme;
-						s.ApoEKSumme += apoEKSumme;
-						s.ApoVKSumme += apoVKSumme;
-						s.Taxe += taxeBerechnet;
-						s.TaxeAusgewiesen += taxeAusgewiesen;
+						analyseSatz.Packungen += packungen;
+						analyseSatz.Verordnungen += verordnungen;
+						analyseSatz.ApoRabatt += apoRabattNetto;
+						analyseSatz.EkNetto3P += ekNetto3P;
+						analyseSatz.ApoRohspanne += apoRohspanne;
+						analyseSatz.ApoRohgewinn += apoRohgewinn;
+						analyseSatz.GHRohspanne += ghRohspanneSumme;
+						analyseSatz.ApoEKSumme += apoEKSumme;
+						analyseSatz.ApoVKSumme += apoVKSumme;
+						analyseSatz.Taxe += taxeBerechnet;
+						analyseSatz.TaxeAusgewiesen += taxeAusgewiesen;
 					}
 					else
 					{
-						s = new AnalyseSatz(artKZ, apoKlasseKz, meldung, pzn, kurzname,
+						analyseSatz = new AnalyseSatz(artKZ, apoKlasseKz, meldung, pzn, kurzname,
 								menge, einheit, mengeEinheit, form, packungen,
 								verordnungen, apoRabattNetto, apoRabattSatz, ekNetto3P, apoRohspanne, apoRohgewinn,
 								ghRohspanneSumme, apoEKEinzel, apoVKEinzel, apoEKSumme, apoVKSumme, ghEK, artikelKennzeichen,
 								rezeptpflicht, arzneimittel, isImpfstoff, taxeBerechnet, taxeAusgewiesen, mwStSatz, auxRohgewinn2j, auxRohspanne2j,
 								kassenIK, kassenKurzname, herstellerIK, herstellerName);
 
-						analyseDatenDIC.Add(key, s);
+						analyseDatenDIC.Add(key, analyseSatz);
 					}
 
 					// Only article codes 3, 4 and 5 go into the 2012 wholesaler evaluation.
 					if( artKZ == 3 || artKZ == 4 || artKZ == 5 )
 					{
-						if( analyseDaten2012DIC.TryGetValue(key2012, out a12) )
+						if( analyseDaten2012DIC.TryGetValue(key2012, out analyseSatz2012) )
 						{
-							a12.Packungen += packungen;
-							a12.Verordnungen += verordnungen;
-							a12.ApoRabatt += apoRabattNetto;
-							a12.EkNetto3P += ekNetto3P;
-							a12.ApoRohspanne += apoRohspanne;
-							a12.ApoRohgewinn += apoRohgewinn;
-							a12.GHRohspanne += ghRohspanne2012Summe;
-							a12.ApoEKSumme += apoEKSumme;
-							a12.ApoVKSumme += apoVKSumme;
-							a12.Taxe += taxeBerechnet;
-							a12.TaxeAusgewiesen += taxeAusgewiesen;
+							analyseSatz2012.Packungen += packungen;
+							analyseSatz2012.Verordnungen += verordnungen;
+							analyseSatz2012.ApoRabatt += apoRabattNetto;
+							analyseSatz2012.EkNetto3P += ekNetto3P;
+							analyseSatz2012.ApoRohspanne += apoRohspanne;
+							analyseSatz2012.ApoRohgewinn += apoRohgewinn;
+							analyseSatz2012.GHRohspanne += ghRohspanne2012Summe;
+							analyseSatz2012.ApoEKSumme += apoEKSumme;
+							analyseSatz2012.ApoVKSumme += apoVKSumme;
+							analyseSatz2012.Taxe += taxeBerechnet;
+							analyseSatz2012.TaxeAusgewiesen += taxeAusgewiesen;
 						}
 						else
 						{
-							a12 = new AnalyseSatz(artKZ, apoKlasseKZ2012, meldung, pzn, kurzname,
+							analyseSatz2012 = new AnalyseSatz(artKZ, apoKlasseKZ2012, meldung, pzn, kurzname,
 									menge, einheit, mengeEinheit, form, packungen,
 									verordnungen, apoRabattNetto, apoRabattSatz, ekNetto3P, apoRohspanne, apoRohgewinn,
 									ghRohspanne2012Summe, apoEKEinzel, apoVKEinzel, apoEKSumme, apoVKSumme, ghEK, artikelKennzeichen,
 									rezeptpflicht, arzneimittel, isImpfstoff, taxeBerechnet, taxeAusgewiesen, mwStSatz, auxRohgewinn2j, auxRohspanne2j,
 									kassenIK, kassenKurzname, herstellerIK, herstellerName);
 
-							analyseDaten2012DIC.Add(key2012, a12);
+							analyseDaten2012DIC.Add(key2012, analyseSatz2012);
 						}
 					}
 
@@ -738,7 +738,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
 				if (!isRefreshHersteller)
 				{
-					foreach (AnalyseSatz s in analyseDatenDIC.Values)
+					foreach (AnalyseSatz analyseSatz in analyseDatenDIC.Values)
 					{
 						if (isAbbruch) { break; }
 
@@ -751,18 +751,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 							Application.DoEvents();
 						}
 
-						setApoGruppenDIC(s.ID, s);
-						setDetailRow(dtApoDetail[s.ID], s);
-						setGHGruppenDIC(s.GHPgKz, s);
-						setDetailRow(dtGHDetail[s.GHPgKz], s);
+						setApoGruppenDIC(analyseSatz.ID, analyseSatz);
+						setDetailRow(dtApoDetail[analyseSatz.ID], analyseSatz);
+						setGHGruppenDIC(analyseSatz.GHPgKz, analyseSatz);
+						setDetailRow(dtGHDetail[analyseSatz.GHPgKz], analyseSatz);
 
-						setApoGruppenDIC(99, s);
-						setGHGruppenDIC(99, s);
-						setDetailRow(dtApoAlle, s);
-						setDetailRow(dtGHAlle, s);
+						setApoGruppenDIC(99, analyseSatz);
+						setGHGruppenDIC(99, analyseSatz);
+						setDetailRow(dtApoAlle, analyseSatz);
+						setDetailRow(dtGHAlle, analyseSatz);
 					}
 
-					foreach (AnalyseSatz a in analyseDaten2012DIC.Values)
+					foreach (AnalyseSatz analyseSatz2012 in analyseDaten2012DIC.Values)
 					{
 						if (isAbbruch) { break; }
 
@@ -775,10 +775,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 							Application.DoEvents();
 						}
 						// keine Auswertung für id und AK
-						setGHGruppen2012DIC(a.GHPgKz, a);
-						setDetailRow(dtGHDetail2012[a.GHPgKz], a);
-						setGHGruppen2012DIC(99, a);
-						setDetailRow(dtGHAlle2012, a);
+						setGHGruppen2012DIC(analyseSatz2012.GHPgKz, analyseSatz2012);
+						setDetailRow(dtGHDetail2012[analyseSatz2012.GHPgKz], analyseSatz2012);
+						setGHGruppen2012DIC(99, analyseSatz2012);
+						setDetailRow(dtGHAlle2012, analyseSatz2012);
 					}
 				}
 
@@ -790,7 +790,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					setGruppenSatzSummeAnteile(gruppenSatzSumme);
 				}
 
-				foreach (GruppenSatz s in herstellerDatenDIC.Values)
+				foreach (GruppenSatz gruppenSatz in herstellerDatenDIC.Values)
 				{
 					if (isAbbruch) { break; }
 
@@ -808,33 +808,33 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					// skipped if that group does not exist.
 					if (cbHerAnteil.SelectedIndex == 0)
 					{
-						setGruppenSatzDurchAnteile(s, gruppenSatzSumme);
+						setGruppenSatzDurchAnteile(gruppenSatz, gruppenSatzSumme);
 					}
 					else
 					{
-						if (apoGruppenDatenDIC.TryGetValue(s.ID, out GruppenSatz summeZeileNachGruppe))
+						if (apoGruppenDatenDIC.TryGetValue(gruppenSatz.ID, out GruppenSatz summeZeileNachGruppe))
 						{
-							setGruppenSatzDurchAnteile(s, summeZeileNachGruppe);
+							setGruppenSatzDurchAnteile(gruppenSatz, summeZeileNachGruppe);
 						}
 					}
 
-					if (s.ID == 99)
+					if (gruppenSatz.ID == 99)
 					{
-						setHerDetailRow(dtHerAlle, s);
+						setHerDetailRow(dtHerAlle, gruppenSatz);
 					}
 					else
 					{
-						setHerDetailRow(dtHerDetail[s.ID], s);
+						setHerDetailRow(dtHerDetail[gruppenSatz.ID], gruppenSatz);
 					}
 				}
 
 				if (!isRefreshHersteller)
 				{
-					foreach (GruppenSatz s in apoGruppenDatenDIC.Values)
+					foreach (GruppenSatz gruppenSatz in apoGruppenDatenDIC.Values)
 					{
-						setGruppenSatzDurchAnteile(s, gruppenSatzSumme);
-						setGruppeRow(dtApoGruppe, s.ID, s);
-						setGruppeRow(dtHerGruppe, s.ID, s);
+						setGruppenSatzDurchAnteile(gruppenSatz, gruppenSatzSumme);
+						setGruppeRow(dtApoGruppe, gruppenSatz.ID, gruppenSatz);
+						setGruppeRow(dtHerGruppe, gruppenSatz.ID, gruppenSatz);
 					}
 
 					if (gHGruppenDatenDIC.TryGetValue(99, out gruppenSatzSumme))
@@ -842,10 +842,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						setGruppenSatzSummeAnteile(gruppenSatzSumme);
 					}
 
-					foreach (GruppenSatz s in gHGruppenDatenDIC.Values)
+					foreach (GruppenSatz gruppenSatz in gHGruppenDatenDIC.Values)
 					{
-						setGruppenSatzDurchAnteile(s, gruppenSatzSumme);
-						setGruppeRow(dtGHGruppe, (byte)s.GHPgKz, s);
+						setGruppenSatzDurchAnteile(gruppenSatz, gruppenSatzSumme);
+						setGruppeRow(dtGHGruppe, (byte)gruppenSatz.GHPgKz, gruppenSatz);
 					}
 
 					if (gHGruppenDaten2012DIC.TryGetValue(99, out gruppenSatzSumme))
@@ -853,10 +853,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						setGruppenSatzSummeAnteile(gruppenSatzSumme);
 					}
 
-					foreach (GruppenSatz s in gHGruppenDaten2012DIC.Values)
+					foreach (GruppenSatz gruppenSatz in gHGruppenDaten2012DIC.Values)
 					{
-						setGruppenSatzDurchAnteile(s, gruppenSatzSumme);
-						setGruppeRow(dtGHGruppe2012, (byte)s.GHPgKz, s);
+						setGruppenSatzDurchAnteile(gruppenSatz, gruppenSatzSumme);
+						setGruppeRow(dtGHGruppe2012, (byte)gruppenSatz.GHPgKz, gruppenSatz);
 					}
 				}
 

@@ -61,14 +61,14 @@ public partial class AMPreisVRohgewinnForm : XtraForm
                 // The ID column must be boxed as a byte; any other type throws an invalid cast,
                 // which is caught and shown. IDs 0 to 8 pick a group table and its view, 99 shows
                 // all groups, and any other value leaves the detail grid unchanged.
-                var b = (byte)dataRow["ID"];
-                var text = dataRow["GruppeBez"].ToString();
-                tpDetail.Text = "Medikamente der Gruppe: " + text;
-                textDruck = "Apothekenansicht/" + text;
-                switch (b)
+                var gruppeID = (byte)dataRow["ID"];
+                var gruppeBez = dataRow["GruppeBez"].ToString();
+                tpDetail.Text = "Medikamente der Gruppe: " + gruppeBez;
+                textDruck = "Apothekenansicht/" + gruppeBez;
+                switch (gruppeID)
                 {
                     default:
-                        if (b == 99)
+                        if (gruppeID == 99)
                         {
                             grDetail.DataSource = dtApoAlle;
                             grDetail.MainView = gvAlle;
@@ -78,39 +78,39 @@ public partial class AMPreisVRohgewinnForm : XtraForm
 
                         break;
                     case 0:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail0;
                         break;
                     case 1:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail1;
                         break;
                     case 2:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail2;
                         break;
                     case 3:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail3;
                         break;
                     case 4:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail4;
                         break;
                     case 5:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail5;
                         break;
                     case 6:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail6;
                         break;
                     case 7:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail7;
                         break;
                     case 8:
-                        grDetail.DataSource = dtApoDetail[b];
+                        grDetail.DataSource = dtApoDetail[gruppeID];
                         grDetail.MainView = gvApoDetail8;
                         break;
                 }
@@ -138,14 +138,14 @@ public partial class AMPreisVRohgewinnForm : XtraForm
             {
                 // Same ID scheme as the pharmacy view, but errors are dropped silently, so an
                 // unexpected ID type leaves the previous detail grid in place.
-                var b = (byte)dataRow["ID"];
-                var text = dataRow["GruppeBez"].ToString();
-                tpDetail.Text = "Hersteller der Gruppe: " + text;
-                textDruck = "Herstelleransicht/" + text;
-                switch (b)
+                var gruppeID = (byte)dataRow["ID"];
+                var gruppeBez = dataRow["GruppeBez"].ToString();
+                tpDetail.Text = "Hersteller der Gruppe: " + gruppeBez;
+                textDruck = "Herstelleransicht/" + gruppeBez;
+                switch (gruppeID)
                 {
                     default:
-                        if (b == 99)
+                        if (gruppeID == 99)
                         {
                             grDetail.DataSource = dtHerAlle;
                             grDetail.MainView = gvHerAlle;
@@ -155,39 +155,39 @@ public partial class AMPreisVRohgewinnForm : XtraForm
 
                         break;
                     case 0:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail0;
                         break;
                     case 1:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail1;
                         break;
                     case 2:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail2;
                         break;
                     case 3:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail3;
                         break;
                     case 4:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail4;
                         break;
                     case 5:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail5;
                         break;
                     case 6:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail6;
                         break;
                     case 7:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail7;
                         break;
                     case 8:
-                        grDetail.DataSource = dtHerDetail[b];
+                        grDetail.DataSource = dtHerDetail[gruppeID];
                         grDetail.MainView = gvHerDetail8;
                         break;
                 }
@@ -211,14 +211,14 @@ public partial class AMPreisVRohgewinnForm : XtraForm
             {
                 // Wholesale groups use GHPgKz instead of ID; codes 0 to 10 have their own tables
                 // and views, and 99 shows all groups.
-                var b = (byte)dataRow["GHPgKz"];
-                var text = dataRow["GruppeBez"].ToString();
-                tpDetail.Text = "Medikamente der Gruppe: " + text;
-                textDruck = "Grosshandelansicht/" + text;
-                switch (b)
+                var gHPgKz = (byte)dataRow["GHPgKz"];
+                var gruppeBez = dataRow["GruppeBez"].ToString();
+                tpDetail.Text = "Medikamente der Gruppe: " + gruppeBez;
+                textDruck = "Grosshandelansicht/" + gruppeBez;
+                switch (gHPgKz)
                 {
                     default:
-                        if (b == 99)
+                        if (gHPgKz == 99)
                         {
                             grDetail.DataSource = dtGHAlle;
                             grDetail.MainView = gvAlle;
@@ -228,47 +228,47 @@ public partial class AMPreisVRohgewinnForm : XtraForm
 
                         break;
                     case 0:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail0;
                         break;
                     case 1:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail1;
                         break;
                     case 2:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail2;
                         break;
                     case 3:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail3;
                         break;
                     case 4:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail4;
                         break;
                     case 5:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail5;
                         break;
                     case 6:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail6;
                         break;
                     case 7:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail7;
                         break;
                     case 8:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail8;
                         break;
                     case 9:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail9;
                         break;
                     case 10:
-                        grDetail.DataSource = dtGHDetail[b];
+                        grDetail.DataSource = dtGHDetail[gHPgKz];
                         grDetail.MainView = gvGHDetail10;
                         break;
                 }
@@ -288,14 +288,14 @@ public partial class AMPreisVRohgewinnForm : XtraForm
             {
                 // The 2012 rule set has only groups 0 to 3. They share the views of the current
                 // wholesale groups but read the tables from dtGHDetail2012.
-                var b = (byte)dataRow["GHPgKz"];
-                var text = dataRow["GruppeBez"].ToString();
-                tpDetail.Text = "Medikamente der Gruppe: " + text;
-                textDruck = "Grosshandelansicht n. AMPV Stand 01.01.2012/" + text;
-                switch (b)
+                var gHPgKz = (byte)dataRow["GHPgKz"];
+                var gruppeBez = dataRow["GruppeBez"].ToString();
+                tpDetail.Text = "Medikamente der Gruppe: " + gruppeBez;
+                textDruck = "Grosshandelansicht n. AMPV Stand 01.01.2012/" + gruppeBez;
+                switch (gHPgKz)
                 {
                     default:
-                        if (b == 99)
+                        if (gHPgKz == 99)
                         {
                             grDetail.DataSource = dtGHAlle2012;
                             grDetail.MainView = gvAlle;
@@ -305,19 +305,19 @@ public partial class AMPreisVRohgewinnForm : XtraForm
 
                         break;
                     case 0:
-                        grDetail.DataSource = dtGHDetail2012[b];
+                        grDetail.DataSource = dtGHDetail2012[gHPgKz];
                         grDetail.MainView = gvGHDetail0;
                         break;
                     case 1:
-                        grDetail.DataSource = dtGHDetail2012[b];
+                        grDetail.DataSource = dtGHDetail2012[gHPgKz];
                         grDetail.MainView = gvGHDetail1;
                         break;
                     case 2:
-                        grDetail.DataSource = dtGHDetail2012[b];
+                        grDetail.DataSource = dtGHDetail2012[gHPgKz];
                         grDetail.MainView = gvGHDetail2;
                         break;
                     case 3:
-                        grDetail.DataSource = dtGHDetail2012[b];
+                        grDetail.DataSource = dtGHDetail2012[gHPgKz];
                         grDetail.MainView = gvGHDetail3;
                         break;
                 }
@@ -359,7 +359,7 @@ public partial class AMPreisVRohgewinnForm : XtraForm
         // When the user asks for a new window, the current window keeps its own selection and only
         // hands its display options to the new one.
         AMPreisVRohgewinnForm amPreisVRohgewinnForm = null;
-        var flag = false;
+        var isNeuesFenster = false;
         if (isArztBetrieb)
         {
             auswahlFormArzt.IsShowOptionen = true;
@@ -369,8 +369,8 @@ public partial class AMPreisVRohgewinnForm : XtraForm
                 return;
             }
 
-            flag = auswahlFormArzt.IsAuswertungInNeuemFensterOeffnen;
-            if (flag)
+            isNeuesFenster = auswahlFormArzt.IsAuswertungInNeuemFensterOeffnen;
+            if (isNeuesFenster)
             {
                 amPreisVRohgewinnForm = new AMPreisVRohgewinnForm(auswahlFormArzt.getAuswahlZeitraumApo(),
                     auswahlFormArzt, helpProvider.GetHelpKeyword(this));
@@ -393,8 +393,8 @@ public partial class AMPreisVRohgewinnForm : XtraForm
                 return;
             }
 
-            flag = auswahlForm.IsAuswertungInNeuemFensterOeffnen;
-            if (flag)
+            isNeuesFenster = auswahlForm.IsAuswertungInNeuemFensterOeffnen;
+            if (isNeuesFenster)
             {
                 amPreisVRohgewinnForm = new AMPreisVRohgewinnForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm);
             }
@@ -404,7 +404,7 @@ public partial class AMPreisVRohgewinnForm : XtraForm
             }
         }
 
-        if (flag)
+        if (isNeuesFenster)
         {
             // The display options are copied before Show, because the new window reads them on its
             // first activation.
@@ -462,22 +462,22 @@ public partial class AMPreisVRohgewinnForm : XtraForm
                 return;
             }
 
-            var text = textDruck;
+            var druckText = textDruck;
             if (activeGrid == grApotheke || activeGrid == grHersteller || activeGrid == grGrosshandel ||
                 activeGrid == grGrosshandel2012)
             {
                 // The overview grids print only the view name, so everything from the first slash
                 // on is cut off. When the selected tab's handler saw no rows, textDruck has no
                 // slash and is printed whole.
-                var slashIndex = text.IndexOf("/");
+                var slashIndex = druckText.IndexOf("/");
                 if (slashIndex >= 0)
                 {
-                    text = text.Substring(0, slashIndex);
+                    druckText = druckText.Substring(0, slashIndex);
                 }
             }
 
             new PrintPreviewForm(activeGrid, "Rohgewinn gemäß AMPreisV",
-                "Zeitraum: " + zeitraum + CRLF + text, auswahlZeitraumApo.getDistincteApothekenAsApoIK()).Show();
+                "Zeitraum: " + zeitraum + CRLF + druckText, auswahlZeitraumApo.getDistincteApothekenAsApoIK()).Show();
         }
     }
 
@@ -604,17 +604,17 @@ public partial class AMPreisVRohgewinnForm : XtraForm
 
         // A row height of -1 means the view sizes rows automatically, so 20 pixels stands in for
         // the estimate; with 20, three rows give a tab control height of 3 * 21 + 83 = 146.
-        var num = (activeGrid.MainView as GridView).RowHeight;
-        if (num == -1)
+        var rowHeight = (activeGrid.MainView as GridView).RowHeight;
+        if (rowHeight == -1)
         {
-            num = 20;
+            rowHeight = 20;
         }
 
-        num++;
+        rowHeight++;
         // The tab control grows with the row count of the active overview grid, so every group row
         // shows without a scrollbar; the 83 pixels cover the tab header and the grid's column
         // header.
-        tcTabControl.Height = activeGrid.Views[0].RowCount * num + 83;
+        tcTabControl.Height = activeGrid.Views[0].RowCount * rowHeight + 83;
     }
 
     private void tcMedikamente_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
@@ -627,16 +627,16 @@ public partial class AMPreisVRohgewinnForm : XtraForm
         activeGrid = grHerDetail;
         dtHerDetailMedi = getNewDetailTable();
         var gridView = grDetail.MainView as GridView;
-        var dataRow = gridView.GetDataRow(gridView.FocusedRowHandle);
-        var dataRow2 = gvHersteller.GetDataRow(gvHersteller.FocusedRowHandle);
+        var detailRow = gridView.GetDataRow(gridView.FocusedRowHandle);
+        var herstellerRow = gvHersteller.GetDataRow(gvHersteller.FocusedRowHandle);
         // Both keys stay 0 if a row is missing or a cast fails, so the table is then filled only
         // with records that really carry ID 0 and supplier 0, or stays empty.
-        var b = 0;
-        var num = 0;
+        var gruppeID = 0;
+        var anbieterNr = 0;
         try
         {
-            b = (byte)dataRow2["ID"];
-            num = (int)dataRow["AnbieterNr"];
+            gruppeID = (byte)herstellerRow["ID"];
+            anbieterNr = (int)detailRow["AnbieterNr"];
         }
         catch
         {
@@ -646,14 +646,14 @@ public partial class AMPreisVRohgewinnForm : XtraForm
         {
             // Group 99 is the manufacturer overview of all groups, so only the supplier number has
             // to match; otherwise the group ID must match too.
-            if (b == 99)
+            if (gruppeID == 99)
             {
-                if (analyseSatz.AnbieterNr == num)
+                if (analyseSatz.AnbieterNr == anbieterNr)
                 {
                     setDetailRow(dtHerDetailMedi, analyseSatz);
                 }
             }
-            else if (analyseSatz.ID == b && analyseSatz.AnbieterNr == num)
+            else if (analyseSatz.ID == gruppeID && analyseSatz.AnbieterNr == anbieterNr)
             {
                 setDetailRow(dtHerDetailMedi, analyseSatz);
             }
@@ -684,15 +684,15 @@ public partial class AMPreisVRohgewinnForm : XtraForm
             return;
         }
 
-        var b = 0;
-        while (b < grDetail.ViewCollection.Count)
+        var viewIndex = 0;
+        while (viewIndex < grDetail.ViewCollection.Count)
         {
             // Views whose name starts with "gvHer" are skipped, so their manufacturer column keeps
             // its layout. Substring(0, 5) requires every view name in the collection to be at
             // least five characters long.
-            if (!((GridView)grDetail.ViewCollection[b]).Name.Substring(0, 5).Equals("gvHer"))
+            if (!((GridView)grDetail.ViewCollection[viewIndex]).Name.Substring(0, 5).Equals("gvHer"))
             {
-                foreach (GridColumn item in (CollectionBase)((GridView)grDetail.ViewCollection[b]).Columns)
+                foreach (GridColumn item in (CollectionBase)((GridView)grDetail.ViewCollection[viewIndex]).Columns)
                 {
                     if (item.FieldName == "Firmenname")
                     {
@@ -703,7 +703,7 @@ public partial class AMPreisVRohgewinnForm : XtraForm
 
             // The byte cast wraps at 256, so the loop would never end if the collection held more
             // than 255 views.
-            b = (byte)(b + 1);
+            viewIndex = (byte)(viewIndex + 1);
         }
     }
 
@@ -714,12 +714,12 @@ public partial class AMPreisVRohgewinnForm : XtraForm
             return;
         }
 
-        var b = 0;
-        while (b < grDetail.ViewCollection.Count)
+        var viewIndex = 0;
+        while (viewIndex < grDetail.ViewCollection.Count)
         {
-            if (!((GridView)grDetail.ViewCollection[b]).Name.Substring(0, 5).Equals("gvHer"))
+            if (!((GridView)grDetail.ViewCollection[viewIndex]).Name.Substring(0, 5).Equals("gvHer"))
             {
-                foreach (GridColumn item in (CollectionBase)((GridView)grDetail.ViewCollection[b]).Columns)
+                foreach (GridColumn item in (CollectionBase)((GridView)grDetail.ViewCollection[viewIndex]).Columns)
                 {
                     if (item.FieldName == "KostentraegerIK")
                     {
@@ -728,7 +728,7 @@ public partial class AMPreisVRohgewinnForm : XtraForm
                         {
                             // A column that becomes visible is moved to the last position, so the
                             // health insurer columns always follow the existing ones.
-                            item.VisibleIndex = ((GridView)grDetail.ViewCollection[b]).Columns.Count - 1;
+                            item.VisibleIndex = ((GridView)grDetail.ViewCollection[viewIndex]).Columns.Count - 1;
                         }
                     }
                     else if (item.FieldName == "KassenName")
@@ -736,7 +736,7 @@ public partial class AMPreisVRohgewinnForm : XtraForm
                         item.Visible = cbDispKassen.Checked;
                         if (item.Visible)
                         {
-                            item.VisibleIndex = ((GridView)grDetail.ViewCollection[b]).Columns.Count - 1;
+                            item.VisibleIndex = ((GridView)grDetail.ViewCollection[viewIndex]).Columns.Count - 1;
                         }
                     }
                 }
@@ -744,7 +744,7 @@ public partial class AMPreisVRohgewinnForm : XtraForm
 
             // The byte cast wraps at 256, so the loop would never end if the collection held more
             // than 255 views.
-            b = (byte)(b + 1);
+            viewIndex = (byte)(viewIndex + 1);
         }
 
         // A null sender means the call came from the first activation, which has already prepared
@@ -761,18 +761,18 @@ public partial class AMPreisVRohgewinnForm : XtraForm
         {
             var gridView = grDetail.MainView as GridView;
             var dataRow = gridView.GetDataRow(gridView.FocusedRowHandle);
-            var text = "";
+            var firmenname = "";
             try
             {
                 // A missing focused row leaves the text empty, so the caption shows only its fixed
                 // prefix.
-                text = dataRow["Firmenname"].ToString();
+                firmenname = dataRow["Firmenname"].ToString();
             }
             catch
             {
             }
 
-            tpHerDetail.Text = "Medikamente des Herstellers: " + text;
+            tpHerDetail.Text = "Medikamente des Herstellers: " + firmenname;
         }
     }
 }
