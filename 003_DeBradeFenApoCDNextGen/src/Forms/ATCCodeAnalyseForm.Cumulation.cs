@@ -449,12 +449,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       if (e.Info != null)
       {
-        Decimal val = 0;
+        Decimal footerWert = 0;
         // The footer text is read back without "%". Only values that parse and are negative are
         // drawn in red. Everything else uses default painting.
-        if (Decimal.TryParse(Tools.StrTran(e.Info.DisplayText, "%", ""), out val))
+        if (Decimal.TryParse(Tools.StrTran(e.Info.DisplayText, "%", ""), out footerWert))
         {
-          if (val < 0)
+          if (footerWert < 0)
           {
             e.Appearance.ForeColor = Color.Red;
             e.Painter.DrawObject(e.Info);
@@ -483,20 +483,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
       string key;
       int oldPrz = 0;
-      int curPrz = 0;
-      int cnt = kumuAuswertSatzDIC.Count;
+      int satzNr = 0;
+      int anzahlSaetze = kumuAuswertSatzDIC.Count;
 
       foreach (ATCCodeAnalyseClientData.KumuAuswertSatz kumAuswertSatz in kumuAuswertSatzDIC.Values)
       {
         if (isAbbruch)
           break;
 
-        curPrz++;
+        satzNr++;
         // The bar moves only when the whole percentage changes, so it is repainted at most 100
         // times. For example, with 400 entries it repaints every 4th entry.
-        if (oldPrz != curPrz * 100 / cnt)
+        if (oldPrz != satzNr * 100 / anzahlSaetze)
         {
-          oldPrz = curPrz * 100 / cnt;
+          oldPrz = satzNr * 100 / anzahlSaetze;
           progressBar.Position = oldPrz;
           progressBar.Refresh();
           // DoEvents lets the cancel button set isAbbruch during the loop.
