@@ -191,10 +191,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				// The HTML copy sits next to the log file and overwrites the copy from the last
 				// call. If the path has no ".log", the replace does nothing and WriteAllText would
 				// overwrite the log itself.
-				string text = Tools.StrTran(Log.getInstance().getLogPathDateiName(), ".log", ".html");
-				File.WriteAllText(text, stringBuilder.ToString());
+				string htmlDateiName = Tools.StrTran(Log.getInstance().getLogPathDateiName(), ".log", ".html");
+				File.WriteAllText(htmlDateiName, stringBuilder.ToString());
 				// Opens the HTML file with the shell's default handler for .html.
-				System.Diagnostics.Process.Start(text);
+				System.Diagnostics.Process.Start(htmlDateiName);
 				this.Cursor = Cursors.Default;
 			}
 			catch (Exception ex)
@@ -282,10 +282,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			try
 			{
-				string text = "\n\napokompass wurde aus folgendem Pfad gestartet: " + Application.ExecutablePath;
+				string startPfadHinweis = "\n\napokompass wurde aus folgendem Pfad gestartet: " + Application.ExecutablePath;
 				if (!Tools.IsProgrammInstalled("Apotheken-CD XL", "DORDADEX-AVN"))
 				{
-					CancelMessageBox.ShowBox(this, "apokompass ist NICHT lokal auf diesem Computer (" + Environment.MachineName + ") installiert!" + text, "Info");
+					CancelMessageBox.ShowBox(this, "apokompass ist NICHT lokal auf diesem Computer (" + Environment.MachineName + ") installiert!" + startPfadHinweis, "Info");
 					return;
 				}
 				string installedVersion = Tools.GetInstalledVersion("Apotheken-CD XL", "DORDADEX-AVN");
@@ -293,11 +293,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				// A mismatch is reported as info, not as an error.
 				if (installedVersion.Equals(Tools.GetVersionInShort(Application.ProductVersion)))
 				{
-					OkMessageBox.ShowBox(this, "apokompass ist mit der Version " + installedVersion + " auf diesem Computer (" + Environment.MachineName + ") installiert!" + text, "Info");
+					OkMessageBox.ShowBox(this, "apokompass ist mit der Version " + installedVersion + " auf diesem Computer (" + Environment.MachineName + ") installiert!" + startPfadHinweis, "Info");
 				}
 				else
 				{
-					InfoMessageBox.ShowBox(this, "Abweichende Version: " + installedVersion + "\napokompass ist mit der Version " + installedVersion + " auf diesem Computer (" + Environment.MachineName + ") installiert!\nDas laufende apokompass Programm hat eine abweichende Version: " + Application.ProductVersion + text, "Info");
+					InfoMessageBox.ShowBox(this, "Abweichende Version: " + installedVersion + "\napokompass ist mit der Version " + installedVersion + " auf diesem Computer (" + Environment.MachineName + ") installiert!\nDas laufende apokompass Programm hat eine abweichende Version: " + Application.ProductVersion + startPfadHinweis, "Info");
 				}
 			}
 			catch (Exception ex)
@@ -316,47 +316,47 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			}
 			try
 			{
-				string text = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ApoCD-XL";
+				string xlVerzeichnis = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ApoCD-XL";
 				// File.Exists returns false for a directory, so CreateDirectory is always called.
 				// That is harmless, because CreateDirectory does nothing if the folder already
 				// exists.
-				if (!File.Exists(text))
+				if (!File.Exists(xlVerzeichnis))
 				{
-					Directory.CreateDirectory(text);
+					Directory.CreateDirectory(xlVerzeichnis);
 				}
-				string text2 = text + "\\Downloads";
-				if (!File.Exists(text2))
+				string downloadVerzeichnis = xlVerzeichnis + "\\Downloads";
+				if (!File.Exists(downloadVerzeichnis))
 				{
-					Directory.CreateDirectory(text2);
+					Directory.CreateDirectory(downloadVerzeichnis);
 				}
-				string text3 = "ftp://ftp.downloads.example/ApoCD-XL/";
-				string text4 = "";
+				string ftpVerzeichnis = "ftp://ftp.downloads.example/ApoCD-XL/";
+				string dateiName = "";
 				// The sender's control name picks the remote file. Update and full download both
-				// fetch the same installer. An unknown button name leaves text4 empty, so the
+				// fetch the same installer. An unknown button name leaves dateiName empty, so the
 				// target path becomes the Downloads folder itself.
 				if (((SimpleButton)sender).Name.Equals("btnDownloadTest"))
 				{
-					text4 = "XL.bmp";
+					dateiName = "XL.bmp";
 				}
 				if (((SimpleButton)sender).Name.Equals("btnDownloadUpdate"))
 				{
-					text4 = "apokompass.msi";
+					dateiName = "apokompass.msi";
 				}
 				if (((SimpleButton)sender).Name.Equals("btnDownloadFull"))
 				{
-					text4 = "apokompass.msi";
+					dateiName = "apokompass.msi";
 				}
-				string text5 = text2 + "\\" + text4;
+				string zielDatei = downloadVerzeichnis + "\\" + dateiName;
 				// Any earlier file is deleted first, so a failed download does not leave an old
 				// file that looks like a result.
-				if (File.Exists(text5))
+				if (File.Exists(zielDatei))
 				{
-					File.Delete(text5);
+					File.Delete(zielDatei);
 				}
 				// The download runs on its own thread and reports back through
 				// updateDownloadStatus on this form. Exceptions on that thread are not caught by
 				// the catch below.
-				new Thread(new FtpClient("<FTP_USER>", "<FTP_PASSWORD>", text3 + text4, text5, this.ceProxyIsNull.Checked, this, this.parentForm).startDownload).Start();
+				new Thread(new FtpClient("<FTP_USER>", "<FTP_PASSWORD>", ftpVerzeichnis + dateiName, zielDatei, this.ceProxyIsNull.Checked, this, this.parentForm).startDownload).Start();
 			}
 			catch (Exception ex)
 			{

@@ -139,17 +139,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private string getDefaultPrinter()
         {
-            string temp = null;
+            string defaultDruckerName = null;
 
             System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
             if (pd.PrinterSettings != null)
             {
                 pd.PrinterSettings = new PrinterSettings();
             }
-            temp = pd.PrinterSettings.PrinterName;
+            defaultDruckerName = pd.PrinterSettings.PrinterName;
 
             pd.Dispose();
-            return temp;
+            return defaultDruckerName;
         }
         /// <summary>
         /// Gives every printer combo that has no selection the default printer. If the default is
