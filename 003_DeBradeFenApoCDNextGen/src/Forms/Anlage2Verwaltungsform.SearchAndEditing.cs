@@ -211,8 +211,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void CM_PositionChanged(object sender, EventArgs e)
         {
             // This reads whichever grid is active, not the one whose position changed. If there is
-            // no focused row, dr is null and the catch below resets antragNr.
-            DataRow dr = activeGridView.GetDataRow(activeGridView.FocusedRowHandle);
+            // no focused row, focusedRow is null and the catch below resets antragNr.
+            DataRow focusedRow = activeGridView.GetDataRow(activeGridView.FocusedRowHandle);
 
             bool isEnabled = false;
             bool isLoeschKF3 = false;
@@ -223,17 +223,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             try
             {
                 //Unterscheidung AntragNr und LfdNr
-                antragNr = Convert.ToInt32(dr["AntragNr"].ToString());
-                lfdNr = Convert.ToInt32(dr["LfdNr"].ToString());
+                antragNr = Convert.ToInt32(focusedRow["AntragNr"].ToString());
+                lfdNr = Convert.ToInt32(focusedRow["LfdNr"].ToString());
                 isEnabled = true;
                 if (activeGridView == gvAntraege)//nun sind Anträge Loeschkennzeichen oder Änderungsantrag
                 {
                     // An empty Loesch means no attachment rows exist for this application, so it
                     // may still be edited.
-                    if (string.IsNullOrEmpty(dr["Loesch"].ToString()))
+                    if (string.IsNullOrEmpty(focusedRow["Loesch"].ToString()))
                         btEdit.Tag = 1;
                     // New attachment creation needs an approval date on the selected application.
-                    isLoeschKF3 = !string.IsNullOrEmpty(dr["GenehmigtAm"].ToString());
+                    isLoeschKF3 = !string.IsNullOrEmpty(focusedRow["GenehmigtAm"].ToString());
                 }
                 else
                     btEdit.Tag = 1;
