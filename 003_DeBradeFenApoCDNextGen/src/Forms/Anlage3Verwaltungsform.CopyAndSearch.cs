@@ -187,7 +187,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 Log.getInstance().info(this, "Kopieren und weiterführen: für: " + pgAntrag);
 
                 var versNr = getVersNrFromRow();
-                var apk = getApoIKFromRow();
+                var zeilenApoIK = getApoIKFromRow();
 
                 var aktuellerMonatYyMm = Tools.getJJMMFromJJJJpMM(getVersorgungsmonatAsYYYYpMMFromRow());
                 var jetztYyMm = Tools.GetJJMMForNow();
@@ -204,7 +204,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 // This is checked before the current month. If an attachment for a later month
                 // exists, the user must edit that one rather than carry this one forward again.
-                if (HIMIAntragKopf.IsAnlageInFolgendenVersorgungsmonatenVorhanden(versNr, apk, GetIsPG54FromRow())) {
+                if (HIMIAntragKopf.IsAnlageInFolgendenVersorgungsmonatenVorhanden(versNr, zeilenApoIK, GetIsPG54FromRow())) {
                     InfoMessageBox.ShowBox(this, $"Es existiert bereits ein {pgAntrag} Beleg im Folgemonat.\n\n" +
                             "Wenn Sie weitere Artikel hinzufügen möchten, ändern Sie den bereits existierenden " + pgAntrag + " Beleg oder legen Sie einen neuen " + pgAntrag + " Beleg (über den Button 'Neue Anlage 3 anlegen') an.",
                             "Info", "Abbruch");
@@ -215,7 +215,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // paths. OK carries it into the following month. Yes records additional supplies
                 // as a brand-new attachment. Any other result ends the click without doing
                 // anything.
-                if (HIMIAntragKopf.IsAnlageImAktuellenVersorgungsmonatVorhanden(versNr, apk, GetIsPG54FromRow())) {
+                if (HIMIAntragKopf.IsAnlageImAktuellenVersorgungsmonatVorhanden(versNr, zeilenApoIK, GetIsPG54FromRow())) {
                     kopierenUndWeiterfuehrenForm = new KopierenUndWeiterfuehrenForm();
 
                     var result = kopierenUndWeiterfuehrenForm.ShowDialog(this);

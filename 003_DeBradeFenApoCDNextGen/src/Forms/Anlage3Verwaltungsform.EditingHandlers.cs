@@ -37,7 +37,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// Refreshes button states for the focused row of whichever grid is active; the handler
 			// runs with null arguments after edits, row-count changes and mode switches.
 			ColumnView cv = (ColumnView)activeGridView;
-			DataRow dr = cv.GetDataRow(cv.FocusedRowHandle);
+			DataRow focusedRow = cv.GetDataRow(cv.FocusedRowHandle);
 			bool isRowSelected = false;
 			bool isGenehmigungPDFsExist = false;
 			// Tag 1 means the row may be edited and deleted; 0 means show-only. btDel and
@@ -50,18 +50,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				guid = this.getGUIDFromRow();
 				apoIK = this.getApoIKFromRow();
-				antragNr = Convert.ToInt32(dr["AntragNr"].ToString());
-				lfdNr = Convert.ToInt32(dr["LfdNr"].ToString());
+				antragNr = Convert.ToInt32(focusedRow["AntragNr"].ToString());
+				lfdNr = Convert.ToInt32(focusedRow["LfdNr"].ToString());
 				isRowSelected = true;
 				if (activeGridView == gvAntraege)
 				{
 					// A request row with a value in "Loesch" counts as deleted and only opens in
 					// show mode; rows from the forms grid are always editable.
-					if (String.IsNullOrEmpty(dr["Loesch"].ToString()))
+					if (String.IsNullOrEmpty(focusedRow["Loesch"].ToString()))
 						btEdit.Tag = 1;
 					// Building a form from an approval only makes sense once the request has an
 					// approval date.
-					isGenehmigungPDFsExist = !String.IsNullOrEmpty(dr["GenehmigtAm"].ToString());
+					isGenehmigungPDFsExist = !String.IsNullOrEmpty(focusedRow["GenehmigtAm"].ToString());
 				}
 				else
 					btEdit.Tag = 1;
@@ -186,14 +186,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			HIMIAntragKopf antragKopfCurrent = HIMIAntragKopf.getHIMIAntragKopfForAntragNr(antragNr, lfdNr);
 			if (antragKopfCurrent != null)
 			{
-				DataView RV = dv;
-				CurrencyManager myCM = this.CM;
+				DataView zielView = dv;
+				CurrencyManager zielCM = this.CM;
 				// lfdNr 0 marks a request and goes into the request view; other numbers go into
 				// the forms view.
 				if (lfdNr == 0)
 				{
-					RV = at_Dv;
-					myCM = this.at_CM;
+					zielView = at_Dv;
+					zielCM = this.at_CM;
 				}
 				// The order of the values must match the column order of the view's table,
 				// otherwise Rows.Add puts values into the wrong columns. Dates equal to MinValue
@@ -227,12 +227,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 antragKopfCurrent.TypeOfAnlage,
                 antragKopfCurrent.Grund
 			};
-				RV.Table.Rows.Add(row);
+				zielView.Table.Rows.Add(row);
 				// Find searches by the sort key, so the sort must be set to AntragNr, LfdNr before
 				// the new row is located and focused.
-				RV.Sort = "AntragNr DESC,LfdNr DESC";
+				zielView.Sort = "AntragNr DESC,LfdNr DESC";
 				object[] parent = { antragKopfCurrent.AntragNr, antragKopfCurrent.LfdNr };
-				myCM.Position = RV.Find(parent);
+				zielCM.Position = zielView.Find(parent);
 
 				bool isGenehmigungPDFExist = GenehmigungAntrag.PDFExistInDB(antragKopfCurrent.VersNr, antragKopfCurrent.AntragNr);
 				this.updateGenehmigungButtons(this.gvAntraege, antragKopfCurrent.VersNr, antragKopfCurrent.AntragNr.ToString(),

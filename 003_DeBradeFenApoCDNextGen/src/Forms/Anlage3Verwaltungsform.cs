@@ -316,10 +316,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
 		private void SetWindowTitle()
 		{
-			var k = Kunden.getKundenForNr(kundenNr);
-			if (k != null)
+			var kunde = Kunden.getKundenForNr(kundenNr);
+			if (kunde != null)
 			{
-				this.Text = "Verwaltung der Anträge und Anlagen zur Pflegehilfsmittelversorgung des Kunden: " + (k.Vorname + " " + k.Nachname).Trim();
+				this.Text = "Verwaltung der Anträge und Anlagen zur Pflegehilfsmittelversorgung des Kunden: " + (kunde.Vorname + " " + kunde.Nachname).Trim();
 			}
 		}
 
