@@ -186,9 +186,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // building the request, is logged and also yields false.
                 return wSAnlage3.IsErfolgreich;
             }
-            catch (Exception eeee)
+            catch (Exception ex)
             {
-                Log.getInstance().error(this, "Fehler beim Löschen der Anlage-3.", eeee);
+                Log.getInstance().error(this, "Fehler beim Löschen der Anlage-3.", ex);
                 return false;
             }
         }
@@ -219,9 +219,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // call.
                     LoadAnlagedatenToGridView();
                 }
-                catch (Exception eeee)
+                catch (Exception ex)
                 {
-                    Log.getInstance().error(this, "Fehler beim Abrufen des Abrechnungsstatus der Anlage-3 Belege.", eeee);
+                    Log.getInstance().error(this, "Fehler beim Abrufen des Abrechnungsstatus der Anlage-3 Belege.", ex);
                     // When silent, errors are only logged and the form stays open without
                     // reloading the grid.
                     if (!isSilent)
