@@ -126,15 +126,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void ApothekenRennerstatistikForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The combined working area of all screens.
-            Rectangle r = GetAllScreens();
+            Rectangle arbeitsbereich = GetAllScreens();
             // Off-screen top values become 0.
-            Top = (Top < 0 || Top > r.Bottom) ? 0 : Top;
+            Top = (Top < 0 || Top > arbeitsbereich.Bottom) ? 0 : Top;
             // Off-screen left values become 0.
-            Left = (Left < 0 || Left > r.Right) ? 0 : Left;
+            Left = (Left < 0 || Left > arbeitsbereich.Right) ? 0 : Left;
             // Too-large heights are reduced to the area height minus 12.
-            Height = (Height > r.Bottom) ? (r.Height - 12) : Height;
+            Height = (Height > arbeitsbereich.Bottom) ? (arbeitsbereich.Height - 12) : Height;
             // Too-large widths are reduced to the area width minus 12.
-            Width = (Width > r.Right) ? (r.Width - 12) : Width;
+            Width = (Width > arbeitsbereich.Right) ? (arbeitsbereich.Width - 12) : Width;
             // The position and size are saved under the form's name.
             Glob.Registry.Write(Name, "Top", Top.ToString());
             Glob.Registry.Write(Name, "Left", Left.ToString());
@@ -1146,9 +1146,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void gv_ColumnFilterChanged(object sender, EventArgs e)
         {
             GridView view = sender as GridView;
-            string text = view.ActiveFilterString;
+            string filterString = view.ActiveFilterString;
             // Displays the filter string as a message.
-            Alert.Show(text);
+            Alert.Show(filterString);
         }
 
         /// <summary>
@@ -1186,29 +1186,29 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             dtAlleApothekenApotheken.Columns.Add("VerordnungenAnteil", typeof(double));
 
             // The own pharmacy table has the same column order, so it can be filled the same way.
-            DataTable dataTable1 = new DataTable();
-            dataTable1.Columns.Add("ApoIK", typeof(int));
-            dataTable1.Columns.Add("ApoName");
-            dataTable1.Columns.Add("Umsatz", typeof(double));
-            dataTable1.Columns.Add("Packungsanzahl", typeof(int));
-            dataTable1.Columns.Add("Rezeptanzahl", typeof(int));
-            dataTable1.Columns.Add("UmsatzAnteil", typeof(double));
-            dataTable1.Columns.Add("PackungsanzahlAnteil", typeof(double));
-            dataTable1.Columns.Add("RezeptanzahlAnteil", typeof(double));
-            dataTable1.Columns.Add("ApoStrasse");
-            dataTable1.Columns.Add("ApoPostfach");
-            dataTable1.Columns.Add("ApoPlz");
-            dataTable1.Columns.Add("ApoOrt");
-            dataTable1.Columns.Add("Aktiv");
-            dataTable1.Columns.Add("UmsatzSpr", typeof(double));
-            dataTable1.Columns.Add("UmsatzOSpr", typeof(double));
-            dataTable1.Columns.Add("RohgewinnNetto", typeof(double));
-            dataTable1.Columns.Add("RezeptanzahlSpr", typeof(int));
-            dataTable1.Columns.Add("UmsatzSprAnteil", typeof(double));
-            dataTable1.Columns.Add("UmsatzOSprAnteil", typeof(double));
-            dataTable1.Columns.Add("RezeptanzahlSprAnteil", typeof(double));
-            dataTable1.Columns.Add("Verordnungen", typeof(int));
-            dataTable1.Columns.Add("VerordnungenAnteil", typeof(double));
+            DataTable eigeneApoTable = new DataTable();
+            eigeneApoTable.Columns.Add("ApoIK", typeof(int));
+            eigeneApoTable.Columns.Add("ApoName");
+            eigeneApoTable.Columns.Add("Umsatz", typeof(double));
+            eigeneApoTable.Columns.Add("Packungsanzahl", typeof(int));
+            eigeneApoTable.Columns.Add("Rezeptanzahl", typeof(int));
+            eigeneApoTable.Columns.Add("UmsatzAnteil", typeof(double));
+            eigeneApoTable.Columns.Add("PackungsanzahlAnteil", typeof(double));
+            eigeneApoTable.Columns.Add("RezeptanzahlAnteil", typeof(double));
+            eigeneApoTable.Columns.Add("ApoStrasse");
+            eigeneApoTable.Columns.Add("ApoPostfach");
+            eigeneApoTable.Columns.Add("ApoPlz");
+            eigeneApoTable.Columns.Add("ApoOrt");
+            eigeneApoTable.Columns.Add("Aktiv");
+            eigeneApoTable.Columns.Add("UmsatzSpr", typeof(double));
+            eigeneApoTable.Columns.Add("UmsatzOSpr", typeof(double));
+            eigeneApoTable.Columns.Add("RohgewinnNetto", typeof(double));
+            eigeneApoTable.Columns.Add("RezeptanzahlSpr", typeof(int));
+            eigeneApoTable.Columns.Add("UmsatzSprAnteil", typeof(double));
+            eigeneApoTable.Columns.Add("UmsatzOSprAnteil", typeof(double));
+            eigeneApoTable.Columns.Add("RezeptanzahlSprAnteil", typeof(double));
+            eigeneApoTable.Columns.Add("Verordnungen", typeof(int));
+            eigeneApoTable.Columns.Add("VerordnungenAnteil", typeof(double));
 
             // The upper bound passed is the day after the chosen end date, so the query covers the
             // whole of the last selected day.
@@ -1219,17 +1219,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 // The address of the own pharmacy comes from the master list. Empty strings remain
                 // when it is not listed there.
-                DataRow[] dataRowList1 = Glob.GlobRecords.ApoStammList.Select("ApoIK=" + apoIK, "ApoIK");
+                DataRow[] treffer = Glob.GlobRecords.ApoStammList.Select("ApoIK=" + apoIK, "ApoIK");
                 string strasse = string.Empty;
                 string postfach = string.Empty;
                 string plz = string.Empty;
                 string ort = string.Empty;
-                if (dataRowList1.Length != 0)
+                if (treffer.Length != 0)
                 {
-                    strasse = dataRowList1[0]["Strasse"].ToString().Trim();
-                    postfach = dataRowList1[0]["Postfach"].ToString().Trim();
-                    plz = dataRowList1[0]["Plz"].ToString().Trim();
-                    ort = dataRowList1[0]["Ort"].ToString().Trim();
+                    strasse = treffer[0]["Strasse"].ToString().Trim();
+                    postfach = treffer[0]["Postfach"].ToString().Trim();
+                    plz = treffer[0]["Plz"].ToString().Trim();
+                    ort = treffer[0]["Ort"].ToString().Trim();
                 }
 
                 double umsatzSumme = 0.0;
@@ -1239,8 +1239,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 int rezeptanzahlSumme = 0;
                 int rezeptanzahlSprSumme = 0;
                 int verordnungenSumme = 0;
-                double num1 = 0.0;
-                double num2 = 0.0;
+                double rezeptgebuehrSumme = 0.0;
+                double taxeSumme = 0.0;
                 double rohgewinnNettoSumme = 0.0;
                 foreach (DataRow row in rennerstatistik.Rows)
                 {
@@ -1258,19 +1258,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     rezeptanzahlSprSumme += Convert.ToInt32(row["RezeptanzahlSpr"]);
                     verordnungenSumme += Convert.ToInt32(row["Verordnungen"]);
                     // These sums are collected but not used further below.
-                    num1 += Convert.ToDouble(row["RezeptgebuehrSumme"]);
-                    num2 += Convert.ToDouble(row["Taxe"]);
+                    rezeptgebuehrSumme += Convert.ToDouble(row["RezeptgebuehrSumme"]);
+                    taxeSumme += Convert.ToDouble(row["Taxe"]);
                     rohgewinnNettoSumme += Convert.ToDouble(row["RohgewinnNetto"]);
                 }
 
                 // All pharmacies except the own one (apoIK) go into the comparison table. The own
-                // pharmacy is handled separately below and written to dataTable1.
-                dataRowList1 = rennerstatistik.Select("ApoIK <> " + apoIK);
-                if (dataRowList1.Length != 0)
+                // pharmacy is handled separately below and written to eigeneApoTable.
+                treffer = rennerstatistik.Select("ApoIK <> " + apoIK);
+                if (treffer.Length != 0)
                 {
-                    for (int index = 0; index < dataRowList1.Length; ++index)
+                    for (int index = 0; index < treffer.Length; ++index)
                     {
-                        DataRow row = dataRowList1[index];
+                        DataRow row = treffer[index];
                         double umsatzAnteil = 0.0;
                         double packungsanzahlAnteil = 0.0;
                         double rezeptanzahlAnteil = 0.0;
@@ -1301,17 +1301,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             rezeptanzahlSprAnteil = Convert.ToDouble((Convert.ToInt32(row["RezeptanzahlSpr"]) / (double)rezeptanzahlSprSumme) * 100.0);
 
                         // Name and PO box are trimmed before use.
-                        string str1 = row["ApoName"].ToString().Trim();
-                        string postfach1 = row["Postfach"].ToString().Trim();
+                        string anzeigeName = row["ApoName"].ToString().Trim();
+                        string vergleichsPostfach = row["Postfach"].ToString().Trim();
                         // An empty pharmacy name is shown as "unbekannt".
-                        if (str1 == "")
-                            str1 = "unbekannt";
+                        if (anzeigeName == "")
+                            anzeigeName = "unbekannt";
 
                         // The own address values captured above are replaced by marker text as
                         // soon as a comparison row matches them. The own row added later receives
                         // these modified values.
                         if (strasse != string.Empty && row["Strasse"].ToString().Trim() == strasse)
-                            strasse = "[POST]" + postfach1;
+                            strasse = "[POST]" + vergleichsPostfach;
 
                         // After a postcode match, the own postcode becomes "[POST]".
                         if (plz != string.Empty && row["Plz"].ToString().Trim() == plz)
@@ -1327,7 +1327,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // orders share of 40 the result is (20 + 40) / 4 = 15. The value is 0 when
                         // any of the four totals is not positive.
                         dtAlleApothekenApotheken.Rows.Add(Convert.ToInt32(row["ApoIK"]),
-                            str1,
+                            anzeigeName,
                             Convert.ToDouble(row["Umsatz"]) + Convert.ToDouble(row["UmsatzSpr"]),
                             Convert.ToInt32(row["Packungsanzahl"]),
                             Convert.ToInt32(row["Rezeptanzahl"]),
@@ -1335,7 +1335,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             packungsanzahlAnteil,
                             rezeptanzahlAnteil,
                             row["Strasse"].ToString().Trim(),
-                            postfach1,
+                            vergleichsPostfach,
                             row["Plz"].ToString().Trim(),
                             row["Ort"].ToString().Trim(),
                             "Nein",
@@ -1389,7 +1389,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // For the own pharmacy, the UmsatzOSpr column is total sales minus Spr. sales
                     // minus this row's Spr. sales. Its last column, the combined share, is always
                     // 0.
-                    dataTable1.Rows.Add(Convert.ToInt32(row["ApoIK"]),
+                    eigeneApoTable.Rows.Add(Convert.ToInt32(row["ApoIK"]),
                         row["ApoName"].ToString().Trim(),
                         Convert.ToDouble(row["Umsatz"]) + Convert.ToDouble(row["UmsatzSpr"]),
                         Convert.ToInt32(row["Packungsanzahl"]),
@@ -1426,10 +1426,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 dtAlleApothekenApotheken = (CMAlleApotheken.List as DataView)?.Table;
 
                 // The own pharmacy table is ordered by the number of orders, descending.
-                dataTable1.DefaultView.Sort = "Verordnungen DESC";
-                dataTable1 = dataTable1.DefaultView.ToTable();
+                eigeneApoTable.DefaultView.Sort = "Verordnungen DESC";
+                eigeneApoTable = eigeneApoTable.DefaultView.ToTable();
                 // The CurrencyManager is obtained for the sorted own pharmacy table.
-                CMAlleKumuApotheken = (CurrencyManager)BindingContext[dataTable1];
+                CMAlleKumuApotheken = (CurrencyManager)BindingContext[eigeneApoTable];
                 // The field is set to the table behind the bound list.
                 dtAlleApothekenKumuApotheken = (CMAlleKumuApotheken.List as DataView)?.Table;
 
@@ -1895,23 +1895,23 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (dataRowList.Length == 0)
                 return false;
 
-            foreach (DataRow row1 in dataRowList)
+            foreach (DataRow gruppenRow in dataRowList)
             {
                 // Each average group supplies its own totals, which are the reference for its
                 // members' shares.
-                int apoGrNr = Convert.ToInt32(row1["ApoGrNr"]);
-                double umsatzSumme = Convert.ToDouble(row1["UmsatzSumme"]);
-                double umsatzSprSumme = Convert.ToDouble(row1["UmsatzSprSumme"]);
-                double umsatzOSprSumme = Convert.ToDouble(row1["UmsatzOSprSumme"]);
+                int apoGrNr = Convert.ToInt32(gruppenRow["ApoGrNr"]);
+                double umsatzSumme = Convert.ToDouble(gruppenRow["UmsatzSumme"]);
+                double umsatzSprSumme = Convert.ToDouble(gruppenRow["UmsatzSprSumme"]);
+                double umsatzOSprSumme = Convert.ToDouble(gruppenRow["UmsatzOSprSumme"]);
                 // The group totals come from the average group row.
-                int packungsanzahlSumme = Convert.ToInt32(row1["PackungsanzahlSumme"]);
-                int rezeptanzahlSumme = Convert.ToInt32(row1["RezeptanzahlSumme"]);
-                int rezeptanzahlSprSumme = Convert.ToInt32(row1["RezeptanzahlSprSumme"]);
-                int verordnungenSumme = Convert.ToInt32(row1["VerordnungenSumme"]);
+                int packungsanzahlSumme = Convert.ToInt32(gruppenRow["PackungsanzahlSumme"]);
+                int rezeptanzahlSumme = Convert.ToInt32(gruppenRow["RezeptanzahlSumme"]);
+                int rezeptanzahlSprSumme = Convert.ToInt32(gruppenRow["RezeptanzahlSprSumme"]);
+                int verordnungenSumme = Convert.ToInt32(gruppenRow["VerordnungenSumme"]);
                 // Average values are copied into the rows unchanged.
-                double hilfsUmsatzMittelwert = Convert.ToDouble(row1["HilfsUmsatzMittelwert"]);
-                double hilfsRohgewinnMittelwert = Convert.ToDouble(row1["HilfsRohgewinnMittelwert"]);
-                double rohgewinnNettoSumme = Convert.ToDouble(row1["RohgewinnNettoSumme"]);
+                double hilfsUmsatzMittelwert = Convert.ToDouble(gruppenRow["HilfsUmsatzMittelwert"]);
+                double hilfsRohgewinnMittelwert = Convert.ToDouble(gruppenRow["HilfsRohgewinnMittelwert"]);
+                double rohgewinnNettoSumme = Convert.ToDouble(gruppenRow["RohgewinnNettoSumme"]);
                 // Only groups with positive sales add to the comparison totals.
                 if (umsatzSumme > 0.0)
                 {
@@ -1931,11 +1931,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // with a non-zero number, is followed by one summary row (type 2) in which every
                 // share is 100.
                 List<DataRow> list = Glob.GlobRecords.ApothekenGrpGrp.Rows.Cast<DataRow>().Where(row => Convert.ToInt32(row["ApoGrNr"]) == apoGrNr).ToList();
-                int num12 = 0;
+                int mitgliedNr = 0;
                 // Each member adds one row.
-                foreach (var data in list)
+                foreach (var mitgliedRow in list)
                 {
-                    ++num12;
+                    ++mitgliedNr;
                     double umsatzAnteil = 0.0;
                     double packungsanzahlAnteil = 0.0;
                     double rezeptanzahlAnteil = 0.0;
@@ -1946,32 +1946,32 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // Member shares are measured against the group totals. A zero total leaves the
                     // share at 0.
                     if (umsatzSumme != 0.0)
-                        umsatzAnteil = Convert.ToDouble((Convert.ToDouble(data["Umsatz"]) / umsatzSumme) * 100.0);
+                        umsatzAnteil = Convert.ToDouble((Convert.ToDouble(mitgliedRow["Umsatz"]) / umsatzSumme) * 100.0);
                     if (packungsanzahlSumme != 0)
-                        packungsanzahlAnteil = Convert.ToDouble((Convert.ToInt32(data["Packungsanzahl"]) / (double)packungsanzahlSumme) * 100.0);
+                        packungsanzahlAnteil = Convert.ToDouble((Convert.ToInt32(mitgliedRow["Packungsanzahl"]) / (double)packungsanzahlSumme) * 100.0);
                     // Prescription share against the group total.
                     if (rezeptanzahlSumme != 0)
-                        rezeptanzahlAnteil = Convert.ToDouble((Convert.ToInt32(data["Rezeptanzahl"]) / (double)rezeptanzahlSumme) * 100.0);
+                        rezeptanzahlAnteil = Convert.ToDouble((Convert.ToInt32(mitgliedRow["Rezeptanzahl"]) / (double)rezeptanzahlSumme) * 100.0);
                     if (umsatzSprSumme != 0.0)
-                        umsatzSprAnteil = Convert.ToDouble((Convert.ToDouble(data["UmsatzSpr"]) / umsatzSprSumme) * 100.0);
+                        umsatzSprAnteil = Convert.ToDouble((Convert.ToDouble(mitgliedRow["UmsatzSpr"]) / umsatzSprSumme) * 100.0);
                     // Share without Spr. against the group total.
                     if (umsatzOSprSumme != 0.0)
-                        umsatzOSprAnteil = Convert.ToDouble((Convert.ToDouble(data["UmsatzOSpr"]) / umsatzOSprSumme) * 100.0);
+                        umsatzOSprAnteil = Convert.ToDouble((Convert.ToDouble(mitgliedRow["UmsatzOSpr"]) / umsatzOSprSumme) * 100.0);
                     if (rezeptanzahlSprSumme != 0)
-                        rezeptanzahlSprAnteil = Convert.ToDouble((Convert.ToInt32(data["RezeptanzahlSpr"]) / (double)rezeptanzahlSprSumme) * 100.0);
+                        rezeptanzahlSprAnteil = Convert.ToDouble((Convert.ToInt32(mitgliedRow["RezeptanzahlSpr"]) / (double)rezeptanzahlSprSumme) * 100.0);
 
                     // Every member row carries the group totals next to its own values, ending
                     // with type 1.
                     dtApothekenGrpGrp.Rows.Add(apoGrNr,
-                        Convert.ToInt32(data["PvgKuerzel"]),
-                        Convert.ToInt32(data["ApoIK"]),
-                        data["ApoName"],
-                        data["Strasse"],
-                        data["Ort"],
-                        Convert.ToDouble(data["Umsatz"]),
-                        Convert.ToInt32(data["Packungsanzahl"]),
-                        Convert.ToInt32(data["Rezeptanzahl"]),
-                        Convert.ToInt32(data["RezeptanzahlSpr"]),
+                        Convert.ToInt32(mitgliedRow["PvgKuerzel"]),
+                        Convert.ToInt32(mitgliedRow["ApoIK"]),
+                        mitgliedRow["ApoName"],
+                        mitgliedRow["Strasse"],
+                        mitgliedRow["Ort"],
+                        Convert.ToDouble(mitgliedRow["Umsatz"]),
+                        Convert.ToInt32(mitgliedRow["Packungsanzahl"]),
+                        Convert.ToInt32(mitgliedRow["Rezeptanzahl"]),
+                        Convert.ToInt32(mitgliedRow["RezeptanzahlSpr"]),
                         umsatzAnteil,
                         packungsanzahlAnteil,
                         rezeptanzahlAnteil,
@@ -1981,13 +1981,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         umsatzSprAnteil,
                         umsatzOSprAnteil,
                         rezeptanzahlSprAnteil,
-                        Convert.ToInt32(data["Verordnungen"]),
+                        Convert.ToInt32(mitgliedRow["Verordnungen"]),
                         !(umsatzSumme > 0.0) || !(packungsanzahlSumme > 0.0) || !(rezeptanzahlSumme > 0.0) || !(verordnungenSumme > 0.0)
                             ? 0.0
-                            : Convert.ToDouble((((umsatzAnteil + packungsanzahlAnteil + rezeptanzahlAnteil) / 3.0) + ((Convert.ToInt32(data["Verordnungen"]) / (double)verordnungenSumme) * 100.0) / 4.0)),
+                            : Convert.ToDouble((((umsatzAnteil + packungsanzahlAnteil + rezeptanzahlAnteil) / 3.0) + ((Convert.ToInt32(mitgliedRow["Verordnungen"]) / (double)verordnungenSumme) * 100.0) / 4.0)),
                         0.0,
                         0.0,
-                        Convert.ToDouble(data["RohgewinnNetto"]),
+                        Convert.ToDouble(mitgliedRow["RohgewinnNetto"]),
                         umsatzSumme,
                         packungsanzahlSumme,
                         rezeptanzahlSumme,
@@ -1998,18 +1998,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         rohgewinnNettoSumme,
                         1);
 
-                    // num12 counts the members of this group, so the summary row is added only
+                    // mitgliedNr counts the members of this group, so the summary row is added only
                     // once per group.
-                    if (num12 == 1 && apoGrNr != 0)
+                    if (mitgliedNr == 1 && apoGrNr != 0)
                     {
                         // The summary row gets pharmacy number 0, the group label as its name, and
                         // type 2.
                         dtApothekenGrpGrp.Rows.Add(apoGrNr,
                             0,
                             0,
-                            row1["Durchschnittsgruppe"],
+                            gruppenRow["Durchschnittsgruppe"],
                             "",
-                            row1["ApoGrNr"],
+                            gruppenRow["ApoGrNr"],
                             umsatzSumme,
                             packungsanzahlSumme,
                             rezeptanzahlSumme,
@@ -2043,8 +2043,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
 
             // Rows of the own pharmacy are marked "xxx" before sorting.
-            foreach (DataRow row2 in dtApothekenGrpGrp.Select("ApoIK = '" + apoIK + "'"))
-                row2["Aktiv"] = "xxx";
+            foreach (DataRow eigeneApoRow in dtApothekenGrpGrp.Select("ApoIK = '" + apoIK + "'"))
+                eigeneApoRow["Aktiv"] = "xxx";
 
             // Clears the grid filter before the data is replaced.
             gvApothekenGrpGrp.ActiveFilter.Clear();
@@ -2059,11 +2059,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // The field again points to the table behind the bound list, so the edits below reach
             // the grid.
             dtApothekenGrpGrp = (CMAlleApotheken.List as DataView)?.Table;
-            foreach (DataRow row3 in dtApothekenGrpGrp.Rows)
+            foreach (DataRow grpRow in dtApothekenGrpGrp.Rows)
             {
                 // Rows of type 1 without a pharmacy number are labelled as the group average.
-                if (Convert.ToInt32(row3["Typ"]) == 1 && Convert.ToInt32(row3["ApoIK"]) == 0)
-                    row3["Aktiv"] = "Durchschnitt für Gruppe";
+                if (Convert.ToInt32(grpRow["Typ"]) == 1 && Convert.ToInt32(grpRow["ApoIK"]) == 0)
+                    grpRow["Aktiv"] = "Durchschnitt für Gruppe";
             }
 
             // AcceptChanges leaves the markings without pending row changes.
@@ -2130,17 +2130,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // The union starts from an empty rectangle at 0,0, so the result always contains the
             // origin as well as every working area.
-            Rectangle r = new Rectangle();
+            Rectangle arbeitsbereich = new Rectangle();
             // All screens of the system.
             Screen[] screens = Screen.AllScreens;
             // Covers every screen.
             for (int i = 0; i < screens.Length; i++)
             {
                 // Adds each screen's working area.
-                r = Rectangle.Union(r,screens[i].WorkingArea);
+                arbeitsbereich = Rectangle.Union(arbeitsbereich,screens[i].WorkingArea);
             }
             // For example, two 1920-pixel screens side by side give a width of 3840.
-            return r;
+            return arbeitsbereich;
         }
 
         #endregion
