@@ -57,14 +57,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (view.RowCount > 0)
             {
                 // Grid mit Apothekenliste
-                DataRow dr = view.GetDataRow(view.FocusedRowHandle);
+                DataRow focusedRow = view.GetDataRow(view.FocusedRowHandle);
 
                 // A focused row without these fields, or with null or other-typed values, throws
                 // on the cast. In that case the previous selection is kept.
                 try
                 {
-                    this.isApotheken = (bool)dr["IsApotheken"];
-                    this.apoIK = (int)dr["ApoIK"];
+                    this.isApotheken = (bool)focusedRow["IsApotheken"];
+                    this.apoIK = (int)focusedRow["ApoIK"];
                 }
                 catch
                 {}
@@ -155,7 +155,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void gvKumuAlle_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
-            int type = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
+            int summaryTyp = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
             GridView gv = sender as GridView;
 
             // Only the Finalize pass is handled, because the other columns' SummaryValue totals
@@ -167,7 +167,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // reach the grid.
                 try
                 {
-                    switch (type)
+                    switch (summaryTyp)
                     {
                         case 1:
                             e.TotalValue = (decimal)gv.Columns["Verordnungen"].SummaryItem.SummaryValue / (decimal)gv.Columns["Rezeptanzahl"].SummaryItem.SummaryValue;         // VerordnungenRezept
