@@ -229,8 +229,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             bool visibility = !(tabPage.ImageIndex == 2 || tabPage.ImageIndex == 3 || tabPage.ImageIndex == 1);
             // Every view in the grid is cast to AdvBandedGridView; a view of another type added to
             // the grid would throw here.
-            foreach (object v in myGrid.ViewCollection) {
-                foreach (GridBand gridBand in ((AdvBandedGridView)v).Bands) {
+            foreach (object gridView in myGrid.ViewCollection) {
+                foreach (GridBand gridBand in ((AdvBandedGridView)gridView).Bands) {
                     // "> 0" only matches when the word is not at the very start of the caption, so
                     // a band whose caption begins with "Benchmark" or "Kategori" is left
                     // unchanged.
@@ -427,8 +427,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             // The year view hides the period detail column, since with yearly figures it only
             // repeats the year.
             bool isVisible = !newCaption.Equals(JAHR);
-            foreach (object v in myGrid.ViewCollection) {
-                foreach (GridColumn column in ((ColumnView)v).Columns) {
+            foreach (object gridView in myGrid.ViewCollection) {
+                foreach (GridColumn column in ((ColumnView)gridView).Columns) {
                     if (column.FieldName.Equals(fieldName)) {
                         column.Caption = newCaption;
                         column.Visible = isVisible;
@@ -677,8 +677,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
         private void doChangeProzentualeBenchmarkDarstellung() {
             // Wechsel den Ausgabetyp für Benchmarkvergleich
-            foreach (object v in myGrid.ViewCollection) {
-                foreach (GridColumn column in ((AdvBandedGridView)v).Columns) {
+            foreach (object gridView in myGrid.ViewCollection) {
+                foreach (GridColumn column in ((AdvBandedGridView)gridView).Columns) {
                     if (ApoUmsatzEntwicklungClientData.isBenchmarkFieldName(column.FieldName)) {
                         // ändere FieldName von Spalte uznd das Anzeigeformat der Daten
                         column.FieldName = ApoUmsatzEntwicklungClientData.getKorrospondierendenFieldNameForFieldName(column.FieldName);
