@@ -339,7 +339,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // On the year tab the period detail is left empty because each year has
                         // only one row.
                         string zeitraumDetailText = this.tabZeitraum.SelectedTabPageIndex == 2 ? "" : rowView["ZeitraumDetailText"]?.ToString() ?? "";
-                        double val = Convert.ToDouble(rowView[fieldName]?.ToString() ?? "");
+                        double wert = Convert.ToDouble(rowView[fieldName]?.ToString() ?? "");
                         // A new series starts whenever the year changes, so the rows must come
                         // sorted by year; an unsorted view would split one year into several
                         // series.
@@ -350,7 +350,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (series != null) chartData.addSeriesData(series);
                             series = new SeriesData(year, isEchteGruppe, isHauptApo, isFiliale, isQualicheckingAndKeinErgebnsis, isBenchmark);
                         }
-                        series.addPoint(zeitraumDetailText, val);
+                        series.addPoint(zeitraumDetailText, wert);
                         lastYear = year;
                     }
                     chartData.addSeriesData(series);
@@ -367,15 +367,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         string zeitraumDetailText = this.tabZeitraum.SelectedTabPageIndex == 2 ? "" : rowView["ZeitraumDetailText"]?.ToString() ?? "";
                         // A value that cannot be converted, such as an empty cell, is charted as
                         // zero instead of aborting the chart.
-                        double val = 0.0;
+                        double wert = 0.0;
                         try
                         {
-                            val = Convert.ToDouble(rowView[fieldName] == null ? "" : rowView[fieldName]?.ToString() ?? "");
+                            wert = Convert.ToDouble(rowView[fieldName] == null ? "" : rowView[fieldName]?.ToString() ?? "");
                         }
                         catch
                         {
                         }
-                        series.addPoint(zeitraumDetailText + " " + year, val);
+                        series.addPoint(zeitraumDetailText + " " + year, wert);
                     }
                     chartData.addSeriesData(series);
                 }
