@@ -384,7 +384,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       // The summary item's Tag selects the formula. 1 to 6 are ratios of two column sums, and 100
       // to 700 are year-on-year changes of column sums.
-      int grp = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
+      int summaryTyp = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
       GridView view = sender as GridView;
 
       if (e.SummaryProcess == CustomSummaryProcess.Start)
@@ -397,7 +397,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
           // Any failure here is swallowed, such as a column that does not exist, a sum that is not
           // decimal, or a zero divisor. The footer cell then keeps no total.
-          switch (grp)
+          switch (summaryTyp)
           {
             case 1:
               e.TotalValue = (decimal)view.Columns["Verordnungen"].SummaryItem.SummaryValue / (decimal)view.Columns["Rezeptanzahl"].SummaryItem.SummaryValue;
