@@ -327,9 +327,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
 
 
-            catch (System.Exception e1)
+            catch (System.Exception ex)
             {
-                CommonLib.Log.getInstance().error(this, "Exception beim Anlegen einer Anlage.", e1);
+                CommonLib.Log.getInstance().error(this, "Exception beim Anlegen einer Anlage.", ex);
             }
 
             finally
