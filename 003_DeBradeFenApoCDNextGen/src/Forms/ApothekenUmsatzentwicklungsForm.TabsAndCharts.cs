@@ -42,11 +42,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             // Index order of tabZeitraum is fixed as 0 = month, 1 = quarter, 2 = year; the same
             // mapping is repeated in the helpers below and in the byte passed to getDataView.
             switch (tabZeitraum.SelectedTabPageIndex) {
-                case 0:
+                case ZEITRAUM_MONAT:
                     return tabMonat;
-                case 1:
+                case ZEITRAUM_QUARTAL:
                     return tabQuartal;
-                case 2:
+                case ZEITRAUM_JAHR:
                     return tabJahr;
                 default:
                     throw new Exception("XtraTabControl konnte nicht ermittelt werden.");
@@ -55,11 +55,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
         private string getBezeichnungFromActivePage() {
             switch (tabZeitraum.SelectedTabPageIndex) {
-                case 0:
+                case ZEITRAUM_MONAT:
                     return tabMonat.SelectedTabPage.Text;
-                case 1:
+                case ZEITRAUM_QUARTAL:
                     return tabQuartal.SelectedTabPage.Text;
-                case 2:
+                case ZEITRAUM_JAHR:
                     return tabJahr.SelectedTabPage.Text;
                 default:
                     throw new Exception("Unbekannte TabControl ActivePage Nr.");
@@ -68,15 +68,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
         private bool isActivePageBenchmark() {
             switch (tabZeitraum.SelectedTabPageIndex) {
-                case 0:
+                case ZEITRAUM_MONAT:
                     // Image indexes 2 and 3 mark a benchmark page; the same test is repeated in
                     // getDataViewForXtraTabPage and doEinAusblendenDerBenchmarkwerte and must stay
                     // in step with them.
-                    return tabMonat.SelectedTabPage.ImageIndex == 2 || tabMonat.SelectedTabPage.ImageIndex == 3;
-                case 1:
-                    return tabQuartal.SelectedTabPage.ImageIndex == 2 || tabQuartal.SelectedTabPage.ImageIndex == 3;
-                case 2:
-                    return tabJahr.SelectedTabPage.ImageIndex == 2 || tabJahr.SelectedTabPage.ImageIndex == 3;
+                    return tabMonat.SelectedTabPage.ImageIndex == INDEX_BENCHMARK_BENCHMARK || tabMonat.SelectedTabPage.ImageIndex == INDEX_BENCHMARK_KATEGORIE;
+                case ZEITRAUM_QUARTAL:
+                    return tabQuartal.SelectedTabPage.ImageIndex == INDEX_BENCHMARK_BENCHMARK || tabQuartal.SelectedTabPage.ImageIndex == INDEX_BENCHMARK_KATEGORIE;
+                case ZEITRAUM_JAHR:
+                    return tabJahr.SelectedTabPage.ImageIndex == INDEX_BENCHMARK_BENCHMARK || tabJahr.SelectedTabPage.ImageIndex == INDEX_BENCHMARK_KATEGORIE;
                 default:
                     throw new Exception("Unbekannte TabControl ActivePage Nr.");
             }
@@ -140,7 +140,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             // entry.
             string uniqueKeyId = getZeitraumPrefixForPage(xtraTabPage) + "ToK" + cbTypeOfKennzahlen.SelectedIndex.ToString() + "_" + xtraTabPage.Text;
             string tabPageText = xtraTabPage.Text;
-            bool isBenchmark = xtraTabPage.ImageIndex == 2 || xtraTabPage.ImageIndex == 3;
+            bool isBenchmark = xtraTabPage.ImageIndex == INDEX_BENCHMARK_BENCHMARK || xtraTabPage.ImageIndex == INDEX_BENCHMARK_KATEGORIE;
             // Cached views are returned as they are; any change to the period range must clear the
             // pool through doLoescheDataViewPool, otherwise stale data is shown.
             if (dataViewsDIC.ContainsKey(uniqueKeyId)) {
@@ -203,17 +203,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 return;
             }
             switch (tabZeitraum.SelectedTabPageIndex) {
-                case 0:
+                case ZEITRAUM_MONAT:
                     // Loads data for the sub-tab that is already selected in the new period, then
                     // renames the period column to match it.
                     this.tabMonat_SelectedPageChanged(null, null);
                     doRenameZeitraumTo(MONAT);
                     return;
-                case 1:
+                case ZEITRAUM_QUARTAL:
                     this.tabQuartal_SelectedPageChanged(null, null);
                     doRenameZeitraumTo(QUARTAL);
                     return;
-                case 2:
+                case ZEITRAUM_JAHR:
                     this.tabJahr_SelectedPageChanged(null, null);
                     doRenameZeitraumTo(JAHR);
                     return;
@@ -226,7 +226,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         /// <param name="tabPage"></param>
         private void doEinAusblendenDerBenchmarkwerte(XtraTabPage tabPage) {
             // zeige Spalten an, wenn eine Gruppe gewählt ist
-            bool visibility = !(tabPage.ImageIndex == 2 || tabPage.ImageIndex == 3 || tabPage.ImageIndex == 1);
+            bool visibility = !(tabPage.ImageIndex == INDEX_BENCHMARK_BENCHMARK || tabPage.ImageIndex == INDEX_BENCHMARK_KATEGORIE || tabPage.ImageIndex == INDEX_APOTHEKENGRUPPE);
             // Every view in the grid is cast to AdvBandedGridView; a view of another type added to
             // the grid would throw here.
             foreach (object gridView in myGrid.ViewCollection) {
@@ -488,9 +488,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             // Switching through quarter and year, then back to month, fires the change handlers
             // once per period so each one is set up; the order must end at month, the default
             // page.
-            tabZeitraum.SelectedTabPageIndex = 1; // Quartal
-            tabZeitraum.SelectedTabPageIndex = 2; // Jahr
-            tabZeitraum.SelectedTabPageIndex = 0; // Monat
+            tabZeitraum.SelectedTabPageIndex = ZEITRAUM_QUARTAL; // Quartal
+            tabZeitraum.SelectedTabPageIndex = ZEITRAUM_JAHR; // Jahr
+            tabZeitraum.SelectedTabPageIndex = ZEITRAUM_MONAT; // Monat
         }
 
 
@@ -561,7 +561,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                         String jahr = rowView[JAHR]?.ToString() ?? "";
                         // In the year view every point gets the same label " ", so each year
                         // series holds a single point.
-                        String zeitraum = tabZeitraum.SelectedTabPageIndex != 2 ? rowView["ZeitraumDetailText"]?.ToString() ?? "" : " ";
+                        String zeitraum = tabZeitraum.SelectedTabPageIndex != ZEITRAUM_JAHR ? rowView["ZeitraumDetailText"]?.ToString() ?? "" : " ";
                         // Unlike the branch below, a value that cannot be converted, for example
                         // an empty cell, throws here instead of becoming 0.
                         double wert = Convert.ToDouble(rowView[activeFieldName]?.ToString() ?? "");
@@ -586,7 +586,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                     foreach (DataRowView rowView in getDataViewForXtraTabPage(xtraTabPage)) {
                         // der Zeitraum wird in der ExportView abgelegt, falls entsprechend ausgewählt
                         String jahr = rowView[JAHR]?.ToString() ?? "";
-                        String zeitraum = tabZeitraum.SelectedTabPageIndex != 2 ? rowView["ZeitraumDetailText"]?.ToString() ?? "" : "";
+                        String zeitraum = tabZeitraum.SelectedTabPageIndex != ZEITRAUM_JAHR ? rowView["ZeitraumDetailText"]?.ToString() ?? "" : "";
                         double wert = 0;
                         try {
                             wert = Convert.ToDouble(rowView[activeFieldName]?.ToString() ?? "");

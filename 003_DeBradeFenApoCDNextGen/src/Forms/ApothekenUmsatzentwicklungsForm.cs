@@ -632,15 +632,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // other index returns null, so callers must expect a null page.
             switch (this.tabZeitraum.SelectedTabPageIndex)
             {
-                case 0:
+                case ZEITRAUM_MONAT:
                     //monatliche Ansicht
                     xtraTabPage = this.tabMonat.SelectedTabPage;
                     break;
-                case 1:
+                case ZEITRAUM_QUARTAL:
                     //quartalsweise Ansicht
                     xtraTabPage = this.tabQuartal.SelectedTabPage;
                     break;
-                case 2:
+                case ZEITRAUM_JAHR:
                     //jaehrliche Ansicht
                     xtraTabPage = this.tabJahr.SelectedTabPage;
                     break;
