@@ -39,15 +39,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             switch (this.tabZeitraum.SelectedTabPageIndex)
             {
-                case 0:
+                case ZEITRAUM_MONAT:
                     tabMonat_SelectedPageChanged(null, null);
                     doRenameZeitraumTo(MONAT);
                     break;
-                case 1:
+                case ZEITRAUM_QUARTAL:
                     tabQuartal_SelectedPageChanged(null, null);
                     doRenameZeitraumTo(QUARTAL);
                     break;
-                case 2:
+                case ZEITRAUM_JAHR:
                     tabJahr_SelectedPageChanged(null, null);
                     doRenameZeitraumTo(JAHR);
                     break;
@@ -268,9 +268,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             // Selecting each period tab once runs its change handler, and ending on index 0 leaves
             // the month tab active.
-            this.tabZeitraum.SelectedTabPageIndex = 1;
-            this.tabZeitraum.SelectedTabPageIndex = 2;
-            this.tabZeitraum.SelectedTabPageIndex = 0;
+            this.tabZeitraum.SelectedTabPageIndex = ZEITRAUM_QUARTAL;
+            this.tabZeitraum.SelectedTabPageIndex = ZEITRAUM_JAHR;
+            this.tabZeitraum.SelectedTabPageIndex = ZEITRAUM_MONAT;
         }
         
         private GridControl getActiveGridControl()
@@ -338,7 +338,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         string year = rowView[JAHR]?.ToString() ?? "";
                         // On the year tab the period detail is left empty because each year has
                         // only one row.
-                        string zeitraumDetailText = this.tabZeitraum.SelectedTabPageIndex == 2 ? "" : rowView["ZeitraumDetailText"]?.ToString() ?? "";
+                        string zeitraumDetailText = this.tabZeitraum.SelectedTabPageIndex == ZEITRAUM_JAHR ? "" : rowView["ZeitraumDetailText"]?.ToString() ?? "";
                         double wert = Convert.ToDouble(rowView[fieldName]?.ToString() ?? "");
                         // A new series starts whenever the year changes, so the rows must come
                         // sorted by year; an unsorted view would split one year into several
@@ -364,7 +364,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     foreach (DataRowView rowView in getDataViewForXtraTabPage(tabPage))
                     {
                         string year = rowView[JAHR]?.ToString() ?? "";
-                        string zeitraumDetailText = this.tabZeitraum.SelectedTabPageIndex == 2 ? "" : rowView["ZeitraumDetailText"]?.ToString() ?? "";
+                        string zeitraumDetailText = this.tabZeitraum.SelectedTabPageIndex == ZEITRAUM_JAHR ? "" : rowView["ZeitraumDetailText"]?.ToString() ?? "";
                         // A value that cannot be converted, such as an empty cell, is charted as
                         // zero instead of aborting the chart.
                         double wert = 0.0;
