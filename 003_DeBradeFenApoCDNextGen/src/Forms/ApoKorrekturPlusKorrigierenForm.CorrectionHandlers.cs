@@ -532,9 +532,9 @@ DORDADEX-GARMETRO erstellt und übermittelt Ihnen online einen entsprechenden Br
         {
             // The whole form is drawn into a bitmap sized to the form, then placed on the page at
             // offset 15, 50.
-            Bitmap bm = new Bitmap(Width, Height);
-            DrawToBitmap(bm, e.PageBounds);
-            e.Graphics.DrawImage(bm, new Point(15, 50));
+            Bitmap formBitmap = new Bitmap(Width, Height);
+            DrawToBitmap(formBitmap, e.PageBounds);
+            e.Graphics.DrawImage(formBitmap, new Point(15, 50));
         }
 
         private void btnVor_Click(object sender, EventArgs e)
