@@ -252,7 +252,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 this.dtAlleApothekenKumuApotheken = getNewKumuApothekenTable();
                 this.dtApothekenGrpGrp = getNewGrpGrpTable();
 
-                bool isDo = false;
+                bool isUeberspringen = false;
                 progressBar.Visible = true;
                 progressBar.Position = 0;
                 progressBar.Properties.Maximum = 100;
@@ -287,24 +287,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     {
                         // Index 0 of cbFilter never hides a record; indexes 1 to 4 hide records
                         // whose revenue, packs, prescriptions or net gross profit lie below the
-                        // filter value. Any other index keeps the previous isDo, since isDo is
+                        // filter value. Any other index keeps the previous isUeberspringen, since isUeberspringen is
                         // declared outside the loop.
                         switch (cbFilter.SelectedIndex)
                         {
                             case 0:
-                                isDo = false;
+                                isUeberspringen = false;
                                 break;
                             case 1:
-                                isDo = auswertSatz.Umsatz < filterValue;
+                                isUeberspringen = auswertSatz.Umsatz < filterValue;
                                 break;
                             case 2:
-                                isDo = auswertSatz.Packungsanzahl < filterValue;
+                                isUeberspringen = auswertSatz.Packungsanzahl < filterValue;
                                 break;
                             case 3:
-                                isDo = auswertSatz.Rezeptanzahl < filterValue;
+                                isUeberspringen = auswertSatz.Rezeptanzahl < filterValue;
                                 break;
                             case 4:
-                                isDo = auswertSatz.RohgewinnNetto < filterValue;
+                                isUeberspringen = auswertSatz.RohgewinnNetto < filterValue;
                                 break;
                             default:
                                 break;
@@ -312,7 +312,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // A filtered record is skipped before it is added to the table and before
                         // it reaches the group totals, so group sums only contain pharmacies that
                         // pass the filter.
-                        if (isDo) continue;
+                        if (isUeberspringen) continue;
                     }
 
                     ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz;
@@ -393,24 +393,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             switch (cbFilter.SelectedIndex)
                             {
                                 case 0:
-                                    isDo = false;
+                                    isUeberspringen = false;
                                     break;
                                 case 1:
-                                    isDo = auswertSatz.Umsatz < filterValue;
+                                    isUeberspringen = auswertSatz.Umsatz < filterValue;
                                     break;
                                 case 2:
-                                    isDo = auswertSatz.Packungsanzahl < filterValue;
+                                    isUeberspringen = auswertSatz.Packungsanzahl < filterValue;
                                     break;
                                 case 3:
-                                    isDo = auswertSatz.Rezeptanzahl < filterValue;
+                                    isUeberspringen = auswertSatz.Rezeptanzahl < filterValue;
                                     break;
                                 case 4:
-                                    isDo = auswertSatz.RohgewinnNetto < filterValue;
+                                    isUeberspringen = auswertSatz.RohgewinnNetto < filterValue;
                                     break;
                                 default:
                                     break;
                             }
-                            if (isDo) continue;
+                            if (isUeberspringen) continue;
                         }
                         ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz;
                         // Only pharmacies already cached by the first loop get master data here; a

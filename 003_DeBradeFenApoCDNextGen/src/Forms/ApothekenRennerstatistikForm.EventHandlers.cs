@@ -122,15 +122,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // as no filter.
             edFilterValue.Enabled = cbFilter.SelectedIndex > 0;
 
-            int iValue;
+            int neuerFilterWert;
             try
             {
                 // Text that is non-numeric or out of range counts as threshold 0.
-                iValue = Convert.ToInt32(edFilterValue.Text);
+                neuerFilterWert = Convert.ToInt32(edFilterValue.Text);
             }
             catch
             {
-                iValue = 0;
+                neuerFilterWert = 0;
             }
 
 
@@ -140,11 +140,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // The timer starts when the threshold changed or is positive. This debounces
                 // typing, so the grids are refilled once on the timer tick rather than on every
                 // keystroke.
-                tiFilter.Enabled = (filterValue != iValue || iValue > 0);
+                tiFilter.Enabled = (filterValue != neuerFilterWert || neuerFilterWert > 0);
             }
             // The previous value is stored only after the comparison, so the next edit compares
             // against this one.
-            filterValue = iValue;
+            filterValue = neuerFilterWert;
         }
 
 
@@ -250,14 +250,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (e.Info == null)
                 return;
 
-            decimal dValue;
+            decimal footerWert;
 
             // Footer text may carry a percent sign, so it is stripped before parsing. Only values
             // that parse and are negative get painted red. Everything else keeps the default
             // drawing because Handled stays false.
-            if (decimal.TryParse(Tools.StrTran( e.Info.DisplayText, "%", ""),out dValue))
+            if (decimal.TryParse(Tools.StrTran( e.Info.DisplayText, "%", ""),out footerWert))
             {
-                if (dValue < 0M)
+                if (footerWert < 0M)
                 {
                     e.Appearance.ForeColor = Color.Red;
                     // The cell must be drawn here, before Handled is set, or the grid would skip

@@ -1089,8 +1089,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 case 0:
                     // On the first tab, only the rows of the own pharmacy are summed into the
                     // comparison totals. The filter stays on the grid afterwards.
-                    string filter1 = "ApoIK = '" + apoIK + "'";
-                    for (gvAlleApotheken.ActiveFilterString = filter1; rowIndex < gvAlleApotheken.DataRowCount; ++rowIndex)
+                    string eigeneApoFilter = "ApoIK = '" + apoIK + "'";
+                    for (gvAlleApotheken.ActiveFilterString = eigeneApoFilter; rowIndex < gvAlleApotheken.DataRowCount; ++rowIndex)
                     {
                         kumuUmsatz_VGesamt += Convert.ToDouble(gvAlleApotheken.GetRowCellValue(rowIndex, "Umsatz"));
                         kumuUmsatzOSpr_VGesamt += Convert.ToDouble(gvAlleApotheken.GetRowCellValue(rowIndex, "UmsatzOSpr"));
@@ -1105,10 +1105,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // Returns after summing.
                     return;
                 case 1:
-                    string filter2 = "IsApotheken='x' or IsApotheken='e'";
+                    string gruppenFilter = "IsApotheken='x' or IsApotheken='e'";
                     // The second tab sums the group rows with the same filter as
                     // calculateSumGrpGrpGridView.
-                    for (gvApothekenGrpGrp.ActiveFilterString = filter2; rowIndex < gvApothekenGrpGrp.DataRowCount; ++rowIndex)
+                    for (gvApothekenGrpGrp.ActiveFilterString = gruppenFilter; rowIndex < gvApothekenGrpGrp.DataRowCount; ++rowIndex)
                     {
                         // The group sum columns are added up here.
                         kumuUmsatz_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "UmsatzSumme"));
