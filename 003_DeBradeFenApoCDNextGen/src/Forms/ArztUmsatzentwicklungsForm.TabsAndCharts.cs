@@ -226,15 +226,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     {
                         // Each view needs its own condition object because a condition is bound to
                         // one column of one view.
-                        StyleFormatCondition con = new StyleFormatCondition();
-                        con.Appearance.ForeColor = Color.Red;
-                        con.Appearance.Options.UseForeColor = true;
+                        StyleFormatCondition formatConditionNegative = new StyleFormatCondition();
+                        formatConditionNegative.Appearance.ForeColor = Color.Red;
+                        formatConditionNegative.Appearance.Options.UseForeColor = true;
                         // A view without a column of that name yields null here, so the condition
                         // is then not bound to any column.
-                        con.Column = view.Columns[column.ColumnName];
-                        con.Condition = FormatConditionEnum.Less;
-                        con.Value1 = 0;
-                        view.FormatConditions.Add(con);
+                        formatConditionNegative.Column = view.Columns[column.ColumnName];
+                        formatConditionNegative.Condition = FormatConditionEnum.Less;
+                        formatConditionNegative.Value1 = 0;
+                        view.FormatConditions.Add(formatConditionNegative);
                     }
                 }
             }   
