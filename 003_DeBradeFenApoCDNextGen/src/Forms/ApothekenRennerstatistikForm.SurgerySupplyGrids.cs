@@ -12,8 +12,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 	/// </summary>
 	private void InitializeComponentPart9()
 		{
-			DevExpress.XtraGrid.StyleFormatCondition s = new DevExpress.XtraGrid.StyleFormatCondition();
-			DevExpress.XtraGrid.StyleFormatCondition v = new DevExpress.XtraGrid.StyleFormatCondition();
+			DevExpress.XtraGrid.StyleFormatCondition styleFormatConditionUmsatzSpr = new DevExpress.XtraGrid.StyleFormatCondition();
+			DevExpress.XtraGrid.StyleFormatCondition styleFormatConditionRezeptanzahlSpr = new DevExpress.XtraGrid.StyleFormatCondition();
 
       //
       //  gvKumuRohgewinnNetto
@@ -234,11 +234,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			gvKumuUmsatzSpr.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			gvKumuUmsatzSpr.ColumnPanelRowHeight = 35;
 			gvKumuUmsatzSpr.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {gcKumuUmsatzSprApoIK, gcKumuUmsatzSprApoName, gcKumuUmsatzSprUmsatzSpr, gcKumuUmsatzSprUmsatzSprAnteil, gcKumuUmsatzSprUmsatzSpr_V, gcKumuUmsatzSprUmsatzSprAnteil_V, gcKumuUmsatzSprUmsatzSpr_P, gcKumuUmsatzSprStrasse, gcKumuUmsatzSprPlz, gcKumuUmsatzSprOrt, gcKumuUmsatzSprIsApotheken});
-			s.Appearance.ForeColor = System.Drawing.Color.Red;
-			s.Appearance.Options.UseForeColor = true;
-			s.Condition = DevExpress.XtraGrid.FormatConditionEnum.Less;
-			s.Value1 = 0;
-			gvKumuUmsatzSpr.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {s});
+			styleFormatConditionUmsatzSpr.Appearance.ForeColor = System.Drawing.Color.Red;
+			styleFormatConditionUmsatzSpr.Appearance.Options.UseForeColor = true;
+			styleFormatConditionUmsatzSpr.Condition = DevExpress.XtraGrid.FormatConditionEnum.Less;
+			styleFormatConditionUmsatzSpr.Value1 = 0;
+			gvKumuUmsatzSpr.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {styleFormatConditionUmsatzSpr});
 			gvKumuUmsatzSpr.GridControl = grKumuUmsatzSpr;
 			gvKumuUmsatzSpr.Name = "gvKumuUmsatzSpr";
 			gvKumuUmsatzSpr.OptionsBehavior.AllowIncrementalSearch = true;
@@ -454,11 +454,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			gvKumuRezeptanzahlSpr.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			gvKumuRezeptanzahlSpr.ColumnPanelRowHeight = 35;
 			gvKumuRezeptanzahlSpr.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {gcKumuRezeptanzahlSprApoIK, gcKumuRezeptanzahlSprApoName, gcKumuRezeptanzahlSprRezeptanzahlSpr, gcKumuRezeptanzahlSprRezeptanzahlSprAnteil, gcKumuRezeptanzahlSprRezeptanzahlSpr_V, gcKumuRezeptanzahlSprRezeptanzahlSprAnteil_V, gcKumuRezeptanzahlSprRezeptanzahlSpr_P, gcKumuRezeptanzahlSprStrasse, gcKumuRezeptanzahlSprPlz, gcKumuRezeptanzahlSprOrt, gcKumuRezeptanzahlSprIsApotheken});
-			v.Appearance.ForeColor = System.Drawing.Color.Red;
-			v.Appearance.Options.UseForeColor = true;
-			v.Condition = DevExpress.XtraGrid.FormatConditionEnum.Less;
-			v.Value1 = 0;
-			gvKumuRezeptanzahlSpr.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {v});
+			styleFormatConditionRezeptanzahlSpr.Appearance.ForeColor = System.Drawing.Color.Red;
+			styleFormatConditionRezeptanzahlSpr.Appearance.Options.UseForeColor = true;
+			styleFormatConditionRezeptanzahlSpr.Condition = DevExpress.XtraGrid.FormatConditionEnum.Less;
+			styleFormatConditionRezeptanzahlSpr.Value1 = 0;
+			gvKumuRezeptanzahlSpr.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {styleFormatConditionRezeptanzahlSpr});
 			gvKumuRezeptanzahlSpr.GridControl = grKumuRezeptanzahlSpr;
 			gvKumuRezeptanzahlSpr.Name = "gvKumuRezeptanzahlSpr";
 			gvKumuRezeptanzahlSpr.OptionsBehavior.AllowIncrementalSearch = true;
