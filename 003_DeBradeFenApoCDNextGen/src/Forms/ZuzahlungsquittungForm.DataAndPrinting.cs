@@ -118,7 +118,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btnDatenErmitteln_Click(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool isDatenGefunden = false;
             De.BradeFen.CommonLib.Objects.OnlineZuzahlungsquittungRawData zuzahlungsquittungRawData = null;
             this.btPrintMediList.Enabled = false;
             this.btnPrintQuittung.Enabled = false;
@@ -184,13 +184,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             List<De.BradeFen.CommonLib.Objects.Online.DTOs.Aufzahlung> listOfAufzahlungen = new List<De.BradeFen.CommonLib.Objects.Online.DTOs.Aufzahlung>();
             List<De.BradeFen.CommonLib.Objects.Online.DTOs.FiktiveZuzahlung> listOfFiktiveZuzahlungen = new List<De.BradeFen.CommonLib.Objects.Online.DTOs.FiktiveZuzahlung>();
             List<De.BradeFen.CommonLib.Objects.Online.DTOs.ZuzahlungZusatzdaten> listOfZuzahlungZusatzdaten = new List<De.BradeFen.CommonLib.Objects.Online.DTOs.ZuzahlungZusatzdaten>();
-            int num1 = 0;
-            int num2 = 0;
-            int num3 = 0;
-            int num4 = 0;
-            int num5 = 0;
-            int num6 = 0;
-            int num7 = 0;
+            int kassenIK = 0;
+            int vonJahr = 0;
+            int zusatzraumBisJahr = 0;
+            int vonMonat = 0;
+            int zusatzraumBisMonat = 0;
+            int bisJahr = 0;
+            int bisMonat = 0;
 
             DateTime dateBis = new DateTime(auswahlZeitraumApo.getBisJahrJJJJ(), auswahlZeitraumApo.getBisMonatMM(), 1);
             // The query range runs three months past the chosen end month, so records belonging to
@@ -199,36 +199,36 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             DateTime dateZusatzraumBis = dateBis.AddMonths(3);
             
 
-            num2 = auswahlZeitraumApo.getVonJahrJJJJ();
-            num3 = dateZusatzraumBis.Year;
-            num4 = auswahlZeitraumApo.getVonMonatMM();
-            num5 = dateZusatzraumBis.Month;
-            num6 = auswahlZeitraumApo.getBisJahrJJJJ();
-            num7 = auswahlZeitraumApo.getBisMonatMM();
+            vonJahr = auswahlZeitraumApo.getVonJahrJJJJ();
+            zusatzraumBisJahr = dateZusatzraumBis.Year;
+            vonMonat = auswahlZeitraumApo.getVonMonatMM();
+            zusatzraumBisMonat = dateZusatzraumBis.Month;
+            bisJahr = auswahlZeitraumApo.getBisJahrJJJJ();
+            bisMonat = auswahlZeitraumApo.getBisMonatMM();
 
             // Lower date bound as a yyyymmdd number built from the first day of the start month.
             // Example: March 2023 gives 20230301. This bound, unlike the year loop, does not
             // include the extra three months.
-            int num8 = Convert.ToInt32(num2.ToString() + num4.ToString().PadLeft(2, '0') + "01");
-            string str1 = num6.ToString();
-            string str2 = num7.ToString().PadLeft(2, '0');
-            DateTime lastDayOfMonth = Tools.GetLastDayOfMonth(num6, num7);
+            int abgabeVon = Convert.ToInt32(vonJahr.ToString() + vonMonat.ToString().PadLeft(2, '0') + "01");
+            string bisJahrText = bisJahr.ToString();
+            string bisMonatText = bisMonat.ToString().PadLeft(2, '0');
+            DateTime lastDayOfMonth = Tools.GetLastDayOfMonth(bisJahr, bisMonat);
             int day = lastDayOfMonth.Day;
             // Upper date bound as a yyyymmdd number on the last day of the chosen end month.
-            // Example: February 2024 gives 20240229. Together with num8 it limits the records that
+            // Example: February 2024 gives 20240229. Together with abgabeVon it limits the records that
             // are kept, while the extended year and month range only decides which data sources
             // are read.
-            int num9 = Convert.ToInt32(str1 + str2 + day.ToString().PadLeft(2, '0'));
-            this.zeitraum = Tools.getMonatsLangname(num4) + " " + num2.ToString() + " bis " + Tools.getMonatsLangname(num7) + " " + num6.ToString();
+            int abgabeBis = Convert.ToInt32(bisJahrText + bisMonatText + day.ToString().PadLeft(2, '0'));
+            this.zeitraum = Tools.getMonatsLangname(vonMonat) + " " + vonJahr.ToString() + " bis " + Tools.getMonatsLangname(bisMonat) + " " + bisJahr.ToString();
             try
             {
                 if (this.ceOnline.Checked)
                 {
-                    int von = Convert.ToInt32(num2.ToString() + num4.ToString().PadLeft(2, '0'));
+                    int von = Convert.ToInt32(vonJahr.ToString() + vonMonat.ToString().PadLeft(2, '0'));
                     // The online request uses yyyymm bounds, and its upper bound is the extended
                     // end month, not the chosen one. Example: a start of March 2023 and an
                     // extended end of February 2024 give 202303 and 202402.
-                    int bis = Convert.ToInt32(num3.ToString() + num5.ToString().PadLeft(2, '0'));
+                    int bis = Convert.ToInt32(zusatzraumBisJahr.ToString() + zusatzraumBisMonat.ToString().PadLeft(2, '0'));
                     // Apostrophes are removed from the first and last name before they are passed
                     // to the online lookup.
                     zuzahlungsquittungRawData = this.getOnlineZuzahlungsquittungRawData(this.auswahlZeitraumApo.getDistincteApothekenAsApoIK(), this.versNrAuswahl, this.edVorname.Text.Replace("'", ""), this.edNachname.Text.Replace("'", ""), von, bis);
@@ -248,9 +248,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         ZuzahlungsquittungData.createMediList(tmpConn);
                         ZuzahlungsquittungData.createQuittungen_Pos(stammConn);
                         ZuzahlungsquittungData.createQuittungen_Ueber(stammConn);
-                        if (ZuzahlungsquittungData.fillMediListOnLine(zuzahlungsquittungRawData, num8, num9))
+                        if (ZuzahlungsquittungData.fillMediListOnLine(zuzahlungsquittungRawData, abgabeVon, abgabeBis))
                         {
-                            flag = true;
+                            isDatenGefunden = true;
                         }
                     }
                     else
@@ -260,8 +260,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
                 else
                 {
-                    string str = "";
-                    // When the selection is limited to a period only, str stays empty, so no
+                    string apoIKs = "";
+                    // When the selection is limited to a period only, apoIKs stays empty, so no
                     // pharmacy filter is passed to fillMediList.
                     if (!this.auswahlForm.IsOnlyZeitraum)
                     {
@@ -282,29 +282,29 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             InfoMessageBox.ShowBox((IWin32Window)this, "Für den gewählten Zeitraum liegen KEINE Apothekendaten vor!", "Hinweis");
                             return;
                         }
-                        foreach (int num10 in apothekenAsApoIk)
-                            str += num10.ToString() + ",";
+                        foreach (int apoIK in apothekenAsApoIk)
+                            apoIKs += apoIK.ToString() + ",";
                         // Removes the trailing comma from the list. Example: 101,102, becomes
                         // 101,102.
-                        str = str.Remove(str.LastIndexOf(','));
+                        apoIKs = apoIKs.Remove(apoIKs.LastIndexOf(','));
                     }
                     // Walks through every yearly catalog from the start year to the extended end
                     // year. Only the first and the last year are trimmed to a partial range of
                     // months.
-                    for (int jahr = num2;
-                         jahr <= num3;
+                    for (int jahr = vonJahr;
+                         jahr <= zusatzraumBisJahr;
                          ++jahr)
                     {
                         int fromMonth;
-                        if (jahr == num2)
-                            fromMonth = num4;
+                        if (jahr == vonJahr)
+                            fromMonth = vonMonat;
                         else
                             fromMonth = 1;
                         int toMonth;
-                        if (jahr < num3)
+                        if (jahr < zusatzraumBisJahr)
                             toMonth = 12;
                         else
-                            toMonth = num5;
+                            toMonth = zusatzraumBisMonat;
                         Tools.setStatusBar(this.statusBar, this.barStaticItem1, "Daten für das Jahr " + jahr.ToString() + " werden aufbereitet");
                         // Years without an APO catalog are skipped quietly. The result is empty
                         // only when no year returned any data.
@@ -325,19 +325,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                 ZuzahlungsquittungData.createQuittungen_Pos(stammConn);
                                 ZuzahlungsquittungData.createQuittungen_Ueber(stammConn);
                             }
-                            if (ZuzahlungsquittungData.fillMediList(tmpConn, jahr, fromMonth, toMonth, num8, num9, str, this.versNrAuswahl, this.edVorname.Text, this.edNachname.Text))
+                            if (ZuzahlungsquittungData.fillMediList(tmpConn, jahr, fromMonth, toMonth, abgabeVon, abgabeBis, apoIKs, this.versNrAuswahl, this.edVorname.Text, this.edNachname.Text))
                             {
-                                flag = true;
+                                isDatenGefunden = true;
                             }
                         }
                     }
                 }
-                if (flag)
+                if (isDatenGefunden)
                 {
                     Tools.setStatusBar(this.statusBar, this.barStaticItem1, "Rezeptdaten werden aufbereitet");
-                    // num1 comes back by ref from the position fill and is later passed to
+                    // kassenIK comes back by ref from the position fill and is later passed to
                     // doDisplayKasse.
-                    ZuzahlungsquittungData.fillQuittungen_Pos(tmpConn, stammConn, ref num1, listOfAufzahlungen, listOfFiktiveZuzahlungen);
+                    ZuzahlungsquittungData.fillQuittungen_Pos(tmpConn, stammConn, ref kassenIK, listOfAufzahlungen, listOfFiktiveZuzahlungen);
                     if (ceOnline.Checked)
                     {
                         // Additional data exists only in online mode. In local mode ds_Zusatzdaten
@@ -409,7 +409,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             Splash.Fadeout();
             this.Cursor = Cursors.Default;
-            if (!flag)
+            if (!isDatenGefunden)
             {
                 Tools.setStatusBar(this.statusBar, this.barStaticItem1, "");
                 // In online mode, and during automatic printing, a run without data ends without
@@ -429,7 +429,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             else
             {
-                this.doDisplayKasse(num1);
+                this.doDisplayKasse(kassenIK);
                 Tools.setStatusBar(this.statusBar, this.barStaticItem1, "Satzanzahlen: Zuzahlquittung <" + this.ds_Pos.Tables[0].Rows.Count.ToString() + "> Medikamentenliste <" + this.ds_Medi.Tables[0].Rows.Count.ToString() + ">");
             }
         }
@@ -551,57 +551,57 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 Tools.saveControlsEnable(this, this.alControlsToSave);
                 Tools.setControlsEnable(this, false, this.lControlsToIgnore);
                 Application.DoEvents();
-                FormularTexte formularTexte1 = null;
+                FormularTexte formularTexte = null;
                 // This cast works only because every item in cbDruckLayout is a FormularTexte, as
                 // loaded by doFillcbDruckLayout.
-                formularTexte1 = (FormularTexte)this.cbDruckLayout.Properties.Items[this.cbDruckLayout.SelectedIndex];
-                string str = Tools.getAnrede(this.rgSex.SelectedIndex, this.edTitel.Text.Trim());
+                formularTexte = (FormularTexte)this.cbDruckLayout.Properties.Items[this.cbDruckLayout.SelectedIndex];
+                string anschrift = Tools.getAnrede(this.rgSex.SelectedIndex, this.edTitel.Text.Trim());
                 if (!string.IsNullOrEmpty(this.edTitel.Text))
-                    str = (str + " " + this.edTitel.Text).Trim();
+                    anschrift = (anschrift + " " + this.edTitel.Text).Trim();
                 if (!string.IsNullOrEmpty(this.edVorname.Text + this.edNachname.Text))
                 {
-                    if (!string.IsNullOrEmpty(str))
-                        str += CRLF;
-                    str += (this.edVorname.Text + " " + this.edNachname.Text).Trim();
+                    if (!string.IsNullOrEmpty(anschrift))
+                        anschrift += CRLF;
+                    anschrift += (this.edVorname.Text + " " + this.edNachname.Text).Trim();
                 }
                 if (!string.IsNullOrEmpty(this.edStrasse.Text))
-                    str = str + CRLF + this.edStrasse.Text;
+                    anschrift = anschrift + CRLF + this.edStrasse.Text;
                 if (!string.IsNullOrEmpty(this.edOrt.Text))
-                    str = str + "\r\n\r\n" + (this.edPlz.Text.Trim().PadLeft(5, '0') + " " + this.edOrt.Text).Trim();
-                string kundenAnschrift = str;
+                    anschrift = anschrift + "\r\n\r\n" + (this.edPlz.Text.Trim().PadLeft(5, '0') + " " + this.edOrt.Text).Trim();
+                string kundenAnschrift = anschrift;
                 // A button tagged "Fiktiv" prints the list of theoretical co-payments. Every other
                 // sender, including null, prints a receipt in one of the variants chosen by the
                 // Aufzahlung and Zusatzdaten checks.
                 if (sender != null && ((Control)sender).Tag != null && ((Control)sender).Tag.Equals((object)"Fiktiv") && this.IsZusatzdatenDrucken())
                 {
-                    this.PrintFiktiveZuzahlungsListGgfAufzahlungMitZusatzdaten(formularTexte1, kundenAnschrift, this.ceAufzahlungPrint.Checked);
+                    this.PrintFiktiveZuzahlungsListGgfAufzahlungMitZusatzdaten(formularTexte, kundenAnschrift, this.ceAufzahlungPrint.Checked);
                 }
                 else if (sender != null && ((Control)sender).Tag != null && ((Control)sender).Tag.Equals((object)"Fiktiv"))
                 {
-                    this.PrintFiktiveZuzahlungsListGgfAufzahlung(formularTexte1, kundenAnschrift, this.ceAufzahlungPrint.Checked);
+                    this.PrintFiktiveZuzahlungsListGgfAufzahlung(formularTexte, kundenAnschrift, this.ceAufzahlungPrint.Checked);
                 }
                 else if (this.IsAufzahlungDrucken() && this.IsZusatzdatenDrucken())
                 {
-                    this.PrintZuzahlungsquittungMitAufzahlungUndZusatzdaten(formularTexte1, kundenAnschrift);
+                    this.PrintZuzahlungsquittungMitAufzahlungUndZusatzdaten(formularTexte, kundenAnschrift);
                 }
                 else if (this.IsAufzahlungDrucken())
                 {
-                    this.PrintZuzahlungsquittungMitAufzahlung(formularTexte1, kundenAnschrift);
+                    this.PrintZuzahlungsquittungMitAufzahlung(formularTexte, kundenAnschrift);
                 }
                 else if (this.IsZusatzdatenDrucken())
                 {
-                    this.PrintZuzahlungsquittungMitZusatzdaten(formularTexte1, kundenAnschrift);
+                    this.PrintZuzahlungsquittungMitZusatzdaten(formularTexte, kundenAnschrift);
                 }
                 else
                 {
-                    this.PrintZuzahlungsquittung(formularTexte1, kundenAnschrift);
+                    this.PrintZuzahlungsquittung(formularTexte, kundenAnschrift);
                 }
             }
             catch (Exception ex)
             {
-                string str = "Fehler beim Drucken der Zuzahlungsquittung - Printer: '" + this.printerName + "'\n";
-                Log.getInstance().error((object)this, str, ex);
-                CancelMessageBox.ShowBox((IWin32Window)this, str + ex.ToString(), "Fehler");
+                string fehlerText = "Fehler beim Drucken der Zuzahlungsquittung - Printer: '" + this.printerName + "'\n";
+                Log.getInstance().error((object)this, fehlerText, ex);
+                CancelMessageBox.ShowBox((IWin32Window)this, fehlerText + ex.ToString(), "Fehler");
             }
             finally
             {
@@ -630,7 +630,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 // An invalid printer name cancels the print, and the report is disposed before the
                 // method returns.
-                int num = (int)MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Zuzahlungsquittung", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Zuzahlungsquittung", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ((Component)zuzahlungsquittungReport).Dispose();
                 return;
             }
@@ -665,7 +665,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             catch
             {
-                int num = (int)MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Fiktive Zuzahlungen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Fiktive Zuzahlungen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ((Component)zuzahlungFiktivAufzahlungReport).Dispose();
                 return;
             }
@@ -700,7 +700,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             catch
             {
-                int num = (int)MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Fiktive Zuzahlungen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Fiktive Zuzahlungen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ((Component)zuzahlungFiktivAufzahlungZusatzdatenReport).Dispose();
                 return;
             }

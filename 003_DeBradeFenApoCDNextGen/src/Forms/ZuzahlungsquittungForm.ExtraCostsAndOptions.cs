@@ -46,8 +46,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // "MüllerLang_Anna_A123_Mehrkostenquittung".
                 rp.Name = Tools.StrTran(edNachname.Text.Trim().Replace("-", "") + "_" + edVorname.Text.Trim().Replace("-", "") + "_" + edVersNr.Text.Trim() + "_Mehrkostenquittung", " ", "");
 
-                FormularTexte item = null;
-                item = (FormularTexte)this.cbDruckLayout.Properties.Items[cbDruckLayout.SelectedIndex];
+                FormularTexte formularTexte = null;
+                formularTexte = (FormularTexte)this.cbDruckLayout.Properties.Items[cbDruckLayout.SelectedIndex];
                 string adresszeile = Tools.getAnrede(rgSex.SelectedIndex, edTitel.Text.Trim());
 
                 // The title is appended after the salutation even though it is also passed to
@@ -72,7 +72,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 rp.VersNr = edVersNr.Text;
                 rp.Geburtstag = edGeburtstag.Text;
                 rp.Berichtstitel = "Mehrkosten auf Hilfsmittelverordnungen";
-                rp.Brieffenstertext = item.Brieffenstertext;
+                rp.Brieffenstertext = formularTexte.Brieffenstertext;
                 rp.Zeitraum = "Zeitraum: " + zeitraum;
                 rp.FussOrtDatum.Text = "";
                 rp.Kostentraeger.Text = "";
@@ -88,7 +88,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     switch (this.cbStempelDruck.SelectedIndex)
                     {
                         case 1:
-                            rp.FussOrtDatum.Text = item.OrtsangabeStempel + " " + DateTime.Now.Date.ToShortDateString();
+                            rp.FussOrtDatum.Text = formularTexte.OrtsangabeStempel + " " + DateTime.Now.Date.ToShortDateString();
                             rp.IsStempeldruck = true;
                             break;
                         case 2:
@@ -106,44 +106,44 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                 }
                 catch { }
-                rp.ZusatztextQuittungen.Rtf = item.ZusatztextQuittungen;
-                rp.Kopftext.Rtf = item.Kopftext;
+                rp.ZusatztextQuittungen.Rtf = formularTexte.ZusatztextQuittungen;
+                rp.Kopftext.Rtf = formularTexte.Kopftext;
                 // Layout positions are stored in units ten times coarser than the report's; a
                 // stored top of 12.5 becomes 125 here. The same factor applies to every offset,
                 // size and margin below.
-                rp.Kopftext.Top = Convert.ToInt32(item.KopftextTop * 10);
-                rp.Kopftext.Left = Convert.ToInt32(item.KopftextLeft * 10);
-                rp.Kopftext.Height = Convert.ToInt32(item.KopftextHeight * 10);
-                rp.Kopftext.Width = Convert.ToInt32(item.KopftextWidth * 10);
-                rp.Fusstext.Rtf = item.Fusstext;
-                rp.Fusstext.Top = Convert.ToInt32(item.FusstextTop * 10);
-                rp.Fusstext.Left = Convert.ToInt32(item.FusstextLeft * 10);
-                rp.Fusstext.Height = Convert.ToInt32(item.FusstextHeight * 10);
-                rp.Fusstext.Width = Convert.ToInt32(item.FusstextWidth * 10);
+                rp.Kopftext.Top = Convert.ToInt32(formularTexte.KopftextTop * 10);
+                rp.Kopftext.Left = Convert.ToInt32(formularTexte.KopftextLeft * 10);
+                rp.Kopftext.Height = Convert.ToInt32(formularTexte.KopftextHeight * 10);
+                rp.Kopftext.Width = Convert.ToInt32(formularTexte.KopftextWidth * 10);
+                rp.Fusstext.Rtf = formularTexte.Fusstext;
+                rp.Fusstext.Top = Convert.ToInt32(formularTexte.FusstextTop * 10);
+                rp.Fusstext.Left = Convert.ToInt32(formularTexte.FusstextLeft * 10);
+                rp.Fusstext.Height = Convert.ToInt32(formularTexte.FusstextHeight * 10);
+                rp.Fusstext.Width = Convert.ToInt32(formularTexte.FusstextWidth * 10);
                 // A layout without a logo keeps whatever image the report already holds, but
                 // position and size are still applied.
-                if (item.Kopflogo != null) rp.Kopflogo.Image = ConvertByteArrayToImage(item.Kopflogo);
-                rp.Kopflogo.Top = Convert.ToInt32(item.KopflogoTop * 10);
-                rp.Kopflogo.Left = Convert.ToInt32(item.KopflogoLeft * 10);
-                rp.Kopflogo.Height = Convert.ToInt32(item.KopflogoHeight * 10);
-                rp.Kopflogo.Width = Convert.ToInt32(item.KopflogoWidth * 10);
-                if (item.Fusslogo != null) rp.Fusslogo.Image = ConvertByteArrayToImage(item.Fusslogo);
-                rp.Fusslogo.Top = Convert.ToInt32(item.FusslogoTop * 10);
-                rp.Fusslogo.Left = Convert.ToInt32(item.FusslogoLeft * 10);
-                rp.Fusslogo.Height = Convert.ToInt32(item.FusslogoHeight * 10);
-                rp.Fusslogo.Width = Convert.ToInt32(item.FusslogoWidth * 10);
+                if (formularTexte.Kopflogo != null) rp.Kopflogo.Image = ConvertByteArrayToImage(formularTexte.Kopflogo);
+                rp.Kopflogo.Top = Convert.ToInt32(formularTexte.KopflogoTop * 10);
+                rp.Kopflogo.Left = Convert.ToInt32(formularTexte.KopflogoLeft * 10);
+                rp.Kopflogo.Height = Convert.ToInt32(formularTexte.KopflogoHeight * 10);
+                rp.Kopflogo.Width = Convert.ToInt32(formularTexte.KopflogoWidth * 10);
+                if (formularTexte.Fusslogo != null) rp.Fusslogo.Image = ConvertByteArrayToImage(formularTexte.Fusslogo);
+                rp.Fusslogo.Top = Convert.ToInt32(formularTexte.FusslogoTop * 10);
+                rp.Fusslogo.Left = Convert.ToInt32(formularTexte.FusslogoLeft * 10);
+                rp.Fusslogo.Height = Convert.ToInt32(formularTexte.FusslogoHeight * 10);
+                rp.Fusslogo.Width = Convert.ToInt32(formularTexte.FusslogoWidth * 10);
                 // The top and bottom margins are set as the height of the margin bands, while left
                 // and right go through Margins, so both pairs follow the layout.
-                rp.Bands[BandKind.TopMargin].HeightF = Convert.ToInt32(item.PageTopMargin * 10);
-                rp.Margins.Left = Convert.ToInt32(item.PageLeftMargin * 10);
-                rp.Margins.Right = Convert.ToInt32(item.PageRightMargin * 10);
-                rp.Bands[BandKind.BottomMargin].HeightF = Convert.ToInt32(item.PageBottomMargin * 10);
+                rp.Bands[BandKind.TopMargin].HeightF = Convert.ToInt32(formularTexte.PageTopMargin * 10);
+                rp.Margins.Left = Convert.ToInt32(formularTexte.PageLeftMargin * 10);
+                rp.Margins.Right = Convert.ToInt32(formularTexte.PageRightMargin * 10);
+                rp.Bands[BandKind.BottomMargin].HeightF = Convert.ToInt32(formularTexte.PageBottomMargin * 10);
                 try
                 {
                     // If getPrinterName throws, the warning shows the printer name from the
                     // previous print, because the field has not been updated yet. The report is
                     // disposed because it is never shown.
-                    printerName = getPrinterName(item);
+                    printerName = getPrinterName(formularTexte);
                     rp.PrinterName = printerName;
                 }
                 catch

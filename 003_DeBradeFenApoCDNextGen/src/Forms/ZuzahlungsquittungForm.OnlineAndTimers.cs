@@ -283,8 +283,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         }
                         if (rspContainer.DienstObject.CsvSonstiges != null)
                         {
-                            List<MehrkostenPrint> list = new XML2Entity<MehrkostenPrint>(rspContainer.DienstObject.CsvSonstiges[0]).getListOfTypes();
-                            mehrkostenResource = new MehrkostenResource(list);
+                            mehrkostenResource = new MehrkostenResource(new XML2Entity<MehrkostenPrint>(rspContainer.DienstObject.CsvSonstiges[0]).getListOfTypes());
                             gridMehrkosten.DataSource = mehrkostenResource.Dt;
                             btnMehrkosten.Enabled = true;
                         }
