@@ -375,8 +375,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // Same JJJJMM encoding as in the first worker, read back in
                     // bgwFillDatenKumu_ProgressChanged.
-                    int yar = auswahlZeitraumApo.getBisJahrJJJJ() * 100 + mon;
-                    bgwFillDatenKumu.ReportProgress(yar);
+                    bgwFillDatenKumu.ReportProgress(auswahlZeitraumApo.getBisJahrJJJJ() * 100 + mon);
 
                     // Without a catalog for the end year no cumulation happens; the month is still
                     // counted on the progress bar.

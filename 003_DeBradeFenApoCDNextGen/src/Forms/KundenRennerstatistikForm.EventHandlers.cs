@@ -367,11 +367,11 @@ public partial class KundenRennerstatistikForm : XtraForm
 				}
 			}
 			KundenAnlegenBearbeitenForm.VersKundeNeuSatz pVersSatz = new KundenAnlegenBearbeitenForm.VersKundeNeuSatz(0, "", "", "", "", "", "", geb, false, DateTime.MinValue, versNr, kVKasseId);
-			using KundenAnlegenBearbeitenForm kundenAnlegenBearbeitenForm2 = new KundenAnlegenBearbeitenForm();
-			kundenAnlegenBearbeitenForm2.modus = 1;
-			if (kundenAnlegenBearbeitenForm2.SetUp(pVersSatz, false))
+			using KundenAnlegenBearbeitenForm kundenAnlegenBearbeitenForm = new KundenAnlegenBearbeitenForm();
+			kundenAnlegenBearbeitenForm.modus = 1;
+			if (kundenAnlegenBearbeitenForm.SetUp(pVersSatz, false))
 			{
-				kundenAnlegenBearbeitenForm2.ShowDialog();
+				kundenAnlegenBearbeitenForm.ShowDialog();
 			}
 		}
 		// After either dialog, the customer number is looked up again by insurance number. This
@@ -382,40 +382,40 @@ public partial class KundenRennerstatistikForm : XtraForm
 			Kunden kundenForNr = Kunden.getKundenForNr(kundenNr);
 			if (kundenForNr != null)
 			{
-				GridView gridView2 = (GridView)activeGrid.Views[0];
-				DataRow dataRow2 = gridView2.GetDataRow(gridView2.FocusedRowHandle);
+				GridView gridView = (GridView)activeGrid.Views[0];
+				DataRow dataRow = gridView.GetDataRow(gridView.FocusedRowHandle);
 				// Only the focused row is patched. If the focus moved while the dialog was open, a
 				// different row would receive the data.
-				if (dataRow2 != null)
+				if (dataRow != null)
 				{
-					dataRow2.BeginEdit();
-					dataRow2["KundenNr"] = kundenNr;
-					dataRow2["Nachname"] = kundenForNr.Nachname;
-					dataRow2["IsKunde"] = true;
+					dataRow.BeginEdit();
+					dataRow["KundenNr"] = kundenNr;
+					dataRow["Nachname"] = kundenForNr.Nachname;
+					dataRow["IsKunde"] = true;
 					// The optional columns have their own try, so KundenNr, Nachname and IsKunde
 					// stay set even when a grid lacks the address columns.
 					try
 					{
-						dataRow2["Titel"] = kundenForNr.Titel;
-						dataRow2["Vorname"] = kundenForNr.Vorname;
-						dataRow2["Strasse"] = kundenForNr.Strasse;
-						dataRow2["Plz"] = kundenForNr.Plz;
-						dataRow2["Ort"] = kundenForNr.Ort;
+						dataRow["Titel"] = kundenForNr.Titel;
+						dataRow["Vorname"] = kundenForNr.Vorname;
+						dataRow["Strasse"] = kundenForNr.Strasse;
+						dataRow["Plz"] = kundenForNr.Plz;
+						dataRow["Ort"] = kundenForNr.Ort;
 						// DateTime.MinValue means no birthday and is stored as DBNull, so the grid
 						// shows an empty cell.
 						if (kundenForNr.Geburtstag == DateTime.MinValue)
 						{
-							dataRow2["Geburtstag"] = DBNull.Value;
+							dataRow["Geburtstag"] = DBNull.Value;
 						}
 						else
 						{
-							dataRow2["Geburtstag"] = kundenForNr.Geburtstag;
+							dataRow["Geburtstag"] = kundenForNr.Geburtstag;
 						}
 					}
 					catch
 					{
 					}
-					dataRow2.EndEdit();
+					dataRow.EndEdit();
 				}
 				// Reevaluates the buttons, since the row may have just become a customer.
 				CM_PositionChanged(null, null);
@@ -473,14 +473,14 @@ public partial class KundenRennerstatistikForm : XtraForm
 	{
 		// Non-numeric text counts as 0.
 		edFilterValue.Enabled = cbFilter.SelectedIndex > 0;
-		int num;
+		int neuerFilterValue;
 		try
 		{
-			num = Convert.ToInt32(edFilterValue.Text);
+			neuerFilterValue = Convert.ToInt32(edFilterValue.Text);
 		}
 		catch
 		{
-			num = 0;
+			neuerFilterValue = 0;
 		}
 		if (isDaten)
 		{
@@ -488,13 +488,13 @@ public partial class KundenRennerstatistikForm : XtraForm
 			// refill only after typing pauses, not on every keystroke.
 			tiFilter.Enabled = false;
 			// Refilling is needed when the value changed, or when it is positive.
-			tiFilter.Enabled = ((filterValue != num) || num > 0);
+			tiFilter.Enabled = ((filterValue != neuerFilterValue) || neuerFilterValue > 0);
 		}
 		else
 		{
 			tiFilter.Enabled = false;
 		}
-		filterValue = num;
+		filterValue = neuerFilterValue;
 	}
 
 	private void tiFilter_Tick(object sender, EventArgs e)
@@ -550,8 +550,7 @@ public partial class KundenRennerstatistikForm : XtraForm
 			arztNrAuswahl = "";
 			if (arArzt.Length != 0)
 			{
-				Arzt[] array = arArzt;
-				foreach (Arzt arzt in array)
+				foreach (Arzt arzt in arArzt)
 				{
 					arztNrAuswahl = arztNrAuswahl + arzt.ArztNr + ",";
 				}
@@ -587,8 +586,7 @@ public partial class KundenRennerstatistikForm : XtraForm
 			betriebsNrAuswahl = "";
 			if (arBetriebsstaetten.Length != 0)
 			{
-				Betriebsstaetten[] array = arBetriebsstaetten;
-				foreach (Betriebsstaetten betriebsstaetten in array)
+				foreach (Betriebsstaetten betriebsstaetten in arBetriebsstaetten)
 				{
 					betriebsNrAuswahl = betriebsNrAuswahl + betriebsstaetten.BetriebsNr + ",";
 				}
@@ -627,8 +625,7 @@ public partial class KundenRennerstatistikForm : XtraForm
 			kostentraegerIKAuswahl = "";
 			if (arKostentraeger.Length != 0)
 			{
-				Kassen[] array = arKostentraeger;
-				foreach (Kassen kassen in array)
+				foreach (Kassen kassen in arKostentraeger)
 				{
 					kostentraegerIKAuswahl = kostentraegerIKAuswahl + kassen.KassenIK + ",";
 				}

@@ -241,14 +241,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
               // The drug filter compares the patient's totals, not the single drug line. A drug
               // row is kept or dropped together with its patient, which assumes every drug
               // record's VersichertenNr is present in patDatenDIC.
-              PatAuswertSatz ps = (PatAuswertSatz)patDatenDIC[arzAuswertSatz.VersichertenNr];
+              PatAuswertSatz patAuswertSatz = patDatenDIC[arzAuswertSatz.VersichertenNr];
               switch (cbFilter.SelectedIndex)
               {
                 case 0: toFilter = false; break;
-                case 1: toFilter = ps.Taxe < filterValue; break;
-                case 2: toFilter = ps.Packungsanzahl < filterValue; break;
-                case 3: toFilter = ps.Rezeptanzahl < filterValue; break;
-                case 4: toFilter = ps.Rohgewinn < filterValue; break;
+                case 1: toFilter = patAuswertSatz.Taxe < filterValue; break;
+                case 2: toFilter = patAuswertSatz.Packungsanzahl < filterValue; break;
+                case 3: toFilter = patAuswertSatz.Rezeptanzahl < filterValue; break;
+                case 4: toFilter = patAuswertSatz.Rohgewinn < filterValue; break;
                 default: toFilter = false; break;
               }
               if (toFilter) continue;

@@ -87,10 +87,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// Text such as "-3,5%" loses its "%" and is parsed with the current culture. Only
 			// negative values are painted red.
 			if (e.Info==null) return;
-			decimal val=0;
-			if(decimal.TryParse(Tools.StrTran(e.Info.DisplayText,"%",""), out val))
+			decimal wert=0;
+			if(decimal.TryParse(Tools.StrTran(e.Info.DisplayText,"%",""), out wert))
 			{
-				if (val < 0M)
+				if (wert < 0M)
 				{
 					e.Appearance.ForeColor = System.Drawing.Color.Red;
 					// Drawing here and setting Handled keeps the default painter from redrawing
@@ -133,11 +133,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				return;
 			}
 
-			DialogResult check = MessageBox.Show("Es wurden "+versNrListe.Count.ToString()+ " Versicherte ermittelt.\r\nWollen Sie bereits erfasste Datensätze überspringen?", Text , MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+			DialogResult antwort = MessageBox.Show("Es wurden "+versNrListe.Count.ToString()+ " Versicherte ermittelt.\r\nWollen Sie bereits erfasste Datensätze überspringen?", Text , MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 			bool ueberspringen = false;
 			// Yes skips records that were already captured, No includes them, and Cancel aborts
 			// before any form is created.
-			switch (check)
+			switch (antwort)
 			{
 				case DialogResult.Cancel: return;
 				case DialogResult.Yes: ueberspringen = true; break;
@@ -164,7 +164,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			// btRezeptErfassung_Click passes a null ItemClickEventArgs. The sender test comes
 			// first so the short circuit never reads e.Item in that case.
-			bool start = sender == btRezeptErfassung || e.Item == miRezeptRechercheErfassung;
+			bool isErfassungStarten = sender == btRezeptErfassung || e.Item == miRezeptRechercheErfassung;
 			GridView gridView = ((GridView)activeGrid.Views[0]);
 			List<VersNrKassenNrVersAusweis> versNrListe = new List<VersNrKassenNrVersAusweis>();
 
@@ -200,7 +200,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		    // Already captured records are skipped only when no customer number is set.
 		    bool ueberspringen = kundenNr == 0;
 			rechercheForm.imageAnzeigeVersicherte(auswahlZeitraumApo.getVonMonatJJJJMM(), auswahlZeitraumApo.getBisMonatJJJJMM(), auswahlZeitraumApo.getDistincteApothekenAsApoIK(),
-			                                      versNrListe, ueberspringen, start);
+			                                      versNrListe, ueberspringen, isErfassungStarten);
 
 			// The form is shown only if it is still undisposed after imageAnzeigeVersicherte.
 			if (!rechercheForm.IsDisposed)
@@ -210,7 +210,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				rechercheForm.BringToFront();
 				// Capture starts only for the capture button or menu entry. Plain research just
 				// opens the form.
-				if (start) rechercheForm.versichertenErfassungStarten();
+				if (isErfassungStarten) rechercheForm.versichertenErfassungStarten();
 			}
 		}
 		private void btRezeptErfassung_Click(object sender, EventArgs e)
@@ -295,75 +295,75 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				return;
 			}
 
-			VersKundeSatz k = null;
+			VersKundeSatz versKundeSatz = null;
 			try
 			{
 				if (e.Column.FieldName == "TitelX" && e.IsGetData)
 				{
 					// An insurance number missing from the cache leaves the cell empty.
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						e.Value = k.Titel;
+						e.Value = versKundeSatz.Titel;
 					}
 				}
 				else if (e.Column.FieldName == "VornameX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						e.Value = k.Vorname;
+						e.Value = versKundeSatz.Vorname;
 					}
 				}
 				else if (e.Column.FieldName == "NachnameX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						e.Value = k.Nachname;
+						e.Value = versKundeSatz.Nachname;
 					}
 				}
 				else if (e.Column.FieldName == "StrasseX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						e.Value = k.Strasse;
+						e.Value = versKundeSatz.Strasse;
 					}
 				}
 				else if (e.Column.FieldName == "PlzX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						e.Value = k.Plz;
+						e.Value = versKundeSatz.Plz;
 					}
 				}
 				else if (e.Column.FieldName == "OrtX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						e.Value = k.Ort;
+						e.Value = versKundeSatz.Ort;
 					}
 				}
 				else if (e.Column.FieldName == "GeburtstagX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
 						// DateTime.MinValue counts as no date, so the cell stays empty rather than
 						// showing it.
-						if (k.Geburtstag != DateTime.MinValue)
-							e.Value = k.Geburtstag;
+						if (versKundeSatz.Geburtstag != DateTime.MinValue)
+							e.Value = versKundeSatz.Geburtstag;
 					}
 				}
 				else if (e.Column.FieldName == "LastRezeptX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						if (k.LastRezept != DateTime.MinValue)
-							e.Value = k.LastRezept;
+						if (versKundeSatz.LastRezept != DateTime.MinValue)
+							e.Value = versKundeSatz.LastRezept;
 					}
 				}
 				else if (e.Column.FieldName == "IsHausApoModelX" && e.IsGetData)
 				{
-					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out k))
+					if (Kunden.versKundenCacheDIC.TryGetValue(versNrOrg, out versKundeSatz))
 					{
-						e.Value = k.IsHausApoModel;
+						e.Value = versKundeSatz.IsHausApoModel;
 					}
 				}
 			}
