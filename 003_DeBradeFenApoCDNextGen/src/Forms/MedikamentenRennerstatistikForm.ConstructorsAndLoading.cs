@@ -346,8 +346,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 int bisJahr = auswahlZeitraumApo.getBisJahrJJJJ();
                 int vonMonat = auswahlZeitraumApo.getVonMonatMM();
                 int bisMonat = auswahlZeitraumApo.getBisMonatMM();
-                int fMonat = 0; //Hilfsfelder
-                int tMonat = 0;
+                int ersterMonat = 0; //Hilfsfelder
+                int letzterMonat = 0;
                 string apoIKListe = "";
                 foreach (Int32 iApoIK in auswahlZeitraumApo.getDistincteApothekenAsApoIK())
                 {
@@ -366,13 +366,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // in January. Every year before the last runs to December, and the last year
                     // stops at the chosen end month.
                     if (iYear == vonJahr) //Monate des Jahres
-                        fMonat = vonMonat;
+                        ersterMonat = vonMonat;
                     else
-                        fMonat = 1;
+                        ersterMonat = 1;
                     if (iYear < bisJahr)
-                        tMonat = 12;
+                        letzterMonat = 12;
                     else
-                        tMonat = bisMonat;
+                        letzterMonat = bisMonat;
                     // Years with no APO catalog are skipped silently. Their months send no
                     // progress, so the bar can stop short of its maximum.
                     if (DBWork.isDatabaseCatalogExisting("APO" + iYear.ToString()))
@@ -385,7 +385,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             conn = DBWork.getConnectionForCatalogAPO(iYear);
                             conn.Open();
                         }
-                        for (int iMonat = fMonat; iMonat <= tMonat; iMonat++)
+                        for (int iMonat = ersterMonat; iMonat <= letzterMonat; iMonat++)
                         {
                             if (isAbbruch)
                                 break;

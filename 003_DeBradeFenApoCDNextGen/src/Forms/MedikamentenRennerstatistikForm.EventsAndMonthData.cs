@@ -111,7 +111,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 			if (isAufbereitung) {
 				return;
 			}
-			MedikamentenRennerstatistikForm frm = null;
+			MedikamentenRennerstatistikForm statistikForm = null;
 			bool isNewForm = false;
 
 			if (isArztBetriebKassen) {
@@ -122,7 +122,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 				} else {
 					isNewForm = auswahlFormArzt.IsAuswertungInNeuemFensterOeffnen;
 					if (isNewForm) {
-						frm = new MedikamentenRennerstatistikForm(auswahlFormArzt.getAuswahlZeitraumApo(), auswahlFormArzt, helpProvider.GetHelpKeyword(this));
+						statistikForm = new MedikamentenRennerstatistikForm(auswahlFormArzt.getAuswahlZeitraumApo(), auswahlFormArzt, helpProvider.GetHelpKeyword(this));
 					} else {
 						auswahlZeitraumApo = auswahlFormArzt.getAuswahlZeitraumApo();
 						arArzt = auswahlFormArzt.ArArzt;
@@ -140,7 +140,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 				} else {
 					isNewForm = auswahlForm.IsAuswertungInNeuemFensterOeffnen;
 					if (isNewForm) {
-						frm = new MedikamentenRennerstatistikForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm);
+						statistikForm = new MedikamentenRennerstatistikForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm);
 					} else {
 						auswahlZeitraumApo = auswahlForm.getAuswahlZeitraumApo();
 					}
@@ -151,11 +151,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 			// window stay unchanged. Otherwise this window takes the new period and filters and
 			// reloads in the order GUI, data, grids.
 			if (isNewForm) {
-				frm.cbFilter.SelectedIndex = cbFilter.SelectedIndex;
-				frm.rgArzneimittel.SelectedIndex = rgArzneimittel.SelectedIndex;
-				frm.rgRezeptpflicht.SelectedIndex = rgRezeptpflicht.SelectedIndex;
-				frm.rgImpfstoff.SelectedIndex = rgImpfstoff.SelectedIndex;
-				frm.Show();
+				statistikForm.cbFilter.SelectedIndex = cbFilter.SelectedIndex;
+				statistikForm.rgArzneimittel.SelectedIndex = rgArzneimittel.SelectedIndex;
+				statistikForm.rgRezeptpflicht.SelectedIndex = rgRezeptpflicht.SelectedIndex;
+				statistikForm.rgImpfstoff.SelectedIndex = rgImpfstoff.SelectedIndex;
+				statistikForm.Show();
 			} else {
 				fillGUI();
 				fillDaten();
@@ -234,8 +234,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 						return;
 					}
 				}
-				PrintPreviewForm pf = new PrintPreviewForm(activeGrid, Text, "Zeitraum: " + auswahlZeitraumApo.getVonMonatJahrAsText() + " - " + auswahlZeitraumApo.getBisMonatJahrAsText() + CRLF + textDruck, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
-				pf.Show();
+				PrintPreviewForm printPreviewForm = new PrintPreviewForm(activeGrid, Text, "Zeitraum: " + auswahlZeitraumApo.getVonMonatJahrAsText() + " - " + auswahlZeitraumApo.getBisMonatJahrAsText() + CRLF + textDruck, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
+				printPreviewForm.Show();
 			}
 		}
 
@@ -317,12 +317,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 				return;
 			}
 
-			RechercheForm frm = new RechercheForm();
-			frm.imageAnzeigeArzneidaten(auswahlZeitraumApo.getVonMonatJJJJMM(), auswahlZeitraumApo.getBisMonatJJJJMM(), auswahlZeitraumApo.getDistincteApothekenAsApoIK(), pzns);
-			if (!frm.IsDisposed) {
-				frm.Show();
-				frm.LadeImage();
-				frm.BringToFront();
+			RechercheForm rechercheForm = new RechercheForm();
+			rechercheForm.imageAnzeigeArzneidaten(auswahlZeitraumApo.getVonMonatJJJJMM(), auswahlZeitraumApo.getBisMonatJJJJMM(), auswahlZeitraumApo.getDistincteApothekenAsApoIK(), pzns);
+			if (!rechercheForm.IsDisposed) {
+				rechercheForm.Show();
+				rechercheForm.LadeImage();
+				rechercheForm.BringToFront();
 			}
 		}
 
@@ -343,11 +343,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 				MessageBox.Show("Keine Daten vorhanden.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
-			RechercheForm frm = new RechercheForm(false);
-			frm.imagePics(pics, false, false);
-			frm.Show();
-			frm.LadeImage();
-			frm.BringToFront();
+			RechercheForm rechercheForm = new RechercheForm(false);
+			rechercheForm.imagePics(pics, false, false);
+			rechercheForm.Show();
+			rechercheForm.LadeImage();
+			rechercheForm.BringToFront();
 		}
 
 		private void miCopyCellToClipboard_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
@@ -446,12 +446,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 		private bool fillMonatVDaten(SqlConnection con, int jahrJJJJ, int monatVon, int monatBis, string apoIKs, Int64 vonBisPZN) {
 			SqlCommand cmd = con.CreateCommand();
 			SqlDataReader dr = null;
-			string where1 = "";
-			string where3 = "";
-			string where5 = "";
+			string whereArzt = "";
+			string whereBetriebsstaetten = "";
+			string whereKostentraeger = "";
 			// The doctor, site and insurer filters are added as extra WHERE text. They must begin
 			// with their own AND, because they are joined straight after the ApoIK condition.
-			Tools.getWhereAddForArztNrBetriebsNrKostentraegerIK(arArzt, arArztGrp, arBetriebsstaetten, arBetriebsstaettenGrp, arKassen, ref where1, ref where3, ref where5, false);
+			Tools.getWhereAddForArztNrBetriebsNrKostentraegerIK(arArzt, arArztGrp, arBetriebsstaetten, arBetriebsstaettenGrp, arKassen, ref whereArzt, ref whereBetriebsstaetten, ref whereKostentraeger, false);
 			try {
 				cmd.CommandText = "		    SELECT " + CRLF +
 "      POS.PZN" + CRLF +
@@ -475,7 +475,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 "      AND RZPT.PIC = POS.PIC " + CRLF +
 "   WHERE" + CRLF +
 "      RZPT.JJMM BETWEEN @VonJJMM AND @BisJJMM" + CRLF +
-"      AND RZPT.ApoIK in (" + apoIKs + ")" + CRLF + where1 + where3 + where5 +
+"      AND RZPT.ApoIK in (" + apoIKs + ")" + CRLF + whereArzt + whereBetriebsstaetten + whereKostentraeger +
 "      AND POS.PZN = " + vonBisPZN.ToString() + CRLF +
 "   GROUP BY" + CRLF +
 "      POS.PZN" + CRLF +

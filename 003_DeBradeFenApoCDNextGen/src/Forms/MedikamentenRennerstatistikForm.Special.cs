@@ -19,7 +19,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// The summary item's Tag selects the formula. 1 to 6 are per-prescription ratios and
 			// 100 to 1000 are changes against the previous year. Any other Tag leaves the total
 			// unset.
-			int custID = Convert.ToInt32((e.Item as DevExpress.XtraGrid.GridSummaryItem).Tag);
+			int summaryTag = Convert.ToInt32((e.Item as DevExpress.XtraGrid.GridSummaryItem).Tag);
 			DevExpress.XtraGrid.Views.Grid.GridView gridView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 			// The ratios and percent changes read the finished sums of other columns, so they can
 			// only be computed in the Finalize pass. Start and Calculate are ignored.
@@ -29,7 +29,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				// exception is swallowed and the footer shows no value.
 				try
 				{
-					switch (custID)
+					switch (summaryTag)
 					{
                         case 1:
                             // Example: 150 Verordnungen over 100 Rezepte gives a footer value of
@@ -124,10 +124,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // leading minus are drawn red. Unparsable or non-negative cells keep the default
             // painting.
             if (e.Info == null) return;
-            decimal val = 0;
-            if (decimal.TryParse(Tools.StrTran(e.Info.DisplayText, "%", ""), out val))
+            decimal wert = 0;
+            if (decimal.TryParse(Tools.StrTran(e.Info.DisplayText, "%", ""), out wert))
             {
-                if (val < 0)
+                if (wert < 0)
                 {
                     e.Appearance.ForeColor = System.Drawing.Color.Red;
                     // The cell is painted here and Handled is set so the grid does not paint over
@@ -189,8 +189,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             try
             {
                 // Each year's data lives in its own catalog named "APO" plus the four-digit year.
-                // The previous year is read from the catalog for isel - 1.
-                int isel = this.auswahlZeitraumApo.getBisJahrJJJJ();
+                // The previous year is read from the catalog for bisJahr - 1.
+                int bisJahr = this.auswahlZeitraumApo.getBisJahrJJJJ();
 
                 string apothekeSelectIN = "";
                 foreach (int apoIK in auswahlZeitraumApo.getDistincteApothekenAsApoIK())
@@ -209,22 +209,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // The progress value encodes year and month as YYYYMM, for example 2023 * 100
                     // + 4 = 202304. The -1 reported at the end of each pass marks the month as
                     // done.
-                    int bmk = ((auswahlZeitraumApo.getBisJahrJJJJ() * 100) + i);
+                    bgwFillDatenKumu.ReportProgress((auswahlZeitraumApo.getBisJahrJJJJ() * 100) + i);
 
-                    bgwFillDatenKumu.ReportProgress(bmk);
-
-                    if (DBWork.isDatabaseCatalogExisting("APO" + isel.ToString()))
+                    if (DBWork.isDatabaseCatalogExisting("APO" + bisJahr.ToString()))
                     {
                         // One connection is opened lazily for the current-year catalog and reused
                         // for all months. The previous-year query also runs on this same
                         // connection.
                         if (conn == null)
                         {
-                            conn = DBWork.getConnectionForCatalogAPO(isel);
+                            conn = DBWork.getConnectionForCatalogAPO(bisJahr);
                             conn.Open();
                         }
 
-                        kumuAuswertSatzDIC = data.getAktJahrKumuAuswertSatzDictionary(conn, isel, i, i, apothekeSelectIN, whereAddForArztNrBetriebsNrKostentraegerIK_Liste, 
+                        kumuAuswertSatzDIC = data.getAktJahrKumuAuswertSatzDictionary(conn, bisJahr, i, i, apothekeSelectIN, whereAddForArztNrBetriebsNrKostentraegerIK_Liste, 
                             whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD, whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD_UMSATZ, 
                             kumuAuswertSatzDIC, 
                                 ref kumuUmsatzGesamt, ref kumuPackungsanzahlGesamt, ref kumuRezeptanzahlGesamt,
@@ -234,9 +232,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                         // Previous-year figures are only added when that year's catalog exists.
                         // Otherwise the _V totals stay as they were.
-                        if (DBWork.isDatabaseCatalogExisting("APO" + (isel - 1).ToString()))
+                        if (DBWork.isDatabaseCatalogExisting("APO" + (bisJahr - 1).ToString()))
                         {
-                            kumuAuswertSatzDIC = data.getVorjahrKumuAuswertSatzDictionary(conn, (isel - 1), i, i, apothekeSelectIN,
+                            kumuAuswertSatzDIC = data.getVorjahrKumuAuswertSatzDictionary(conn, (bisJahr - 1), i, i, apothekeSelectIN,
                                                                                           whereAddForArztNrBetriebsNrKostentraegerIK_Liste, 
                                                                                           whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD, 
                                                                                           whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD_UMSATZ,
