@@ -179,101 +179,101 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             ceOriginalwerteWiederherstellen.Enabled = true;
             ceOriginalwerteWiederherstellen.ForeColor = Color.Blue;
 
-            Control ctr = (Control)sender;
+            Control control = (Control)sender;
 
-            if ( ctr.Name.Equals("teTaxe1") )
+            if ( control.Name.Equals("teTaxe1") )
             {
                 currentOnlineKorrekturdatensatz.KorrTaxe1 = (double)teTaxe1.EditValue;
             }
-            else if (ctr.Name.Equals("teTaxe2"))
+            else if (control.Name.Equals("teTaxe2"))
             {
                 currentOnlineKorrekturdatensatz.KorrTaxe2 = (double)teTaxe2.EditValue;
             }
-            else if (ctr.Name.Equals("teTaxe3"))
+            else if (control.Name.Equals("teTaxe3"))
             {
                 currentOnlineKorrekturdatensatz.KorrTaxe3 = (double)teTaxe3.EditValue;
             }
-            else if (ctr.Name.Equals("teTaxe4"))
+            else if (control.Name.Equals("teTaxe4"))
             {
                 currentOnlineKorrekturdatensatz.KorrTaxe4 = (double)teTaxe4.EditValue;
             }
-            else if (ctr.Name.Equals("teTaxe5"))
+            else if (control.Name.Equals("teTaxe5"))
             {
                 currentOnlineKorrekturdatensatz.KorrTaxe5 = (double)teTaxe5.EditValue;
             }
-            else if (ctr.Name.Equals("teTaxe6"))
+            else if (control.Name.Equals("teTaxe6"))
             {
                 currentOnlineKorrekturdatensatz.KorrTaxe6 = (double)teTaxe6.EditValue;
             }
-            else if (ctr.Name.Equals("teTaxe7"))
+            else if (control.Name.Equals("teTaxe7"))
             {
                 currentOnlineKorrekturdatensatz.KorrTaxe7 = (double)teTaxe7.EditValue;
             }
-            else if (ctr.Name.Equals("deAbgabedatum"))
+            else if (control.Name.Equals("deAbgabedatum"))
             {
                 currentOnlineKorrekturdatensatz.KorrAbgabeDatum = deAbgabedatum.Text;
             }
-            else if (ctr.Name.Equals("teZuzahlung"))
+            else if (control.Name.Equals("teZuzahlung"))
             {
                 currentOnlineKorrekturdatensatz.KorrZuzahlung = (double)teZuzahlung.EditValue;
             }
-            else if (ctr.Name.Equals("teGesamtBrutto"))
+            else if (control.Name.Equals("teGesamtBrutto"))
             {
                  currentOnlineKorrekturdatensatz.KorrGesamtBrutto = (double)teGesamtBrutto.EditValue;               
             }
-            else if (ctr.Name.Equals("tePZN1"))
+            else if (control.Name.Equals("tePZN1"))
             {
                 currentOnlineKorrekturdatensatz.KorrPZN1 = (long)tePZN1.EditValue;
             }
-            else if (ctr.Name.Equals("tePZN2"))
+            else if (control.Name.Equals("tePZN2"))
             {
                 currentOnlineKorrekturdatensatz.KorrPZN2 = (long)tePZN2.EditValue;
             }
-            else if (ctr.Name.Equals("tePZN3"))
+            else if (control.Name.Equals("tePZN3"))
             {
                 currentOnlineKorrekturdatensatz.KorrPZN3 = (long)tePZN3.EditValue;
             }
-            else if (ctr.Name.Equals("tePZN4"))
+            else if (control.Name.Equals("tePZN4"))
             {
                 currentOnlineKorrekturdatensatz.KorrPZN4 = (long)tePZN4.EditValue;
             }
-            else if (ctr.Name.Equals("tePZN5"))
+            else if (control.Name.Equals("tePZN5"))
             {
                 currentOnlineKorrekturdatensatz.KorrPZN5 = (long)tePZN5.EditValue;
             }
-            else if (ctr.Name.Equals("tePZN6"))
+            else if (control.Name.Equals("tePZN6"))
             {
                 currentOnlineKorrekturdatensatz.KorrPZN6 = (long)tePZN6.EditValue;
             }
-            else if (ctr.Name.Equals("tePZN7"))
+            else if (control.Name.Equals("tePZN7"))
             {
                 currentOnlineKorrekturdatensatz.KorrPZN7 = (long)tePZN7.EditValue;
             }
-            else if (ctr.Name.Equals("tePackungen1"))
+            else if (control.Name.Equals("tePackungen1"))
             {
                 currentOnlineKorrekturdatensatz.KorrPackungen1 = (int)tePackungen1.EditValue;
             }
-            else if (ctr.Name.Equals("tePackungen2"))
+            else if (control.Name.Equals("tePackungen2"))
             {
                 currentOnlineKorrekturdatensatz.KorrPackungen2 = (int)tePackungen2.EditValue;
             }
-            else if (ctr.Name.Equals("tePackungen3"))
+            else if (control.Name.Equals("tePackungen3"))
             {
                 currentOnlineKorrekturdatensatz.KorrPackungen3 = (int)tePackungen3.EditValue;
             }
-            else if (ctr.Name.Equals("tePackungen4"))
+            else if (control.Name.Equals("tePackungen4"))
             {
                 currentOnlineKorrekturdatensatz.KorrPackungen4 = (int)tePackungen4.EditValue;
             }
-            else if (ctr.Name.Equals("tePackungen5"))
+            else if (control.Name.Equals("tePackungen5"))
             {
                 currentOnlineKorrekturdatensatz.KorrPackungen5 = (int)tePackungen5.EditValue;
             }
-            else if (ctr.Name.Equals("tePackungen6"))
+            else if (control.Name.Equals("tePackungen6"))
             {
                 currentOnlineKorrekturdatensatz.KorrPackungen6 = (int)tePackungen6.EditValue;
             }
-            else if (ctr.Name.Equals("tePackungen7"))
+            else if (control.Name.Equals("tePackungen7"))
             {
                 currentOnlineKorrekturdatensatz.KorrPackungen7 = (int)tePackungen7.EditValue;
             }
@@ -379,9 +379,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Bitmap b = new Bitmap(this.Width, this.Height);
-            this.DrawToBitmap(b, e.PageBounds);
-            e.Graphics.DrawImage(b, new Point(15, 50));
+            Bitmap bitmap = new Bitmap(this.Width, this.Height);
+            this.DrawToBitmap(bitmap, e.PageBounds);
+            e.Graphics.DrawImage(bitmap, new Point(15, 50));
         }
 
         private void btnVor_Click(object sender, EventArgs e)
@@ -493,8 +493,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 TiffImage tiffImage = new TiffImage(jjmm, pic, apoIK, imgData);
 
-                String label = panelSouth.Visible ? labSelberEingestellt.Text : currentOnlineKorrekturdatensatz.getDistinctHinweisTexte(true);
-                RezeptMemoForm rezeptMemoForm = new RezeptMemoForm((int)tiffImage.Pic, tiffImage.JJMM, tiffImage.ApoIK, label, "Apokorrektur");
+                String hinweisText = panelSouth.Visible ? labSelberEingestellt.Text : currentOnlineKorrekturdatensatz.getDistinctHinweisTexte(true);
+                RezeptMemoForm rezeptMemoForm = new RezeptMemoForm((int)tiffImage.Pic, tiffImage.JJMM, tiffImage.ApoIK, hinweisText, "Apokorrektur");
                     
                 rezeptMemoForm.Show();
             }
@@ -511,12 +511,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private Bitmap CreateScreenshot(int left, int top, int width, int height)
         {
-            Bitmap result = new Bitmap(width, height);
-            Graphics g = Graphics.FromImage(result);
-            g.CopyFromScreen(left, top, 0, 0, new Size(width, height));
-            g.Dispose();
+            Bitmap screenshot = new Bitmap(width, height);
+            Graphics graphics = Graphics.FromImage(screenshot);
+            graphics.CopyFromScreen(left, top, 0, 0, new Size(width, height));
+            graphics.Dispose();
 
-            return result;
+            return screenshot;
         }
 
         private Bitmap CreateScreenshot(IntPtr windowhandle)
@@ -540,8 +540,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             Bitmap image = (Bitmap)panelImage.BackgroundImage;
             string nameOfApotheke = privatePublicOnlineKey.ApoName;
             string billingMonth = Tools.getJahrPlusMonatAsTextForJJJJMM(labJJMM.Text);
-            String label = panelSouth.Visible ? labSelberEingestellt.Text : currentOnlineKorrekturdatensatz.getDistinctHinweisTexte(true);
-            RezeptKorrekturReport korrekturReport = new RezeptKorrekturReport(image, screenshotWindow, nameOfApotheke, billingMonth, labPicNr.Text, label);
+            String hinweisText = panelSouth.Visible ? labSelberEingestellt.Text : currentOnlineKorrekturdatensatz.getDistinctHinweisTexte(true);
+            RezeptKorrekturReport korrekturReport = new RezeptKorrekturReport(image, screenshotWindow, nameOfApotheke, billingMonth, labPicNr.Text, hinweisText);
             korrekturReport.PaperKind = DXPaperKind.A4;
 
             try
@@ -564,8 +564,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             Bitmap image = (Bitmap)panelImage.BackgroundImage;
             string nameOfApotheke = privatePublicOnlineKey.ApoName;
             string billingMonth = Tools.getJahrPlusMonatAsTextForJJJJMM(labJJMM.Text);    
-            String label = panelSouth.Visible ? labSelberEingestellt.Text : currentOnlineKorrekturdatensatz.getDistinctHinweisTexte(true);
-            RezeptKorrekturReport korrekturReport = new RezeptKorrekturReport(image, screenshotWindow, nameOfApotheke, billingMonth, labPicNr.Text, label);
+            String hinweisText = panelSouth.Visible ? labSelberEingestellt.Text : currentOnlineKorrekturdatensatz.getDistinctHinweisTexte(true);
+            RezeptKorrekturReport korrekturReport = new RezeptKorrekturReport(image, screenshotWindow, nameOfApotheke, billingMonth, labPicNr.Text, hinweisText);
             korrekturReport.DefaultPrinterSettingsUsing.UsePaperKind = false;
 			if (Konfiguration.isIndividuelleDruckSteuerung)
 			{
