@@ -289,7 +289,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
         {
             // Changed per slot inside the loop; the starting value only matters before the first
             // slot is handled.
-            XRTable xrTable = taPG54;
+            XRTable printTable = taPG54;
             string pflArtikelNr;
             foreach (HIMIAntragPos antragPos in HIMIAntragPos.getHIMIAntragPosForAntragNr(dtoSend.antragsNr, dtoSend.lfdNr))
             {
@@ -302,7 +302,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 {
                     if (iFor == ANZAHL_PFL_NRN)
                     {
-                        xrTable = taPG51;
+                        printTable = taPG51;
                         // The taPG51 slot is matched only on the first 10 characters of the
                         // article number, so any number sharing that prefix counts as the same
                         // article. Substring throws if the article number is shorter than 10
@@ -311,16 +311,16 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                     }
                     else
                     {
-                        xrTable = taPG54;
+                        printTable = taPG54;
                         // The taPG54 slots are compared against the trimmed number, so padding in
                         // the stored value does not prevent a match.
                         pflArtikelNr = antragPos.ArtikelNr.Trim();
                     }
 
-                    XRTableCell xrTableCell = null;
+                    XRTableCell cellAnzahl = null;
                     // The cell is found by name, so the designer names labAnzahl0 to labAnzahl12
                     // must stay in step with the slot index.
-                    xrTableCell = xrTable.FindControl("labAnzahl" + iFor.ToString(), true) as XRTableCell;
+                    cellAnzahl = printTable.FindControl("labAnzahl" + iFor.ToString(), true) as XRTableCell;
                     if (Anlage3AnlegenBearbeitenForm.arArtikelNr[iFor].Equals(pflArtikelNr))
                     {
                         if (iFor == ANZAHL_PFL_NRN)
@@ -334,11 +334,11 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                         // before printing; for example 500 prints as 5.
                         if (pflArtikelNr.Equals("54.99.02.0001") || pflArtikelNr.Equals("54.99.02.0002"))
                         {
-                            xrTableCell.Text = (antragPos.AnzahlAntrag / 100).ToString() ?? "";
+                            cellAnzahl.Text = (antragPos.AnzahlAntrag / 100).ToString() ?? "";
                         }
                         else
                         {
-                            xrTableCell.Text = antragPos.AnzahlAntrag.ToString() ?? "";
+                            cellAnzahl.Text = antragPos.AnzahlAntrag.ToString() ?? "";
                         }
                     }
                 }
@@ -351,21 +351,21 @@ namespace De.BradeFen.ApoCDNextGen.Reports
         /// </summary>
         private void ClearDruckMaske()
         {
-            XRTable xrTable = taPG54;
+            XRTable printTable = taPG54;
             for (int iFor = 0; iFor <= ANZAHL_PFL_NRN; iFor++)
             {
                 if (iFor == ANZAHL_PFL_NRN)
                 {
                     // From slot 12 on, the search switches to the taPG51 table, matching the
                     // layout used when filling.
-                    xrTable = taPG51;
+                    printTable = taPG51;
                 }
 
-                XRTableCell xrTableCell = xrTable.FindControl("labAnzahl" + iFor.ToString(), true) as XRTableCell;
+                XRTableCell cellAnzahl = printTable.FindControl("labAnzahl" + iFor.ToString(), true) as XRTableCell;
 
-                if (xrTableCell != null)
+                if (cellAnzahl != null)
                 {
-                    xrTableCell.Text = "";
+                    cellAnzahl.Text = "";
                 }
 
             }
