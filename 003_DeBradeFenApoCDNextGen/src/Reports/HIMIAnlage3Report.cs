@@ -260,7 +260,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
             string artikelNr;
             // Every delivered item is checked against all 13 slots. An item whose number matches
             // no slot is not printed, and an item is written into every slot that matches it.
-            foreach (P105ArtikelBeliefertDTO item in dtoSend.listOfBelieferteArtikel)
+            foreach (P105ArtikelBeliefertDTO artDto in dtoSend.listOfBelieferteArtikel)
             {
                 //--je nach Anzahl der fixen Artikelnr. pro Pflegeset 
                 for (int i = 0; i <= HIMIAnlage3Report.ANZAHL_PFL_NRN ; i++)
@@ -271,14 +271,14 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                         //--das Tippergebnis ist PG51 Artikel,, da der Vorgänger PG53 entfallen ist
                         xrtablePGXX = taPG51;
                         // The PG51 slot compares only the first 10 characters, so the item number
-                        // may carry extra text after them. Here item.nr needs at least 10
+                        // may carry extra text after them. Here artDto.nr needs at least 10
                         // characters, or Substring throws. Slots 0 to 11 compare the full trimmed
                         // number instead.
-                        artikelNr = item.nr.Substring(0, 10);
+                        artikelNr = artDto.nr.Substring(0, 10);
                     } else
                     {
                         xrtablePGXX = taPG54;
-                        artikelNr = item.nr.Trim();
+                        artikelNr = artDto.nr.Trim();
                     }
                     XRTableCell cellAnzahl = null;
                     XRTableCell cellGesamtpreis = null;
@@ -300,15 +300,15 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                         {
                             // Only the PG51 row shows the full item number as its article name.
                             // The PG54 rows keep their designer text.
-                            labPG51Artikelname.Text = item.nr;
+                            labPG51Artikelname.Text = artDto.nr;
                         }
-                        cellAnzahl.Text = item.belieferteMenge.ToString() ?? "";
-                        cellGesamtpreis.Text = item.GesamtpreisBruttoInEuro();
+                        cellAnzahl.Text = artDto.belieferteMenge.ToString() ?? "";
+                        cellGesamtpreis.Text = artDto.GesamtpreisBruttoInEuro();
                         //--wenn es eine geliferte Menge gibt, zeige auch den Gesamtpreis in Netto an
-                        decimal gesamtpreisNetto = (decimal)(item.belieferteMenge * item.einzelpreisNettoInCent) / 100;
+                        decimal gesamtpreisNetto = (decimal)(artDto.belieferteMenge * artDto.einzelpreisNettoInCent) / 100;
                         // A quantity of 0 or less leaves the article cell unchanged. The net value
                         // is computed anyway but not shown.
-                        if ( item.belieferteMenge > 0)
+                        if ( artDto.belieferteMenge > 0)
                         {
                             //--somit sofort erkennbarer Unterschied zwischen Brutto und Netto
                             cellArtikelNrUndName.Text = cellArtikelNrUndName.Text + " <size=7>(" + gesamtpreisNetto.ToString("N2", CultureInfo.GetCultureInfo("de-DE")) + ")</size>";
