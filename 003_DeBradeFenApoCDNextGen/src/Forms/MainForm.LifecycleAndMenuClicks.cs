@@ -545,26 +545,26 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, 8))
                 {
-                    DatenschutzhinweisForm dhf = null;
+                    DatenschutzhinweisForm datenschutzForm = null;
                     try
                     {
-                        dhf = new DatenschutzhinweisForm(8);
+                        datenschutzForm = new DatenschutzhinweisForm(8);
                         
-                        DialogResult res = dhf.ShowDialog(this); //Anzeige einer modalen Messagebox
+                        DialogResult antwort = datenschutzForm.ShowDialog(this); //Anzeige einer modalen Messagebox
                         
                         // Yes turns the privacy option on and OK turns it off, and both mark the
                         // dialog as seen. Any other result turns the option off but leaves the
                         // dialog unmarked, so it comes back on the next start.
-                        if ((res == DialogResult.OK) || (res == DialogResult.Yes))
+                        if ((antwort == DialogResult.OK) || (antwort == DialogResult.Yes))
                         {
                             new DontShowDocNr(Konfiguration.getBenutzer().BenutzerNr, 8).saveToDB();
 
-                            if (res == DialogResult.Yes)
+                            if (antwort == DialogResult.Yes)
                             {
                                 GlobalKonfiguration.isDatenschutz = true;
                             }
 
-                            if (res == DialogResult.OK)
+                            if (antwort == DialogResult.OK)
                             {
                                 GlobalKonfiguration.isDatenschutz = false;
                             }
@@ -578,7 +578,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                     finally
                     {
-                        dhf.Dispose();
+                        datenschutzForm.Dispose();
                     }
                 }
             }
@@ -593,26 +593,26 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, 41))
                 {
-                    De.BradeFen.ApoCDNextGen.Forms.PflegeHimi.DatenschutzZustimmungForm dhf = null;
+                    De.BradeFen.ApoCDNextGen.Forms.PflegeHimi.DatenschutzZustimmungForm datenschutzForm = null;
                     try
                     {
-                        dhf = new De.BradeFen.ApoCDNextGen.Forms.PflegeHimi.DatenschutzZustimmungForm(41);
+                        datenschutzForm = new De.BradeFen.ApoCDNextGen.Forms.PflegeHimi.DatenschutzZustimmungForm(41);
                         
-                        DialogResult res = dhf.ShowDialog(this); //Anzeige einer modalen Messagebox
+                        DialogResult antwort = datenschutzForm.ShowDialog(this); //Anzeige einer modalen Messagebox
                         
                         // For document 41, No switches the online update of the customer master
                         // data off and OK switches it on; both mark the dialog as seen. Any other
                         // result switches the update off and leaves the dialog unmarked.
-                        if ((res == DialogResult.OK) || (res == DialogResult.No))
+                        if ((antwort == DialogResult.OK) || (antwort == DialogResult.No))
                         {
                             new DontShowDocNr(Konfiguration.getBenutzer().BenutzerNr, 41).saveToDB();
 
-                            if (res == DialogResult.No)
+                            if (antwort == DialogResult.No)
                             {
                                 GlobalKonfiguration.isP105KundenstammOnlineAktualisierungDeaktiviert = true;
                             }
 
-                            if (res == DialogResult.OK)
+                            if (antwort == DialogResult.OK)
                             {
                                 GlobalKonfiguration.isP105KundenstammOnlineAktualisierungDeaktiviert = false;
                             }
@@ -625,7 +625,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                     finally
                     {
-                        dhf.Dispose();
+                        datenschutzForm.Dispose();
                     }
                 }
             }

@@ -241,8 +241,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         private void Timer_Abgelaufen(object sender, EventArgs e) {
             // idleTicks counts timer ticks since the last user input, and the comparison assumes
             // one tick per second. Example: TimeToLockingInMS = 300000 locks on the 300th tick.
-            int num = ++idleTicks;
-            if (num * 1000 >= Konfiguration.getBenutzer().TimeToLockingInMS) {
+            int tickAnzahl = ++idleTicks;
+            if (tickAnzahl * 1000 >= Konfiguration.getBenutzer().TimeToLockingInMS) {
                 // The timer is stopped before the modal lock dialog, so no further ticks can open
                 // a second lock dialog while it is shown.
                 IdleTimer.Stop();

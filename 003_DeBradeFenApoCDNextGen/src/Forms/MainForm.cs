@@ -551,22 +551,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             SimpleButton simpleButtonForGallery = new SimpleButton();
             // A single hidden button is reused for every skin. Each SetSkinStyle switches its
             // painter before the preview images for that skin are drawn.
-            foreach (DevExpress.Skins.SkinContainer cnt in DevExpress.Skins.SkinManager.Default.Skins)
+            foreach (DevExpress.Skins.SkinContainer skin in DevExpress.Skins.SkinManager.Default.Skins)
             {
-                simpleButtonForGallery.LookAndFeel.SetSkinStyle(cnt.SkinName);
+                simpleButtonForGallery.LookAndFeel.SetSkinStyle(skin.SkinName);
                 DevExpress.XtraBars.Ribbon.GalleryItem item = new DevExpress.XtraBars.Ribbon.GalleryItem();
                 int grpNr = 0;
                 // Skin names containing "Office" go to group 1 and all others to group 0. Group 1
                 // is hidden inside the loop, so only group 0 is ever visible.
-                if (cnt.SkinName.IndexOf("Office") > -1) grpNr = 1;
+                if (skin.SkinName.IndexOf("Office") > -1) grpNr = 1;
                 ribbonGalleryBarItemSkins.Gallery.Groups[grpNr].Items.Add(item);
-                item.Caption = cnt.SkinName;
+                item.Caption = skin.SkinName;
                 // The normal preview is 32x17 with a 2 pixel indent, giving a 28x13 button face.
                 // The hover preview is 70x36 with indent 5, giving 60x26.
                 item.Image = GetSkinImage(simpleButtonForGallery, 32, 17, 2);
                 item.HoverImage = GetSkinImage(simpleButtonForGallery, 70, 36, 5);
-                item.Caption = cnt.SkinName;
-                item.Hint = cnt.SkinName;
+                item.Caption = skin.SkinName;
+                item.Hint = skin.SkinName;
                 this.ribbonGalleryBarItemSkins.Gallery.Groups[1].Visible = false;
             }
         }
