@@ -539,10 +539,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					// Replaces the typed number with the customer's current one, so a search
 					// started from an older number uses the up-to-date number and insurer.
-					VersichertenNr vNr = VersichertenNr.getAktuelleVersNr(kundenNr);
-					versNrSearch = vNr.VersNr;
+					VersichertenNr aktuelleVersNr = VersichertenNr.getAktuelleVersNr(kundenNr);
+					versNrSearch = aktuelleVersNr.VersNr;
 					edVersNr.EditValue = versNrSearch;
-					doDisplayKasse(vNr.KassenIK);
+					doDisplayKasse(aktuelleVersNr.KassenIK);
 
 					Kunden kunden = Kunden.getKundenForNr(kundenNr);
 					this.btKundenEdit.Enabled = (kunden != null);
@@ -557,19 +557,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					Tools.setStatusBar(statusBar, barStaticItem1, "Ein Kunde mit dieser Versichertennummer ist nicht angelegt.");
 					versNrAuswahl = "'" + versNrSearch + "'";
-					VersichertenNr[] allVNr = getVersichertenNrKassenNrVersAusweisByVersNr(versNrSearch);
+					VersichertenNr[] alleVersNr = getVersichertenNrKassenNrVersAusweisByVersNr(versNrSearch);
 					// The insurer IK is filled in only when exactly one entry exists. With several
 					// candidates the choice stays with the user.
-					if (allVNr.Length == 1)
+					if (alleVersNr.Length == 1)
 					{
-						edKassenIK.Text = allVNr[0].KassenIK.ToString();
+						edKassenIK.Text = alleVersNr[0].KassenIK.ToString();
 					}
 					else
 					{
 						edKassenIK.Text = "";
 					}
 
-					doFillVersNrBrow(allVNr);
+					doFillVersNrBrow(alleVersNr);
 					btSaveKunden.Text = "Datensat&z anlegen";
 					btSaveKunden.Tag = 1; //Datensatz anlegen
 				}
@@ -724,23 +724,23 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			ta_VersNr.Columns.Add("IsAktuell", Type.GetType("System.Boolean"));
 			ta_VersNr.Columns.Add("KassenNrVersAusweis", Type.GetType("System.Int32"));
 			DataRow row;
-			foreach (VersichertenNr tVersichertenNr in allVersichertenNr)
+			foreach (VersichertenNr versichertenNr in allVersichertenNr)
 			{
-				Kassen tKasse = Kassen.getKasseForKassenIKCached(tVersichertenNr.KassenIK);
+				Kassen kasse = Kassen.getKasseForKassenIKCached(versichertenNr.KassenIK);
 				string kurzBez = "";
-				if (tKasse != null)
+				if (kasse != null)
 				{
-					kurzBez = tKasse.KurzBez;
+					kurzBez = kasse.KurzBez;
 				}
 				row = ta_VersNr.NewRow();
 				row["IsChecked"] = true;
-				row["VersNr"] = tVersichertenNr.VersNr;
+				row["VersNr"] = versichertenNr.VersNr;
 				row["KurzBez"] = kurzBez;
 				// A short date string is stored in the DateTime column, and DataRow converts it
 				// back using the current culture.
-				row["Datum_Ab"] = tVersichertenNr.Datum_Ab.ToShortDateString();
-				row["IsAktuell"] = tVersichertenNr.IsAktuell;
-				row["KassenNrVersAusweis"] = tVersichertenNr.KassenIK;
+				row["Datum_Ab"] = versichertenNr.Datum_Ab.ToShortDateString();
+				row["IsAktuell"] = versichertenNr.IsAktuell;
+				row["KassenNrVersAusweis"] = versichertenNr.KassenIK;
 				ta_VersNr.Rows.Add(row);
 			}
 			VersNrBrow.DataSource = ta_VersNr;
