@@ -640,14 +640,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // for keystrokes ...
             if (tabControlMain.SelectedTabPageIndex == (int) KarteiReiter.STATISTIKEN)
             {
-                XtraScrollableControl xsc =
+                XtraScrollableControl scrollControl =
                     getXtraScrollableControl4TabPage(tabControlStatistiken.SelectedTabPage);
-                ActiveControl = MenueRenderer.getSimpleButtonOfTheControl(xsc);
+                ActiveControl = MenueRenderer.getSimpleButtonOfTheControl(scrollControl);
             }
             else
             {
-                XtraScrollableControl xsc = getXtraScrollableControl4TabPage(tabControlMain.SelectedTabPage);
-                ActiveControl = MenueRenderer.getSimpleButtonOfTheControl(xsc);
+                XtraScrollableControl scrollControl = getXtraScrollableControl4TabPage(tabControlMain.SelectedTabPage);
+                ActiveControl = MenueRenderer.getSimpleButtonOfTheControl(scrollControl);
             }
         }
 
@@ -704,8 +704,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             LOGGER.debug(this, "Rufe per externen Parametercall die FuncNr: " + funcNr + " auf.");
 
-            MenueFunktion mf = MenueContainer.getInstance().getMenueFunktionForFuncNr(funcNr);
-            if (mf == null)
+            MenueFunktion menueFunktion = MenueContainer.getInstance().getMenueFunktionForFuncNr(funcNr);
+            if (menueFunktion == null)
             {
                 // An unknown function number is treated as a function with no rights. The call
                 // only shows the no-access message, and the method then returns.
@@ -713,13 +713,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
 
-            if (!isZugriffAufDiesenMenuepunktErlaubt(mf.ZugriffsrechtsInfo))
+            if (!isZugriffAufDiesenMenuepunktErlaubt(menueFunktion.ZugriffsrechtsInfo))
             {
                 return;
             }
 
             MenueContainer.getInstance().incClickCountForMenueTag(funcNr);
-            openForMenueTag(funcNr, mf);
+            openForMenueTag(funcNr, menueFunktion);
         }
 
         /// <summary>
@@ -731,21 +731,21 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // a number throws here.
             int menueTag = System.Convert.ToInt32(((Object)e.Item.Tag).ToString());
 
-            MenueFunktion mf = MenueContainer.getInstance().getMenueFunktionForFuncNr(menueTag);
-            if (mf == null)
+            MenueFunktion menueFunktion = MenueContainer.getInstance().getMenueFunktionForFuncNr(menueTag);
+            if (menueFunktion == null)
             {
                 // Ungültig! aber kann immer zum Absturz führen
                 isZugriffAufDiesenMenuepunktErlaubt(new ZugriffsrechtsInfo(-1, -1, false));
                 return;
             }
 
-            if (!isZugriffAufDiesenMenuepunktErlaubt(mf.ZugriffsrechtsInfo))
+            if (!isZugriffAufDiesenMenuepunktErlaubt(menueFunktion.ZugriffsrechtsInfo))
             {
                 return;
             }
 
             MenueContainer.getInstance().incClickCountForMenueTag(menueTag);
-            openForMenueTag(menueTag, mf);
+            openForMenueTag(menueTag, menueFunktion);
         }
 
         /// <summary>

@@ -421,13 +421,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       {
         Log.getInstance().info(this, "##### Abruf des Termins zum Ende der apokorrektur #####");
         WSGenericIDService wsGenericIdService = new WSGenericIDService();
-        string tickerText1 = wsGenericIdService.GetTerminApoKorrekturendeAsText(true, this);
+        string tickerText = wsGenericIdService.GetTerminApoKorrekturendeAsText(true, this);
         if (!wsGenericIdService.IsErfolgreich)
           return;
-        Log.getInstance().info(this, "Termin zum Ende der apokorrektur: '" + tickerText1 + "'");
-        if (string.IsNullOrEmpty(tickerText1))
+        Log.getInstance().info(this, "Termin zum Ende der apokorrektur: '" + tickerText + "'");
+        if (string.IsNullOrEmpty(tickerText))
           return;
-        this.labAKP.Invoke(new MainForm.UpdateAKPTickerText(this.SetAkpTickerText), tickerText1);
+        this.labAKP.Invoke(new MainForm.UpdateAKPTickerText(this.SetAkpTickerText), tickerText);
       }
       catch (Exception ex)
       {

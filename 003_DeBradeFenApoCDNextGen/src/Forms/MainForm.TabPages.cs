@@ -39,11 +39,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
     private void renderMenuepunkte(XtraTabControl tabControl)
     {
-      DevExpress.XtraEditors.XtraScrollableControl tabControl1 = this.getXtraScrollableControl4TabControl(tabControl);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.renderMenuepunkteForControl((Control) tabControl1, new EventHandler(this.menuepunktClickPlay), new EventHandler(this.menuepunktClickAll), new EventHandler(this.weitereInfoClickAll), new EventHandler(this.onFavoritenClick), new EventHandler(this.onFavoritenUp), new EventHandler(this.onFavoritenDown), GlobalKonfiguration.IsOnlineOnly);
+      DevExpress.XtraEditors.XtraScrollableControl scrollControl = this.getXtraScrollableControl4TabControl(tabControl);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.renderMenuepunkteForControl((Control) scrollControl, new EventHandler(this.menuepunktClickPlay), new EventHandler(this.menuepunktClickAll), new EventHandler(this.weitereInfoClickAll), new EventHandler(this.onFavoritenClick), new EventHandler(this.onFavoritenUp), new EventHandler(this.onFavoritenDown), GlobalKonfiguration.IsOnlineOnly);
       // Focus goes to the button returned for the rendered control, so keyboard input starts on
       // the menu.
-      ActiveControl = (Control) BradeFen.ApoCDGUILib.Objects.MenueRenderer.getSimpleButtonOfTheControl((Control) tabControl1);
+      ActiveControl = (Control) BradeFen.ApoCDGUILib.Objects.MenueRenderer.getSimpleButtonOfTheControl((Control) scrollControl);
     }
 
     private void tabControlMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)

@@ -579,12 +579,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             Bitmap image = new Bitmap(width, height);
 
-            Graphics gr = Graphics.FromImage(image);
+            Graphics graphics = Graphics.FromImage(image);
 
             try
             {
                 DevExpress.Utils.Drawing.StyleObjectInfoArgs info =
-                    new DevExpress.Utils.Drawing.StyleObjectInfoArgs(new DevExpress.Utils.Drawing.GraphicsCache(gr));
+                    new DevExpress.Utils.Drawing.StyleObjectInfoArgs(new DevExpress.Utils.Drawing.GraphicsCache(graphics));
 
                 info.Bounds = new Rectangle(0, 0, width, height);
 
@@ -598,7 +598,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 // Only the Graphics object is disposed here. The bitmap is returned to the caller,
                 // which keeps it as the gallery item's image.
-                gr.Dispose();
+                graphics.Dispose();
             }
 
 
