@@ -283,7 +283,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         }
                         if (rspContainer.DienstObject.CsvSonstiges != null)
                         {
-                            mehrkostenResource = new MehrkostenResource(new XML2Entity<MehrkostenPrint>(rspContainer.DienstObject.CsvSonstiges[0]).getListOfTypes());
+                            List<MehrkostenPrint> list = new XML2Entity<MehrkostenPrint>(rspContainer.DienstObject.CsvSonstiges[0]).getListOfTypes();
+                            mehrkostenResource = new MehrkostenResource(list);
                             gridMehrkosten.DataSource = mehrkostenResource.Dt;
                             btnMehrkosten.Enabled = true;
                         }
