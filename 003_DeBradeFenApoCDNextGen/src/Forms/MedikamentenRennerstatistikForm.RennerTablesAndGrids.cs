@@ -246,7 +246,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void fillGrids()
         {
-            int ii = 0;
+            int lauf = 0;
             bool ignoreSatz = false;
             bool isWhereGiven = false;
 
@@ -277,25 +277,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 // Renner-Daten
                 int lastProzent = 0;
-                // ii counts across both loops, so the bar goes from 0 to 100 over the renner and
+                // lauf counts across both loops, so the bar goes from 0 to 100 over the renner and
                 // cumulative records together. For example, with 150 + 50 records, record 100
                 // gives 50 %.
-                ii = 0;
+                lauf = 0;
 
                 foreach (RennerSatz rennerSatz in rennerDatenDIC.Values)
                 {
                     if (isAbbruch == true)
                         break;
 
-                    ii ++;
+                    lauf ++;
 
                     // The bar is only refreshed when the whole-number percentage changes, which
                     // limits repaints and DoEvents calls to about 100. Both dictionaries empty is
                     // not possible here, because the loop body only runs when one of them holds
                     // records.
-                    if (lastProzent != ii * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count))
+                    if (lastProzent != lauf * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count))
                     {
-                        lastProzent = ii * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count);
+                        lastProzent = lauf * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count);
                         progressBar.Position = lastProzent;
                         progressBar.Refresh();
                         Application.DoEvents();
@@ -391,11 +391,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (isAbbruch == true)
                             break;
 
-                        ii++;
+                        lauf++;
 
-                        if (lastProzent != ii * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count))
+                        if (lastProzent != lauf * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count))
                         {
-                            lastProzent = ii * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count);
+                            lastProzent = lauf * 100 / (rennerDatenDIC.Count + kumuAuswertSatzDIC.Count);
                             progressBar.Position = lastProzent;
                             progressBar.Refresh();
                             Application.DoEvents();
