@@ -108,153 +108,153 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				return false;
 			}
 			StringBuilder stringBuilder = new StringBuilder();
-			long num = 0L;
-			long num2 = 0L;
-			long num3 = 0L;
-			long num4 = 0L;
-			long num5 = 0L;
-			long num6 = 0L;
-			long num7 = 0L;
-			int num8 = 0;
-			int num9 = 0;
-			int num10 = 0;
-			int num11 = 0;
-			int num12 = 0;
-			int num13 = 0;
-			int num14 = 0;
-			int num15 = 0;
-			int num16 = 0;
-			int num17 = 0;
-			int num18 = 0;
-			int num19 = 0;
-			int num20 = 0;
-			int num21 = 0;
+			long pzn1 = 0L;
+			long pzn2 = 0L;
+			long pzn3 = 0L;
+			long pzn4 = 0L;
+			long pzn5 = 0L;
+			long pzn6 = 0L;
+			long pzn7 = 0L;
+			int packungen1 = 0;
+			int packungen2 = 0;
+			int packungen3 = 0;
+			int packungen4 = 0;
+			int packungen5 = 0;
+			int packungen6 = 0;
+			int packungen7 = 0;
+			int taxe1 = 0;
+			int taxe2 = 0;
+			int taxe3 = 0;
+			int taxe4 = 0;
+			int taxe5 = 0;
+			int taxe6 = 0;
+			int taxe7 = 0;
 			// Each field is read on its own, so an unconvertible entry counts as 0 for that field
 			// only. A PZN that fails to convert is then treated like a missing PZN.
 			try
 			{
-				num = Convert.ToInt64(tePZN1.EditValue);
+				pzn1 = Convert.ToInt64(tePZN1.EditValue);
 			}
 			catch
 			{
-				num = 0L;
+				pzn1 = 0L;
 			}
 			try
 			{
-				num2 = Convert.ToInt64(tePZN2.EditValue);
+				pzn2 = Convert.ToInt64(tePZN2.EditValue);
 			}
 			catch
 			{
-				num2 = 0L;
+				pzn2 = 0L;
 			}
 			try
 			{
-				num3 = Convert.ToInt64(tePZN3.EditValue);
+				pzn3 = Convert.ToInt64(tePZN3.EditValue);
 			}
 			catch
 			{
-				num3 = 0L;
+				pzn3 = 0L;
 			}
 			try
 			{
-				num4 = Convert.ToInt64(tePZN4.EditValue);
+				pzn4 = Convert.ToInt64(tePZN4.EditValue);
 			}
 			catch
 			{
-				num4 = 0L;
+				pzn4 = 0L;
 			}
 			try
 			{
-				num5 = Convert.ToInt64(tePZN5.EditValue);
+				pzn5 = Convert.ToInt64(tePZN5.EditValue);
 			}
 			catch
 			{
-				num5 = 0L;
+				pzn5 = 0L;
 			}
 			try
 			{
-				num6 = Convert.ToInt64(tePZN6.EditValue);
+				pzn6 = Convert.ToInt64(tePZN6.EditValue);
 			}
 			catch
 			{
-				num6 = 0L;
+				pzn6 = 0L;
 			}
 			try
 			{
-				num7 = Convert.ToInt64(tePZN7.EditValue);
+				pzn7 = Convert.ToInt64(tePZN7.EditValue);
 			}
 			catch
 			{
-				num7 = 0L;
+				pzn7 = 0L;
 			}
 			try
 			{
-				num8 = Convert.ToInt32(tePackungen1.EditValue);
+				packungen1 = Convert.ToInt32(tePackungen1.EditValue);
 			}
 			catch
 			{
-				num8 = 0;
+				packungen1 = 0;
 			}
 			try
 			{
-				num9 = Convert.ToInt32(tePackungen2.EditValue);
+				packungen2 = Convert.ToInt32(tePackungen2.EditValue);
 			}
 			catch
 			{
-				num9 = 0;
+				packungen2 = 0;
 			}
 			try
 			{
-				num10 = Convert.ToInt32(tePackungen3.EditValue);
+				packungen3 = Convert.ToInt32(tePackungen3.EditValue);
 			}
 			catch
 			{
-				num10 = 0;
+				packungen3 = 0;
 			}
 			try
 			{
-				num11 = Convert.ToInt32(tePackungen4.EditValue);
+				packungen4 = Convert.ToInt32(tePackungen4.EditValue);
 			}
 			catch
 			{
-				num11 = 0;
+				packungen4 = 0;
 			}
 			try
 			{
-				num12 = Convert.ToInt32(tePackungen5.EditValue);
+				packungen5 = Convert.ToInt32(tePackungen5.EditValue);
 			}
 			catch
 			{
-				num12 = 0;
+				packungen5 = 0;
 			}
 			try
 			{
-				num13 = Convert.ToInt32(tePackungen6.EditValue);
+				packungen6 = Convert.ToInt32(tePackungen6.EditValue);
 			}
 			catch
 			{
-				num13 = 0;
+				packungen6 = 0;
 			}
 			try
 			{
-				num14 = Convert.ToInt32(tePackungen7.EditValue);
+				packungen7 = Convert.ToInt32(tePackungen7.EditValue);
 			}
 			catch
 			{
-				num14 = 0;
+				packungen7 = 0;
 			}
 			// In cent mode the Taxe fields already hold whole cents and are taken as they are.
 			// These conversions have no catch, so a value Convert.ToInt32 rejects reaches the
 			// caller as an exception. A null EditValue converts to 0.
 			if (ApoKonfig.isBetraegeInCent)
 			{
-				num15 = Convert.ToInt32(teTaxe1.EditValue);
-				num16 = Convert.ToInt32(teTaxe2.EditValue);
-				num17 = Convert.ToInt32(teTaxe3.EditValue);
-				num18 = Convert.ToInt32(teTaxe4.EditValue);
-				num19 = Convert.ToInt32(teTaxe5.EditValue);
-				num20 = Convert.ToInt32(teTaxe6.EditValue);
-				num21 = Convert.ToInt32(teTaxe7.EditValue);
+				taxe1 = Convert.ToInt32(teTaxe1.EditValue);
+				taxe2 = Convert.ToInt32(teTaxe2.EditValue);
+				taxe3 = Convert.ToInt32(teTaxe3.EditValue);
+				taxe4 = Convert.ToInt32(teTaxe4.EditValue);
+				taxe5 = Convert.ToInt32(teTaxe5.EditValue);
+				taxe6 = Convert.ToInt32(teTaxe6.EditValue);
+				taxe7 = Convert.ToInt32(teTaxe7.EditValue);
 			}
 			else
 			{
@@ -263,59 +263,59 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				// halves to even, so 12.345 becomes 1234.
 				try
 				{
-					num15 = (int)Math.Round(Convert.ToDouble(teTaxe1.EditValue) * 100.0, 0);
+					taxe1 = (int)Math.Round(Convert.ToDouble(teTaxe1.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num15 = 0;
+					taxe1 = 0;
 				}
 				try
 				{
-					num16 = (int)Math.Round(Convert.ToDouble(teTaxe2.EditValue) * 100.0, 0);
+					taxe2 = (int)Math.Round(Convert.ToDouble(teTaxe2.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num16 = 0;
+					taxe2 = 0;
 				}
 				try
 				{
-					num17 = (int)Math.Round(Convert.ToDouble(teTaxe3.EditValue) * 100.0, 0);
+					taxe3 = (int)Math.Round(Convert.ToDouble(teTaxe3.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num17 = 0;
+					taxe3 = 0;
 				}
 				try
 				{
-					num18 = (int)Math.Round(Convert.ToDouble(teTaxe4.EditValue) * 100.0, 0);
+					taxe4 = (int)Math.Round(Convert.ToDouble(teTaxe4.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num18 = 0;
+					taxe4 = 0;
 				}
 				try
 				{
-					num19 = (int)Math.Round(Convert.ToDouble(teTaxe5.EditValue) * 100.0, 0);
+					taxe5 = (int)Math.Round(Convert.ToDouble(teTaxe5.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num19 = 0;
+					taxe5 = 0;
 				}
 				try
 				{
-					num20 = (int)Math.Round(Convert.ToDouble(teTaxe6.EditValue) * 100.0, 0);
+					taxe6 = (int)Math.Round(Convert.ToDouble(teTaxe6.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num20 = 0;
+					taxe6 = 0;
 				}
 				try
 				{
-					num21 = (int)Math.Round(Convert.ToDouble(teTaxe7.EditValue) * 100.0, 0);
+					taxe7 = (int)Math.Round(Convert.ToDouble(teTaxe7.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num21 = 0;
+					taxe7 = 0;
 				}
 			}
             // The Nachlass test looks only at the first line's PZN, yet it suppresses the checks
@@ -325,7 +325,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 // A long compared with a constant cannot throw; the try block changes nothing
                 // here.
-                isNachlass = (num == 2567024L);
+                isNachlass = (pzn1 == 2567024L);
             }
             catch { }
 			if (!isNachlass)
@@ -333,49 +333,49 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				// A line is flagged only when its PZN is 0 and it has a positive Taxe or a
 				// positive pack count. Zero or negative amounts with no PZN pass, and so does a
 				// fully empty line.
-				if (num == 0 && num15 > 0 || num == 0 && num8 > 0)
+				if (pzn1 == 0 && taxe1 > 0 || pzn1 == 0 && packungen1 > 0)
 				{
 					stringBuilder.AppendLine("die 1te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num2 == 0 && num16 > 0 || num2 == 0 && num9 > 0)
+				if (pzn2 == 0 && taxe2 > 0 || pzn2 == 0 && packungen2 > 0)
 				{
 					stringBuilder.AppendLine("die 2te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num3 == 0 && num17 > 0 || num3 == 0 && num10 > 0)
+				if (pzn3 == 0 && taxe3 > 0 || pzn3 == 0 && packungen3 > 0)
 				{
 					stringBuilder.AppendLine("die 3te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num4 == 0 && num18 > 0 || num4 == 0 && num11 > 0)
+				if (pzn4 == 0 && taxe4 > 0 || pzn4 == 0 && packungen4 > 0)
 				{
 					stringBuilder.AppendLine("die 4te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num5 == 0 && num19 > 0 || num5 == 0 && num12 > 0)
+				if (pzn5 == 0 && taxe5 > 0 || pzn5 == 0 && packungen5 > 0)
 				{
 					stringBuilder.AppendLine("die 5te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num6 == 0 && num20 > 0 || num6 == 0 && num13 > 0)
+				if (pzn6 == 0 && taxe6 > 0 || pzn6 == 0 && packungen6 > 0)
 				{
 					stringBuilder.AppendLine("die 6te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num7 == 0 && num21 > 0 || num7 == 0 && num14 > 0)
+				if (pzn7 == 0 && taxe7 > 0 || pzn7 == 0 && packungen7 > 0)
 				{
 					stringBuilder.AppendLine("die 7te Position auf PZN, Faktor und Taxe");
 				}
@@ -402,262 +402,262 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				return false;
 			}
 			StringBuilder stringBuilder = new StringBuilder();
-			long num = 0L;
-			long num2 = 0L;
-			long num3 = 0L;
-			long num4 = 0L;
-			long num5 = 0L;
-			long num6 = 0L;
-			long num7 = 0L;
-			int num8 = 0;
-			int num9 = 0;
-			int num10 = 0;
-			int num11 = 0;
-			int num12 = 0;
-			int num13 = 0;
-			int num14 = 0;
-			int num15 = 0;
-			int num16 = 0;
-			int num17 = 0;
-			int num18 = 0;
-			int num19 = 0;
-			int num20 = 0;
-			int num21 = 0;
+			long pzn1 = 0L;
+			long pzn2 = 0L;
+			long pzn3 = 0L;
+			long pzn4 = 0L;
+			long pzn5 = 0L;
+			long pzn6 = 0L;
+			long pzn7 = 0L;
+			int packungen1 = 0;
+			int packungen2 = 0;
+			int packungen3 = 0;
+			int packungen4 = 0;
+			int packungen5 = 0;
+			int packungen6 = 0;
+			int packungen7 = 0;
+			int taxe1 = 0;
+			int taxe2 = 0;
+			int taxe3 = 0;
+			int taxe4 = 0;
+			int taxe5 = 0;
+			int taxe6 = 0;
+			int taxe7 = 0;
 			try
 			{
-				num = Convert.ToInt64(txtPZN1.EditValue);
+				pzn1 = Convert.ToInt64(txtPZN1.EditValue);
 			}
 			catch
 			{
-				num = 0L;
+				pzn1 = 0L;
 			}
 			try
 			{
-				num2 = Convert.ToInt64(txtPZN2.EditValue);
+				pzn2 = Convert.ToInt64(txtPZN2.EditValue);
 			}
 			catch
 			{
-				num2 = 0L;
+				pzn2 = 0L;
 			}
 			try
 			{
-				num3 = Convert.ToInt64(txtPZN3.EditValue);
+				pzn3 = Convert.ToInt64(txtPZN3.EditValue);
 			}
 			catch
 			{
-				num3 = 0L;
+				pzn3 = 0L;
 			}
 			try
 			{
-				num4 = Convert.ToInt64(txtPZN4.EditValue);
+				pzn4 = Convert.ToInt64(txtPZN4.EditValue);
 			}
 			catch
 			{
-				num4 = 0L;
+				pzn4 = 0L;
 			}
 			try
 			{
-				num5 = Convert.ToInt64(txtPZN5.EditValue);
+				pzn5 = Convert.ToInt64(txtPZN5.EditValue);
 			}
 			catch
 			{
-				num5 = 0L;
+				pzn5 = 0L;
 			}
 			try
 			{
-				num6 = Convert.ToInt64(txtPZN6.EditValue);
+				pzn6 = Convert.ToInt64(txtPZN6.EditValue);
 			}
 			catch
 			{
-				num6 = 0L;
+				pzn6 = 0L;
 			}
 			try
 			{
-				num7 = Convert.ToInt64(txtPZN7.EditValue);
+				pzn7 = Convert.ToInt64(txtPZN7.EditValue);
 			}
 			catch
 			{
-				num7 = 0L;
+				pzn7 = 0L;
 			}
 			try
 			{
-				num8 = Convert.ToInt32(txtPackungen1.EditValue);
+				packungen1 = Convert.ToInt32(txtPackungen1.EditValue);
 			}
 			catch
 			{
-				num8 = 0;
+				packungen1 = 0;
 			}
 			try
 			{
-				num9 = Convert.ToInt32(txtPackungen2.EditValue);
+				packungen2 = Convert.ToInt32(txtPackungen2.EditValue);
 			}
 			catch
 			{
-				num9 = 0;
+				packungen2 = 0;
 			}
 			try
 			{
-				num10 = Convert.ToInt32(txtPackungen3.EditValue);
+				packungen3 = Convert.ToInt32(txtPackungen3.EditValue);
 			}
 			catch
 			{
-				num10 = 0;
+				packungen3 = 0;
 			}
 			try
 			{
-				num11 = Convert.ToInt32(txtPackungen4.EditValue);
+				packungen4 = Convert.ToInt32(txtPackungen4.EditValue);
 			}
 			catch
 			{
-				num11 = 0;
+				packungen4 = 0;
 			}
 			try
 			{
-				num12 = Convert.ToInt32(txtPackungen5.EditValue);
+				packungen5 = Convert.ToInt32(txtPackungen5.EditValue);
 			}
 			catch
 			{
-				num12 = 0;
+				packungen5 = 0;
 			}
 			try
 			{
-				num13 = Convert.ToInt32(txtPackungen6.EditValue);
+				packungen6 = Convert.ToInt32(txtPackungen6.EditValue);
 			}
 			catch
 			{
-				num13 = 0;
+				packungen6 = 0;
 			}
 			try
 			{
-				num14 = Convert.ToInt32(txtPackungen7.EditValue);
+				packungen7 = Convert.ToInt32(txtPackungen7.EditValue);
 			}
 			catch
 			{
-				num14 = 0;
+				packungen7 = 0;
 			}
 			// Cent mode takes the values unscaled and without a catch, the same as in the classic
 			// view.
 			if (ApoKonfig.isBetraegeInCent)
 			{
-				num15 = Convert.ToInt32(txtTaxe1.EditValue);
-				num16 = Convert.ToInt32(txtTaxe2.EditValue);
-				num17 = Convert.ToInt32(txtTaxe3.EditValue);
-				num18 = Convert.ToInt32(txtTaxe4.EditValue);
-				num19 = Convert.ToInt32(txtTaxe5.EditValue);
-				num20 = Convert.ToInt32(txtTaxe6.EditValue);
-				num21 = Convert.ToInt32(txtTaxe7.EditValue);
+				taxe1 = Convert.ToInt32(txtTaxe1.EditValue);
+				taxe2 = Convert.ToInt32(txtTaxe2.EditValue);
+				taxe3 = Convert.ToInt32(txtTaxe3.EditValue);
+				taxe4 = Convert.ToInt32(txtTaxe4.EditValue);
+				taxe5 = Convert.ToInt32(txtTaxe5.EditValue);
+				taxe6 = Convert.ToInt32(txtTaxe6.EditValue);
+				taxe7 = Convert.ToInt32(txtTaxe7.EditValue);
 			}
 			else
 			{
 				try
 				{
-					num15 = (int)Math.Round(Convert.ToDouble(txtTaxe1.EditValue) * 100.0, 0);
+					taxe1 = (int)Math.Round(Convert.ToDouble(txtTaxe1.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num15 = 0;
+					taxe1 = 0;
 				}
 				try
 				{
-					num16 = (int)Math.Round(Convert.ToDouble(txtTaxe2.EditValue) * 100.0, 0);
+					taxe2 = (int)Math.Round(Convert.ToDouble(txtTaxe2.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num16 = 0;
+					taxe2 = 0;
 				}
 				try
 				{
-					num17 = (int)Math.Round(Convert.ToDouble(txtTaxe3.EditValue) * 100.0, 0);
+					taxe3 = (int)Math.Round(Convert.ToDouble(txtTaxe3.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num17 = 0;
+					taxe3 = 0;
 				}
 				try
 				{
-					num18 = (int)Math.Round(Convert.ToDouble(txtTaxe4.EditValue) * 100.0, 0);
+					taxe4 = (int)Math.Round(Convert.ToDouble(txtTaxe4.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num18 = 0;
+					taxe4 = 0;
 				}
 				try
 				{
-					num19 = (int)Math.Round(Convert.ToDouble(txtTaxe5.EditValue) * 100.0, 0);
+					taxe5 = (int)Math.Round(Convert.ToDouble(txtTaxe5.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num19 = 0;
+					taxe5 = 0;
 				}
 				try
 				{
-					num20 = (int)Math.Round(Convert.ToDouble(txtTaxe6.EditValue) * 100.0, 0);
+					taxe6 = (int)Math.Round(Convert.ToDouble(txtTaxe6.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num20 = 0;
+					taxe6 = 0;
 				}
 				try
 				{
-					num21 = (int)Math.Round(Convert.ToDouble(txtTaxe7.EditValue) * 100.0, 0);
+					taxe7 = (int)Math.Round(Convert.ToDouble(txtTaxe7.EditValue) * 100.0, 0);
 				}
 				catch
 				{
-					num21 = 0;
+					taxe7 = 0;
 				}
 			}
             // Only the first line's PZN is tested, and a match skips the checks for every line.
             var isNachlass = false;
             try
             {
-                isNachlass = (num == 2567024L);
+                isNachlass = (pzn1 == 2567024L);
             }
             catch { }
 			if (!isNachlass)
 			{
-				if (num == 0 && num15 > 0 || num == 0 && num8 > 0)
+				if (pzn1 == 0 && taxe1 > 0 || pzn1 == 0 && packungen1 > 0)
 				{
 					stringBuilder.AppendLine("die 1te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num2 == 0 && num16 > 0 || num2 == 0 && num9 > 0)
+				if (pzn2 == 0 && taxe2 > 0 || pzn2 == 0 && packungen2 > 0)
 				{
 					stringBuilder.AppendLine("die 2te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num3 == 0 && num17 > 0 || num3 == 0 && num10 > 0)
+				if (pzn3 == 0 && taxe3 > 0 || pzn3 == 0 && packungen3 > 0)
 				{
 					stringBuilder.AppendLine("die 3te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num4 == 0 && num18 > 0 || num4 == 0 && num11 > 0)
+				if (pzn4 == 0 && taxe4 > 0 || pzn4 == 0 && packungen4 > 0)
 				{
 					stringBuilder.AppendLine("die 4te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num5 == 0 && num19 > 0 || num5 == 0 && num12 > 0)
+				if (pzn5 == 0 && taxe5 > 0 || pzn5 == 0 && packungen5 > 0)
 				{
 					stringBuilder.AppendLine("die 5te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num6 == 0 && num20 > 0 || num6 == 0 && num13 > 0)
+				if (pzn6 == 0 && taxe6 > 0 || pzn6 == 0 && packungen6 > 0)
 				{
 					stringBuilder.AppendLine("die 6te Position auf PZN, Faktor und Taxe");
 				}
 			}
 			if (!isNachlass)
 			{
-				if (num7 == 0 && num21 > 0 || num7 == 0 && num14 > 0)
+				if (pzn7 == 0 && taxe7 > 0 || pzn7 == 0 && packungen7 > 0)
 				{
 					stringBuilder.AppendLine("die 7te Position auf PZN, Faktor und Taxe");
 				}
