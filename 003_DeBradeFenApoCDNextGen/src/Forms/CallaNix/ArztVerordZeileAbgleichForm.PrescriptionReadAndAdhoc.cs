@@ -33,7 +33,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.pzn1 = Convert.ToInt64(((BaseEdit)this.txtPZN1).EditValue);
+				currentFlatRezept.pzn1 = Convert.ToInt64(this.txtPZN1.EditValue);
 			}
 			catch
 			{
@@ -43,7 +43,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.pzn2 = Convert.ToInt64(((BaseEdit)this.txtPZN2).EditValue);
+				currentFlatRezept.pzn2 = Convert.ToInt64(this.txtPZN2.EditValue);
 			}
 			catch
 			{
@@ -51,7 +51,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.pzn3 = Convert.ToInt64(((BaseEdit)this.txtPZN3).EditValue);
+				currentFlatRezept.pzn3 = Convert.ToInt64(this.txtPZN3.EditValue);
 			}
 			catch
 			{
@@ -59,7 +59,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.pzn4 = Convert.ToInt64(((BaseEdit)this.txtPZN4).EditValue);
+				currentFlatRezept.pzn4 = Convert.ToInt64(this.txtPZN4.EditValue);
 			}
 			catch
 			{
@@ -67,7 +67,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.pzn5 = Convert.ToInt64(((BaseEdit)this.txtPZN5).EditValue);
+				currentFlatRezept.pzn5 = Convert.ToInt64(this.txtPZN5.EditValue);
 			}
 			catch
 			{
@@ -75,7 +75,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.pzn6 = Convert.ToInt64(((BaseEdit)this.txtPZN6).EditValue);
+				currentFlatRezept.pzn6 = Convert.ToInt64(this.txtPZN6.EditValue);
 			}
 			catch
 			{
@@ -83,7 +83,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.pzn7 = Convert.ToInt64(((BaseEdit)this.txtPZN7).EditValue);
+				currentFlatRezept.pzn7 = Convert.ToInt64(this.txtPZN7.EditValue);
 			}
 			catch
 			{
@@ -91,7 +91,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.faktor1 = Convert.ToInt32(((BaseEdit)this.txtPackungen1).EditValue);
+				currentFlatRezept.faktor1 = Convert.ToInt32(this.txtPackungen1.EditValue);
 			}
 			catch
 			{
@@ -99,7 +99,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.faktor2 = Convert.ToInt32(((BaseEdit)this.txtPackungen2).EditValue);
+				currentFlatRezept.faktor2 = Convert.ToInt32(this.txtPackungen2.EditValue);
 			}
 			catch
 			{
@@ -107,7 +107,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.faktor3 = Convert.ToInt32(((BaseEdit)this.txtPackungen3).EditValue);
+				currentFlatRezept.faktor3 = Convert.ToInt32(this.txtPackungen3.EditValue);
 			}
 			catch
 			{
@@ -115,7 +115,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.faktor4 = Convert.ToInt32(((BaseEdit)this.txtPackungen4).EditValue);
+				currentFlatRezept.faktor4 = Convert.ToInt32(this.txtPackungen4.EditValue);
 			}
 			catch
 			{
@@ -123,7 +123,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.faktor5 = Convert.ToInt32(((BaseEdit)this.txtPackungen5).EditValue);
+				currentFlatRezept.faktor5 = Convert.ToInt32(this.txtPackungen5.EditValue);
 			}
 			catch
 			{
@@ -131,7 +131,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.faktor6 = Convert.ToInt32(((BaseEdit)this.txtPackungen6).EditValue);
+				currentFlatRezept.faktor6 = Convert.ToInt32(this.txtPackungen6.EditValue);
 			}
 			catch
 			{
@@ -139,7 +139,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				currentFlatRezept.faktor7 = Convert.ToInt32(((BaseEdit)this.txtPackungen7).EditValue);
+				currentFlatRezept.faktor7 = Convert.ToInt32(this.txtPackungen7.EditValue);
 			}
 			catch
 			{
@@ -149,15 +149,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			{
 				// These conversions have no try/catch, unlike the off-cent branch, so an empty or
 				// non-numeric edit throws out of this method.
-				currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(((BaseEdit)this.txtZuzahlung).EditValue);
-				currentFlatRezept.gesamtBrutto = Convert.ToInt32(((BaseEdit)this.txtGesamtBrutto).EditValue);
-				currentFlatRezept.taxe1 = Convert.ToInt32(((BaseEdit)this.txtTaxe1).EditValue);
-				currentFlatRezept.taxe2 = Convert.ToInt32(((BaseEdit)this.txtTaxe2).EditValue);
-				currentFlatRezept.taxe3 = Convert.ToInt32(((BaseEdit)this.txtTaxe3).EditValue);
-				currentFlatRezept.taxe4 = Convert.ToInt32(((BaseEdit)this.txtTaxe4).EditValue);
-				currentFlatRezept.taxe5 = Convert.ToInt32(((BaseEdit)this.txtTaxe5).EditValue);
-				currentFlatRezept.taxe6 = Convert.ToInt32(((BaseEdit)this.txtTaxe6).EditValue);
-				currentFlatRezept.taxe7 = Convert.ToInt32(((BaseEdit)this.txtTaxe7).EditValue);
+				currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(this.txtZuzahlung.EditValue);
+				currentFlatRezept.gesamtBrutto = Convert.ToInt32(this.txtGesamtBrutto.EditValue);
+				currentFlatRezept.taxe1 = Convert.ToInt32(this.txtTaxe1.EditValue);
+				currentFlatRezept.taxe2 = Convert.ToInt32(this.txtTaxe2.EditValue);
+				currentFlatRezept.taxe3 = Convert.ToInt32(this.txtTaxe3.EditValue);
+				currentFlatRezept.taxe4 = Convert.ToInt32(this.txtTaxe4.EditValue);
+				currentFlatRezept.taxe5 = Convert.ToInt32(this.txtTaxe5.EditValue);
+				currentFlatRezept.taxe6 = Convert.ToInt32(this.txtTaxe6.EditValue);
+				currentFlatRezept.taxe7 = Convert.ToInt32(this.txtTaxe7.EditValue);
 			}
 			else
 			{
@@ -165,7 +165,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				{
 					// Rounds to two decimals after scaling, not to zero, so a fractional cent
 					// survives until the int cast truncates it: 1.2345 gives 123.45 and then 123.
-					currentFlatRezept.gesamtZuzahlung = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtZuzahlung).EditValue) * 100.0, 2);
+					currentFlatRezept.gesamtZuzahlung = (int)Math.Round(Convert.ToDouble(this.txtZuzahlung.EditValue) * 100.0, 2);
 				}
 				catch
 				{
@@ -173,7 +173,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				try
 				{
-					currentFlatRezept.gesamtBrutto = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtGesamtBrutto).EditValue) * 100.0, 2);
+					currentFlatRezept.gesamtBrutto = (int)Math.Round(Convert.ToDouble(this.txtGesamtBrutto.EditValue) * 100.0, 2);
 				}
 				catch
 				{
@@ -184,7 +184,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 					// Off-cent mode: the edit holds euros and is scaled by 100 and rounded to
 					// whole cents, e.g. 12.345 gives 1235 (MidpointRounding.ToEven, so 0.125 gives
 					// 12).
-					currentFlatRezept.taxe1 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe1).EditValue) * 100.0, 0);
+					currentFlatRezept.taxe1 = (int)Math.Round(Convert.ToDouble(this.txtTaxe1.EditValue) * 100.0, 0);
 				}
 				catch
 				{
@@ -197,7 +197,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 						// Zyto recipes store taxe2 and taxe3 without the factor 100, so the edit
 						// value is taken as-is and only rounded, e.g. 4.6 gives 5. Every other
 						// taxe field is scaled to cents.
-						currentFlatRezept.taxe2 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe2).EditValue), 0);
+						currentFlatRezept.taxe2 = (int)Math.Round(Convert.ToDouble(this.txtTaxe2.EditValue), 0);
 					}
 					catch
 					{
@@ -205,7 +205,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 					}
 					try
 					{
-						currentFlatRezept.taxe3 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe3).EditValue), 0);
+						currentFlatRezept.taxe3 = (int)Math.Round(Convert.ToDouble(this.txtTaxe3.EditValue), 0);
 					}
 					catch
 					{
@@ -216,7 +216,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				{
 					try
 					{
-						currentFlatRezept.taxe2 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe2).EditValue) * 100.0, 0);
+						currentFlatRezept.taxe2 = (int)Math.Round(Convert.ToDouble(this.txtTaxe2.EditValue) * 100.0, 0);
 					}
 					catch
 					{
@@ -224,7 +224,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 					}
 					try
 					{
-						currentFlatRezept.taxe3 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe3).EditValue) * 100.0, 0);
+						currentFlatRezept.taxe3 = (int)Math.Round(Convert.ToDouble(this.txtTaxe3.EditValue) * 100.0, 0);
 					}
 					catch
 					{
@@ -233,7 +233,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				try
 				{
-					currentFlatRezept.taxe4 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe4).EditValue) * 100.0, 0);
+					currentFlatRezept.taxe4 = (int)Math.Round(Convert.ToDouble(this.txtTaxe4.EditValue) * 100.0, 0);
 				}
 				catch
 				{
@@ -241,7 +241,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				try
 				{
-					currentFlatRezept.taxe5 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe5).EditValue) * 100.0, 0);
+					currentFlatRezept.taxe5 = (int)Math.Round(Convert.ToDouble(this.txtTaxe5.EditValue) * 100.0, 0);
 				}
 				catch
 				{
@@ -249,7 +249,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				try
 				{
-					currentFlatRezept.taxe6 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe6).EditValue) * 100.0, 0);
+					currentFlatRezept.taxe6 = (int)Math.Round(Convert.ToDouble(this.txtTaxe6.EditValue) * 100.0, 0);
 				}
 				catch
 				{
@@ -257,7 +257,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				try
 				{
-					currentFlatRezept.taxe7 = (int)Math.Round(Convert.ToDouble(((BaseEdit)this.txtTaxe7).EditValue) * 100.0, 0);
+					currentFlatRezept.taxe7 = (int)Math.Round(Convert.ToDouble(this.txtTaxe7.EditValue) * 100.0, 0);
 				}
 				catch
 				{
@@ -269,7 +269,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			currentFlatRezept.isUseFiveRXDataForPosition = isM16IdEdited;
 			try
 			{
-				currentFlatRezept.muster16Id = Convert.ToInt32(((BaseEdit)this.txtMuster16Id).EditValue);
+				currentFlatRezept.muster16Id = Convert.ToInt32(this.txtMuster16Id.EditValue);
 			}
 			catch
 			{
@@ -286,27 +286,27 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			currentFlatRezept.isAutIdem3 = ceAutIdem3.Checked;
 			// This flag string is built here but never assigned, so status6789 is not updated from
 			// these checkboxes in this method.
-			string text = "";
+			string status6789 = "";
 			if (ce6BVG.Checked)
 			{
-				text += "6";
+				status6789 += "6";
 			}
 			if (ce7Hilfsmittel.Checked)
 			{
-				text += "7";
+				status6789 += "7";
 			}
 			if (ce8Impfstoff.Checked)
 			{
-				text += "8";
+				status6789 += "8";
 			}
 			if (ce9SprStB.Checked)
 			{
-				text += "9";
+				status6789 += "9";
 			}
 			currentFlatRezept.isBegruendungsplichtig = ceBegrPflicht.Checked;
 			// The placeholder text means no date, which is stored as an empty string. Otherwise
 			// the separator dots are removed, e.g. 01.02.2020 gives 01022020.
-			if (((Control)this.deAbgabedatum).Text.Equals(DATUM_DEFAULT))
+			if (this.deAbgabedatum.Text.Equals(DATUM_DEFAULT))
 			{
 				currentFlatRezept.abgabeDatum = "";
 			}
@@ -314,13 +314,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			{
 				try
 				{
-					currentFlatRezept.abgabeDatum = ((Control)this.deAbgabedatum).Text.Replace(".", "");
+					currentFlatRezept.abgabeDatum = this.deAbgabedatum.Text.Replace(".", "");
 				}
 				catch
 				{
 				}
 			}
-			if (((Control)this.deGeborenAm).Text.Equals(DATUM_DEFAULT))
+			if (this.deGeborenAm.Text.Equals(DATUM_DEFAULT))
 			{
 				currentFlatRezept.geburtsDatum = "";
 			}
@@ -328,13 +328,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			{
 				try
 				{
-					currentFlatRezept.geburtsDatum = ((Control)this.deGeborenAm).Text.Replace(".", "");
+					currentFlatRezept.geburtsDatum = this.deGeborenAm.Text.Replace(".", "");
 				}
 				catch
 				{
 				}
 			}
-			if (((Control)this.deAusstelldatum).Text.Equals(DATUM_DEFAULT))
+			if (this.deAusstelldatum.Text.Equals(DATUM_DEFAULT))
 			{
 				currentFlatRezept.ausstellungsDatum = "";
 			}
@@ -342,7 +342,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			{
 				try
 				{
-					currentFlatRezept.ausstellungsDatum = ((Control)this.deAusstelldatum).Text.Replace(".", "");
+					currentFlatRezept.ausstellungsDatum = this.deAusstelldatum.Text.Replace(".", "");
 				}
 				catch
 				{
@@ -351,12 +351,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			// A confirmation ticked on a visible checkbox clears both the requirement and the
 			// result of the stamp/signature check. An unticked box leaves both values as they
 			// were.
-			if (((Control)this.ceArztStempleUnterschriftSindVorhanden).Visible && ceArztStempleUnterschriftSindVorhanden.Checked)
+			if (this.ceArztStempleUnterschriftSindVorhanden.Visible && ceArztStempleUnterschriftSindVorhanden.Checked)
 			{
 				currentFlatRezept.isPruefungAufArztUnterschriftStempelErforderlich = false;
 				currentFlatRezept.isPruefungAufArztUnterschriftStempel = false;
 			}
-			if (((Control)this.ceFristüberschreitungIO).Visible && ceFristüberschreitungIO.Checked)
+			if (this.ceFristüberschreitungIO.Visible && ceFristüberschreitungIO.Checked)
 			{
 				currentFlatRezept.isFristCheckErforderlich = false;
 				currentFlatRezept.isPruefungAufFristueberschreitung = false;
@@ -364,7 +364,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			// The first and last entries of the list are excluded. For indexes 1 to 6 the fund
 			// type code is fixed by this switch and is not in list order (3 maps to 73, 4 to 72).
 			// In any other case the IK text is parsed, and 0 is kept if that fails.
-			if (((Control)this.cbKassenart).Visible && cbKassenart.SelectedIndex > 0 && cbKassenart.SelectedIndex < ((CollectionBase)cbKassenart.Properties.Items).Count - 1)
+			if (this.cbKassenart.Visible && cbKassenart.SelectedIndex > 0 && cbKassenart.SelectedIndex < ((CollectionBase)cbKassenart.Properties.Items).Count - 1)
 			{
 				switch (cbKassenart.SelectedIndex)
 				{
@@ -393,7 +393,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				currentFlatRezept.kassenIK = 0;
 				try
 				{
-					currentFlatRezept.kassenIK = Convert.ToInt32(((Control)this.cbKassenIK).Text);
+					currentFlatRezept.kassenIK = Convert.ToInt32(this.cbKassenIK.Text);
 				}
 				catch
 				{
@@ -600,36 +600,36 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			FiveRxData fiveRxDataForFlatRezept = callanixHelper.GetFiveRxDataForFlatRezept(muster16Id, listOfFiveRxData);
 			if (fiveRxDataForFlatRezept == null)
 			{
-				((Control)panelFiveRxInfo).Visible = true;
-				((Control)labInfo1).Text = "Zu der Transaktions-Nr. '" + muster16Id + "' ist bisher KEIN elektronischer Datensatz aus Ihrer WaWi bei DORDADEX/AVN eingegangen.";
+				panelFiveRxInfo.Visible = true;
+				labInfo1.Text = "Zu der Transaktions-Nr. '" + muster16Id + "' ist bisher KEIN elektronischer Datensatz aus Ihrer WaWi bei DORDADEX/AVN eingegangen.";
 				return;
 			}
-			((Control)panelFiveRxInfo).Visible = false;
-			List<Arzneimitteldatensatz> list = new List<Arzneimitteldatensatz>();
+			panelFiveRxInfo.Visible = false;
+			List<Arzneimitteldatensatz> arzneiDatenJePosition = new List<Arzneimitteldatensatz>();
 			// Dates before 2014-01-01, including a missing date that yields 0, fall back to today
 			// for the article lookup.
-			int num = fiveRxDataForFlatRezept.getAbgabedatumAsYYYYMMDD();
-			if (num < 20131231)
+			int abgabedatumYYYYMMDD = fiveRxDataForFlatRezept.getAbgabedatumAsYYYYMMDD();
+			if (abgabedatumYYYYMMDD < 20131231)
 			{
-				num = Tools.getDateNowYYYYMMTTAsInt();
+				abgabedatumYYYYMMDD = Tools.getDateNowYYYYMMTTAsInt();
 			}
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn1, num, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn1, abgabedatumYYYYMMDD, listOfArzneiData));
 			// For zyto recipes positions 2 and 3 are left out, so the grid has 5 rows instead of
 			// 7. The same rule applies in FillGeleseneOCRGrid.
 			if (!isZytoRezept)
 			{
-				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn2, num, listOfArzneiData));
+				arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn2, abgabedatumYYYYMMDD, listOfArzneiData));
 			}
 			if (!isZytoRezept)
 			{
-				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn3, num, listOfArzneiData));
+				arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn3, abgabedatumYYYYMMDD, listOfArzneiData));
 			}
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn4, num, listOfArzneiData));
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn5, num, listOfArzneiData));
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn6, num, listOfArzneiData));
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn7, num, listOfArzneiData));
-			((GridControl)gridFiveRx).DataSource = callanixHelper.GenerateDataTableArzneidataForFiveRx(list, fiveRxDataForFlatRezept, plausiConfig.isHerstellerAnzeigen);
-			((Control)btnGeprueft).Enabled = true;
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn4, abgabedatumYYYYMMDD, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn5, abgabedatumYYYYMMDD, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn6, abgabedatumYYYYMMDD, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(fiveRxDataForFlatRezept.pzn7, abgabedatumYYYYMMDD, listOfArzneiData));
+			gridFiveRx.DataSource = callanixHelper.GenerateDataTableArzneidataForFiveRx(arzneiDatenJePosition, fiveRxDataForFlatRezept, plausiConfig.isHerstellerAnzeigen);
+			btnGeprueft.Enabled = true;
 		}
         /// <summary>
         /// Clears the electronic grid and disables the check button first, so a record without a
@@ -638,8 +638,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// </summary>
         private void FillGrid(FlatRezept flatRezept)
 		{
-			((GridControl)gridFiveRx).DataSource = null;
-			((Control)btnGeprueft).Enabled = false;
+			gridFiveRx.DataSource = null;
+			btnGeprueft.Enabled = false;
 			FillGeleseneOCRGrid(flatRezept);
 			if (flatRezept.muster16Id > 0)
 			{
@@ -659,28 +659,28 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		}
         private void FillGeleseneOCRGrid(FlatRezept flatRezept)
 		{
-			List<Arzneimitteldatensatz> list = new List<Arzneimitteldatensatz>();
-			int num = flatRezept.getAbgabedatumAsYYYYMMDD();
-			if (num < 20131231)
+			List<Arzneimitteldatensatz> arzneiDatenJePosition = new List<Arzneimitteldatensatz>();
+			int abgabedatumYYYYMMDD = flatRezept.getAbgabedatumAsYYYYMMDD();
+			if (abgabedatumYYYYMMDD < 20131231)
 			{
-				num = Tools.getDateNowYYYYMMTTAsInt();
+				abgabedatumYYYYMMDD = Tools.getDateNowYYYYMMTTAsInt();
 			}
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn1, num, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn1, abgabedatumYYYYMMDD, listOfArzneiData));
 			if (!flatRezept.isCytoRezept)
 			{
-				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn2, num, listOfArzneiData));
+				arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn2, abgabedatumYYYYMMDD, listOfArzneiData));
 			}
 			if (!flatRezept.isCytoRezept)
 			{
-				list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn3, num, listOfArzneiData));
+				arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn3, abgabedatumYYYYMMDD, listOfArzneiData));
 			}
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn4, num, listOfArzneiData));
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn5, num, listOfArzneiData));
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn6, num, listOfArzneiData));
-			list.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn7, num, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn4, abgabedatumYYYYMMDD, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn5, abgabedatumYYYYMMDD, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn6, abgabedatumYYYYMMDD, listOfArzneiData));
+			arzneiDatenJePosition.Add(callanixHelper.GetArzneiDataForPZNandAbgabedatum(flatRezept.pzn7, abgabedatumYYYYMMDD, listOfArzneiData));
 			ArztVerordZeilen arztVerordZeilenForFlatRezept = callanixHelper.GetArztVerordZeilenForFlatRezept(flatRezept, listOfArztVerordZeilen);
-			((GridControl)gridGelesen).DataSource = callanixHelper.GenerateDataTableArzneidataForFlatRezept(list, flatRezept, plausiConfig.isHerstellerAnzeigen, arztVerordZeilenForFlatRezept);
-			((Control)btnGeprueft).Enabled = true;
+			gridGelesen.DataSource = callanixHelper.GenerateDataTableArzneidataForFlatRezept(arzneiDatenJePosition, flatRezept, plausiConfig.isHerstellerAnzeigen, arztVerordZeilenForFlatRezept);
+			btnGeprueft.Enabled = true;
 		}
         /// <summary>
         /// Runs the immediate plausibility check from the classic view. The order matters: read the
@@ -692,7 +692,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			try
 			{
 				FlatRezept currentFlatRezept;
-				if (!((Control)btnAdhocKlassisch).Enabled)
+				if (!btnAdhocKlassisch.Enabled)
 				{
 					return;
 				}
@@ -700,7 +700,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				{
 					return;
 				}
-				((Control)this).Cursor = Cursors.WaitCursor;
+				this.Cursor = Cursors.WaitCursor;
 				// Cleared first so that the refresh below is not skipped by a flag left over from
 				// an aborted run.
 				isAfterAdHoc = false;
@@ -745,11 +745,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				// them for the next attempt.
 				isM16IdEdited = false;
 				isAfterAdHoc = false;
-				((Form)this).BringToFront();
+				this.BringToFront();
 			}
 			finally
 			{
-				((Control)this).Cursor = Cursors.Default;
+				this.Cursor = Cursors.Default;
 			}
 		}
         /// <summary>
@@ -761,7 +761,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			try
 			{
 				FlatRezept currentFlatRezept;
-				if (!((Control)btnAdhocAlsRezept).Enabled)
+				if (!btnAdhocAlsRezept.Enabled)
 				{
 					return;
 				}
@@ -773,7 +773,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				{
 					return;
 				}
-				((Control)this).Cursor = Cursors.WaitCursor;
+				this.Cursor = Cursors.WaitCursor;
 				isAfterAdHoc = false;
 				OnBeforeChangeAktualisiereVermerk();
 				currentFlatRezept = currentListOfFlatRezepten.current();
@@ -809,11 +809,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				isM16IdEdited = false;
 				isAfterAdHoc = false;
-				((Form)this).BringToFront();
+				this.BringToFront();
 			}
 			finally
 			{
-				((Control)this).Cursor = Cursors.Default;
+				this.Cursor = Cursors.Default;
 			}
 		}
         /// <summary>
@@ -825,10 +825,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		{
 			try
 			{
-				List<FlatRezept> list = new List<FlatRezept>();
-				list.Add(flatRezept);
+				List<FlatRezept> anfrageRezepte = new List<FlatRezept>();
+				anfrageRezepte.Add(flatRezept);
 				WSCallaNix wsCallaNix = new WSCallaNix();
-				AdhocResponse response = wsCallaNix.doAdhocPlausi(flatRezept.apoIK9Stellig, list, ApoKonfig.IsCallanixTestAnfrage, isPZNEdited || isM16IdEdited || isAbgabedatumEdited, isM16IdEdited, true, this);
+				AdhocResponse response = wsCallaNix.doAdhocPlausi(flatRezept.apoIK9Stellig, anfrageRezepte, ApoKonfig.IsCallanixTestAnfrage, isPZNEdited || isM16IdEdited || isAbgabedatumEdited, isM16IdEdited, true, this);
 				if (response != null && response.ListOfFlatRezepte != null && response.ListOfFlatRezepte.Count > 0)
 				{
 					// Article, electronic and prescription-line data from the response are merged
