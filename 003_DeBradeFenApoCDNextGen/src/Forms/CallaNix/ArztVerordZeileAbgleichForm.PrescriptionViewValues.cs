@@ -180,22 +180,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 // The position in the list decides the label: the first entry is the
                 // prescription's value and the second the merchandise-system value. The Items list
                 // is cleared first, so repeated fills do not pile up entries.
-                foreach (string s in flatRezept.getKassenIKAuswahlList())
+                foreach (string kassenIK in flatRezept.getKassenIKAuswahlList())
                 {
                     count += 1;
                     if (count == 1)
                     {
-                        cbKassenIK.Properties.Items.Add(new Krankenkasse(Convert.ToInt32(s), "Rezept"));
+                        cbKassenIK.Properties.Items.Add(new Krankenkasse(Convert.ToInt32(kassenIK), "Rezept"));
                     }
 
                     if (count == 2)
                     {
-                        cbKassenIK.Properties.Items.Add(new Krankenkasse(Convert.ToInt32(s), "WaWi"));
+                        cbKassenIK.Properties.Items.Add(new Krankenkasse(Convert.ToInt32(kassenIK), "WaWi"));
                     }
 
                     if (count > 2)
                     {
-                        cbKassenIK.Properties.Items.Add(new Krankenkasse(Convert.ToInt32(s), "darf nicht vorkommen"));
+                        cbKassenIK.Properties.Items.Add(new Krankenkasse(Convert.ToInt32(kassenIK), "darf nicht vorkommen"));
                     }
                 }
 

@@ -713,7 +713,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             }
             FlatRezept current = currentListOfFlatRezepten.current();
             ArztVerordZeilen arztVerordZeilen = callanixHelper.GetArztVerordZeilenForImageId(listOfArztVerordZeilen, current.imageId);
-            string text = "Image-Id: " + current.imageId + "\n"
+            string details = "Image-Id: " + current.imageId + "\n"
                           + "Transaktions-Nr.: " + current.muster16Id + "\n"
                           + "Arztverordnungszeile: " + (current.arztVerordZeile ?? "") + "\n"
                           + "Fehler: " + (current.arztVerordZeileError ?? "") + "\n\n"
@@ -723,7 +723,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 new ArztVerordZeileHotlineViewForm().Show(this);
             }
-            ArztVerordZeileHotlineViewForm.instance.ShowDetails(text);
+            ArztVerordZeileHotlineViewForm.instance.ShowDetails(details);
         }
 
         #endregion
