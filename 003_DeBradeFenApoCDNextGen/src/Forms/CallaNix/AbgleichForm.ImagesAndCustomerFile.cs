@@ -201,9 +201,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 int abgabemonat = abgabedatum.Month;
                 // Two-digit year times 100 plus month, e.g. an Abgabedatum in March 2017 gives 17
                 // * 100 + 3 = 1703, so the value always fits in a short.
-                int filter1 = ((abgabejahr % 100) * 100) + abgabemonat;
+                int jahreMonat = ((abgabejahr % 100) * 100) + abgabemonat;
 
-                ArchivTool.ShowAkteRezeptBezogenCallanix(ppok, transaktionsNr, (short)filter1, imageId, bitmap, this);
+                ArchivTool.ShowAkteRezeptBezogenCallanix(ppok, transaktionsNr, (short)jahreMonat, imageId, bitmap, this);
             }
             else
             {

@@ -324,7 +324,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         {
             // Double-click rotates only what is currently shown on the panel by 180 degrees. The
             // stored image is not changed, and the next refresh reloads the original.
-            panelImageAbgleich.BackgroundImage= (System.Drawing.Image)Tools.RotateBitmapByAngle(Tools.GetControlAsBitmap(panelImageAbgleich), 180);
+            panelImageAbgleich.BackgroundImage= Tools.RotateBitmapByAngle(Tools.GetControlAsBitmap(panelImageAbgleich), 180);
         }
 
         /// <summary>
@@ -532,7 +532,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         void panelImageOhneFiveRx_DoubleClick(object sender, EventArgs e)
         {
-            panelImageOhneFiveRx.BackgroundImage = (System.Drawing.Image)Tools.RotateBitmapByAngle(Tools.GetControlAsBitmap(panelImageOhneFiveRx), 180);
+            panelImageOhneFiveRx.BackgroundImage = Tools.RotateBitmapByAngle(Tools.GetControlAsBitmap(panelImageOhneFiveRx), 180);
         }
 
         void ceDrehenOhneFiveRx_CheckedChanged(object sender, EventArgs e)
@@ -888,7 +888,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         void panelImageZuordNot_DoubleClick(object sender, EventArgs e)
         {
-            panelImageZuordNot.BackgroundImage = (System.Drawing.Image)Tools.RotateBitmapByAngle(Tools.GetControlAsBitmap(panelImageZuordNot), 180);
+            panelImageZuordNot.BackgroundImage = Tools.RotateBitmapByAngle(Tools.GetControlAsBitmap(panelImageZuordNot), 180);
         }
 
         void ceDrehenZuordNOT_CheckedChanged(object sender, EventArgs e)

@@ -577,7 +577,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			{
 				// Runs before the table is read, so that the changes made in this session are in
 				// 'sendm16data' before it is sent.
-				bool isX = doSaveSendMuster16Ids();
+				bool isAlleM16IdsErfasst = doSaveSendMuster16Ids();
 				// Reads every pending row in the table. Rows kept from an earlier failed transfer
 				// are sent again together with the new ones.
 				List<SendM16Data> tansaktions_nrs = SendM16Data.GetAllSendM16DataFromDB();
@@ -592,10 +592,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 						SendM16Data.TruncateTableSendM16Data();
 						isOneOrMoreM16IdChanged = false;
 						WSTools.updateAlleAuftrageMitStatus(WSTools.getAlleAuftrageFromSendM16Data(tansaktions_nrs), new LocalStatus(6));
-						// isX is false when at least one changed item was neither reset to M16
+						// isAlleM16IdsErfasst is false when at least one changed item was neither reset to M16
 						// capture nor confirmed by the pharmacy. Only then is updated data
 						// fetched, which can restart the form.
-						if (!isX)
+						if (!isAlleM16IdsErfasst)
 						{
 							doNeueM16DatenAbrufen();
 						}
@@ -635,14 +635,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			bool isFlagMuster16Erfassung = true;
 			// Every changed item is written, whatever the flag says. The flag only records whether
 			// all of them were resets or confirmations.
-			foreach (ImageCallaNix listOfChangedMuster16Id in listOfChangedMuster16Ids)
+			foreach (ImageCallaNix changedImage in listOfChangedMuster16Ids)
 			{
 				// jede Abweichung setzt das Flag isFlagMuster16Erfassung auf FALSE zurück!
 				if (isFlagMuster16Erfassung)
 				{
-					isFlagMuster16Erfassung = listOfChangedMuster16Id.isReset2Muster16Erfassung() || listOfChangedMuster16Id.isBestaetigtDurchApotheke();
+					isFlagMuster16Erfassung = changedImage.isReset2Muster16Erfassung() || changedImage.isBestaetigtDurchApotheke();
 				}
-				new SendM16Data(listOfChangedMuster16Id.ImageId, listOfChangedMuster16Id.getAuftragsId(), auftrag.ApoIK, listOfChangedMuster16Id.getMuster16Id(), listOfChangedMuster16Id.getTypeOfRecog()).insertOrUpdate();
+				new SendM16Data(changedImage.ImageId, changedImage.getAuftragsId(), auftrag.ApoIK, changedImage.getMuster16Id(), changedImage.getTypeOfRecog()).insertOrUpdate();
 			}
 			// Clearing the list makes each change get written only once, even when the transfer is
 			// retried.
@@ -668,36 +668,36 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				M16DataResponse m16DataResponse = wsAK.getM16Data(listOfAuftrag, "default", useNewM16List, ApoKonfig.IsCallanixTestAnfrage, this);
 				if (wsAK.IsErfolgreich)
 				{
-					ListOfM16DataType arrayJedesAuftrag = m16DataResponse.getListOfM16DataTypes()[0];
-					new RZStatus((short)arrayJedesAuftrag.RZStatus);
+					ListOfM16DataType m16DatenDesAuftrags = m16DataResponse.getListOfM16DataTypes()[0];
+					new RZStatus((short)m16DatenDesAuftrags.RZStatus);
 					doUpdateAuftraege(m16DataResponse);
 					// Sind aktualisierte Daten vorhanden, starte die Arztverordnungsprüfung neu.
-					if (arrayJedesAuftrag.HasData)
+					if (m16DatenDesAuftrags.HasData)
 					{
 						// A list or config that was not delivered is passed on as null. The
 						// plausibility config is the exception and falls back to the default for
 						// the pharmacy IK.
 						List<FlatRezept> listOfFlatRezepte = null;
-						if (arrayJedesAuftrag.ReceiveFlatRezeptBase64ZipXML != null && arrayJedesAuftrag.ReceiveFlatRezeptBase64ZipXML.Length > 0)
+						if (m16DatenDesAuftrags.ReceiveFlatRezeptBase64ZipXML != null && m16DatenDesAuftrags.ReceiveFlatRezeptBase64ZipXML.Length > 0)
 						{
 							Log.getInstance().info(this, "Verarbeite received FlatRezepte ...");
-							listOfFlatRezepte = new XML2Entity<FlatRezept>(arrayJedesAuftrag.ReceiveFlatRezeptBase64ZipXML).getListOfTypes();
+							listOfFlatRezepte = new XML2Entity<FlatRezept>(m16DatenDesAuftrags.ReceiveFlatRezeptBase64ZipXML).getListOfTypes();
 						}
 						PlausiConfig plausiConfig = null;
-						if (arrayJedesAuftrag.ReceivePlausiConfigBase64ZipXML != null && arrayJedesAuftrag.ReceivePlausiConfigBase64ZipXML.Length > 0)
+						if (m16DatenDesAuftrags.ReceivePlausiConfigBase64ZipXML != null && m16DatenDesAuftrags.ReceivePlausiConfigBase64ZipXML.Length > 0)
 						{
 							Log.getInstance().info(this, "Verarbeite received PlausiConfig ...");
-							plausiConfig = new XML2Entity<PlausiConfig>(arrayJedesAuftrag.ReceivePlausiConfigBase64ZipXML).getListOfTypes()[0];
+							plausiConfig = new XML2Entity<PlausiConfig>(m16DatenDesAuftrags.ReceivePlausiConfigBase64ZipXML).getListOfTypes()[0];
 						}
 						if (plausiConfig == null)
 						{
-							plausiConfig = PlausiConfig.getDefault(arrayJedesAuftrag.ApoIK);
+							plausiConfig = PlausiConfig.getDefault(m16DatenDesAuftrags.ApoIK);
 						}
 						List<ArztVerordZeilen> listOfArztVerordnungszeilen = null;
-						if (arrayJedesAuftrag.ReceiveVerordZeilenBase64ZipXML != null && arrayJedesAuftrag.ReceiveVerordZeilenBase64ZipXML.Length > 0)
+						if (m16DatenDesAuftrags.ReceiveVerordZeilenBase64ZipXML != null && m16DatenDesAuftrags.ReceiveVerordZeilenBase64ZipXML.Length > 0)
 						{
 							Log.getInstance().info(this, "Verarbeite received Arztverordnungszeilen ...");
-							listOfArztVerordnungszeilen = new XML2Entity<ArztVerordZeilen>(arrayJedesAuftrag.ReceiveVerordZeilenBase64ZipXML).getListOfTypes();
+							listOfArztVerordnungszeilen = new XML2Entity<ArztVerordZeilen>(m16DatenDesAuftrags.ReceiveVerordZeilenBase64ZipXML).getListOfTypes();
 						}
 
 						Auftragsverarbeitung newAuftragsverarbeitung = new Auftragsverarbeitung();

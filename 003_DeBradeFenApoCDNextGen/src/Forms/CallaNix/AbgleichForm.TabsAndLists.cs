@@ -39,36 +39,36 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 if (reHinweis.Text.Length == 0) return;
                 // Assumes the list is not empty and the position is valid; an empty Abgleich list
                 // throws here because the index is not checked.
-                ImageCallaNix ia = listOfRezepteAbgleich[currentAbgleichPosition];
-                ia.Bemerkung = reHinweis.Text;
+                ImageCallaNix currentImage = listOfRezepteAbgleich[currentAbgleichPosition];
+                currentImage.Bemerkung = reHinweis.Text;
                 // CheckState 1 is the value uebersprungen also gives an unchecked image that
                 // carries a note.
-                ia.CheckState = 1;
+                currentImage.CheckState = 1;
 
-                doUpdateImage(ia);
-                add2MitHinweisen(ia);
+                doUpdateImage(currentImage);
+                add2MitHinweisen(currentImage);
             }
             else
                 if (tab.SelectedTabPage == pageOhneFiveRx)
                 {
                     if (reHinweisOhneFiveRx.Text.Length == 0) return;
-                    ImageCallaNix ia = listOfRezepteOhneFiveRx[currentOhneFiveRxPosition];
-                    ia.Bemerkung = reHinweisOhneFiveRx.Text;
-                    ia.CheckState = 1;
+                    ImageCallaNix currentImage = listOfRezepteOhneFiveRx[currentOhneFiveRxPosition];
+                    currentImage.Bemerkung = reHinweisOhneFiveRx.Text;
+                    currentImage.CheckState = 1;
 
-                    doUpdateImage(ia);
-                    add2MitHinweisen(ia);
+                    doUpdateImage(currentImage);
+                    add2MitHinweisen(currentImage);
                 }
                 else
                     if (tab.SelectedTabPage == pageZuordNot)
                     {
                         if (reHinweisZuordNot.Text.Length == 0) return;
-                        ImageCallaNix ia = listOfRezepteZuordNot[currentZuordNotPosition];
-                        ia.Bemerkung = reHinweisZuordNot.Text;
-                        ia.CheckState = 1;
+                        ImageCallaNix currentImage = listOfRezepteZuordNot[currentZuordNotPosition];
+                        currentImage.Bemerkung = reHinweisZuordNot.Text;
+                        currentImage.CheckState = 1;
 
-                        doUpdateImage(ia);
-                        add2MitHinweisen(ia);
+                        doUpdateImage(currentImage);
+                        add2MitHinweisen(currentImage);
                     }
                     else
                         if (tab.SelectedTabPage == pageMitHinweis)
@@ -81,17 +81,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                             if (tab.SelectedTabPage == pageGeprueft)
                             {
                                 if (reHinweisGeprueft.Text.Length == 0) return;
-                                ImageCallaNix ia = listOfRezepteGeprueft[currentGeprueftPosition];
+                                ImageCallaNix currentImage = listOfRezepteGeprueft[currentGeprueftPosition];
                                 // On the Geprueft tab the note marks a checked image, so the state
                                 // is 8 rather than 1; 8 is also what okGeprueft sets for a checked
                                 // image with a note. If it is already 8, the save and list update
                                 // are skipped.
-                                if (ia.CheckState == 8) return;   // schon gesetzt
-                                ia.Bemerkung = reHinweisGeprueft.Text;
-                                ia.CheckState = 8;
+                                if (currentImage.CheckState == 8) return;   // schon gesetzt
+                                currentImage.Bemerkung = reHinweisGeprueft.Text;
+                                currentImage.CheckState = 8;
 
-                                doUpdateImage(ia);
-                                add2MitHinweisen(ia);
+                                doUpdateImage(currentImage);
+                                add2MitHinweisen(currentImage);
                             }
  
         }
@@ -119,10 +119,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 {
                     onBeforeImageAbgleichChange();  // merk bemerkung 
                     // das letzte update
-                    ImageCallaNix ia = listOfRezepteAbgleich[currentAbgleichPosition];
+                    ImageCallaNix currentImage = listOfRezepteAbgleich[currentAbgleichPosition];
                     // Only the Abgleich tab saves the image here; the other tabs just keep the
                     // note in memory and list membership until a later update.
-                    doUpdateImage(ia);
+                    doUpdateImage(currentImage);
                 }
             }
             if (e.PrevPage == pageOhneFiveRx)
@@ -239,9 +239,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 // The insert index is the count of tabs that are present and come earlier in the
                 // fixed order; a plain fixed index would be out of range when an earlier tab is
                 // missing.
-                int zu = tab.TabPages.Contains(pageAbgleich) ? 1 : 0;
+                int insertIndex = tab.TabPages.Contains(pageAbgleich) ? 1 : 0;
 
-                tab.TabPages.Insert(zu, pageOhneFiveRx);
+                tab.TabPages.Insert(insertIndex, pageOhneFiveRx);
             }
 
             pageOhneFiveRx.Text = "OHNE FiveRx Daten [" + listOfRezepteOhneFiveRx.Count.ToString() + "]";
@@ -269,13 +269,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             if (!tab.TabPages.Contains(pageZuordNot))
             {
-                // Example: if Abgleich is present and OhneFiveRx is absent, zu is 1 and ZuordNot
+                // Example: if Abgleich is present and OhneFiveRx is absent, insertIndex is 1 and ZuordNot
                 // goes in second place.
-                int zu = 0;
-                if (tab.TabPages.Contains(pageAbgleich)) zu++;
-                if (tab.TabPages.Contains(pageOhneFiveRx)) zu++;
+                int insertIndex = 0;
+                if (tab.TabPages.Contains(pageAbgleich)) insertIndex++;
+                if (tab.TabPages.Contains(pageOhneFiveRx)) insertIndex++;
 
-                tab.TabPages.Insert(zu, pageZuordNot);
+                tab.TabPages.Insert(insertIndex, pageZuordNot);
             }
 
             pageZuordNot.Text = "Zuordnung NICHT möglich [" + listOfRezepteZuordNot.Count.ToString() + "]";
@@ -304,13 +304,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             if (!tab.TabPages.Contains(pageMitHinweis))
             {
-                int zu = 0;
+                int insertIndex = 0;
 
-                if (tab.TabPages.Contains(pageAbgleich)) zu++;
-                if (tab.TabPages.Contains(pageOhneFiveRx)) zu++;
-                if (tab.TabPages.Contains(pageZuordNot)) zu++;
+                if (tab.TabPages.Contains(pageAbgleich)) insertIndex++;
+                if (tab.TabPages.Contains(pageOhneFiveRx)) insertIndex++;
+                if (tab.TabPages.Contains(pageZuordNot)) insertIndex++;
 
-                tab.TabPages.Insert(zu, pageMitHinweis);
+                tab.TabPages.Insert(insertIndex, pageMitHinweis);
             }
 
             pageMitHinweis.Text = "mit Vermerk [" + listOfRezepteMitHinweis.Count.ToString() + "]";
@@ -495,16 +495,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         string getHerstellerName(int herstellerNr)
         {
-            Hersteller herst = null;
+            Hersteller hersteller = null;
             try
             {
                 // A failed lookup is treated the same as a missing one, so a broken manufacturer
                 // cache never blocks the display and just leaves out the name.
-                herst = Hersteller.getFromCache(herstellerNr);
+                hersteller = Hersteller.getFromCache(herstellerNr);
             }
             catch { }
-            if (herst == null) return "";
-            return " | " + herst.getName();
+            if (hersteller == null) return "";
+            return " | " + hersteller.getName();
         }
 
         string getKassenName(int kassenIK)
@@ -581,8 +581,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         private FiveRxData getFiveRxDataForAbgleich(int muster16Id)
         {
-            foreach (FiveRxData d in listOfFiveData)
-                if (d.muster16Id == muster16Id) return d;
+            foreach (FiveRxData fiveRxData in listOfFiveData)
+                if (fiveRxData.muster16Id == muster16Id) return fiveRxData;
 
             return null;
         }
@@ -675,27 +675,27 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// </summary>
         void onBeforeImageAbgleichChange()
         {
-            ImageCallaNix ia = listOfRezepteAbgleich[currentAbgleichPosition];
-            ia.Bemerkung = reHinweis.Text.Trim();
+            ImageCallaNix currentImage = listOfRezepteAbgleich[currentAbgleichPosition];
+            currentImage.Bemerkung = reHinweis.Text.Trim();
 
-            if (ia.hasBemerkung())
-                add2MitHinweisen(ia);
+            if (currentImage.hasBemerkung())
+                add2MitHinweisen(currentImage);
             else
-                removeFromMitHinweisen(ia);
+                removeFromMitHinweisen(currentImage);
         }
 
         void okGeprueft()
         {
             onBeforeImageAbgleichChange();  // Bemerkung merken
 
-            ImageCallaNix ia = listOfRezepteAbgleich[currentAbgleichPosition];
+            ImageCallaNix currentImage = listOfRezepteAbgleich[currentAbgleichPosition];
             // State 8 means checked with a note and 9 means checked without one.
-            ia.CheckState = ia.hasBemerkung() ? (short)8 : (short)9;
-            doUpdateImage(ia);
-            add2CheckOK(ia);
+            currentImage.CheckState = currentImage.hasBemerkung() ? (short)8 : (short)9;
+            doUpdateImage(currentImage);
+            add2CheckOK(currentImage);
 
             // Removed after add2CheckOK, because the removal changes currentAbgleichPosition.
-            removeFromAbgleich(ia);
+            removeFromAbgleich(currentImage);
 
             if (listOfRezepteAbgleich.Count == 0)
             {
@@ -712,11 +712,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             onBeforeImageAbgleichChange();  // Bemerkung merken
 
             //03.12.2020: bisher ungeprueft
-            ImageCallaNix ia = listOfRezepteAbgleich[currentAbgleichPosition];
+            ImageCallaNix currentImage = listOfRezepteAbgleich[currentAbgleichPosition];
             //04.12.2020: noch ungeprueft && evtl. mit hinweis
-            ia.CheckState = (short)(ia.hasBemerkung() ? 1 : 0);
-            doUpdateImage(ia);
-            removeFromCheckOK(ia);
+            currentImage.CheckState = (short)(currentImage.hasBemerkung() ? 1 : 0);
+            doUpdateImage(currentImage);
+            removeFromCheckOK(currentImage);
 
             // The last image cannot be skipped, because there is nothing after it to move to. The
             // results are saved instead of moving on.

@@ -281,8 +281,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       }
       catch (Exception) { }
       if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, 28)) {
-        ZurKenntnisGenommenForm f = new ZurKenntnisGenommenForm(28, true);
-        f.ShowDialog(this);
+        ZurKenntnisGenommenForm zurKenntnisForm = new ZurKenntnisGenommenForm(28, true);
+        zurKenntnisForm.ShowDialog(this);
       }
       // Status 4 is stored again when the form is first shown, after the notice dialog has closed.
       auftrag.StatusLocal = 4;
@@ -453,10 +453,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       // slots.
       if (pzn > 0)
       {
-        Arzneimitteldatensatz a = Arzneimitteldatensatz.GetCachedDatensatzForPZNGueltigkeitsDatum(pzn, abgabedatumAsYYYYMMDD);
-        if (a != null)
+        Arzneimitteldatensatz arzneiDatensatz = Arzneimitteldatensatz.GetCachedDatensatzForPZNGueltigkeitsDatum(pzn, abgabedatumAsYYYYMMDD);
+        if (arzneiDatensatz != null)
         {
-          listOfArzneiData.Add(a);
+          listOfArzneiData.Add(arzneiDatensatz);
         }
       }
     }
@@ -562,17 +562,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     private void doBereinigeListOfFlatRezept(List<ImageCallaNix> listOfAllAuftragsImages)
     {
       List<FlatRezept> listOfRezepte2Delete = new List<FlatRezept>();
-      foreach (FlatRezept fr in listOfFlatRezepte) {
+      foreach (FlatRezept rezept in listOfFlatRezepte) {
         bool isFound = false;
         foreach (ImageCallaNix image in listOfAllAuftragsImages) {
-          if (fr.imageId == image.ImageId) {
+          if (rezept.imageId == image.ImageId) {
             isFound = true;
             break;
           }
           
         }
         if (!isFound) {
-          listOfRezepte2Delete.Add(fr); 
+          listOfRezepte2Delete.Add(rezept); 
         }
       }
       // Removal happens in a second pass because removing from listOfFlatRezepte while enumerating
