@@ -500,13 +500,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private void doSummiereEinzelTaxen()
 		{
 			// Kopieren in einzelne Kommastellen:
-			int value1 = 0;
-			int value2 = 0;
-			int value3 = 0;
-			int value4 = 0;
-			int value5 = 0;
-			int value6 = 0;
-			int value7 = 0;
+			int taxe1 = 0;
+			int taxe2 = 0;
+			int taxe3 = 0;
+			int taxe4 = 0;
+			int taxe5 = 0;
+			int taxe6 = 0;
+			int taxe7 = 0;
 
 			// Ziel:
 			if (ApoKonfig.isBetraegeInCent) {
@@ -516,43 +516,43 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
 					// Gesamttaxe aus der Einzelsetzung summieren:
 					try {
-						value1 = Convert.ToInt32(this.teTaxe1.EditValue);
+						taxe1 = Convert.ToInt32(this.teTaxe1.EditValue);
 					} catch {
-						value1 = 0;
+						taxe1 = 0;
 					}
 					try {
-						value2 = Convert.ToInt32(this.teTaxe2.EditValue);
+						taxe2 = Convert.ToInt32(this.teTaxe2.EditValue);
 					} catch {
-						value2 = 0;
+						taxe2 = 0;
 					}
 					try {
-						value3 = Convert.ToInt32(this.teTaxe3.EditValue);
+						taxe3 = Convert.ToInt32(this.teTaxe3.EditValue);
 					} catch {
-						value3 = 0;
+						taxe3 = 0;
 					}
 					try {
-						value4 = Convert.ToInt32(this.teTaxe4.EditValue);
+						taxe4 = Convert.ToInt32(this.teTaxe4.EditValue);
 					} catch {
-						value4 = 0;
+						taxe4 = 0;
 					}
 					try {
-						value5 = Convert.ToInt32(this.teTaxe5.EditValue);
+						taxe5 = Convert.ToInt32(this.teTaxe5.EditValue);
 					} catch {
-						value5 = 0;
+						taxe5 = 0;
 					}
 					try {
-						value6 = Convert.ToInt32(this.teTaxe6.EditValue);
+						taxe6 = Convert.ToInt32(this.teTaxe6.EditValue);
 					} catch {
-						value6 = 0;
+						taxe6 = 0;
 					}
 					try {
-						value7 = Convert.ToInt32(this.teTaxe7.EditValue);
+						taxe7 = Convert.ToInt32(this.teTaxe7.EditValue);
 					} catch {
-						value7 = 0;
+						taxe7 = 0;
 					}
 					// The total is built in whole cents in both branches. Only the display format
 					// differs.
-					int newTaxe = getSummeTaxeDependingOnPZNs(value1, value2, value3, value4, value5, value6, value7);
+					int newTaxe = getSummeTaxeDependingOnPZNs(taxe1, taxe2, taxe3, taxe4, taxe5, taxe6, taxe7);
 
 					this.teGesamtBrutto.EditValue = newTaxe;
 
@@ -566,48 +566,48 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
 					// Gesamttaxe aus der Einzelsetzung summieren:
 					try {
-						value1 = (int)Math.Round(Convert.ToDouble(this.teTaxe1.EditValue) * 100, 0);
+						taxe1 = (int)Math.Round(Convert.ToDouble(this.teTaxe1.EditValue) * 100, 0);
 					} catch {
-						value1 = 0;
+						taxe1 = 0;
 					}
 					try {
-						value2 = (int)Math.Round(Convert.ToDouble(this.teTaxe2.EditValue) * 100, 0);
+						taxe2 = (int)Math.Round(Convert.ToDouble(this.teTaxe2.EditValue) * 100, 0);
 					} catch {
-						value2 = 0;
+						taxe2 = 0;
 					}
 					try {
-						value3 = (int)Math.Round(Convert.ToDouble(this.teTaxe3.EditValue) * 100, 0);
+						taxe3 = (int)Math.Round(Convert.ToDouble(this.teTaxe3.EditValue) * 100, 0);
 					} catch {
-						value3 = 0;
+						taxe3 = 0;
 					}
 					try {
-						value4 = (int)Math.Round(Convert.ToDouble(this.teTaxe4.EditValue) * 100, 0);
+						taxe4 = (int)Math.Round(Convert.ToDouble(this.teTaxe4.EditValue) * 100, 0);
 					} catch {
-						value4 = 0;
+						taxe4 = 0;
 					}
 					try {
-						value5 = (int)Math.Round(Convert.ToDouble(this.teTaxe5.EditValue) * 100, 0);
+						taxe5 = (int)Math.Round(Convert.ToDouble(this.teTaxe5.EditValue) * 100, 0);
 					} catch {
-						value5 = 0;
+						taxe5 = 0;
 					}
 					try {
-						value6 = (int)Math.Round(Convert.ToDouble(this.teTaxe6.EditValue) * 100, 0);
+						taxe6 = (int)Math.Round(Convert.ToDouble(this.teTaxe6.EditValue) * 100, 0);
 					} catch {
-						value6 = 0;
+						taxe6 = 0;
 					}
 					try {
-						value7 = (int)Math.Round(Convert.ToDouble(this.teTaxe7.EditValue) * 100, 0);
+						taxe7 = (int)Math.Round(Convert.ToDouble(this.teTaxe7.EditValue) * 100, 0);
 					} catch {
-						value7 = 0;
+						taxe7 = 0;
 					}
-					int newTaxe = getSummeTaxeDependingOnPZNs(value1, value2, value3, value4, value5, value6, value7);
+					int newTaxe = getSummeTaxeDependingOnPZNs(taxe1, taxe2, taxe3, taxe4, taxe5, taxe6, taxe7);
 
-					double _val = newTaxe;
+					double gesamtBruttoInEuro = newTaxe;
 					// Cents back to euros: for example, 1234 becomes 12.34. A total of 0 stays 0.
-					if (_val > 0) {
-						_val /= 100;
+					if (gesamtBruttoInEuro > 0) {
+						gesamtBruttoInEuro /= 100;
 					}
-					this.teGesamtBrutto.EditValue = _val;
+					this.teGesamtBrutto.EditValue = gesamtBruttoInEuro;
 
 					// The value is read back from the editor, so the comparison uses what the
 					// field actually holds rather than the computed double.
