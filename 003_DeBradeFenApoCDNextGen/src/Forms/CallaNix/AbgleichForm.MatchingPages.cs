@@ -298,7 +298,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     // check prevents duplicates.
                     if (oldMuster16Id != newMuster16Id)
                     {
-                        imageCallaNix.setTypeOfRecog(4);
+                        imageCallaNix.setTypeOfRecog(ImageCallaNix.RECOG_KORREKTUR_DURCH_APOTHEKE);
                         doUpdateImage(imageCallaNix);
                         isOneOrMoreM16IdChanged = true;
                         if (!listOfChangedMuster16Ids.Contains(imageCallaNix))
@@ -377,13 +377,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             btnAddHinweis.Visible = true;
             ImageCallaNix imageCallaNix = listOfRezepteAbgleich[currentAbgleichPosition];
             imageCallaNix.Bemerkung = "";
-            if (imageCallaNix.CheckState == 1)
+            if (imageCallaNix.CheckState == ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG)
             {
-                imageCallaNix.CheckState = 0;
+                imageCallaNix.CheckState = ImageCallaNix.CHECK_STATE_UNBEARBEITET;
             }
-            else if (imageCallaNix.CheckState == 8)
+            else if (imageCallaNix.CheckState == ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG)
             {
-                imageCallaNix.CheckState = 9;
+                imageCallaNix.CheckState = ImageCallaNix.CHECK_STATE_GEPRUEFT_OHNE_BEMERKUNG;
             }
             doUpdateImage(imageCallaNix);
             removeFromMitHinweisen(imageCallaNix);
@@ -591,12 +591,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
                 if (oldMuster16Id == newMuster16Id)
                 {
-                    imageCallaNix.setTypeOfRecog(5);
+                    imageCallaNix.setTypeOfRecog(ImageCallaNix.RECOG_BESTAETIGT_DURCH_APOTHEKE);
                     add2ZuordnungNichtMoeglichOhneM16id(imageCallaNix);
                 }
                 else
                 {
-                    imageCallaNix.setTypeOfRecog(4);
+                    imageCallaNix.setTypeOfRecog(ImageCallaNix.RECOG_KORREKTUR_DURCH_APOTHEKE);
                     add2ZuordnungNichtMoeglichOhneM16id(imageCallaNix);
                 }
 
@@ -614,11 +614,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 // Type 3 means newly entered (old number 0), type 4 means changed, and type 5
                 // means the same number was re-entered.
-                short typeOfRecog = oldMuster16Id == 0 ? (short)3 : (short)4;
+                short typeOfRecog = oldMuster16Id == 0 ? ImageCallaNix.RECOG_ERFASSUNG_DURCH_APOTHEKE : ImageCallaNix.RECOG_KORREKTUR_DURCH_APOTHEKE;
 
                 if (newMuster16Id == oldMuster16Id)
                 {
-                    typeOfRecog = 5;
+                    typeOfRecog = ImageCallaNix.RECOG_BESTAETIGT_DURCH_APOTHEKE;
                 }
 
                 imageCallaNix.setMuster16Id(newMuster16Id);
@@ -735,7 +735,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             btnAddHinweisOhneFiveRx.Visible = true;
             ImageCallaNix imageCallaNix = listOfRezepteOhneFiveRx[currentOhneFiveRxPosition];
             imageCallaNix.Bemerkung = "";
-            imageCallaNix.CheckState = 0;
+            imageCallaNix.CheckState = ImageCallaNix.CHECK_STATE_UNBEARBEITET;
             doUpdateImage(imageCallaNix);
             removeFromMitHinweisen(imageCallaNix);
         }
@@ -934,7 +934,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             btnAddHinweisZuordNot.Visible = true;
             ImageCallaNix imageCallaNix = listOfRezepteZuordNot[currentZuordNotPosition];
             imageCallaNix.Bemerkung = "";
-            imageCallaNix.CheckState = 0;
+            imageCallaNix.CheckState = ImageCallaNix.CHECK_STATE_UNBEARBEITET;
             doUpdateImage(imageCallaNix);
             removeFromMitHinweisen(imageCallaNix);
         }

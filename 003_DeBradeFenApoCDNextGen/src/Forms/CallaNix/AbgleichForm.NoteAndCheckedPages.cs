@@ -64,7 +64,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			ImageCallaNix rezept = listOfRezepteZuordNot[currentZuordNotPosition];
 			removeFromZuordnungNichtMoeglichOhneM16Id(rezept);
 			rezept.setMuster16Id(0);
-			rezept.setTypeOfRecog(6);
+			rezept.setTypeOfRecog(ImageCallaNix.RECOG_RESET_2_MUSTER16_ERFASSUNG);
 			doUpdateImage(rezept);
 			add2OhneFiveRxDaten(rezept);
 			isOneOrMoreM16IdChanged = true;

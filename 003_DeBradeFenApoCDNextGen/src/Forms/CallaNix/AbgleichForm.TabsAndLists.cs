@@ -43,7 +43,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 currentImage.Bemerkung = reHinweis.Text;
                 // CheckState 1 is the value uebersprungen also gives an unchecked image that
                 // carries a note.
-                currentImage.CheckState = 1;
+                currentImage.CheckState = ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG;
 
                 doUpdateImage(currentImage);
                 add2MitHinweisen(currentImage);
@@ -54,7 +54,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     if (reHinweisOhneFiveRx.Text.Length == 0) return;
                     ImageCallaNix currentImage = listOfRezepteOhneFiveRx[currentOhneFiveRxPosition];
                     currentImage.Bemerkung = reHinweisOhneFiveRx.Text;
-                    currentImage.CheckState = 1;
+                    currentImage.CheckState = ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG;
 
                     doUpdateImage(currentImage);
                     add2MitHinweisen(currentImage);
@@ -65,7 +65,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                         if (reHinweisZuordNot.Text.Length == 0) return;
                         ImageCallaNix currentImage = listOfRezepteZuordNot[currentZuordNotPosition];
                         currentImage.Bemerkung = reHinweisZuordNot.Text;
-                        currentImage.CheckState = 1;
+                        currentImage.CheckState = ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG;
 
                         doUpdateImage(currentImage);
                         add2MitHinweisen(currentImage);
@@ -86,9 +86,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                                 // is 8 rather than 1; 8 is also what okGeprueft sets for a checked
                                 // image with a note. If it is already 8, the save and list update
                                 // are skipped.
-                                if (currentImage.CheckState == 8) return;   // schon gesetzt
+                                if (currentImage.CheckState == ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG) return;   // schon gesetzt
                                 currentImage.Bemerkung = reHinweisGeprueft.Text;
-                                currentImage.CheckState = 8;
+                                currentImage.CheckState = ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG;
 
                                 doUpdateImage(currentImage);
                                 add2MitHinweisen(currentImage);
@@ -391,10 +391,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         {
             int von_apo = 0;
 
-            foreach (ImageCallaNix i in listOfRezepteAbgleich) if (i.getTypeOfRecog() == 3) von_apo++;
-            foreach (ImageCallaNix i in listOfRezepteOhneFiveRx) if (i.getTypeOfRecog() == 3) von_apo++;
-            foreach (ImageCallaNix i in listOfRezepteZuordNot) if (i.getTypeOfRecog() == 3) von_apo++;
-            foreach (ImageCallaNix i in listOfRezepteGeprueft) if (i.getTypeOfRecog() == 3) von_apo++;
+            foreach (ImageCallaNix i in listOfRezepteAbgleich) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_ERFASSUNG_DURCH_APOTHEKE) von_apo++;
+            foreach (ImageCallaNix i in listOfRezepteOhneFiveRx) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_ERFASSUNG_DURCH_APOTHEKE) von_apo++;
+            foreach (ImageCallaNix i in listOfRezepteZuordNot) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_ERFASSUNG_DURCH_APOTHEKE) von_apo++;
+            foreach (ImageCallaNix i in listOfRezepteGeprueft) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_ERFASSUNG_DURCH_APOTHEKE) von_apo++;
 
             return von_apo;
         }
@@ -403,10 +403,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         {
             int korr_apo = 0;
 
-            foreach (ImageCallaNix i in listOfRezepteAbgleich) if (i.getTypeOfRecog() == 4) korr_apo++;
-            foreach (ImageCallaNix i in listOfRezepteOhneFiveRx) if (i.getTypeOfRecog() == 4) korr_apo++;
-            foreach (ImageCallaNix i in listOfRezepteZuordNot) if (i.getTypeOfRecog() == 4) korr_apo++;
-            foreach (ImageCallaNix i in listOfRezepteGeprueft) if (i.getTypeOfRecog() == 4) korr_apo++;
+            foreach (ImageCallaNix i in listOfRezepteAbgleich) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_KORREKTUR_DURCH_APOTHEKE) korr_apo++;
+            foreach (ImageCallaNix i in listOfRezepteOhneFiveRx) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_KORREKTUR_DURCH_APOTHEKE) korr_apo++;
+            foreach (ImageCallaNix i in listOfRezepteZuordNot) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_KORREKTUR_DURCH_APOTHEKE) korr_apo++;
+            foreach (ImageCallaNix i in listOfRezepteGeprueft) if (i.getTypeOfRecog() == ImageCallaNix.RECOG_KORREKTUR_DURCH_APOTHEKE) korr_apo++;
 
             return korr_apo;
         }
@@ -690,7 +690,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             ImageCallaNix currentImage = listOfRezepteAbgleich[currentAbgleichPosition];
             // State 8 means checked with a note and 9 means checked without one.
-            currentImage.CheckState = currentImage.hasBemerkung() ? (short)8 : (short)9;
+            currentImage.CheckState = currentImage.hasBemerkung() ? ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG : ImageCallaNix.CHECK_STATE_GEPRUEFT_OHNE_BEMERKUNG;
             doUpdateImage(currentImage);
             add2CheckOK(currentImage);
 
@@ -714,7 +714,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             //03.12.2020: bisher ungeprueft
             ImageCallaNix currentImage = listOfRezepteAbgleich[currentAbgleichPosition];
             //04.12.2020: noch ungeprueft && evtl. mit hinweis
-            currentImage.CheckState = (short)(currentImage.hasBemerkung() ? 1 : 0);
+            currentImage.CheckState = currentImage.hasBemerkung() ? ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG : ImageCallaNix.CHECK_STATE_UNBEARBEITET;
             doUpdateImage(currentImage);
             removeFromCheckOK(currentImage);
 

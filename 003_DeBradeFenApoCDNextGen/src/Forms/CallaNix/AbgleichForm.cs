@@ -501,10 +501,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
               listOfRezepteOhneFiveRx.Add(image);
             }
           }
-          if (image.CheckState == 1 || image.CheckState == 8) {
+          if (image.CheckState == ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG || image.CheckState == ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG) {
             listOfRezepteMitHinweis.Add(image);
           }
-          if (image.CheckState == 8 || image.CheckState == 9) {
+          if (image.CheckState == ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG || image.CheckState == ImageCallaNix.CHECK_STATE_GEPRUEFT_OHNE_BEMERKUNG) {
             listOfRezepteGeprueft.Add(image);
           }
         }
