@@ -255,12 +255,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		{
 			try
 			{
-				List<FlatRezept> list = new List<FlatRezept>();
-				list.Add(flatRezept);
+				List<FlatRezept> anfrageRezepte = new List<FlatRezept>();
+				anfrageRezepte.Add(flatRezept);
 				WSCallaNix wSCallaNix = new WSCallaNix();
 				// The last flag tells the service whether any doctor prescription lines are
 				// already held locally.
-				AdhocResponse adhocResponse = wSCallaNix.doAdhocPlausi(flatRezept.apoIK9Stellig, list, ApoKonfig.IsCallanixTestAnfrage, false, isM16IdEdited, listOfArztVerordZeilen.Count > 0, this);
+				AdhocResponse adhocResponse = wSCallaNix.doAdhocPlausi(flatRezept.apoIK9Stellig, anfrageRezepte, ApoKonfig.IsCallanixTestAnfrage, false, isM16IdEdited, listOfArztVerordZeilen.Count > 0, this);
 				List<FlatRezept> listOfFlatRezepte = adhocResponse.ListOfFlatRezepte;
 				if (listOfFlatRezepte == null || listOfFlatRezepte.Count == 0)
 				{

@@ -355,84 +355,84 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 	    /// A new input control has to be added here too, or it stays editable while the rest are
 	    /// locked.
 	    /// </summary>
-	    public void setEingabeFelderEnabled(bool b)
+	    public void setEingabeFelderEnabled(bool isEnabled)
 		{
-			cbKassenart.Enabled = b;
+			cbKassenart.Enabled = isEnabled;
 
 			// These use the current date editor fields, so call this after clearEingabefelder has
 			// rebuilt them; the new editors start out enabled.
-			deAbgabedatum.Enabled = b;
-			deAusstelldatum.Enabled = b;
-			deGeborenAm.Enabled = b;
-			teM16.Enabled = b;
-			teArztNr.Enabled = b;
-			teArztBelegNr.Enabled = b;
-			cbKassenIK.Enabled = b;
-			teBetrStNr.Enabled = b;
-			teZuzahlung.Enabled = b;
-			teGesamtBrutto.Enabled = b;
-			tePZN1.Enabled = b;
-			tePZN2.Enabled = b;
-			tePZN3.Enabled = b;
-			tePZN4.Enabled = b;
-			tePZN5.Enabled = b;
-			tePZN6.Enabled = b;
-			tePZN7.Enabled = b;
-			tePackungen1.Enabled = b;
-			tePackungen2.Enabled = b;
-			tePackungen3.Enabled = b;
-			tePackungen4.Enabled = b;
-			tePackungen5.Enabled = b;
-			tePackungen6.Enabled = b;
-			tePackungen7.Enabled = b;
-			teTaxe1.Enabled = b;
-			teTaxe2.Enabled = b;
-			teTaxe3.Enabled = b;
-			teTaxe4.Enabled = b;
-			teTaxe5.Enabled = b;
-			teTaxe6.Enabled = b;
-			teTaxe7.Enabled = b;
+			deAbgabedatum.Enabled = isEnabled;
+			deAusstelldatum.Enabled = isEnabled;
+			deGeborenAm.Enabled = isEnabled;
+			teM16.Enabled = isEnabled;
+			teArztNr.Enabled = isEnabled;
+			teArztBelegNr.Enabled = isEnabled;
+			cbKassenIK.Enabled = isEnabled;
+			teBetrStNr.Enabled = isEnabled;
+			teZuzahlung.Enabled = isEnabled;
+			teGesamtBrutto.Enabled = isEnabled;
+			tePZN1.Enabled = isEnabled;
+			tePZN2.Enabled = isEnabled;
+			tePZN3.Enabled = isEnabled;
+			tePZN4.Enabled = isEnabled;
+			tePZN5.Enabled = isEnabled;
+			tePZN6.Enabled = isEnabled;
+			tePZN7.Enabled = isEnabled;
+			tePackungen1.Enabled = isEnabled;
+			tePackungen2.Enabled = isEnabled;
+			tePackungen3.Enabled = isEnabled;
+			tePackungen4.Enabled = isEnabled;
+			tePackungen5.Enabled = isEnabled;
+			tePackungen6.Enabled = isEnabled;
+			tePackungen7.Enabled = isEnabled;
+			teTaxe1.Enabled = isEnabled;
+			teTaxe2.Enabled = isEnabled;
+			teTaxe3.Enabled = isEnabled;
+			teTaxe4.Enabled = isEnabled;
+			teTaxe5.Enabled = isEnabled;
+			teTaxe6.Enabled = isEnabled;
+			teTaxe7.Enabled = isEnabled;
 
-			ce6BVG.Enabled = b;
-			ce7Hilfsmittel.Enabled = b;
-			ce8Impfstoff.Enabled = b;
-			ce9SprStB.Enabled = b;
-			ceBegrPflicht.Enabled = b;
-			ceAutIdem1.Enabled = b;
-			ceAutIdem2.Enabled = b;
-			ceAutIdem3.Enabled = b;
-			ceGebFrei.Enabled = b;
-			ceGebPflicht.Enabled = b;
-			ceNoctu.Enabled = b;
-			ceSonstige.Enabled = b;
-			ceUnfall.Enabled = b;
-			ceArbeitunfall.Enabled = b;
-			ceM16.Enabled = b;
+			ce6BVG.Enabled = isEnabled;
+			ce7Hilfsmittel.Enabled = isEnabled;
+			ce8Impfstoff.Enabled = isEnabled;
+			ce9SprStB.Enabled = isEnabled;
+			ceBegrPflicht.Enabled = isEnabled;
+			ceAutIdem1.Enabled = isEnabled;
+			ceAutIdem2.Enabled = isEnabled;
+			ceAutIdem3.Enabled = isEnabled;
+			ceGebFrei.Enabled = isEnabled;
+			ceGebPflicht.Enabled = isEnabled;
+			ceNoctu.Enabled = isEnabled;
+			ceSonstige.Enabled = isEnabled;
+			ceUnfall.Enabled = isEnabled;
+			ceArbeitunfall.Enabled = isEnabled;
+			ceM16.Enabled = isEnabled;
 		}
 		
-	    public void setButtonsEnabled(bool b)
+	    public void setButtonsEnabled(bool isEnabled)
 		{
-			btnAdhoc.Enabled = b;
-            btnDeleteRezept.Enabled = b;
-            btnAddVermerk.Enabled = b;
+			btnAdhoc.Enabled = isEnabled;
+            btnDeleteRezept.Enabled = isEnabled;
+            btnAddVermerk.Enabled = isEnabled;
 
-			btnNext.Enabled = b;
-			btnPrevious.Enabled = b;
-			btnAnfang.Enabled = b;
-			btnEnde.Enabled = b;
+			btnNext.Enabled = isEnabled;
+			btnPrevious.Enabled = isEnabled;
+			btnAnfang.Enabled = isEnabled;
+			btnEnde.Enabled = isEnabled;
 
-			btnErledigt.Enabled = b;
+			btnErledigt.Enabled = isEnabled;
 
-			btnAusH.Enabled = b;
-			btnAusM1.Enabled = b;
-			btnAusM2.Enabled = b;
-			btnAusM3.Enabled = b;
-			btnAbH.Enabled = b;
-			btnAbM1.Enabled = b;
-			btnAbM2.Enabled = b;
-			btnAbM3.Enabled = b;
+			btnAusH.Enabled = isEnabled;
+			btnAusM1.Enabled = isEnabled;
+			btnAusM2.Enabled = isEnabled;
+			btnAusM3.Enabled = isEnabled;
+			btnAbH.Enabled = isEnabled;
+			btnAbM1.Enabled = isEnabled;
+			btnAbM2.Enabled = isEnabled;
+			btnAbM3.Enabled = isEnabled;
 
-			btnDrucken.Enabled = b;
+			btnDrucken.Enabled = isEnabled;
 		}
 	}
 }

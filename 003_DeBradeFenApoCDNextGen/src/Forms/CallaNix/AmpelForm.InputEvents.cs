@@ -359,8 +359,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 return;
             try
             {
-                CheckEdit cb = (CheckEdit)sender;
-                if (cb.Checked && cb.Name.Equals("ceGebFrei"))
+                CheckEdit checkEdit = (CheckEdit)sender;
+                if (checkEdit.Checked && checkEdit.Name.Equals("ceGebFrei"))
                 {
                     // Fee-exempt and fee-liable exclude each other. isSetFeldWerte is set around
                     // the change so the resulting CheckedChanged event returns early and does not
@@ -369,7 +369,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     this.ceGebPflicht.Checked = false;
                     isSetFeldWerte = false;
                 }
-                if (cb.Checked && cb.Name.Equals("ceGebPflicht"))
+                if (checkEdit.Checked && checkEdit.Name.Equals("ceGebPflicht"))
                 {
                     isSetFeldWerte = true;
                     this.ceGebFrei.Checked = false;

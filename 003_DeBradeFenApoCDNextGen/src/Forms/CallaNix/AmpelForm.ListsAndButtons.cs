@@ -188,14 +188,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             // This is a stable partition done in two passes. For example, [A ok, B not billable, C
             // ok, D not billable] becomes [B, D, A, C], and within each group the order is kept.
-            ListOfFlatRezepten listOfFlatRezepten2 = new ListOfFlatRezepten(typeOfList);
+            ListOfFlatRezepten sortierteListe = new ListOfFlatRezepten(typeOfList);
 
             // Nicht abrechenbare Rezepte
             foreach (FlatRezept flatRezept in listOfFlatRezepten.getListOfFlatRezepten())
             {
                 if (flatRezept.isNotAbrechnungsfaehig())
                 {
-                    listOfFlatRezepten2.add(flatRezept);
+                    sortierteListe.add(flatRezept);
                 }
             }
             // Rest
@@ -203,12 +203,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 if (!flatRezept.isNotAbrechnungsfaehig())
                 {
-                    listOfFlatRezepten2.add(flatRezept);
+                    sortierteListe.add(flatRezept);
                 }
             }
             // Only the ref argument is replaced. Any other reference still holding the old list
             // keeps the unsorted order.
-            listOfFlatRezepten = listOfFlatRezepten2;
+            listOfFlatRezepten = sortierteListe;
         }
 
         /// <summary>
@@ -303,9 +303,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 setAnzahlIntoReiter();
                 showCurrentFlatRezept();
             } catch (Exception ex) {
-                String txt = "Es ist ein Fehler beim Wechseln des Reiters aufgetreten (SelectedPageChanged).\n";
-                Log.getInstance().error(this, txt, ex);
-                InfoMessageBox.ShowBox(this, txt + ex.Message, "Fehler");
+                String fehlertext = "Es ist ein Fehler beim Wechseln des Reiters aufgetreten (SelectedPageChanged).\n";
+                Log.getInstance().error(this, fehlertext, ex);
+                InfoMessageBox.ShowBox(this, fehlertext + ex.Message, "Fehler");
             }
         }
 
@@ -389,9 +389,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 if (isFirstShown) return;
                 if (!OnBeforeChangeImage()) e.Cancel = true;
             } catch (Exception ex) {
-                String txt = "Es ist ein Fehler beim Wechseln des Reiters aufgetreten (SelectedPageChanging).\n";
-                Log.getInstance().error(this, txt, ex);
-                InfoMessageBox.ShowBox(this, txt + ex.Message, "Fehler");
+                String fehlertext = "Es ist ein Fehler beim Wechseln des Reiters aufgetreten (SelectedPageChanging).\n";
+                Log.getInstance().error(this, fehlertext, ex);
+                InfoMessageBox.ShowBox(this, fehlertext + ex.Message, "Fehler");
             }
         }
         #endregion
@@ -492,14 +492,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// </summary>
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            FlatRezept fr = currentListOfFlatRezepten.current();
+            FlatRezept flatRezept = currentListOfFlatRezepten.current();
             // current() can return null when the list is empty.
-            if (null == fr) {
+            if (null == flatRezept) {
                 InfoMessageBox.ShowBox(this, "Kein Rezept zum Drucken vorhanden!", "Hinweis");
                 return;
             }
 
-            AbrechnungsfaehigkeitsReport report = new AbrechnungsfaehigkeitsReport(auftrag, fr, sammelTextAllerEinzelFehler);
+            AbrechnungsfaehigkeitsReport report = new AbrechnungsfaehigkeitsReport(auftrag, flatRezept, sammelTextAllerEinzelFehler);
             // Ctrl opens a preview instead of printing directly.
             if (Control.ModifierKeys == Keys.Control) report.DoShowPreview();
             else report.DoPrint();
@@ -807,9 +807,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             int index = -1;
             bool found = false;
 
-            foreach (FlatRezept fr in auftragsverarbeitung.getListOfFlatRezepte()) {
+            foreach (FlatRezept rezept in auftragsverarbeitung.getListOfFlatRezepte()) {
                 index += 1;
-                if (fr.imageId == flatRezept.imageId) {
+                if (rezept.imageId == flatRezept.imageId) {
                     found = true;
                     break;
                 }

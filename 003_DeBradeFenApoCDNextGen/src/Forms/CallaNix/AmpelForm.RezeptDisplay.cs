@@ -33,11 +33,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// </summary>
         private void btnDown_Click(object sender, EventArgs e)
         {
-            double q = 0;
-            try { q = Convert.ToDouble(tePZN7.EditValue); } catch { q = 0; }
+            double pzn = 0;
+            try { pzn = Convert.ToDouble(tePZN7.EditValue); } catch { pzn = 0; }
             // Line 7 is never pushed anywhere. If line 7 is filled, only gaps further up are
             // closed.
-            if (q == 0)
+            if (pzn == 0)
             {
                 this.tePZN7.EditValue = this.tePZN6.EditValue;
                 this.tePackungen7.EditValue = this.tePackungen6.EditValue;
@@ -47,9 +47,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 this.teTaxe6.EditValue = 0.0;
             }
 
-            try { q = Convert.ToDouble(tePZN6.EditValue); }
-            catch { q = 0; }
-            if (q == 0)
+            try { pzn = Convert.ToDouble(tePZN6.EditValue); }
+            catch { pzn = 0; }
+            if (pzn == 0)
             {
                 this.tePZN6.EditValue = this.tePZN5.EditValue;
                 this.tePackungen6.EditValue = this.tePackungen5.EditValue;
@@ -59,9 +59,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 this.teTaxe5.EditValue = 0.0;
             }
 
-            try { q = Convert.ToDouble(tePZN5.EditValue); }
-            catch { q = 0; }
-            if (q == 0)
+            try { pzn = Convert.ToDouble(tePZN5.EditValue); }
+            catch { pzn = 0; }
+            if (pzn == 0)
             {
                 this.tePZN5.EditValue = this.tePZN4.EditValue;
                 this.tePackungen5.EditValue = this.tePackungen4.EditValue;
@@ -71,9 +71,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 this.teTaxe4.EditValue = 0.0;
             }
 
-            try { q = Convert.ToDouble(tePZN4.EditValue); }
-            catch { q = 0; }
-            if (q == 0)
+            try { pzn = Convert.ToDouble(tePZN4.EditValue); }
+            catch { pzn = 0; }
+            if (pzn == 0)
             {
                 this.tePZN4.EditValue = this.tePZN3.EditValue;
                 this.tePackungen4.EditValue = this.tePackungen3.EditValue;
@@ -83,9 +83,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 this.teTaxe3.EditValue = 0.0;
             }
 
-            try { q = Convert.ToDouble(tePZN3.EditValue); }
-            catch { q = 0; }
-            if (q == 0)
+            try { pzn = Convert.ToDouble(tePZN3.EditValue); }
+            catch { pzn = 0; }
+            if (pzn == 0)
             {
                 this.tePZN3.EditValue = this.tePZN2.EditValue;
                 this.tePackungen3.EditValue = this.tePackungen2.EditValue;
@@ -95,9 +95,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 this.teTaxe2.EditValue = 0.0;
             }
 
-            try { q = Convert.ToDouble(tePZN2.EditValue); }
-            catch { q = 0; }
-            if (q == 0)
+            try { pzn = Convert.ToDouble(tePZN2.EditValue); }
+            catch { pzn = 0; }
+            if (pzn == 0)
             {
                 this.tePZN2.EditValue = this.tePZN1.EditValue;
                 this.tePackungen2.EditValue = this.tePackungen1.EditValue;
@@ -114,26 +114,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         private void btnInfoBetrStrNrArztBelegNr_Click(object sender, EventArgs e)
         {
-            ZurKenntnisGenommenForm f = new ZurKenntnisGenommenForm((int) E_RESULT_NUMBER.E_RESULT_NUMBER_30);
-            f.ShowDialog();
+            new ZurKenntnisGenommenForm((int) E_RESULT_NUMBER.E_RESULT_NUMBER_30).ShowDialog();
         }
 
         private void btnInfoFristueberschreitung_Click(object sender, EventArgs e)
         {
-            ZurKenntnisGenommenForm f = new ZurKenntnisGenommenForm((int)E_RESULT_NUMBER.E_RESULT_NUMBER_31);
-            f.ShowDialog();
+            new ZurKenntnisGenommenForm((int)E_RESULT_NUMBER.E_RESULT_NUMBER_31).ShowDialog();
         }
 
         private void btnInfoArztStempleUnterschrift_Click(object sender, EventArgs e)
         {
-            ZurKenntnisGenommenForm f = new ZurKenntnisGenommenForm((int)E_RESULT_NUMBER.E_RESULT_NUMBER_32);
-            f.ShowDialog();
+            new ZurKenntnisGenommenForm((int)E_RESULT_NUMBER.E_RESULT_NUMBER_32).ShowDialog();
         }
 
         private void btnInfoM16_Click(object sender, EventArgs e)
         {
-            ZurKenntnisGenommenForm f = new ZurKenntnisGenommenForm((int)E_RESULT_NUMBER.E_RESULT_NUMBER_33);
-            f.ShowDialog();
+            new ZurKenntnisGenommenForm((int)E_RESULT_NUMBER.E_RESULT_NUMBER_33).ShowDialog();
         }
 
         private void gcHIMI_MouseMove(object sender, MouseEventArgs e)
@@ -183,9 +179,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             }
             else
             {
-                Color t = Color.Red;
-                labInfo.ForeColor = t;
-                labInfoAlert.ForeColor = t;
+                Color warnfarbe = Color.Red;
+                labInfo.ForeColor = warnfarbe;
+                labInfoAlert.ForeColor = warnfarbe;
             }
         }
 
@@ -203,9 +199,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 if (timer.Enabled)
                 {
                     timer.Enabled = false;
-                    Color t = Color.Red;
-                    labInfo.ForeColor = t;
-                    labInfoAlert.ForeColor = t;
+                    Color warnfarbe = Color.Red;
+                    labInfo.ForeColor = warnfarbe;
+                    labInfoAlert.ForeColor = warnfarbe;
                 }
                 btnAdhoc.Visible = true;
             }
