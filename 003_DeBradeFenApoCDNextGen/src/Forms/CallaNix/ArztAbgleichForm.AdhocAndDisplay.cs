@@ -377,7 +377,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 				isM16IdEdited = false;
 				FlatRezept          flatRezept = null;
 				ImageCallaNix  currentImage = null;
-				RichTextBox                 re = null;
+				RichTextBox                 richText = null;
 				Panel                    panel = null;
 				// These stay null unless a tab sets them. The tab without FiveRx sets neither a
 				// note box nor a group control, so the note block below is skipped for that tab.
@@ -393,7 +393,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 
 					currentImage = flatRezept.getImageCallaNix();
 
-					re           = reUngeprueft;
+					richText           = reUngeprueft;
 					panel        = panelImageUngeprueft;
 					button       = btnAddVermerk;
 					groupControl = gcVermerkUngeprueft;
@@ -419,7 +419,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 
 					currentImage = flatRezept.getImageCallaNix();
 
-					re           = reMitVermerk;
+					richText           = reMitVermerk;
 					panel        = panelImageMitVermerk;
 					groupControl = gcMitVermerk;
 
@@ -436,7 +436,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 
 					currentImage = flatRezept.getImageCallaNix();
 
-					re           = reGeprueft;
+					richText           = reGeprueft;
 					panel        = panelImageGeprueft;
 					button       = btnAddVermerkGeprueft;
 					groupControl = gcVermerkGeprueft;
@@ -523,7 +523,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 						btnDeleteVermerk.Enabled       = true;
 						btnDeleteVermerkGeprueft.Enabled = true;
 						groupControl.Height          = GC_VERMERK_HEIGHT;
-						re.Text = currentImage.Bemerkung;
+						richText.Text = currentImage.Bemerkung;
 					}
 					else {
 						if (button != null) {
@@ -533,7 +533,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 						btnDeleteVermerk.Enabled         = false;
 						btnDeleteVermerkGeprueft.Enabled = false;
 						groupControl.Height              = 0;
-						re.Text = "";
+						richText.Text = "";
 					}
 				}
 

@@ -91,12 +91,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 // wenn transaktionsNr/abgabedatum nicht mehr "sichtbar" ist dann ArchivEnterForm hochziehen wie in Forms/FliegenderJupiter/AbgleichForm.
                 if (abgabedatum < new DateTime(2015, 5, 31) || abgabedatum > DateTime.Now || transaktionsNr < 100)
                 {
-                    ArchivEnterForm f = new ArchivEnterForm(transaktionsNr, abgabedatum, this.Location);
-                    f.ShowDialog(this);
-                    if (f.DialogResult == DialogResult.OK)
+                    ArchivEnterForm dialog = new ArchivEnterForm(transaktionsNr, abgabedatum, this.Location);
+                    dialog.ShowDialog(this);
+                    if (dialog.DialogResult == DialogResult.OK)
                     {
-                        transaktionsNr = f.transaktionsNr;
-                        abgabedatum = f.abgabedatum;
+                        transaktionsNr = dialog.transaktionsNr;
+                        abgabedatum = dialog.abgabedatum;
                     }
                     else
                     {
@@ -118,11 +118,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 // always asks for the insurance number. Only an OK result continues.
                 if (!Tools.isEGK(egk))
                 {
-                    ArchivEnterForm f = new ArchivEnterForm(egk, this.Location);
-                    f.ShowDialog(this);
-                    if (f.DialogResult == DialogResult.OK)
+                    ArchivEnterForm dialog = new ArchivEnterForm(egk, this.Location);
+                    dialog.ShowDialog(this);
+                    if (dialog.DialogResult == DialogResult.OK)
                     {
-                        egk = f.versNr;
+                        egk = dialog.versNr;
                     }
                     else
                     {

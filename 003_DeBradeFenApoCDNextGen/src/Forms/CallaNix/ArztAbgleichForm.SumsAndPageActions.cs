@@ -499,7 +499,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             OnBeforeChangeAktualisiereVermerk();
 
-            imageWork.CheckState = (short)(imageWork.hasBemerkung() ? 1 : 0);
+            imageWork.CheckState = imageWork.hasBemerkung() ? ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG : ImageCallaNix.CHECK_STATE_UNBEARBEITET;
             doUpdateImage(imageWork);
 
             removeFromGeprueft(currentFlatRezept);
@@ -566,16 +566,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         private void doDeleteUngeprueft()
         {
             isInit = true;
-            FlatRezept fl = currentListOfFlatRezepten.current();
-            ImageCallaNix imageWork = fl.getImageCallaNix();
+            FlatRezept flatRezept = currentListOfFlatRezepten.current();
+            ImageCallaNix imageWork = flatRezept.getImageCallaNix();
             try
             {
                 Log.getInstance().info(this, "Image-Id: " + imageWork.ImageId + " Button-Klick loeschen Arztverordnungspruefung V2: '" + Konfiguration.getBenutzer().BenutzerName + "'");
                 imageWork.delete();
                 FlatRezeptSQL.Delete(imageWork.ImageId);
-                removeFromUngeprueft(fl);
-                removeFromMitVermerk(fl);
-                removeFromOhneFiveRx(fl);
+                removeFromUngeprueft(flatRezept);
+                removeFromMitVermerk(flatRezept);
+                removeFromOhneFiveRx(flatRezept);
             }
             catch (Exception ex)
             {
@@ -756,8 +756,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         private void doDeleteOhneFiveRx()
         {
-            FlatRezept fl = currentListOfFlatRezepten.current();
-            ImageCallaNix imageWork = fl.getImageCallaNix();
+            FlatRezept flatRezept = currentListOfFlatRezepten.current();
+            ImageCallaNix imageWork = flatRezept.getImageCallaNix();
 
             isInit = true;
 
@@ -766,10 +766,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 Log.getInstance().info(this, "Image-Id: " + imageWork.ImageId + " Button-Klick loeschen Arztverordnungspruefung V2: '" + Konfiguration.getBenutzer().BenutzerName + "'");
                 imageWork.delete();
                 FlatRezeptSQL.Delete(imageWork.ImageId);
-                removeFromUngeprueft(fl);
-                removeFromMitVermerk(fl);
-                removeFromGeprueft(fl);
-                removeFromOhneFiveRx(fl);
+                removeFromUngeprueft(flatRezept);
+                removeFromMitVermerk(flatRezept);
+                removeFromGeprueft(flatRezept);
+                removeFromOhneFiveRx(flatRezept);
             }
             catch (Exception ex)
             {

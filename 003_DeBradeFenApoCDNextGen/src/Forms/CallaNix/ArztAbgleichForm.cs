@@ -162,12 +162,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     if( reUngeprueft.Text.Length == 0 ) {
                         return;
                     }
-                    FlatRezept rezeptAct = (FlatRezept)listOfRezepteUngeprueft.current();
+                    FlatRezept rezeptAct = listOfRezepteUngeprueft.current();
                     ImageCallaNix imageAct = rezeptAct.getImageCallaNix();
                     imageAct.Bemerkung = reUngeprueft.Text;
                     // Check state 1 is set for a note added on the unchecked tab. On the checked
                     // tab, state 8 is set instead.
-                    imageAct.CheckState = 1;
+                    imageAct.CheckState = ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG;
 
                     doUpdateImage( imageAct );
 
@@ -179,17 +179,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                         return;
                     }
 
-                    FlatRezept rezeptAct = (FlatRezept)listOfRezepteGeprueft.current();
+                    FlatRezept rezeptAct = listOfRezepteGeprueft.current();
                     ImageCallaNix imageAct = rezeptAct.getImageCallaNix();
 
                     // A checked prescription that already has state 8 is not saved again, so the
                     // update runs only once per change.
-                    if( imageAct.CheckState == 8 ) {
+                    if( imageAct.CheckState == ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG ) {
                         return;
                     }
 
                     imageAct.Bemerkung = reGeprueft.Text;
-                    imageAct.CheckState = 8;
+                    imageAct.CheckState = ImageCallaNix.CHECK_STATE_GEPRUEFT_MIT_BEMERKNUNG;
                     doUpdateImage( imageAct );
 
                     add2MitVermerk( rezeptAct );
@@ -400,15 +400,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 bemerkung = reGeprueft.Text;
             }
 
-            FlatRezept tbl = (FlatRezept)currentListOfFlatRezepten.current();
-            ImageCallaNix image = tbl.getImageCallaNix();
+            FlatRezept flatRezept = currentListOfFlatRezepten.current();
+            ImageCallaNix image = flatRezept.getImageCallaNix();
 
             image.Bemerkung = bemerkung.Trim();
 
             if( image.hasBemerkung() ) {
-                add2MitVermerk( tbl );
+                add2MitVermerk( flatRezept );
             } else {
-                removeFromMitVermerk( tbl );
+                removeFromMitVermerk( flatRezept );
             }
 
 
@@ -789,7 +789,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             isAfterAdHoc = false;
 
-            FlatRezept currentRezept = (FlatRezept)currentListOfFlatRezepten.current();
+            FlatRezept currentRezept = currentListOfFlatRezepten.current();
 
             // On the unchecked tab the full set of position fields is read back. Every other tab
             // only offers the transaction number field.
