@@ -61,7 +61,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         private void btnPreisankerCheck_Click(object sender, EventArgs e)
         {
-            PreisAnkerCheckForm your_Form = null;
+            PreisAnkerCheckForm preisAnkerCheckForm = null;
 
             try
             {
@@ -69,16 +69,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 // makes Convert throw.
                 int fiveRxDataPos = Convert.ToInt32(((DevExpress.XtraEditors.SimpleButton)sender).Tag.ToString());
                 // The dialog works on the prescription selected at the moment of the click.
-                your_Form = new PreisAnkerCheckForm(currentListOfFlatRezepten.current(), fiveRxDataPos);
-                your_Form.ShowDialog(this);
+                preisAnkerCheckForm = new PreisAnkerCheckForm(currentListOfFlatRezepten.current(), fiveRxDataPos);
+                preisAnkerCheckForm.ShowDialog(this);
             }
             finally
             {
                 // Disposes the modal dialog even when the Tag conversion or the dialog throws.
-                if (your_Form != null)
+                if (preisAnkerCheckForm != null)
                 {
-                    your_Form.Dispose();
-                    your_Form = null;
+                    preisAnkerCheckForm.Dispose();
+                    preisAnkerCheckForm = null;
                 }
             }
         }

@@ -582,11 +582,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             if (isAdhoc)
             {
                 FlatRezept original = null;
-                foreach (FlatRezept f in listOfOriginalFlatRezepten)
+                foreach (FlatRezept rezept in listOfOriginalFlatRezepten)
                 {
-                    if (f.imageId == currentFlatRezept.imageId)
+                    if (rezept.imageId == currentFlatRezept.imageId)
                     {
-                        original = f;
+                        original = rezept;
                         break;
                     }
                 }

@@ -296,11 +296,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         private void Show500erRezepte()
         {
-            RezeptNrGesamt500Form frm = new RezeptNrGesamt500Form(auftrag, 0, true);
+            RezeptNrGesamt500Form rezeptNrGesamt500Form = new RezeptNrGesamt500Form(auftrag, 0, true);
             // Hides this form while the modal dialog runs and shows it again once the dialog
             // closes.
             this.Hide();
-            frm.ShowDialog();
+            rezeptNrGesamt500Form.ShowDialog();
             this.Show();
         }
 

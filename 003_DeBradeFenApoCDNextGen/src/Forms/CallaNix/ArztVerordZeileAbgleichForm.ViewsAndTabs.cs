@@ -29,11 +29,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		{
 			#region entscheide über einfache oder erweiterte Auflösung und setze die GUI-Elemente entsprechend
 
-			Rectangle r = Screen.FromControl(this).Bounds;
+			Rectangle bildschirm = Screen.FromControl(this).Bounds;
 			// Only screens of at least 1280x900 get the extended layout and the prescription-style
 			// view. Smaller screens lose that tab completely, so no code may assume
 			// pageAnsichtAlsRezept is still in tabAnsichten.
-			if (r.Width >= SCREEN_WIDTH_1280 && r.Height >= SCREEN_HEIGTH_900)
+			if (bildschirm.Width >= SCREEN_WIDTH_1280 && bildschirm.Height >= SCREEN_HEIGTH_900)
 			{
 				Width = SCREEN_WIDTH_1280;
 				Height = SCREEN_HEIGTH_900; //große Bildschirme
@@ -41,11 +41,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
 				// Offset for the larger form so that the date fields line up in the extended
 				// layout.
-				int low = 8;
-				labAbgabedatum.Top += low;
-				labAusstelldatum.Top += low;
-				dateAbgabedatum.Top += low;
-				dateAusstelldatum.Top += low;
+				int versatz = 8;
+				labAbgabedatum.Top += versatz;
+				labAusstelldatum.Top += versatz;
+				dateAbgabedatum.Top += versatz;
+				dateAusstelldatum.Top += versatz;
 
 				btnAdhocKlassisch.Top -= 3;
 
@@ -339,8 +339,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			// was not filtered out.
 			if (cntMissingArztVerordZeilen > 0)
 			{
-				string text = string.Format("Zu den Rezepten des aktuellen Auftrags fehlen {0} Arztverordnungszeilen Datensätze.", cntMissingArztVerordZeilen);
-				InfoMessageBox.ShowBox(this, text, "Hinweis");
+				InfoMessageBox.ShowBox(this, string.Format("Zu den Rezepten des aktuellen Auftrags fehlen {0} Arztverordnungszeilen Datensätze.", cntMissingArztVerordZeilen), "Hinweis");
 			}
 		}
 
@@ -409,12 +408,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 					abgabedatum > DateTime.Now ||
 					transaktionsNr < 100)
 				{
-					ArchivEnterForm archivEnterForm1 = new ArchivEnterForm(transaktionsNr, abgabedatum, this.Location);
-					archivEnterForm1.ShowDialog(this);
-					if (archivEnterForm1.DialogResult == DialogResult.OK)
+					ArchivEnterForm dialog = new ArchivEnterForm(transaktionsNr, abgabedatum, this.Location);
+					dialog.ShowDialog(this);
+					if (dialog.DialogResult == DialogResult.OK)
 					{
-						transaktionsNr = archivEnterForm1.transaktionsNr;
-						abgabedatum = archivEnterForm1.abgabedatum;
+						transaktionsNr = dialog.transaktionsNr;
+						abgabedatum = dialog.abgabedatum;
 					}
 					else
 					{
@@ -438,11 +437,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				// the customer path always asks for it first.
 				if (!Tools.isEGK(egk))
 				{
-					ArchivEnterForm archivEnterForm1 = new ArchivEnterForm(egk, this.Location);
-					archivEnterForm1.ShowDialog(this);
-					if (archivEnterForm1.DialogResult == DialogResult.OK)
+					ArchivEnterForm dialog = new ArchivEnterForm(egk, this.Location);
+					dialog.ShowDialog(this);
+					if (dialog.DialogResult == DialogResult.OK)
 					{
-						egk = archivEnterForm1.versNr;
+						egk = dialog.versNr;
 					}
 					else
 					{

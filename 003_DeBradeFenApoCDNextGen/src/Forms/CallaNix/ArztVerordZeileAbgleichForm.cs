@@ -439,8 +439,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // before focus is set and the form is brought to the front.
             if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, 49))
             {
-                ZurKenntnisGenommenForm zgf = new ZurKenntnisGenommenForm(49, true);
-                zgf.ShowDialog();
+                new ZurKenntnisGenommenForm(49, true).ShowDialog();
             }
             setFocusOnTabPageChanged();
             this.BringToFront();
