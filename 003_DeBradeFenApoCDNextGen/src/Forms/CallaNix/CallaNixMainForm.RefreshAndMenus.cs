@@ -58,8 +58,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 					// Order data from the response is written back here before IsErfolgreich is
 					// checked, so these updates are applied even when the call reports failure.
 					this.doUpdateAuftraege(m16DataResponse);
-					bool isErfolgreich = wscallaNix.IsErfolgreich;
-					if (isErfolgreich)
+					if (wscallaNix.IsErfolgreich)
 					{
 						foreach (ListOfM16DataType listOfM16DataType in m16DataResponse.getListOfM16DataTypes())
 						{
@@ -257,8 +256,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				auftrag.ListOfCallaNixImages = ImageCallaNix.FromAuftrag(auftrag);
 				WSCallaNix wscallaNix = new WSCallaNix();
 				QueueNr queueNr = wscallaNix.sendeNewCallaNixAuftrag(auftrag, ApoKonfig.IsCallanixTestAnfrage, this);
-				bool isErfolgreich = wscallaNix.IsErfolgreich;
-				if (isErfolgreich)
+				if (wscallaNix.IsErfolgreich)
 				{
 					// After a successful send, the remote status is reset to 0, the local status
 					// becomes 1 and the new queue number is saved.
@@ -270,11 +268,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				else
 				{
-					bool isWartungsMessage = wscallaNix.IsWartungsMessage;
 					// A maintenance reply ends the whole resend at once. The remaining orders and
 					// the transaction numbers are not sent, and no summary is shown. Any other
 					// failure just moves on to the next order.
-					if (isWartungsMessage)
+					if (wscallaNix.IsWartungsMessage)
 					{
 						InfoMessageBox.ShowBox(this, "Aufgrund von Wartungsarbeiten konnte die Übertragung nicht durchgeführt werden.\n\nVersuchen Sie es später noch einmal.", "Hinweis");
 						return;
@@ -285,11 +282,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			bool hasSendM16Data = allSendM16DataFromDB.Count > 0;
 			if (hasSendM16Data)
 			{
-				WSCallaNix wscallaNix2 = new WSCallaNix();
+				WSCallaNix wscallaNixM16Data = new WSCallaNix();
 				// All pending transaction number rows go out in a single call.
-				wscallaNix2.sendM16Data(allSendM16DataFromDB, ApoKonfig.IsCallanixTestAnfrage, this);
-				bool isErfolgreich2 = wscallaNix2.IsErfolgreich;
-				if (isErfolgreich2)
+				wscallaNixM16Data.sendM16Data(allSendM16DataFromDB, ApoKonfig.IsCallanixTestAnfrage, this);
+				if (wscallaNixM16Data.IsErfolgreich)
 				{
 					// The table is emptied only after a successful send, so on failure the rows
 					// stay there for the next attempt. The affected orders then get local status
@@ -300,8 +296,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				else
 				{
-					bool isWartungsMessage2 = wscallaNix2.IsWartungsMessage;
-					if (isWartungsMessage2)
+					if (wscallaNixM16Data.IsWartungsMessage)
 					{
 						InfoMessageBox.ShowBox(this, "Aufgrund von Wartungsarbeiten konnte die Übertragung nicht durchgeführt werden.\n\nVersuchen Sie es später noch einmal.", "Hinweis");
 						return;
@@ -635,17 +630,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 						day = 30;
 						break;
 					}
-					DateTime sendeDatum2 = new DateTime(year, month, day);
+					DateTime neuesSendeDatum = new DateTime(year, month, day);
 					// Whatever the user answers, the date change is only saved when they confirm.
 					bool confirmed = YesNoMessageBox.ShowBox(this, "Wollen Sie wirklich die Zugehörigkeit des Auftrags auf  '" + Tools.getMonatsLangname(month) + " " + year.ToString() + "'  setzen?", "Frage", "", "Neues Datum setzen", "Abbruch") == DialogResult.Yes;
 					if (confirmed)
 					{
 						// The order, its grid row and its FlatRezept records are all updated, so
 						// the new month stays the same everywhere.
-						auftrag.SendeDatum = sendeDatum2;
+						auftrag.SendeDatum = neuesSendeDatum;
 						auftrag.updateSendeDatum();
-						dataRow["SendeDatum"] = sendeDatum2;
-						FlatRezept.UpdateSendeDatum(auftrag.Id, sendeDatum2);
+						dataRow["SendeDatum"] = neuesSendeDatum;
+						FlatRezept.UpdateSendeDatum(auftrag.Id, neuesSendeDatum);
 					}
 				}
 			}
@@ -718,8 +713,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		{
 			WSCallaNix wscallaNix = new WSCallaNix();
 			DiffListenContainer diffListenContainer = wscallaNix.doWaWiCallanixDifferenzenCheck(diffCheckForm.SelectedPPOK.ApoIK, diffCheckForm.VonWaWiDate, diffCheckForm.BisWaWiDate, diffCheckForm.VonApoAbDate, diffCheckForm.BisApoAbDate, diffCheckForm.Modus, this);
-			bool isErfolgreich = wscallaNix.IsErfolgreich;
-			if (isErfolgreich)
+			if (wscallaNix.IsErfolgreich)
 			{
 				bool hasNotData = diffListenContainer.hasNotData();
 				// No differences means the stock data for the period fully matches. In that case

@@ -334,7 +334,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 // Both summary texts are built but never used afterwards.
                 string ungeprueft = "";
-                string stat = "";
+                string plausiStatus = "";
 
                 if (auftrag.getAnzahlUngeprueft() > 0)
                 {
@@ -347,15 +347,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
                 if (auftrag.getAnzahlUngesichtet() > 0)
                 {
-                    stat += " - ungesichtet " + auftrag.getAnzahlUngesichtet().ToString();
+                    plausiStatus += " - ungesichtet " + auftrag.getAnzahlUngesichtet().ToString();
                 }
                 if (auftrag.getAnzahlNichtAbrechenbar() > 0)
                 {
-                    stat += " - nicht abrechenbar " + auftrag.getAnzahlNichtAbrechenbar().ToString();
+                    plausiStatus += " - nicht abrechenbar " + auftrag.getAnzahlNichtAbrechenbar().ToString();
                 }
                 else if (auftrag.getAnzahlRot() > 0)
                 {
-                    stat += " - fehlerhaft " + auftrag.getAnzahlRot().ToString();
+                    plausiStatus += " - fehlerhaft " + auftrag.getAnzahlRot().ToString();
                 }
 
                 AuswahlForm frmAusw = new AuswahlForm(auftrag, auftragsverarbeitung, this);
@@ -503,13 +503,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 if (!page.Equals(pageHierGehtsLos))
                 {
                     int apoIK = Int32.Parse(page.Tag.ToString());
-                    Periode p = null;
+                    Periode periode = null;
                     // Index 0 stands for no period filter, so null is passed in that case.
                     if (cbPeriode.SelectedIndex > 0)
                     {
-                        p = (Periode)cbPeriode.SelectedItem;
+                        periode = (Periode)cbPeriode.SelectedItem;
                     }
-                    DataTable dataTable = auftragsUebersicht.getDataTable(apoIK, p, getTypeOfServiceAuswahl());
+                    DataTable dataTable = auftragsUebersicht.getDataTable(apoIK, periode, getTypeOfServiceAuswahl());
 
                     if (dataTable == null || dataTable.Rows.Count < 1)
                     {
@@ -519,9 +519,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             }
 
-            foreach (XtraTabPage p in listOfRemovePage)
+            foreach (XtraTabPage leerePage in listOfRemovePage)
             {
-                tab.TabPages.Remove(p);
+                tab.TabPages.Remove(leerePage);
             }
         }
 
@@ -563,10 +563,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             // Integer division drops the cents, so 50099 cents is shown as "500 €". A limit of 0
             // or below is shown as "0 €".
-            string _500 = (ApoKonfig.callanixFilterGrenzBetragInCent > 0 ? ApoKonfig.callanixFilterGrenzBetragInCent / 100 : 0) + " €";
+            string grenzBetragText = (ApoKonfig.callanixFilterGrenzBetragInCent > 0 ? ApoKonfig.callanixFilterGrenzBetragInCent / 100 : 0) + " €";
 
-            colGesamt500.Caption = "Summe<br>Gesamt-Brutto >= " + _500;
-            colAnzahl500.Caption = "Anzahl Rezepte<br>Gesamt-Brutto >= " + _500;
+            colGesamt500.Caption = "Summe<br>Gesamt-Brutto >= " + grenzBetragText;
+            colAnzahl500.Caption = "Anzahl Rezepte<br>Gesamt-Brutto >= " + grenzBetragText;
 
             int apoIK = Int32.Parse(tab.SelectedTabPage.Tag.ToString());
 
@@ -575,20 +575,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // period list.
             if (cbPeriode.Text.StartsWith("Sendedatum"))
             {
-                DataTable dataTable1 = auftragsUebersicht.getDataTable(apoIK, vonJJJJMMTT, bisJJJJMMTT, getTypeOfServiceAuswahl());
-                gridCallanixMain.DataSource = dataTable1;
+                gridCallanixMain.DataSource = auftragsUebersicht.getDataTable(apoIK, vonJJJJMMTT, bisJJJJMMTT, getTypeOfServiceAuswahl());
                 return;
             }
             else if (cbPeriode.SelectedIndex > 0)
             {
-                Periode p = (Periode)cbPeriode.SelectedItem;
-                DataTable dataTable2 = auftragsUebersicht.getDataTable(apoIK, p, getTypeOfServiceAuswahl());
-                gridCallanixMain.DataSource = dataTable2;
+                Periode periode = (Periode)cbPeriode.SelectedItem;
+                gridCallanixMain.DataSource = auftragsUebersicht.getDataTable(apoIK, periode, getTypeOfServiceAuswahl());
                 return;
             }
 
-            DataTable dataTable3 = auftragsUebersicht.getDataTable(apoIK, null, getTypeOfServiceAuswahl());
-            gridCallanixMain.DataSource = dataTable3;
+            gridCallanixMain.DataSource = auftragsUebersicht.getDataTable(apoIK, null, getTypeOfServiceAuswahl());
         }
 
         public void refreshUebersichtsTabelle()

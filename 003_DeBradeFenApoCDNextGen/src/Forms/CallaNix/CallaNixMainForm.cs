@@ -144,7 +144,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       {
         // The message text is reassigned before the shrink step so a failure is reported against
         // the step that actually threw.
-        string str = "Es ist ein Fehler beim Löschen von Datenbeständen, die älter als 70 Tage sind, in der callanix Datenbank aufgetreten!\n";
+        string fehlermeldung = "Es ist ein Fehler beim Löschen von Datenbeständen, die älter als 70 Tage sind, in der callanix Datenbank aufgetreten!\n";
         try
         {
           // Purges orders older than the configured number of days only when that value exceeds
@@ -158,7 +158,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
           // one in 31 housekeeping passes.
           if (new Random().Next(1, 32) == 5)
           {
-            str = "Es ist ein Fehler beim Verkleinern der callanix Datenbank aufgetreten!\n";
+            fehlermeldung = "Es ist ein Fehler beim Verkleinern der callanix Datenbank aufgetreten!\n";
             De.BradeFen.DBCoreLib.DBWork.ShrinkDatabaseFilesAndRebuildIndicesForCatalog("CALLANIX");
           }
           // The static flag is set only after every step succeeds, so a failed purge or shrink is
@@ -167,8 +167,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         }
         catch (Exception ex)
         {
-          Log.getInstance().error((object) this, str, ex);
-          InfoMessageBox.ShowBox((IWin32Window) this, str + "\n" + "Weitere Information sind in der Logdatei vorhanden. Kontaktieren Sie bitte ggf. unsere Hotline:\n" + "Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n" + "          Telefon 0123 - 45 67 890", "Hinweis");
+          Log.getInstance().error(this, fehlermeldung, ex);
+          InfoMessageBox.ShowBox(this, fehlermeldung + "\n" + "Weitere Information sind in der Logdatei vorhanden. Kontaktieren Sie bitte ggf. unsere Hotline:\n" + "Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n" + "          Telefon 0123 - 45 67 890", "Hinweis");
         }
       }
       // init builds the tab pages from the registrations, and removePagesWithoutData, fillPeriode
@@ -180,7 +180,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       this.removePagesWithoutData();
       this.fillPeriode();
       this.showFlag();
-      SpaltenauswahlForm.RestoreGridLayout(this.gridCallanixMain, (XtraForm) this);
+      SpaltenauswahlForm.RestoreGridLayout(this.gridCallanixMain, this);
       // Cleared last so the combo box change handlers, which return early while isInit is true, do
       // not reload the grid during construction.
       this.isInit = false;
@@ -198,11 +198,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       this.resizeToScreen();
       try
       {
-        WindowMemory.LoadPosition((XtraForm) this);
+        WindowMemory.LoadPosition(this);
       }
       catch (Exception ex)
       {
-        Log.getInstance().error((object) this, "Exception beim Wiederherstellen der Fenstereinstellungen.", ex);
+        Log.getInstance().error(this, "Exception beim Wiederherstellen der Fenstereinstellungen.", ex);
       }
       this.doAktualisiereVerarbeitungsAuftraege();
       try
@@ -216,17 +216,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       }
       if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, 62))
       {
-        int num = (int) new ZurKenntnisGenommenForm(62, true).ShowDialog();
+        new ZurKenntnisGenommenForm(62, true).ShowDialog();
       }
       this.refreshIsResendNecessary();
       // The question is asked only when refreshIsResendNecessary has just made the resend button
       // visible.
-      if (this.btnResend.Visible && DialogResult.Yes == YesNoMessageBox.ShowBox((IWin32Window) this, "Noch nicht gesendete Aufträge und/oder Transaktionsnummern müssen noch an DORDADEX/AVN übertragen werden!\nAlternative können Sie auch später auf den entsprechenden Button unten rechts klicken.\n\nWollen Sie jetzt senden?", "Frage", "", "Senden", "Abbrechen"))
+      if (this.btnResend.Visible && DialogResult.Yes == YesNoMessageBox.ShowBox(this, "Noch nicht gesendete Aufträge und/oder Transaktionsnummern müssen noch an DORDADEX/AVN übertragen werden!\nAlternative können Sie auch später auf den entsprechenden Button unten rechts klicken.\n\nWollen Sie jetzt senden?", "Frage", "", "Senden", "Abbrechen"))
         this.doResend();
       // With a pharmacy IK passed in, a new order is started at once as if the user had clicked
       // the button.
       if (this.isAutoWeiterleitung)
-        this.btnNew_Click((object) null, (EventArgs) null);
+        this.btnNew_Click(null, null);
       Application.DoEvents();
       this.BringToFront();
     }
@@ -235,11 +235,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     {
       if (DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, 59))
         return;
-      HinweisForm hinweisForm = (HinweisForm) null;
+      HinweisForm hinweisForm = null;
       try
       {
         hinweisForm = new HinweisForm(59, true, false);
-        int num = (int) hinweisForm.ShowDialog((IWin32Window) this);
+        hinweisForm.ShowDialog(this);
       }
       finally
       {
@@ -255,17 +255,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       Konfiguration.saveFieldname(nameof (Konfiguration.callanixMonatsauswahl));
       try
       {
-        WindowMemory.SavePosition((XtraForm) this);
+        WindowMemory.SavePosition(this);
       }
       catch (Exception ex)
       {
-        Log.getInstance().error((object) this, "Exception beim Speichern der Fensterposition", ex);
+        Log.getInstance().error(this, "Exception beim Speichern der Fensterposition", ex);
       }
     }
 
     private void CallaNixMainForm_FormClosed(object sender, FormClosedEventArgs e)
     {
-      CallaNixMainForm.callaNixMainForm = (CallaNixMainForm) null;
+      CallaNixMainForm.callaNixMainForm = null;
     }
 
     private void CallaNixMainForm_Resize(object sender, EventArgs e)
@@ -277,7 +277,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     {
       // The resource RTF string is turned back into bytes with the system default encoding, so
       // characters outside that code page may be lost.
-      this.rtInfo.LoadFile((Stream) new MemoryStream(Encoding.Default.GetBytes(Apotheken_CD_Next_Generation.Properties.Resources.CallaNixInformationen)), RichTextBoxStreamType.RichText);
+      this.rtInfo.LoadFile(new MemoryStream(Encoding.Default.GetBytes(Apotheken_CD_Next_Generation.Properties.Resources.CallaNixInformationen)), RichTextBoxStreamType.RichText);
       this.rtInfo.AppendText("\n\nIhre registrierte(n) Apotheke(n):");
       this.initTabPages();
       this.makeButtonsVisible();
@@ -331,7 +331,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     /// </summary>
     public void fillPeriode()
     {
-      this.cbPeriode.Items.Add((object) "Alles anzeigen");
+      this.cbPeriode.Items.Add("Alles anzeigen");
       // Example: 202403 gives 202403, 202402 and 202401; Tools.getJJJJMMminus1Monat is expected to
       // handle the year wrap, e.g. 202401 to 202312.
       int jjjjmM = Convert.ToInt32(Tools.getDateNowYYYYMM());
@@ -340,9 +340,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       Periode periode1 = new Periode(jjjjmM);
       Periode periode2 = new Periode(jjjjmMminus1Monat1);
       Periode periode3 = new Periode(jjjjmMminus1Monat2);
-      this.cbPeriode.Items.Add((object) periode1);
-      this.cbPeriode.Items.Add((object) periode2);
-      this.cbPeriode.Items.Add((object) periode3);
+      this.cbPeriode.Items.Add(periode1);
+      this.cbPeriode.Items.Add(periode2);
+      this.cbPeriode.Items.Add(periode3);
       this.cbPeriode.SelectedIndex = 0;
       this.cbArt.SelectedIndex = 0;
       // Starts at 1 so only a month period can be restored; an unmatched or empty saved text keeps
@@ -355,7 +355,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
           break;
         }
       }
-      this.cbPeriode.Items.Add((object) "Sendedatum vom ... bis ...");
+      this.cbPeriode.Items.Add("Sendedatum vom ... bis ...");
     }
 
     public void refreshIsResendNecessary()
@@ -375,11 +375,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
     private void resizeToScreen()
     {
-      Rectangle bounds = Screen.FromControl((Control) this).Bounds;
+      Rectangle bounds = Screen.FromControl(this).Bounds;
       // Widths of the visible co-payment and gross columns are added to every target width so
       // those optional columns fit.
-      int num = this.colGesamtZuzahlung.Visible ? this.colGesamtZuzahlung.Width : 0;
-      int offsetWidth = num + (this.colGesamtBrutto.Visible ? this.colGesamtBrutto.Width : 0);
+      int breiteZuzahlung = this.colGesamtZuzahlung.Visible ? this.colGesamtZuzahlung.Width : 0;
+      int offsetWidth = breiteZuzahlung + (this.colGesamtBrutto.Visible ? this.colGesamtBrutto.Width : 0);
       // Target widths of 1530, 1230 and 1132 pixels belong to check selections 2, 1 and 0; each is
       // used only when the screen is wide enough and then centered.
       if (ApoKonfig.CallanixPruefungsauswahl == 2 && bounds.Width >= 1530 + offsetWidth)
@@ -417,12 +417,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     {
       // The start page shows info and configuration buttons, while the pharmacy pages show the
       // reconciliation and refresh buttons.
-      bool flag = this.tab.SelectedTabPage == this.pageHierGehtsLos;
-      this.btnRezeptabgleich.Visible = !flag;
-      this.btnAktualisieren.Visible = !flag;
-      bool visible = flag && Konfiguration.getBenutzer().isMitgliedBeiAdministartorBenutzergruppe();
+      bool isStartseite = this.tab.SelectedTabPage == this.pageHierGehtsLos;
+      this.btnRezeptabgleich.Visible = !isStartseite;
+      this.btnAktualisieren.Visible = !isStartseite;
+      bool visible = isStartseite && Konfiguration.getBenutzer().isMitgliedBeiAdministartorBenutzergruppe();
       this.btnKonfiguration.Visible = visible;
-      this.btnInfoDropDown.Visible = flag;
+      this.btnInfoDropDown.Visible = isStartseite;
       // The info button moves right to 412 pixels only when the admin configuration button
       // occupies the space before it.
       this.btnInfoDropDown.Left = visible ? 412 : 232;
@@ -573,10 +573,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         catch (Exception ex1)
         {
         }
-        string caption = "Fehler bei der Neuberechnung der Gesamtsummen.";
-        Log.getInstance().error((object) this, caption, ex);
+        string fehlermeldung = "Fehler bei der Neuberechnung der Gesamtsummen.";
+        Log.getInstance().error(this, fehlermeldung, ex);
         this.Cursor = Cursors.Default;
-        InfoMessageBox.ShowBox((IWin32Window) this, caption, "Fehler");
+        InfoMessageBox.ShowBox(this, fehlermeldung, "Fehler");
       }
     }
 
@@ -591,14 +591,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       // are ready.
       if (this.isInit)
         return;
-      this.tab_SelectedPageChanged(sender, (DevExpress.XtraTab.TabPageChangedEventArgs) null);
+      this.tab_SelectedPageChanged(sender, null);
     }
 
     private void cbArt_SelectedIndexChanged(object sender, EventArgs e)
     {
       if (this.isInit)
         return;
-      this.tab_SelectedPageChanged(sender, (DevExpress.XtraTab.TabPageChangedEventArgs) null);
+      this.tab_SelectedPageChanged(sender, null);
     }
 
     private void labFlag_DoubleClick(object sender, EventArgs e)
