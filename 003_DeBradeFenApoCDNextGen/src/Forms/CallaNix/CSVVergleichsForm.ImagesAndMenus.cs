@@ -100,11 +100,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // A failed call, a null list or an empty list all give null.
             if (webServiceMultiImages.IsErfolgreich && !(multiImageResponseList == null) && multiImageResponseList.Count > 0)
             {
-                foreach (MultiImageResponse l_response in multiImageResponseList)
+                foreach (MultiImageResponse imageResponse in multiImageResponseList)
                 {
                     try
                     {
-                        TiffImage.InsertTiffByteData(csvAbgleichResult.Jjjjmm, pic, l_response.apoIK, Convert.FromBase64String(l_response.getImageDataAsBase64()));
+                        TiffImage.InsertTiffByteData(csvAbgleichResult.Jjjjmm, pic, imageResponse.apoIK, Convert.FromBase64String(imageResponse.getImageDataAsBase64()));
                     }
                     catch (Exception ex)
                     {
@@ -122,13 +122,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         {
             WebServices.WSCallaNix ws = new WebServices.WSCallaNix();
 
-            var data = ws.getTiffImageForImageId(csvAbgleichResult.ApothekenIK, imageId, true, this);
+            var tiffDaten = ws.getTiffImageForImageId(csvAbgleichResult.ApothekenIK, imageId, true, this);
             // On failure nothing is decoded and null is returned.
             if (ws.IsErfolgreich)
             {
-                using (var ms = new MemoryStream(data))
+                using (var ms = new MemoryStream(tiffDaten))
                 {
-                    return new Bitmap((Stream)ms);
+                    return new Bitmap(ms);
                 }
             }
             return null;

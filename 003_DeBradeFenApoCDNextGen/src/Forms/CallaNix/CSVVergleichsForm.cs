@@ -271,12 +271,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
             this.Text           = "easytax Rezeptkontrolle " + ppok.ApoName;
 
             // Setzen der Dimension der Gui, sofern es der Bildschirm möglich macht.
-            Rectangle r = Screen.PrimaryScreen.Bounds;
+            Rectangle bildschirm = Screen.PrimaryScreen.Bounds;
             // The fixed size of 1370 × 932 is applied only when the primary screen is at least
             // that large. Otherwise the size from the designer is kept.
-            if (r.Width >= 1370 && r.Height >= 932) {
-                Size s = new Size(1370, 932);
-                this.Size = s;
+            if (bildschirm.Width >= 1370 && bildschirm.Height >= 932) {
+                this.Size = new Size(1370, 932);
             }
         }
 
@@ -319,9 +318,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 
             // Setzen des Formular auf Vollbild
             MaximumSize = new Size(0, 0);
-            Rectangle r = Screen.PrimaryScreen.Bounds;
-            Width = r.Width;
-            Height = r.Height;
+            Rectangle bildschirm = Screen.PrimaryScreen.Bounds;
+            Width = bildschirm.Width;
+            Height = bildschirm.Height;
             Top = 0;
             Left = 0;
 
