@@ -61,11 +61,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 return;
             }
             ImageCallaNix currentImage = listOfPrintImages[printIndex];
-            bool more = false;
+            bool hasMorePages = false;
             //get the next image and tell the page we have more
             printIndex++;
-            // After the last image is drawn, more is false and printing stops.
-            more = printIndex < listOfPrintImages.Count;
+            // After the last image is drawn, hasMorePages is false and printing stops.
+            hasMorePages = printIndex < listOfPrintImages.Count;
             //create the Rectangle
             Point StripPoint = new Point(0, 0);
             // The image is stretched into a fixed 580 x 430 rectangle at the page origin, in the
@@ -73,7 +73,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             Size StripSize = new Size(580, 430);
             Rectangle StripImage = new Rectangle(StripPoint, StripSize);
             e.Graphics.DrawImage(currentImage.getJPGImageAsBitmap(), StripImage);
-            e.HasMorePages = more;
+            e.HasMorePages = hasMorePages;
         }
 
         protected override void Dispose(bool disposing)

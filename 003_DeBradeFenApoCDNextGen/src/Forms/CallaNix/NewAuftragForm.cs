@@ -103,17 +103,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 return;
             }
 
-            string isBTM = listOfImages[currentPosition].isBTM() ? "  -  ist ein BTM-Rezept." : "";
+            string btmHinweis = listOfImages[currentPosition].isBTM() ? "  -  ist ein BTM-Rezept." : "";
 
-            gcNavigation.Text = "Navigation - Rezept " + (currentPosition + 1) + " von " + listOfImages.Count + isBTM;
+            gcNavigation.Text = "Navigation - Rezept " + (currentPosition + 1) + " von " + listOfImages.Count + btmHinweis;
 
-            var act = listOfImages[currentPosition];
+            var currentImage = listOfImages[currentPosition];
 
             // The button Tags hold the view state. "Back" on btnDuplex shows the back side.
             // btnTiffJPG's Tag names the format that a press of the button switches to next.
-            if (act.hasJPGBackside() && (btnDuplex.Tag.ToString().Equals("Back")))
+            if (currentImage.hasJPGBackside() && (btnDuplex.Tag.ToString().Equals("Back")))
             {
-                panelImage.BackgroundImage = act.getJPGBacksideImageAsBitmap();
+                panelImage.BackgroundImage = currentImage.getJPGBacksideImageAsBitmap();
                 if (btnTiffJPG.Tag.ToString().Equals("TIFF"))
                 {
                     btnDuplex.Image = Resources.RezeptRot34x24;
@@ -130,21 +130,21 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 // to "Front". A TIFF is shown whenever no JPG exists, whatever the toggle says.
                 btnDuplex.Tag = "Front";
                 btnDuplex.Image = Resources.BackSide_34x24;
-                if (act.hasJPG() && btnTiffJPG.Tag.ToString().Equals("TIFF"))
+                if (currentImage.hasJPG() && btnTiffJPG.Tag.ToString().Equals("TIFF"))
                 {
-                    panelImage.BackgroundImage = act.getJPGImageAsBitmap();
+                    panelImage.BackgroundImage = currentImage.getJPGImageAsBitmap();
                     btnTiffJPG.Tag = "TIFF";
                     btnTiffJPG.Image = Resources.ImageAnzeige34x24;
                 }
                 else
                 {
-                    panelImage.BackgroundImage = act.getTiffImageAsBitmap();
+                    panelImage.BackgroundImage = currentImage.getTiffImageAsBitmap();
                     btnTiffJPG.Tag = "JPG";
                     btnTiffJPG.Image = Resources.RezeptRot34x24;
                 }
             }
-            labUnterschriftsErkennung.Text = ApoKonfig.isDoppelseitigesScannenAktiv ? act.getBacksideStateAsText() : "";
-            labUnterschriftsErkennung.ForeColor = act.getColorForBacksideInfo();
+            labUnterschriftsErkennung.Text = ApoKonfig.isDoppelseitigesScannenAktiv ? currentImage.getBacksideStateAsText() : "";
+            labUnterschriftsErkennung.ForeColor = currentImage.getColorForBacksideInfo();
         }
 
         /// <summary>
@@ -454,13 +454,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 // Only waitingAuftrag was sent in the request, so the first entry of the response
                 // is taken as its result.
-                ListOfM16DataType listOfM16DataType = m16DataResponse.getListOfM16DataTypes()[0];
-                RZStatus rzStatus = new RZStatus((short)listOfM16DataType.RZStatus);
+                ListOfM16DataType m16DatenDesAuftrags = m16DataResponse.getListOfM16DataTypes()[0];
+                RZStatus rzStatus = new RZStatus((short)m16DatenDesAuftrags.RZStatus);
 
                 // Job updates sent back by the data centre are stored before the data check, so
                 // queue and status changes are kept even when no results are ready yet.
                 doUpdateAuftraege(m16DataResponse); //Queue-Nr vom Auftrag in die lokale DB updaten für Status UND es können auch alle anderen Änderungen auf der Queue-Nr zurück gekommen sein
-                if (listOfM16DataType.HasData)
+                if (m16DatenDesAuftrags.HasData)
                 {
                     // Both statuses are set to 3 and saved before the results are processed.
                     waitingAuftrag.StatusRZ = 3; //Ergebnisse sind beim RZ verarbeitet und liegen bereit zum abholen.
@@ -469,18 +469,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     try
                     {
                         List<FlatRezept> listOfRemovedFlatRezepte = null;
-                        if (listOfM16DataType.ReceiveFlatRezeptBase64ZipXML != null && listOfM16DataType.ReceiveFlatRezeptBase64ZipXML.Length > 0)
+                        if (m16DatenDesAuftrags.ReceiveFlatRezeptBase64ZipXML != null && m16DatenDesAuftrags.ReceiveFlatRezeptBase64ZipXML.Length > 0)
                         {
                             Log.getInstance().info(this, "Verarbeite received FlatRezepte ...");
-                            XML2Entity<FlatRezept> xmlFlatRezept = new XML2Entity<FlatRezept>(listOfM16DataType.ReceiveFlatRezeptBase64ZipXML);
+                            XML2Entity<FlatRezept> xmlFlatRezept = new XML2Entity<FlatRezept>(m16DatenDesAuftrags.ReceiveFlatRezeptBase64ZipXML);
                             listOfRemovedFlatRezepte = xmlFlatRezept.getListOfTypes();
                         }
 
                         PlausiConfig plausiConfig = null;
-                        if (listOfM16DataType.ReceivePlausiConfigBase64ZipXML != null && listOfM16DataType.ReceivePlausiConfigBase64ZipXML.Length > 0)
+                        if (m16DatenDesAuftrags.ReceivePlausiConfigBase64ZipXML != null && m16DatenDesAuftrags.ReceivePlausiConfigBase64ZipXML.Length > 0)
                         {
                             Log.getInstance().info(this, "Verarbeite received PlausiConfig ...");
-                            XML2Entity<PlausiConfig> xmlPlausiConfig = new XML2Entity<PlausiConfig>(listOfM16DataType.ReceivePlausiConfigBase64ZipXML);
+                            XML2Entity<PlausiConfig> xmlPlausiConfig = new XML2Entity<PlausiConfig>(m16DatenDesAuftrags.ReceivePlausiConfigBase64ZipXML);
                             plausiConfig = xmlPlausiConfig.getListOfTypes()[0];
                         }
 
@@ -489,10 +489,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                         if (plausiConfig == null) plausiConfig = PlausiConfig.getDefault(waitingAuftrag.ApoIK);
 
                         List<ArztVerordZeilen> listOfVerordZeilen = null;
-                        if (listOfM16DataType.ReceiveVerordZeilenBase64ZipXML != null && listOfM16DataType.ReceiveVerordZeilenBase64ZipXML.Length > 0)
+                        if (m16DatenDesAuftrags.ReceiveVerordZeilenBase64ZipXML != null && m16DatenDesAuftrags.ReceiveVerordZeilenBase64ZipXML.Length > 0)
                         {
                             Log.getInstance().info(this, "Verarbeite received Arztverordnungszeilen ...");
-                            XML2Entity<ArztVerordZeilen> xmlVerordZeilen = new XML2Entity<ArztVerordZeilen>(listOfM16DataType.ReceiveVerordZeilenBase64ZipXML);
+                            XML2Entity<ArztVerordZeilen> xmlVerordZeilen = new XML2Entity<ArztVerordZeilen>(m16DatenDesAuftrags.ReceiveVerordZeilenBase64ZipXML);
                             listOfVerordZeilen = xmlVerordZeilen.getListOfTypes();
                         }
 
@@ -546,10 +546,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     // Results are not ready yet. The new RZ status and queue number are stored,
                     // the wait is recomputed from them and the countdown starts again.
                     labInfo.Text = "Letzter Status: " + DateTime.Now + " - " + rzStatus.getDescription();
-                    labNr.Text = (listOfM16DataType.QueueNr.ToString() ?? "");
+                    labNr.Text = (m16DatenDesAuftrags.QueueNr.ToString() ?? "");
 
                     waitingAuftrag.StatusRZ = rzStatus.getNr();
-                    waitingAuftrag.QueueNr = listOfM16DataType.QueueNr;
+                    waitingAuftrag.QueueNr = m16DatenDesAuftrags.QueueNr;
                     doUpdateAuftrag(waitingAuftrag);
                     setZeitInMS();
                     timerAbrufen.Enabled = true; //neuer Durchlauf
