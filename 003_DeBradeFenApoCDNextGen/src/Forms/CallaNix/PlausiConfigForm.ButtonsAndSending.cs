@@ -439,13 +439,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         {
             // The service takes arrays, so the one config and its IK are each wrapped as a single
             // item.
-            List<PlausiConfig> listP = new List<PlausiConfig>();
-            listP.Add( pc );
+            List<PlausiConfig> listOfPlausiConfigs = new List<PlausiConfig>();
+            listOfPlausiConfigs.Add( pc );
 
             int[] listApoIK = new int[] { pc.apoIK };
 
             WSCallaNix ws = new WSCallaNix();
-            ws.sendPlausiConfig( listApoIK, listP, ApoKonfig.IsCallanixTestAnfrage, this );
+            ws.sendPlausiConfig( listApoIK, listOfPlausiConfigs, ApoKonfig.IsCallanixTestAnfrage, this );
 
             if( ws.IsErfolgreich )
                 this.Close();
