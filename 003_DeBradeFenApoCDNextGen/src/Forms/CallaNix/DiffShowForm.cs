@@ -139,9 +139,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
     private void doRowChanged()
     {
-      DataRow rr = view.GetDataRow(view.FocusedRowHandle);
-      if (rr == null) return;
-      De.BradeFen.CommonLib.Objects.CallaNix.FiveRxDiffData rx = getFiveRxDiffDataFromDataRow(rr);
+      DataRow dataRow = view.GetDataRow(view.FocusedRowHandle);
+      if (dataRow == null) return;
+      De.BradeFen.CommonLib.Objects.CallaNix.FiveRxDiffData rx = getFiveRxDiffDataFromDataRow(dataRow);
       if (rx == null)
       {
         doShowRezeptData(null);
@@ -154,9 +154,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     {
       // The record is looked up by the pair Muster16Id and dispensing date as an int yyyyMMdd. For
       // example 15.12.2015 becomes 20151215.
-      long mId = Convert.ToInt64(rowData["Muster16Id"].ToString());
+      long muster16Id = Convert.ToInt64(rowData["Muster16Id"].ToString());
       int abgabeDatum = Tools.getDateYYYYMMTT(Convert.ToDateTime(rowData["Abgabedatum"].ToString()));
-      return diffListen.getFiveRxDiffData(mId, abgabeDatum);
+      return diffListen.getFiveRxDiffData(muster16Id, abgabeDatum);
     }
 
 
@@ -380,7 +380,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     {
 
       WSCallaNix webService = new WSCallaNix();
-      byte[] res = webService.getTiffImageForImageId(apoIK, imageId, true, this);
+      byte[] tiffDaten = webService.getTiffImageForImageId(apoIK, imageId, true, this);
 
       // A failed call yields null and the caller treats it like a missing image.
       if (!webService.IsErfolgreich)
@@ -388,7 +388,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         return null;
       }
 
-      using (System.IO.MemoryStream imgDatei = new System.IO.MemoryStream(res))
+      using (System.IO.MemoryStream imgDatei = new System.IO.MemoryStream(tiffDaten))
       {
         return new Bitmap(imgDatei);
       }
@@ -433,8 +433,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
     {
       // The print preview uses the WaWi tab text as its title and is filtered to this pharmacy's
       // IK.
-      PrintPreviewForm fpp = new PrintPreviewForm(this.grid, this.pageWaWi.Text, "", new int[] { diffListen.ApoIK });
-      fpp.Show();
+      new PrintPreviewForm(this.grid, this.pageWaWi.Text, "", new int[] { diffListen.ApoIK }).Show();
     }
 
     private void cbFilterWaWi_SelectedIndexChanged(object sender, EventArgs e)
@@ -456,17 +455,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       // Skip changes made by setErledigtWaWiControls. Without this, showing a row would flip and
       // save its done state.
       if (isSetControl) return;
-      DataRow rr = view.GetDataRow(view.FocusedRowHandle);
-      if (rr == null) return;
+      DataRow dataRow = view.GetDataRow(view.FocusedRowHandle);
+      if (dataRow == null) return;
 
-      De.BradeFen.CommonLib.Objects.CallaNix.FiveRxDiffData rx = getFiveRxDiffDataFromDataRow(rr);
+      De.BradeFen.CommonLib.Objects.CallaNix.FiveRxDiffData rx = getFiveRxDiffDataFromDataRow(dataRow);
       // The new state is the opposite of the stored object's flag. It does not come from the
       // checkbox, so a repeated event toggles again.
       rx.isChecked = !(rx.isChecked);
       bool isChecked = rx.isChecked;
       // Writing back to the row lets the IsChecked format condition colour the row green after
       // RefreshData.
-      rr["isChecked"] = isChecked;
+      dataRow["isChecked"] = isChecked;
       this.view.RefreshData();
       if (rx.isChecked)
       {
