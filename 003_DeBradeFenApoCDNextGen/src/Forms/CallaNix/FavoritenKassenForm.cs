@@ -26,8 +26,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
         private void setKassenToList() {
             ObservableCollection<Krankenkasse> kkList = Krankenkasse.GetAlle();
             clbKassen.Items.Clear();
-            foreach (Krankenkasse kk in kkList) {
-                clbKassen.Items.Add(kk);
+            foreach (Krankenkasse kasse in kkList) {
+                clbKassen.Items.Add(kasse);
             } // foreach
         } // setKassenToList
 
@@ -40,9 +40,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
             if (YesNoMessageBox.ShowBox(this, "Wollen Sie wirklich die ausgewählten Krankenkassen löschen?", "Frage") == DialogResult.Yes) {
                 // Items are only read here; the list is rebuilt after the loop, so deleting while
                 // iterating leaves the collection untouched.
-                foreach(CheckedListBoxItem kk in clbKassen.Items) {
-                    if (kk.CheckState == CheckState.Checked){
-                        Krankenkasse.DeleteByIK(this.getIKFromString(kk.ToString()));
+                foreach(CheckedListBoxItem kassenItem in clbKassen.Items) {
+                    if (kassenItem.CheckState == CheckState.Checked){
+                        Krankenkasse.DeleteByIK(this.getIKFromString(kassenItem.ToString()));
                     } // if
                 } // foreach
                 this.setKassenToList();
@@ -50,24 +50,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
         } // doDeleteSelectedKassen
 
         private int getCountSelectedKassen() {
-            int ret = 0;
-            foreach (CheckedListBoxItem kk in clbKassen.Items) {
-                if (kk.CheckState == CheckState.Checked) {
-                    ++ret;
+            int anzahl = 0;
+            foreach (CheckedListBoxItem kassenItem in clbKassen.Items) {
+                if (kassenItem.CheckState == CheckState.Checked) {
+                    ++anzahl;
                 } // if
             } // foreach
-            return ret;
+            return anzahl;
         } // getCountSelectedKassen
 
         /// <summary>
         /// Reads the number between the first "{" and first "}" of the item text, e.g. "AOK
         /// {12345}" gives 12345; without braces it returns 0.
         /// </summary>
-        private int getIKFromString(string data) {
-            int posStart = data.IndexOf("{");
-            int posEnd = data.IndexOf("}");
+        private int getIKFromString(string kassenText) {
+            int posStart = kassenText.IndexOf("{");
+            int posEnd = kassenText.IndexOf("}");
             if ((posStart < 0) || (posEnd < 0)) { return 0; }
-            return Convert.ToInt32(data.Substring(posStart + 1, posEnd - posStart - 1));
+            return Convert.ToInt32(kassenText.Substring(posStart + 1, posEnd - posStart - 1));
         } // getIKFromString
 
         private void btnRemove_Click(object sender, EventArgs e) {
@@ -94,9 +94,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
         /// Overwrites every item's manual check state, including ones the user set individually.
         /// </summary>
         private void ceAlleAuswaehlen_CheckedChanged(object sender, EventArgs e) {
-            CheckState cS = ceAlleAuswaehlen.Checked ? CheckState.Checked : CheckState.Unchecked;
-            foreach (CheckedListBoxItem kk in clbKassen.Items) {
-                kk.CheckState = cS;
+            CheckState neuerCheckState = ceAlleAuswaehlen.Checked ? CheckState.Checked : CheckState.Unchecked;
+            foreach (CheckedListBoxItem kassenItem in clbKassen.Items) {
+                kassenItem.CheckState = neuerCheckState;
             } // foreach
         } // ceAlleAuswaehlen_CheckedChanged
     }
