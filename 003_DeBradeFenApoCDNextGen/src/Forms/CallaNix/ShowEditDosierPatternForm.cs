@@ -161,9 +161,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             }
             catch (Exception ex)
             {
-                string text = string.Format("Das ausgewählte Dosierungsschema konnte NICHT konvertiert werden.");
-                Log.getInstance().error(this, text, ex);
-                CancelMessageBox.ShowBox(this, text, "Fehler");
+                string fehlermeldung = string.Format("Das ausgewählte Dosierungsschema konnte NICHT konvertiert werden.");
+                Log.getInstance().error(this, fehlermeldung, ex);
+                CancelMessageBox.ShowBox(this, fehlermeldung, "Fehler");
                 return;
             }
 
@@ -188,9 +188,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             }
             catch (Exception ex)
             {
-                string text = string.Format("Das Dosierungsschema mit der ID: {0} konnte NICHT gelöscht werden.", dosierPatternType.Id);
-                Log.getInstance().error(this, text, ex);
-                CancelMessageBox.ShowBox(this, text, "Fehler");
+                string fehlermeldung = string.Format("Das Dosierungsschema mit der ID: {0} konnte NICHT gelöscht werden.", dosierPatternType.Id);
+                Log.getInstance().error(this, fehlermeldung, ex);
+                CancelMessageBox.ShowBox(this, fehlermeldung, "Fehler");
             }
         }
 
