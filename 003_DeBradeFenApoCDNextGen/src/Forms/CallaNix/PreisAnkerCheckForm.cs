@@ -602,14 +602,14 @@ public class PreisAnkerCheckForm : XtraForm
 		}
 		// An empty date falls back to today's date taken at construction, as ddMMyy without dots,
 		// e.g. "05.03.24" becomes "050324".
-		if (((Control)dateAbgabedatum).Text == null || ((Control)dateAbgabedatum).Text.Equals(""))
+		if (dateAbgabedatum.Text == null || dateAbgabedatum.Text.Equals(""))
 		{
 			flatRezept.abgabeDatum = ABGABEDATUM_DEFAULT_TODAY_DDMMYY;
 			return;
 		}
 		try
 		{
-			flatRezept.abgabeDatum = ((Control)dateAbgabedatum).Text.Replace(".", "");
+			flatRezept.abgabeDatum = dateAbgabedatum.Text.Replace(".", "");
 		}
 		catch
 		{
