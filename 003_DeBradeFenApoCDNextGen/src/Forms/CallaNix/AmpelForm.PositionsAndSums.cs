@@ -352,7 +352,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			////////////////////////////////////////
 			// Bei 'Grün' ist alles egal, da mitführen
 			if (newFlatRezept.isGruen()) {
-				string was = "";
+				string alteFarbe = "";
 				if (isHimiZuArznei) {
 					abArt = " (Arznei.)";
 				}
@@ -362,15 +362,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				// These checks run in order, so if more than one colour test holds, the last one
 				// wins (red over yellow over green).
 				if (oldFlatRezept.isGruen()) {
-					was = "grün";
+					alteFarbe = "grün";
 				}
 				if (oldFlatRezept.isGelb()) {
-					was = "gelb";
+					alteFarbe = "gelb";
 				}
 				if (oldFlatRezept.isRot()) {
-					was = "rot";
+					alteFarbe = "rot";
 				}
-				this.labInfoMove.Text = "Image-Id: " + imId + " verschoben von " + was + " nach grün" + abArt;
+				this.labInfoMove.Text = "Image-Id: " + imId + " verschoben von " + alteFarbe + " nach grün" + abArt;
 				return;
 			}
 
