@@ -813,11 +813,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 document.PrinterSettings = new PrinterSettings();
             }
-            var ps = new PaperSize();
+            var papierGroesse = new PaperSize();
             // The page is A6 in landscape. The image is drawn in GenerateImagePage, starting at
             // printIndex 0.
-            ps.RawKind = (int)PaperKind.A6;
-            document.DefaultPageSettings.PaperSize = ps;
+            papierGroesse.RawKind = (int)PaperKind.A6;
+            document.DefaultPageSettings.PaperSize = papierGroesse;
             document.DocumentName = listOfImages[currentPosition].ImageId.ToString() ?? "";
             document.DefaultPageSettings.Landscape = true;
 
