@@ -31,8 +31,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		{
 			// When this setting is on, the results fetch below never runs. Only the registration
 			// check and the order update happen.
-			bool isGenerateAuftraegeFromFiveRxSendImage = ApoKonfig.isGenerateAuftraegeFromFiveRxSendImage;
-			if (isGenerateAuftraegeFromFiveRxSendImage)
+			if (ApoKonfig.isGenerateAuftraegeFromFiveRxSendImage)
 			{
 				this.doLookForNewFiveRxAuftraege();
 			}
@@ -62,8 +61,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 					{
 						foreach (ListOfM16DataType listOfM16DataType in m16DataResponse.getListOfM16DataTypes())
 						{
-							bool hasData = listOfM16DataType.HasData;
-							if (hasData)
+							if (listOfM16DataType.HasData)
 							{
 								List<FlatRezept> flatRezepte = null;
 								// A missing or empty payload leaves flatRezepte null, and null is
@@ -221,8 +219,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private void btnDeleteAuftrag_Click(object sender, EventArgs e)
 		{
 			DataRow dataRow = this.view.GetDataRow(this.view.FocusedRowHandle);
-			bool noRow = dataRow == null;
-			if (noRow)
+			if (dataRow == null)
 			{
 				InfoMessageBox.ShowBox(this, "Es existiert zurzeit KEIN Auftrag zum Löschen!", "Hinweis");
 			}
@@ -342,16 +339,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private void doAuftragAbrufen(string modus)
 		{
 			DataRow dataRow = this.view.GetDataRow(this.view.FocusedRowHandle);
-			bool noRow = dataRow == null;
-			if (noRow)
+			if (dataRow == null)
 			{
 				InfoMessageBox.ShowBox(this, "Es existiert zurzeit KEIN Auftrag für 'callanix'.", "Hinweis");
 			}
 			else
 			{
 				Auftrag auftrag = Auftrag.FromAuftragsId(Convert.ToInt32(dataRow["AuftragsId"].ToString()));
-				bool isSendToRZ = auftrag.isSendToRZ();
-				if (isSendToRZ)
+				if (auftrag.isSendToRZ())
 				{
 					// An order still waiting to be sent is not fetched. A resend of all pending
 					// data runs instead.
@@ -367,8 +362,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 						modus = "withFiveRxImages";
 					}
 					Auftragsverarbeitung auftragsverarbeitung = this.doGetM16DataForAuftrag(ref auftrag, modus);
-					bool noVerarbeitung = auftragsverarbeitung == null;
-					if (noVerarbeitung)
+					if (auftragsverarbeitung == null)
 					{
 						Splash.Fadeout();
 					}
@@ -439,8 +433,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private void bbiAuftragUmbennen_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			DataRow dataRow = this.view.GetDataRow(this.view.FocusedRowHandle);
-			bool noRow = dataRow == null;
-			if (noRow)
+			if (dataRow == null)
 			{
 				InfoMessageBox.ShowBox(this, "Es existiert zurzeit KEIN Auftrag für 'callanix'.", "Hinweis");
 			}
@@ -450,8 +443,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				string auftragsname = InputBox.ShowBox(this, "Auftragsbezeichnung umbennen", auftrag.getAuftragsname());
 				// Null means the input was cancelled. An empty string is still saved as the new
 				// name.
-				bool hasName = auftragsname != null;
-				if (hasName)
+				if (auftragsname != null)
 				{
 					auftrag.setAuftragsname(auftragsname);
 					auftrag.update();
@@ -497,8 +489,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			string path = Path.Combine(Path.GetTempPath(), "Auftragszettel.pdf");
 			try
 			{
-				bool exists = File.Exists(path);
-				if (exists)
+				if (File.Exists(path))
 				{
 					File.Delete(path);
 				}
@@ -519,8 +510,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			string path = Path.Combine(Path.GetTempPath(), "Bestellformular.pdf");
 			try
 			{
-				bool exists = File.Exists(path);
-				if (exists)
+				if (File.Exists(path))
 				{
 					File.Delete(path);
 				}
@@ -549,8 +539,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			try
 			{
-				bool exists = File.Exists(path);
-				if (exists)
+				if (File.Exists(path))
 				{
 					File.Delete(path);
 				}
@@ -567,8 +556,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			// The menu caption shows the month the order would move to, using the same
 			// previous-month rule as btnSwitch_ItemClick.
 			DataRow dataRow = this.view.GetDataRow(this.view.FocusedRowHandle);
-			bool noRow = dataRow == null;
-			if (noRow)
+			if (dataRow == null)
 			{
 				this.btnSwitch.Caption = "";
 			}
@@ -595,8 +583,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			try
 			{
 				DataRow dataRow = this.view.GetDataRow(this.view.FocusedRowHandle);
-				bool noRow = dataRow == null;
-				if (noRow)
+				if (dataRow == null)
 				{
 					this.btnSwitch.Caption = "";
 				}
@@ -774,8 +761,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
 		protected override void Dispose(bool disposing)
 		{
-			bool disposeComponents = disposing && this.components != null;
-			if (disposeComponents)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
