@@ -129,14 +129,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 					if (hasErgebnisse)
 					{
 						ApoCounter apoCounter = new ApoCounter();
-						foreach (Auftragsverarbeitung auftragsverarbeitung2 in this.listOfAuftragsverarbeitung)
+						foreach (Auftragsverarbeitung verarbeitung in this.listOfAuftragsverarbeitung)
 						{
 							// Only orders that still exist locally are counted, so a result for an
 							// order deleted in the meantime does not show up in the summary.
-							bool auftragExists = Auftrag.FromAuftragsId(auftragsverarbeitung2.getAuftragsId()) != null;
+							bool auftragExists = Auftrag.FromAuftragsId(verarbeitung.getAuftragsId()) != null;
 							if (auftragExists)
 							{
-								apoCounter.addApothekenIK(auftragsverarbeitung2.getApoIK());
+								apoCounter.addApothekenIK(verarbeitung.getApoIK());
 							}
 						}
 						try
