@@ -309,7 +309,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         if (ApoKonfig.CallanixPruefungsauswahl == 0) { 
           auftrag.StatusLocal = 999;
         }
-        else if (ApoKonfig.CallanixPruefungsauswahl == 2 && auftrag.getAnzahlUngesichtet() == 0) {
+        else if (ApoKonfig.CallanixPruefungsauswahl == (int)ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Vollkontrolle && auftrag.getAnzahlUngesichtet() == 0) {
           auftrag.StatusLocal = 999;
         }
         else
@@ -391,14 +391,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         if (rezept.isRot()) {
           // For red, category 4 is counted regardless of amount, in addition to the
           // zero-or-threshold rule used for green and yellow.
-          if (rezept.plausiKategorieId == 4 || rezept.gesamtBrutto == 0 || rezept.gesamtBrutto >= ApoKonfig.GesamtBruttoInCentSchwellwertRotBeiCallanix) {
+          if (rezept.plausiKategorieId == (int)ApoKonfig.PLAUSI_KATEGORIE.Nicht || rezept.gesamtBrutto == 0 || rezept.gesamtBrutto >= ApoKonfig.GesamtBruttoInCentSchwellwertRotBeiCallanix) {
             cntRot++;
           }
         }
         if (rezept.isNotAbrechnungsfaehig()) {
           // Non-billable recipes use the red threshold and the same category-4 exception, not a
           // threshold of their own.
-          if (rezept.plausiKategorieId == 4 || rezept.gesamtBrutto == 0 || rezept.gesamtBrutto >= ApoKonfig.GesamtBruttoInCentSchwellwertRotBeiCallanix) {
+          if (rezept.plausiKategorieId == (int)ApoKonfig.PLAUSI_KATEGORIE.Nicht || rezept.gesamtBrutto == 0 || rezept.gesamtBrutto >= ApoKonfig.GesamtBruttoInCentSchwellwertRotBeiCallanix) {
             cntNichtAbrechenbar++;
           }
         }
