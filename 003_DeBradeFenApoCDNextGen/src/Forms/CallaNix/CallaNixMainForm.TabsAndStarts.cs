@@ -325,12 +325,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 return;
 
             }
-            else if (ApoKonfig.CallanixPruefungsauswahl == 1)
+            else if (ApoKonfig.CallanixPruefungsauswahl == (int)ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Stichprobe)
             {
                 this.doStarteAbrechnungsfaehigkeitspruefung(auftrag, auftragsverarbeitung);
                 return;
             }
-            else if (ApoKonfig.CallanixPruefungsauswahl == 2)
+            else if (ApoKonfig.CallanixPruefungsauswahl == (int)ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Vollkontrolle)
             {
                 // Both summary texts are built but never used afterwards.
                 string ungeprueft = "";

@@ -382,13 +382,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       int offsetWidth = breiteZuzahlung + (this.colGesamtBrutto.Visible ? this.colGesamtBrutto.Width : 0);
       // Target widths of 1530, 1230 and 1132 pixels belong to check selections 2, 1 and 0; each is
       // used only when the screen is wide enough and then centered.
-      if (ApoKonfig.CallanixPruefungsauswahl == 2 && bounds.Width >= 1530 + offsetWidth)
+      if (ApoKonfig.CallanixPruefungsauswahl == (int)ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Vollkontrolle && bounds.Width >= 1530 + offsetWidth)
       {
         this.Width = 1530 + offsetWidth;
         this.Left = (bounds.Width - this.Width) / 2;
         this.setBestandsabgleichVisible();
       }
-      else if (ApoKonfig.CallanixPruefungsauswahl == 1 && bounds.Width >= 1230 + offsetWidth)
+      else if (ApoKonfig.CallanixPruefungsauswahl == (int)ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Stichprobe && bounds.Width >= 1230 + offsetWidth)
       {
         this.Width = 1230 + offsetWidth;
         this.Left = (bounds.Width - this.Width) / 2;
