@@ -634,12 +634,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 doStarteArztVerordnungspruefung(waitingAuftrag, auftragsverarbeitung, false);
                 isCallaNixGestartet = true;
             }
-            else if (ApoKonfig.CallanixPruefungsauswahl == 1)
+            else if (ApoKonfig.CallanixPruefungsauswahl == (int)ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Stichprobe)
             {
                 doStarteAbrechnungsfaehigkeitspruefung(waitingAuftrag, auftragsverarbeitung);
                 isCallaNixGestartet = true;
             }
-            else if (ApoKonfig.CallanixPruefungsauswahl == 2)
+            else if (ApoKonfig.CallanixPruefungsauswahl == (int)ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Vollkontrolle)
             {
                 AuswahlForm auswahlForm = new AuswahlForm(waitingAuftrag, auftragsverarbeitung, CallaNixMainForm.callaNixMainForm);
                 auswahlForm.Show();
