@@ -103,14 +103,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             rgArtDerArztVerordCheck.SelectedIndex = CommonLib.ApoKonfig.indexArtOfArztVerordPruefung;
             // The doctor-prescription check group is hidden when the check selection index is 1.
             // The two sub-groups below are disabled in that case as well.
-            gcArztVerordCheck.Visible = CommonLib.ApoKonfig.CallanixPruefungsauswahl != 1;
+            gcArztVerordCheck.Visible = CommonLib.ApoKonfig.CallanixPruefungsauswahl != (int)CommonLib.ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Stichprobe;
             // PZN matching is enabled for check type 1 or 2. Product-name matching is enabled only
             // for type 2. Both stay off when the check selection index is 1.
             gcAuswahlVonBoderC.Enabled = (CommonLib.ApoKonfig.indexArtOfArztVerordPruefung == 1 
                                           || CommonLib.ApoKonfig.indexArtOfArztVerordPruefung == 2)
-                                         && CommonLib.ApoKonfig.CallanixPruefungsauswahl != 1;
+                                         && CommonLib.ApoKonfig.CallanixPruefungsauswahl != (int)CommonLib.ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Stichprobe;
             gcAuswahlVonC.Enabled = CommonLib.ApoKonfig.indexArtOfArztVerordPruefung == 2 
-                                    && CommonLib.ApoKonfig.CallanixPruefungsauswahl != 1;
+                                    && CommonLib.ApoKonfig.CallanixPruefungsauswahl != (int)CommonLib.ApoKonfig.APOABGELEICH_PRUEFUNGSAUSWAHL.Stichprobe;
             ceAbgleichViaPZN.Checked = CommonLib.ApoKonfig.isArztVerordZeileAbgleichViaPZN;
             ceAllowSubsitutionPZN.Checked = CommonLib.ApoKonfig.isArztVerordZeileAllowSubsitutionPZN;
             ceAbgleichViaProduktname.Checked = CommonLib.ApoKonfig.isArztVerordZeileAbgleichViaProduktname;
