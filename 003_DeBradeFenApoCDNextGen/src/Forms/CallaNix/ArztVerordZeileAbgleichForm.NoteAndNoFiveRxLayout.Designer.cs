@@ -1,7 +1,7 @@
 namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 {
     /// <summary>
-    /// Partial 7 — Vermerk down button, PNavMitHinweis, Navigation+Options panels,
+    /// ArztVerordZeileAbgleichForm.NoteAndNoFiveRxLayout.Designer.cs — Vermerk down button, PNavMitHinweis, Navigation+Options panels,
     /// gcOptionVermerk, pageOhneFiveRx, EditTransId panel, form settings
     /// </summary>
     public partial class ArztVerordZeileAbgleichForm : DevExpress.XtraEditors.XtraForm
