@@ -34,19 +34,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 // wird in die korrekten Listen verteilt. 
 
                 // Zuordnung zu den Images im Auftrag
-                foreach (ImageCallaNix im in listOfImages)
+                foreach (ImageCallaNix image in listOfImages)
                 {
                     // Each prescription is matched to its scan image by ImageId. One with no
                     // matching image is never attached and lands in no list. One that matches
                     // several images is added once per match.
-                    if (im.ImageId != flatRezept.imageId) continue;
+                    if (image.ImageId != flatRezept.imageId) continue;
 
                     // The image has to be attached here, before the BTM/SSB pass, because that
                     // pass calls getImageCallaNix().isBTM() on every listed prescription.
-                    flatRezept.setImageCallaNix(im);
+                    flatRezept.setImageCallaNix(image);
 
                     // fehlende Muster16Id aus dem Image übernehmen
-                    if (flatRezept.muster16Id == 0) flatRezept.muster16Id = im.getMuster16Id();
+                    if (flatRezept.muster16Id == 0) flatRezept.muster16Id = image.getMuster16Id();
 
                     // Enthält das Rezept Vermerke?
                     if (flatRezept.hasVermerk())

@@ -496,9 +496,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// </summary>
         private bool isFiveRxDataAvailable(FlatRezept flatRezept)
         {
-            foreach (FiveRxData fd in this.listOfFiveRxData)
+            foreach (FiveRxData fiveRxData in this.listOfFiveRxData)
             {
-                if (fd.muster16Id == flatRezept.muster16Id)
+                if (fiveRxData.muster16Id == flatRezept.muster16Id)
                 {
                     return true;
                 }
@@ -511,8 +511,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// </summary>
         private void setRezeptNr(string imageId)
         {
-            int intId = Convert.ToInt32(imageId.Substring(imageId.Length - 4));
-            this.Text = "Abrechnungsfähigkeitsprüfung" + @"                                                                                " + "Rezept-Nr. " + intId.ToString();
+            int rezeptNr = Convert.ToInt32(imageId.Substring(imageId.Length - 4));
+            this.Text = "Abrechnungsfähigkeitsprüfung" + @"                                                                                " + "Rezept-Nr. " + rezeptNr.ToString();
         }
 
         /// <summary>
