@@ -117,29 +117,29 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
     private void FillApotheken(List<PrivatePublicOnlineKey> listeOfPPOK)
     {
       this.clbApotheken.Items.Clear();
-      foreach (object obj in listeOfPPOK)
-        this.clbApotheken.Items.Add(obj);
+      foreach (object onlineKey in listeOfPPOK)
+        this.clbApotheken.Items.Add(onlineKey);
     }
 
     private void FillZeitraumForEManager()
     {
       Tools.getDateNowYYYYMMAsInt();
       int year = DateTime.Now.Year;
-      int num1 = DateTime.Now.Month;
+      int monat = DateTime.Now.Month;
       for (int index = 0; index < 24; ++index)
       {
         // Builds the YYYYMM key; 2024 * 100 + 3 gives 202403.
-        int num2 = year * 100 + num1;
+        int periode = year * 100 + monat;
         // Months are listed newest first and the list stops once a month is not after 202206, so
         // it holds at most 24 entries and fewer when that bound is reached sooner.
-        if (num2 > 202206)
+        if (periode > 202206)
         {
-          this.cbPeriode.Items.Add((object) new Periode(num2));
-          --num1;
-          if (num1 < 1)
+          this.cbPeriode.Items.Add((object) new Periode(periode));
+          --monat;
+          if (monat < 1)
           {
             --year;
-            num1 = 12;
+            monat = 12;
           }
         }
         else
@@ -152,8 +152,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
     private void FillZeitraumForTA7Datensicherung(List<PrivatePublicOnlineKey> listeOfPPOK)
     {
       Tools.getDateNowYYYYMMAsInt();
-      int num1 = DateTime.Now.Year;
-      int num2 = DateTime.Now.Month;
+      int jahr = DateTime.Now.Year;
+      int monat = DateTime.Now.Month;
       Log.getInstance().info((object) this, "Aufruf der Methode: FillZeitraumForTA7Datensicherung()");
       this.cbAuswahlAbgerechneteMonate.Properties.Items.Clear();
       try
@@ -164,8 +164,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
         // and month 5. Only the first listed pharmacy is asked, so its latest billed month sets
         // the range for every pharmacy.
         int abgerechnetenMonat = serviceProxy.GetAktuellestenAbgerechnetenMonat(apoik, true, this);
-        num1 = 2000 + abgerechnetenMonat / 100;
-        num2 = abgerechnetenMonat % 100;
+        jahr = 2000 + abgerechnetenMonat / 100;
+        monat = abgerechnetenMonat % 100;
       }
       catch (Exception ex)
       {
@@ -177,13 +177,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
       // December of the previous year.
       for (int index = 0; index < 24; ++index)
       {
-        int num3 = num1 * 100 + num2;
-        this.cbAuswahlAbgerechneteMonate.Properties.Items.Add((object) new Periode(num3));
-        --num2;
-        if (num2 < 1)
+        this.cbAuswahlAbgerechneteMonate.Properties.Items.Add((object) new Periode(jahr * 100 + monat));
+        --monat;
+        if (monat < 1)
         {
-          --num1;
-          num2 = 12;
+          --jahr;
+          monat = 12;
         }
       }
     }
@@ -298,9 +297,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
 
     private bool IsOneApothekeSelected()
     {
-      foreach (object obj in (CollectionBase) this.clbApotheken.Items)
+      foreach (object item in (CollectionBase) this.clbApotheken.Items)
       {
-        if (((CheckedListBoxItem) obj).CheckState == CheckState.Checked)
+        if (((CheckedListBoxItem) item).CheckState == CheckState.Checked)
           return true;
       }
       return false;
