@@ -96,19 +96,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
         private void buildGUI()
         {
             OverviewData overviewDataForJJJJMM = Tools.getOverviewDataForJJJJMM(this.jjjjmm, this.listeOfOverviewData);
-            int num = overviewDataForJJJJMM.AnzahlFaxeAnRZDrucken();
-            int num2 = overviewDataForJJJJMM.AnzahlBriefAnKasseDrucken();
-            int num3 = num2;
-            string text = (num3 != 0) ? num3.ToString() : "-";
-            this.valueFaxeAnRZdrucken.Text = ((num != 0) ? num.ToString() : "-");
-            this.valueBriefeAnKasseDrucken.Text = text;
+            int anzahlFaxe = overviewDataForJJJJMM.AnzahlFaxeAnRZDrucken();
+            int anzahlBriefe = overviewDataForJJJJMM.AnzahlBriefAnKasseDrucken();
+            string textBriefe = (anzahlBriefe != 0) ? anzahlBriefe.ToString() : "-";
+            this.valueFaxeAnRZdrucken.Text = ((anzahlFaxe != 0) ? anzahlFaxe.ToString() : "-");
+            this.valueBriefeAnKasseDrucken.Text = textBriefe;
             // This replaces the month text set in the constructor with the text taken from the
             // overview entry.
             this.labMonatJahr.Text = overviewDataForJJJJMM.getAbrechungmonatAsText();
             this.Text = "Hinweis: Es sind Dokumente zu drucken für Abrechnungsmonat: " + overviewDataForJJJJMM.getAbrechungmonatAsText();
             // IsDataAvaiable is true only when at least one of the two counts is above zero;
             // callers can read it after construction to decide whether the form needs showing.
-            this.isDataAvaiable = (num > 0 || num2 > 0);
+            this.isDataAvaiable = (anzahlFaxe > 0 || anzahlBriefe > 0);
         }
 
         /// <summary>
@@ -117,32 +116,32 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
         /// </summary>
         private void doUebersichtAbrufen()
         {
-            int aPOIK = this.currentPrivatePublicOnlineKey.ApoIK;
+            int apoIK = this.currentPrivatePublicOnlineKey.ApoIK;
             this.listeOfOverviewData.Clear();
             wsResponseContainer<AKP_UebersichtResponse> wsResponseContainer = null;
             try
             {
                 wsAKP_UebersichtResponse wsAKP_UebersichtResponse = new wsAKP_UebersichtResponse();
-                wsResponseContainer = wsAKP_UebersichtResponse.dienstAbfragen(aPOIK);
+                wsResponseContainer = wsAKP_UebersichtResponse.dienstAbfragen(apoIK);
                 this.BringToFront();
                 // For an aborted request the request's own messages are preferred; the service
                 // messages are used only where those are null or empty.
                 if (wsResponseContainer.IsAborted)
                 {
-                    string text = wsResponseContainer.RequestInfoMessage.AbortMessage;
-                    string text2 = wsResponseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if (text == null || text.Equals(""))
+                    string abortMessage = wsResponseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = wsResponseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if (abortMessage == null || abortMessage.Equals(""))
                     {
-                        text = wsResponseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = wsResponseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if (text2 == null || text2.Equals(""))
+                    if (userInterfaceMessage == null || userInterfaceMessage.Equals(""))
                     {
-                        text2 = wsResponseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = wsResponseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     // The cursor is reset before each message box so the user is not left with a
                     // wait cursor behind the dialog.
                     this.Cursor = Cursors.Default;
-                    CancelMessageBox.ShowBox(this, string.Format("{0} \n{1}", text, text2), "Abruf der Übersicht");
+                    CancelMessageBox.ShowBox(this, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Abruf der Übersicht");
                 }
                 else if (wsResponseContainer.DienstInfoMessage.UserInterfaceMessage.Equals("") && wsResponseContainer.DienstInfoMessage.AbortMessage.Equals(""))
                 {
@@ -153,8 +152,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                     {
                         throw new Exception("KEINE Übersichtsdaten erhalten!");
                     }
-                    int num = uebersichtInfo.Length;
-                    for (int i = 0; i < num; i++)
+                    int anzahlMonate = uebersichtInfo.Length;
+                    for (int i = 0; i < anzahlMonate; i++)
                     {
                         UebersichtInfoType uebersichtInfoType = uebersichtInfo[i];
                         OverviewData overviewData = new OverviewData(this.currentPrivatePublicOnlineKey, uebersichtInfoType.JJJJMM, uebersichtInfoType.KorrigierbareAnzahl, uebersichtInfoType.ZustandDesJJJJMM);
@@ -163,8 +162,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                         if (uebersichtInfoType.ZustandsInfo != null)
                         {
                             ZustandsInfoType[] zustandsInfo = uebersichtInfoType.ZustandsInfo;
-                            int num2 = zustandsInfo.Length;
-                            for (int j = 0; j < num2; j++)
+                            int anzahlZustaende = zustandsInfo.Length;
+                            for (int j = 0; j < anzahlZustaende; j++)
                             {
                                 ZustandsInfoType zustandsInfoType = zustandsInfo[j];
                                 overviewData.addZustand(zustandsInfoType.ZustandId, zustandsInfoType.Anzahl);
@@ -198,11 +197,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                 this.Cursor = Cursors.Default;
                 CancelMessageBox.ShowBox(this, ex.Message, "Fehlermeldung:");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
-                Log.getInstance().error(this, "Beim Abruf der apokorrekturplus Übersicht ist ein Fehler aufgetreten.", ex2);
-                CancelMessageBox.ShowBox(this, "Beim Abruf der apokorrekturplus Übersicht ist folgender Fehler aufgetreten:\n\n" + ex2.Message, "Fehlermeldung:");
+                Log.getInstance().error(this, "Beim Abruf der apokorrekturplus Übersicht ist ein Fehler aufgetreten.", ex);
+                CancelMessageBox.ShowBox(this, "Beim Abruf der apokorrekturplus Übersicht ist folgender Fehler aufgetreten:\n\n" + ex.Message, "Fehlermeldung:");
             }
         }
 
@@ -240,7 +239,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
         /// </summary>
         private void doPdfAbrufen(int zustand_id, bool isFaxAnRZ)
         {
-            int aPOIK = this.currentPrivatePublicOnlineKey.ApoIK;
+            int apoIK = this.currentPrivatePublicOnlineKey.ApoIK;
             int[] akp_PdfsAbrufenZustaende;
             // Letters to insurers are fetched together with state 301 in one request; the fax kind
             // asks for its own state only.
@@ -263,22 +262,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
             try
             {
                 wsAKP_PDFsAbrufenResponse wsAKP_PDFsAbrufenResponse = new wsAKP_PDFsAbrufenResponse();
-                wsResponseContainer = wsAKP_PDFsAbrufenResponse.dienstAbfragen(aPOIK, this.jjjjmm, akp_PdfsAbrufenZustaende, -1);
+                wsResponseContainer = wsAKP_PDFsAbrufenResponse.dienstAbfragen(apoIK, this.jjjjmm, akp_PdfsAbrufenZustaende, -1);
                 this.BringToFront();
                 if (wsResponseContainer.IsAborted)
                 {
-                    string text = wsResponseContainer.RequestInfoMessage.AbortMessage;
-                    string text2 = wsResponseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if (text == null || text.Equals(""))
+                    string abortMessage = wsResponseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = wsResponseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if (abortMessage == null || abortMessage.Equals(""))
                     {
-                        text = wsResponseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = wsResponseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if (text2 == null || text2.Equals(""))
+                    if (userInterfaceMessage == null || userInterfaceMessage.Equals(""))
                     {
-                        text2 = wsResponseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = wsResponseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     this.Cursor = Cursors.Default;
-                    CancelMessageBox.ShowBox(this, string.Format("{0} \n{1}", text, text2), "PDF Abruf");
+                    CancelMessageBox.ShowBox(this, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "PDF Abruf");
                 }
                 else if (wsResponseContainer.DienstInfoMessage.UserInterfaceMessage.Equals("") && wsResponseContainer.DienstInfoMessage.AbortMessage.Equals(""))
                 {
@@ -286,7 +285,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                     // return the requested states as a single document.
                     int seitenanzahl = wsResponseContainer.DienstObject.Pdf[0].Seitenanzahl;
                     string pdfDataAsBase = wsResponseContainer.DienstObject.Pdf[0].PdfDataAsBase64;
-                    new PDF(aPOIK, this.jjjjmm, new Zustand(zustand_id), pdfDataAsBase, seitenanzahl).show();
+                    new PDF(apoIK, this.jjjjmm, new Zustand(zustand_id), pdfDataAsBase, seitenanzahl).show();
                     OverviewData overviewDataForJJJJMM = Tools.getOverviewDataForJJJJMM(this.jjjjmm, this.listeOfOverviewData);
                     // Setting the value label to "-" is what the timer reads to stop flashing; the
                     // overview entry is cleared too, so a later buildGUI without a fresh fetch
@@ -327,11 +326,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                 this.Cursor = Cursors.Default;
                 CancelMessageBox.ShowBox(this, ex.Message, "Fehlermeldung:");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
-                Log.getInstance().error(this, "Beim Abruf des apokorrekturplus PDFs ist ein Fehler aufgetreten.", ex2);
-                CancelMessageBox.ShowBox(this, "Beim Abruf des apokorrekturplus PDFs ist folgender Fehler aufgetreten:\n\n" + ex2.Message, "Fehlermeldung:");
+                Log.getInstance().error(this, "Beim Abruf des apokorrekturplus PDFs ist ein Fehler aufgetreten.", ex);
+                CancelMessageBox.ShowBox(this, "Beim Abruf des apokorrekturplus PDFs ist folgender Fehler aufgetreten:\n\n" + ex.Message, "Fehlermeldung:");
             }
         }
 
