@@ -945,12 +945,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
 
             // Refilling the combo clears its text, so the typed name is put back afterwards,
             // including after a failed insert.
-            string temp = this.cbMitarbeiter.Text;
+            string eingegebenerText = this.cbMitarbeiter.Text;
             try
             {
                 Mitarbeiter.Insert(cbMitarbeiter.Text);
                 this.fillMitarbeiter();
-                this.cbMitarbeiter.Text = temp;
+                this.cbMitarbeiter.Text = eingegebenerText;
                 OkMessageBox.ShowBox(this, "Der Mitarbeitername wurde erfolgreich gespeichert", "Hinweis");
             }
             catch (Exception exp)
@@ -960,7 +960,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
             }
             finally
             {
-                this.cbMitarbeiter.Text = temp;
+                this.cbMitarbeiter.Text = eingegebenerText;
                 this.doAktualisiereSachbearbeiterViaAddMitarbeiterEvent();
             }
         }
@@ -980,12 +980,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                 return;
             }
 
-            string temp = this.cbRetaxGrund.Text;
+            string eingegebenerText = this.cbRetaxGrund.Text;
             try
             {
                 RetaxGrund.Insert(this.cbRetaxGrund.Text);
                 this.fillRetaxGrund();
-                this.cbRetaxGrund.Text = temp;
+                this.cbRetaxGrund.Text = eingegebenerText;
                 OkMessageBox.ShowBox(this, "Der Retaxgrund wurde erfolgreich gespeichert", "Hinweis");
             }
             catch (Exception exp)
@@ -995,7 +995,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
             }
             finally
             {
-                this.cbRetaxGrund.Text = temp;
+                this.cbRetaxGrund.Text = eingegebenerText;
             }
         }
 
@@ -1014,12 +1014,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                 return;
             }
 
-            string temp = this.cbRetaxStatus.Text;
+            string eingegebenerText = this.cbRetaxStatus.Text;
             try
             {
                 RetaxStatus.Insert(this.cbRetaxStatus.Text);
                 this.fillRetaxStatus();
-                this.cbRetaxStatus.Text = temp;
+                this.cbRetaxStatus.Text = eingegebenerText;
                 OkMessageBox.ShowBox(this, "Der Retaxstatus wurde erfolgreich gespeichert", "Hinweis");
             }
             catch (Exception exp)
@@ -1029,7 +1029,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
             }
             finally
             {
-                this.cbRetaxStatus.Text = temp;
+                this.cbRetaxStatus.Text = eingegebenerText;
             }
         }
 
@@ -1084,12 +1084,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                 return;
             }
 
-            string temp = this.cbSachbearbeiter.Text;
+            string eingegebenerText = this.cbSachbearbeiter.Text;
             try
             {
                 Mitarbeiter.Insert(cbSachbearbeiter.Text);
                 this.fillSachbeareiter();
-                this.cbSachbearbeiter.Text = temp;
+                this.cbSachbearbeiter.Text = eingegebenerText;
                 OkMessageBox.ShowBox(this, "Der Sachbearbeitername wurde erfolgreich gespeichert", "Hinweis");
             }
             catch (Exception exp)
@@ -1099,7 +1099,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
             }
             finally
             {
-                this.cbSachbearbeiter.Text = temp;
+                this.cbSachbearbeiter.Text = eingegebenerText;
                 this.doAktualisiereMitarbeiterViaAddSachbearbeiterEvent();
             }
         }
@@ -1128,16 +1128,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
         /// </summary>
         private void doAktualisiereMitarbeiterViaAddSachbearbeiterEvent()
         {
-            string temp = cbMitarbeiter.Text;
+            string bisherigerText = cbMitarbeiter.Text;
             this.fillMitarbeiter();
-            this.cbMitarbeiter.Text = temp;
+            this.cbMitarbeiter.Text = bisherigerText;
         }
 
         private void doAktualisiereSachbearbeiterViaAddMitarbeiterEvent()
         {
-            string temp = cbSachbearbeiter.Text;
+            string bisherigerText = cbSachbearbeiter.Text;
             this.fillSachbeareiter();
-            this.cbSachbearbeiter.Text = temp;
+            this.cbSachbearbeiter.Text = bisherigerText;
         }
 
         private void cbKategorie_SelectedIndexChanged(object sender, EventArgs e)
