@@ -209,17 +209,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
         {
             cbTestmonat.Items.Clear();
             cbTestmonat.Items.Add("Bitte wählen");
-            int num = DateTime.Now.Year;
-            int num2 = DateTime.Now.Month;
+            int jahr = DateTime.Now.Year;
+            int monat = DateTime.Now.Month;
             // During the first four days of a month the newest offered month is the previous one.
             // Example: on 3 January 2023 the list starts at 202212, then 202211, 202210.
             if (DateTime.Now.Day < 5)
             {
-                num2--;
-                if (num2 < 1)
+                monat--;
+                if (monat < 1)
                 {
-                    num--;
-                    num2 = 12;
+                    jahr--;
+                    monat = 12;
                 }
             }
             // Offers at most three months, newest first, and stops early at anything before
@@ -228,17 +228,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
             {
                 // Encodes the period as JJJJMM, e.g. year 2022 and month 7 give 202207; all
                 // thresholds in this class compare against this form.
-                int num3 = num * 100 + num2;
-                if (num3 < 202103)
+                int periode = jahr * 100 + monat;
+                if (periode < 202103)
                 {
                     break;
                 }
-                cbTestmonat.Items.Add(new Periode(num3));
-                num2--;
-                if (num2 < 1)
+                cbTestmonat.Items.Add(new Periode(periode));
+                monat--;
+                if (monat < 1)
                 {
-                    num--;
-                    num2 = 12;
+                    jahr--;
+                    monat = 12;
                 }
             }
             // Index 0 is the "Bitte wählen" placeholder, which GetSelectedTestmonat and
@@ -518,12 +518,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
                     InfoMessageBox.ShowBox(this, "Der Antigen-Beleg Id: " + belegId + " konnte NICHT generiert werden.", "Fehler", "Abbruch");
                     return;
                 }
-                List<Beleg> list = new List<Beleg>();
-                list.Add(beleg);
+                List<Beleg> belege = new List<Beleg>();
+                belege.Add(beleg);
                 WSBelegerfassung wSBelegerfassung = new WSBelegerfassung();
                 // Sends a list with one receipt; the outcome is read from IsErfolgreich, not from
                 // an exception.
-                wSBelegerfassung.SendBelegeToSave(IsTestAnfrage(), list, isSilent: false, this);
+                wSBelegerfassung.SendBelegeToSave(IsTestAnfrage(), belege, isSilent: false, this);
                 if (wSBelegerfassung.IsErfolgreich)
                 {
                     OkMessageBox.ShowBox(this, "Der Antigen-Beleg mit der Id: " + beleg.BelegID + " wurde erfolgreich eingereicht.", "Info");
@@ -547,9 +547,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
                     }
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                Log.getInstance().error(this, "Fehler beim Senden des Antigen-Belegs.", ex2);
+                Log.getInstance().error(this, "Fehler beim Senden des Antigen-Belegs.", ex);
                 CancelMessageBox.ShowBox(this, "Fehler beim Senden des Antigen-Belegs.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0123 - 45 67 890", "Fehler");
             }
         }
