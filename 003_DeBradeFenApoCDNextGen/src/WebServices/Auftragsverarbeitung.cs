@@ -240,20 +240,20 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         {
             Log.getInstance().info(this, "Verarbeite doVerarbeiteM16Data() ...");
 
-            List<M16Data> tmp = new XML2Entity<M16Data>(m16DataBase64ZipXML).getListOfTypes();
-            foreach (M16Data m16 in tmp)
+            List<M16Data> m16Daten = new XML2Entity<M16Data>(m16DataBase64ZipXML).getListOfTypes();
+            foreach (M16Data m16 in m16Daten)
             {
                 m16.update();
             }
 
-            listOfM16Data = tmp;
+            listOfM16Data = m16Daten;
         }
 
         private int doVerarbeiteFiveRxData(String fiveRxDataBase64ZipXML, Auftrag auftrag)
         {
             Log.getInstance().info(this, "Verarbeite doVerarbeiteFiveRxData() ...");
 
-            List<FiveRxData> tmp = new XML2Entity<FiveRxData>(fiveRxDataBase64ZipXML).getListOfTypes();
+            List<FiveRxData> fiveRxDaten = new XML2Entity<FiveRxData>(fiveRxDataBase64ZipXML).getListOfTypes();
 
             // Existing records of the order are deleted first, so processing the same order again
             // replaces its records instead of adding duplicates.
@@ -261,14 +261,14 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
             int cnt = 0;
 
-            foreach (FiveRxData m16 in tmp)
+            foreach (FiveRxData fiveRxData in fiveRxDaten)
             {
-                // cnt always ends equal to tmp.Count.
+                // cnt always ends equal to fiveRxDaten.Count.
                 cnt++;
-                m16.insert();
+                fiveRxData.insert();
             }
 
-            listOfFiveData = tmp;
+            listOfFiveData = fiveRxDaten;
 
             return cnt;
         }
