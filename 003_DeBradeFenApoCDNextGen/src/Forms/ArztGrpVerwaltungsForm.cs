@@ -330,13 +330,13 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
     private void CM_PositionChanged(object sender, EventArgs e)
     {
         DataRow dataRow = gvArztGrp.GetDataRow(gvArztGrp.FocusedRowHandle);
-        int num = 0;
+        int aerzteAnzahl = 0;
         try
         {
             GrNr = Convert.ToInt32(dataRow["GrNr"].ToString());
             if (dataRow["AerzteAnzahl"] != DBNull.Value)
             {
-                num = (int)dataRow["AerzteAnzahl"];
+                aerzteAnzahl = (int)dataRow["AerzteAnzahl"];
             }
             btEdit.Enabled = GrNr > 0;
         }
@@ -356,8 +356,8 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
         else
         {
             // Single selection needs a group with at least one assigned physician. A NULL count
-            // leaves num at 0.
-            btAuswahl.Enabled = btEdit.Enabled && num > 0;
+            // leaves aerzteAnzahl at 0.
+            btAuswahl.Enabled = btEdit.Enabled && aerzteAnzahl > 0;
         }
         // Adding to the multi-selection list needs a real group number (above 0).
         btArztGrpListAdd.Enabled = GrNr > 0;
@@ -609,12 +609,12 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void doRefreshGruppenArzt()
     {
-        string text = gvArztGrp.GetDataRow(gvArztGrp.FocusedRowHandle)["Gruppenname"].ToString();
+        string gruppenname = gvArztGrp.GetDataRow(gvArztGrp.FocusedRowHandle)["Gruppenname"].ToString();
         // This reruns the current name filter, or loads everything when the field is empty, so the
         // counts reflect changed assignments.
         edGruppenname_EditValueChanged(null, null);
         dv.Sort = "Gruppenname";
-        CM.Position = dv.Find(text);
+        CM.Position = dv.Find(gruppenname);
         ExecuteSearchArzt();
     }
 
@@ -645,7 +645,7 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
     private void btArztDrucken_Click(object sender, EventArgs e)
     {
         // The group name is read before the question so it can go into the print subtitle.
-        string text = gvArztGrp.GetDataRow(gvArztGrp.FocusedRowHandle)["Gruppenname"].ToString();
+        string gruppenname = gvArztGrp.GetDataRow(gvArztGrp.FocusedRowHandle)["Gruppenname"].ToString();
         if (MessageBox.Show("Ärzte ausdrucken?", Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
         {
             if (gvArzt.RowCount > 1000)
@@ -655,7 +655,7 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
                     return;
                 }
             }
-            new PrintPreviewForm(grArzt, Text, "Der Gruppe " + text + " zugeordnete Ärzte", null).Show();
+            new PrintPreviewForm(grArzt, Text, "Der Gruppe " + gruppenname + " zugeordnete Ärzte", null).Show();
         }
     }
 
@@ -714,21 +714,21 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void btArztGrpListAddAll_Click(object sender, EventArgs e)
     {
-        bool flag = false;
+        bool isGruppeOhneZuordnung = false;
         for (int i = 0; i < gvArztGrp.RowCount; i++)
         {
-            bool flag2 = false;
+            bool alreadyInList = false;
             // This local grNr hides the field of the same name inside this loop.
             int grNr = (int)gvArztGrp.GetDataRow(i)["GrNr"];
             for (int j = 0; j < clArztGrpList.Items.Count; j++)
             {
                 if (((ArztGrp)clArztGrpList.Items[j].Value).GrNr == grNr)
                 {
-                    flag2 = true;
+                    alreadyInList = true;
                     break;
                 }
             }
-            if (!flag2)
+            if (!alreadyInList)
             {
                 ArztGrpZuord[] arztGrpZuordForGrNr = ArztGrpZuord.getArztGrpZuordForGrNr(grNr);
                 if (arztGrpZuordForGrNr != null && arztGrpZuordForGrNr.Length != 0)
@@ -738,13 +738,13 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
                 }
                 else
                 {
-                    flag = true;
+                    isGruppeOhneZuordnung = true;
                 }
             }
         }
         grArztGrp.Focus();
         setArztListButtons();
-        if (flag)
+        if (isGruppeOhneZuordnung)
         {
             MessageBox.Show("Ärztegruppe(n) ohne Arztzuordnung werden ignoriert.", Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
