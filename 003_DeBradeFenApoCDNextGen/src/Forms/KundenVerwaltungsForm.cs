@@ -996,16 +996,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       else
       {
-        bool flag = false;
+        bool isBereitsInAuswahl = false;
         for (int index = 0; index < this.clKundenList.Items.Count; ++index)
         {
           if (((Kunden) this.clKundenList.Items[index].Value).KundenNr == this.kundenNr)
           {
-            flag = true;
+            isBereitsInAuswahl = true;
             break;
           }
         }
-        if (flag)
+        if (isBereitsInAuswahl)
           MessageBox.Show("Kunde ist bereits in der Auswahl.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         else if (this.MustHaveVersNr && VersichertenNr.getAktuelleVersNr(this.KundenNr) == null)
           MessageBox.Show("Für diesen Kunden ist keine Versicherungszuordnung erfasst.\n\nSie können diese über Ändern, Reiter Versicherungszuordnung, erfassen. Erst dann können Sie diesen Kunden auswählen.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -1037,17 +1037,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         Splash.ShowSplash("Daten werden hinzugefügt");
         for (int rowHandle = 0; rowHandle < this.viewKunden.RowCount; ++rowHandle)
         {
-          bool flag = false;
+          bool isBereitsInAuswahl = false;
           int kundenNr = (int) this.viewKunden.GetDataRow(rowHandle)["KundenNr"];
           for (int index = 0; index < this.clKundenList.Items.Count; ++index)
           {
             if (((Kunden) this.clKundenList.Items[index].Value).KundenNr == kundenNr)
             {
-              flag = true;
+              isBereitsInAuswahl = true;
               break;
             }
           }
-          if (!flag)
+          if (!isBereitsInAuswahl)
             this.clKundenList.Items[this.clKundenList.Items.Add((object) Kunden.getKundenForNr(kundenNr))].CheckState = CheckState.Checked;
         }
         Splash.Fadeout();
@@ -1075,17 +1075,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
           for (int rowHandle = 0; rowHandle < this.viewKunden.RowCount; ++rowHandle)
           {
-            bool flag = false;
+            bool isBereitsInAuswahl = false;
             int zuordKundenNr = zuord.KundenNr;
             for (int index = 0; index < this.clKundenList.Items.Count; ++index)
             {
               if (((Kunden) this.clKundenList.Items[index].Value).KundenNr == zuordKundenNr)
               {
-                flag = true;
+                isBereitsInAuswahl = true;
                 break;
               }
             }
-            if (!flag)
+            if (!isBereitsInAuswahl)
               this.clKundenList.Items[this.clKundenList.Items.Add((object) Kunden.getKundenForNr(zuordKundenNr))].CheckState = CheckState.Checked;
           }
         }
