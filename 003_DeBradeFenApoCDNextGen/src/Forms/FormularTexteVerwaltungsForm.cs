@@ -339,18 +339,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             if (System.Windows.Forms.MessageBox.Show("Datensatz " + "kopieren?", messageBoxCaption, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.OK)
             {
-                // A second confirmation step. tmp is used without a null check, so the focused
+                // A second confirmation step. vorlage is used without a null check, so the focused
                 // record is expected to still exist in the database.
-                De.BradeFen.CommonLib.Objects.FormularTexte tmp = De.BradeFen.CommonLib.Objects.FormularTexte.getFormularTexteForTextNr(TextNr);
+                De.BradeFen.CommonLib.Objects.FormularTexte vorlage = De.BradeFen.CommonLib.Objects.FormularTexte.getFormularTexteForTextNr(TextNr);
                 // The new key is fetched before the insert, then the copy is read back by that key
                 // to build the grid row.
                 int newTextNr = De.BradeFen.CommonLib.Objects.FormularTexte.getNewTextNr();
-                De.BradeFen.CommonLib.Objects.FormularTexte formularTexte = new De.BradeFen.CommonLib.Objects.FormularTexte(newTextNr, "Kopie von " + tmp.Bezeichnung, tmp.Kopftext, tmp.KopftextTop, tmp.KopftextLeft,
-                                tmp.KopftextHeight, tmp.KopftextWidth, tmp.Fusstext, tmp.FusstextTop, tmp.FusstextLeft, tmp.FusstextHeight,
-                                tmp.FusstextWidth, tmp.Brieffenstertext, tmp.ZusatztextQuittungen, tmp.Kopflogo, tmp.KopflogoTop, tmp.KopflogoLeft,
-                                tmp.KopflogoHeight, tmp.KopflogoWidth, tmp.Fusslogo, tmp.FusslogoTop, tmp.FusslogoLeft, tmp.FusslogoHeight,
-                                tmp.FusslogoWidth, tmp.OrtsangabeStempel, tmp.PageTopMargin, tmp.PageLeftMargin, tmp.PageRightMargin, tmp.PageBottomMargin,
-                                tmp.PrinterName);
+                De.BradeFen.CommonLib.Objects.FormularTexte formularTexte = new De.BradeFen.CommonLib.Objects.FormularTexte(newTextNr, "Kopie von " + vorlage.Bezeichnung, vorlage.Kopftext, vorlage.KopftextTop, vorlage.KopftextLeft,
+                                vorlage.KopftextHeight, vorlage.KopftextWidth, vorlage.Fusstext, vorlage.FusstextTop, vorlage.FusstextLeft, vorlage.FusstextHeight,
+                                vorlage.FusstextWidth, vorlage.Brieffenstertext, vorlage.ZusatztextQuittungen, vorlage.Kopflogo, vorlage.KopflogoTop, vorlage.KopflogoLeft,
+                                vorlage.KopflogoHeight, vorlage.KopflogoWidth, vorlage.Fusslogo, vorlage.FusslogoTop, vorlage.FusslogoLeft, vorlage.FusslogoHeight,
+                                vorlage.FusslogoWidth, vorlage.OrtsangabeStempel, vorlage.PageTopMargin, vorlage.PageLeftMargin, vorlage.PageRightMargin, vorlage.PageBottomMargin,
+                                vorlage.PrinterName);
                 formularTexte.DoInsertFormularTexte();
                 formularTexte = De.BradeFen.CommonLib.Objects.FormularTexte.getFormularTexteForTextNr(newTextNr);
                 if (formularTexte != null)
