@@ -44,14 +44,14 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         // No exception is thrown on cancel here; the else-if chain alone skips the data read.
         if (dienstResponse.IsAborted)
         {
-          string text1 = dienstResponse.RequestInfoMessage.AbortMessage;
-          string text2 = dienstResponse.RequestInfoMessage.UserInterfaceMessage;
-          if (text1 == null || text1.Equals(""))
-            text1 = dienstResponse.DienstInfoMessage.AbortMessage;
-          if (text2 == null || text2.Equals(""))
-            text2 = dienstResponse.DienstInfoMessage.UserInterfaceMessage;
+          string abortMessage = dienstResponse.RequestInfoMessage.AbortMessage;
+          string userInterfaceMessage = dienstResponse.RequestInfoMessage.UserInterfaceMessage;
+          if (abortMessage == null || abortMessage.Equals(""))
+            abortMessage = dienstResponse.DienstInfoMessage.AbortMessage;
+          if (userInterfaceMessage == null || userInterfaceMessage.Equals(""))
+            userInterfaceMessage = dienstResponse.DienstInfoMessage.UserInterfaceMessage;
           if (!isSilent)
-            CancelMessageBox.ShowBox((IWin32Window) owner, string.Format("{0} \n{1}", (object) text1, (object) text2), "§-105 Kundenstamm Aktualisierung");
+            CancelMessageBox.ShowBox((IWin32Window) owner, string.Format("{0} \n{1}", (object) abortMessage, (object) userInterfaceMessage), "§-105 Kundenstamm Aktualisierung");
         }
         else if (dienstResponse.DienstInfoMessage.UserInterfaceMessage.Equals("") && dienstResponse.DienstInfoMessage.AbortMessage.Equals(""))
         {
@@ -62,7 +62,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             kundenstammdatenList = new XML2Entity<P105Kundenstammdaten>(dienstResponse.DienstObject.P105KundenstammBase64ZipXML).getListOfTypes();
         }
       }
-      catch (wsUserException ex1)
+      catch (wsUserException ex)
       {
       }
       catch (TimeoutException ex)
