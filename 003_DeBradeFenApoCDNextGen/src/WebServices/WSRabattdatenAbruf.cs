@@ -39,14 +39,14 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         dienstResponse = new wsRabattdatenAbrufResponse().dienstAbfragen(listOfApoIKPicJJMM, isSilent);
         if (dienstResponse.IsAborted)
         {
-          string text1 = dienstResponse.RequestInfoMessage.AbortMessage;
-          string text2 = dienstResponse.RequestInfoMessage.UserInterfaceMessage;
-          if (text1 == null || text1.Equals(""))
-            text1 = dienstResponse.DienstInfoMessage.AbortMessage;
-          if (text2 == null || text2.Equals(""))
-            text2 = dienstResponse.DienstInfoMessage.UserInterfaceMessage;
+          string abortMessage = dienstResponse.RequestInfoMessage.AbortMessage;
+          string userInterfaceMessage = dienstResponse.RequestInfoMessage.UserInterfaceMessage;
+          if (abortMessage == null || abortMessage.Equals(""))
+            abortMessage = dienstResponse.DienstInfoMessage.AbortMessage;
+          if (userInterfaceMessage == null || userInterfaceMessage.Equals(""))
+            userInterfaceMessage = dienstResponse.DienstInfoMessage.UserInterfaceMessage;
           if (!isSilent)
-            CancelMessageBox.ShowBox((IWin32Window) owner, string.Format("{0} \n{1}", (object) text1, (object) text2), "Rabattdaten abrufen");
+            CancelMessageBox.ShowBox((IWin32Window) owner, string.Format("{0} \n{1}", (object) abortMessage, (object) userInterfaceMessage), "Rabattdaten abrufen");
           // Only leaves the try block; the empty handler below absorbs it and the empty list is
           // returned.
           throw new wsUserException("Abbruch durch den Anwender!");
@@ -70,7 +70,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
           }
         }
       }
-      catch (wsUserException ex1)
+      catch (wsUserException ex)
       {
       }
       catch (TimeoutException ex)
