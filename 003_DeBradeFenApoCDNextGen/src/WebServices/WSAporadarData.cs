@@ -25,7 +25,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             IsErfolgreich = false;
             IsWartungsMessage = false;
             IsException = false;
-            List<AporadarData> list = new List<AporadarData>();
+            List<AporadarData> aporadarDaten = new List<AporadarData>();
 
             foreach (var fType in listOfFunktionsType)
             {
@@ -42,17 +42,17 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseContainer.IsAborted == true)
                 {
-                    string message = responseContainer.RequestInfoMessage.AbortMessage;
-                    string message2 = responseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    string abortMessage = responseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseContainer.RequestInfoMessage.UserInterfaceMessage;
                     // The request-level message takes priority. The service-level message fills in
                     // only the parts that are null or empty.
-                    if ((message == null) || message.Equals(""))
+                    if ((abortMessage == null) || abortMessage.Equals(""))
                     {
-                        message = responseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if ((message2 == null) || message2.Equals(""))
+                    if ((userInterfaceMessage == null) || userInterfaceMessage.Equals(""))
                     {
-                        message2 = responseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
 
                     if (!isSilent)
@@ -67,7 +67,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                         ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                            owner,
-                           string.Format("{0} \n{1}", message, message2),
+                           string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                            "Aktualisierung aporadar");
                     }
                     // This throw only leaves the try block. The matching empty catch below
@@ -84,14 +84,14 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         {
                             // The converter may return null, which replaces the initial empty
                             // list. In that case the method returns null.
-                            list = new XML2Entity<AporadarData>(responseContainer.DienstObject.ListOfAporadarDataBase64Zip).getListOfTypes();
-                            if (list == null)
+                            aporadarDaten = new XML2Entity<AporadarData>(responseContainer.DienstObject.ListOfAporadarDataBase64Zip).getListOfTypes();
+                            if (aporadarDaten == null)
                             {
                                 Log.getInstance().info(this, "KEINE Aporadar Daten erhalten!");
                             }
                             else
                             {
-                                foreach (var item in list)
+                                foreach (var item in aporadarDaten)
                                 {
                                     Log.getInstance().info(this, "Aporadar Daten erhalten für: " + item.funktionsName);
                                 }
@@ -99,7 +99,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                             // An empty or null payload is not a success. A null
                             // ListOfAporadarDataBase64Zip skips this block and leaves
                             // IsErfolgreich false with an empty list.
-                            IsErfolgreich = ((list != null) && (list.Count > 0));
+                            IsErfolgreich = ((aporadarDaten != null) && (aporadarDaten.Count > 0));
                         }
                     }
                     else
@@ -164,7 +164,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 }
             }
 
-            return list;
+            return aporadarDaten;
         }
     }
 }
