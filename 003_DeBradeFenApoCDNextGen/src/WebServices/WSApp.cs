@@ -34,19 +34,19 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseContainer.IsAborted == true)
                 {
-                    string message = responseContainer.RequestInfoMessage.AbortMessage;
-                    string message2 = responseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if ((message == null) || message.Equals(""))
+                    string abortMessage = responseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || abortMessage.Equals(""))
                     {
-                        message = responseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if ((message2 == null) || message2.Equals(""))
+                    if ((userInterfaceMessage == null) || userInterfaceMessage.Equals(""))
                     {
-                        message2 = responseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                        owner,
-                       string.Format("{0} \n{1}", message, message2),
+                       string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                        "DORDADEX/AVN APP Geräteübersicht");
                     throw new WebServiceLib.wsUserException("Abbruch durch den Anwender!");
                 }
@@ -116,19 +116,19 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseContainer.IsAborted == true)
                 {
-                    string message = responseContainer.RequestInfoMessage.AbortMessage;
-                    string message2 = responseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if ((message == null) || message.Equals(""))
+                    string abortMessage = responseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || abortMessage.Equals(""))
                     {
-                        message = responseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if ((message2 == null) || message2.Equals(""))
+                    if ((userInterfaceMessage == null) || userInterfaceMessage.Equals(""))
                     {
-                        message2 = responseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                        owner,
-                       string.Format("{0} \n{1}", message, message2),
+                       string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                        "DORDADEX/AVN APP hole Token");
                     throw new WebServiceLib.wsUserException("Abbruch durch den Anwender!");
                 }
@@ -196,21 +196,21 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseContainer.IsAborted == true)
                 {
-                    string message = responseContainer.RequestInfoMessage.AbortMessage;
-                    string message2 = responseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if ((message == null) || message.Equals(""))
+                    string abortMessage = responseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || abortMessage.Equals(""))
                     {
-                        message = responseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if ((message2 == null) || message2.Equals(""))
+                    if ((userInterfaceMessage == null) || userInterfaceMessage.Equals(""))
                     {
-                        message2 = responseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     if (!isSilent)
                     {
                         ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                            owner,
-                           string.Format("{0} \n{1}", message, message2),
+                           string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                            "DORDADEX/AVN APP lösche Token");
                     }
                     throw new WebServiceLib.wsUserException("Abbruch durch den Anwender!");
@@ -289,21 +289,21 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseContainer.IsAborted == true)
                 {
-                    string message = responseContainer.RequestInfoMessage.AbortMessage;
-                    string message2 = responseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if ((message == null) || message.Equals(""))
+                    string abortMessage = responseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || abortMessage.Equals(""))
                     {
-                        message = responseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if ((message2 == null) || message2.Equals(""))
+                    if ((userInterfaceMessage == null) || userInterfaceMessage.Equals(""))
                     {
-                        message2 = responseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     if (!isSilent)
                     {
                         ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                            owner,
-                           string.Format("{0} \n{1}", message, message2),
+                           string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                            "DORDADEX/AVN APP bestätige Token");
                     }
                     throw new WebServiceLib.wsUserException("Abbruch durch den Anwender!");
@@ -388,15 +388,15 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseContainer.IsAborted == true)
                 {
-                    string message = responseContainer.RequestInfoMessage.AbortMessage;
-                    string message2 = responseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if ((message == null) || message.Equals(""))
+                    string abortMessage = responseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || abortMessage.Equals(""))
                     {
-                        message = responseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if ((message2 == null) || message2.Equals(""))
+                    if ((userInterfaceMessage == null) || userInterfaceMessage.Equals(""))
                     {
-                        message2 = responseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     try
                     {
@@ -409,7 +409,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     }
                     ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                        owner,
-                       string.Format("{0} \n{1}", message, message2),
+                       string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                        "DORDADEX/AVN APP Geräteübersicht");
                     throw new WebServiceLib.wsUserException("Abbruch durch den Anwender!");
                 }
@@ -475,19 +475,19 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseContainer.IsAborted == true)
                 {
-                    string message = responseContainer.RequestInfoMessage.AbortMessage;
-                    string message2 = responseContainer.RequestInfoMessage.UserInterfaceMessage;
-                    if ((message == null) || message.Equals(""))
+                    string abortMessage = responseContainer.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseContainer.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || abortMessage.Equals(""))
                     {
-                        message = responseContainer.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     }
-                    if ((message2 == null) || message2.Equals(""))
+                    if ((userInterfaceMessage == null) || userInterfaceMessage.Equals(""))
                     {
-                        message2 = responseContainer.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
                     ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                        owner,
-                       string.Format("{0} \n{1}", message, message2),
+                       string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                        "DORDADEX/AVN APP umbenennen");
                     throw new WebServiceLib.wsUserException("Abbruch durch den Anwender!");
                 }
