@@ -100,8 +100,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 			}
 			catch (Exception ex)
 			{
-				String text = "Beim Empfangen der 'Indices of Url and Security' ist ein Fehler aufgetreten.";
-				Log.getInstance().error(this, text, ex);
+				Log.getInstance().error(this, "Beim Empfangen der 'Indices of Url and Security' ist ein Fehler aufgetreten.", ex);
 			}
 
 			return indicesOfUrlSecurity;
@@ -171,8 +170,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 			}
 			catch (Exception ex)
 			{
-				String text = "Beim Empfangen des 'Abrufs erneut zu sendende E-Rezepte' ist ein Fehler aufgetreten.";
-				Log.getInstance().error(this, text, ex);
+				Log.getInstance().error(this, "Beim Empfangen des 'Abrufs erneut zu sendende E-Rezepte' ist ein Fehler aufgetreten.", ex);
 			}
 
 			return result;
@@ -374,8 +372,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 			catch (SignaturUngueltigException ex) { Log.getInstance().error(this, "SignaturUngueltigException beim Prüfen, ob die apokompass Version für 'pflegehimidigital' aktuell ist, ist ein Fehler aufgetreten.", ex); }
 			catch (Exception ex)
 			{
-				String text = "Beim Prüfen, ob die apokompass Version für 'pflegehimidigital' aktuell ist, ist ein Fehler aufgetreten.";
-				Log.getInstance().error(this, text, ex);
+				Log.getInstance().error(this, "Beim Prüfen, ob die apokompass Version für 'pflegehimidigital' aktuell ist, ist ein Fehler aufgetreten.", ex);
 			}
 
 			// Reached only after an exception was caught and logged. Failures count as "not
