@@ -227,18 +227,17 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         // Only the first element of each decoded list is used. An empty list
                         // throws and ends up in the general catch, which means an error dialog and
                         // null.
-                        XML2Entity<CockpitDTO> tm1 = new XML2Entity<CockpitDTO>(responseConteiner.DienstObject.ListOfCockpitDTOsDataBase64Zip);
-                        List<CockpitDTO> result1 = tm1.getListOfTypes();
+                        List<CockpitDTO> cockpitListe = new XML2Entity<CockpitDTO>(responseConteiner.DienstObject.ListOfCockpitDTOsDataBase64Zip).getListOfTypes();
 
-                        XML2Entity<StatistikDTO> tm2 = new XML2Entity<StatistikDTO>(responseConteiner.DienstObject.ListOfStatistikDTOsDataBase64Zip);
-                        List<StatistikDTO> result2 = tm2.getListOfTypes();
+                        List<StatistikDTO> statistikListe = new XML2Entity<StatistikDTO>(responseConteiner.DienstObject.ListOfStatistikDTOsDataBase64Zip).getListOfTypes();
 
                         IsErfolgreich = true;
 
                         Cursor.Current = Cursors.Default;
                         // The constructor takes statistics first and cockpit second, plus the
                         // current billing month from the backend.
-                        return new VergleichsResult(result2[0], result1[0], responseConteiner.DienstObject.aktuellerAbrechnungsmonat);
+                        return new VergleichsResult(statistikListe[0], cockpitListe[0], responseConteiner.DienstObject.aktuellerAbrechnungsmonat);
+
                     }
                 }
                 else
