@@ -30,8 +30,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
             // The thread is not joined, so the status properties may be read before sending is
             // done.
-            System.Threading.Thread t1 = new System.Threading.Thread(new System.Threading.ThreadStart(sendP105Data));
-            t1.Start();
+            new System.Threading.Thread(new System.Threading.ThreadStart(sendP105Data)).Start();
+
         }
 
         /// <summary>
