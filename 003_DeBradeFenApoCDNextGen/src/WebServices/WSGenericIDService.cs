@@ -335,8 +335,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             // it is serialized to base64 zipped XML.
             List<PkvBriefAnforderungDTO> bestellByApoIK = new List<PkvBriefAnforderungDTO>();
             bestellByApoIK.Add(pkvBriefAnforderungDTO);
-            Entity2XML<PkvBriefAnforderungDTO> entity2 = new Entity2XML<PkvBriefAnforderungDTO>(bestellByApoIK);
-            string miscData = entity2.getBase64ZipXML();
+            string miscData = new Entity2XML<PkvBriefAnforderungDTO>(bestellByApoIK).getBase64ZipXML();
+
             wsResponseContainer<IDServiceResponse> idResponseContainer = null;
 
             try
