@@ -31,7 +31,6 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             // The thread is not joined, so the status properties may be read before sending is
             // done.
             new System.Threading.Thread(new System.Threading.ThreadStart(sendP105Data)).Start();
-
         }
 
         /// <summary>
