@@ -336,7 +336,6 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             List<PkvBriefAnforderungDTO> bestellByApoIK = new List<PkvBriefAnforderungDTO>();
             bestellByApoIK.Add(pkvBriefAnforderungDTO);
             string miscData = new Entity2XML<PkvBriefAnforderungDTO>(bestellByApoIK).getBase64ZipXML();
-
             wsResponseContainer<IDServiceResponse> idResponseContainer = null;
 
             try
