@@ -237,7 +237,6 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         // The constructor takes statistics first and cockpit second, plus the
                         // current billing month from the backend.
                         return new VergleichsResult(statistikListe[0], cockpitListe[0], responseConteiner.DienstObject.aktuellerAbrechnungsmonat);
-
                     }
                 }
                 else
