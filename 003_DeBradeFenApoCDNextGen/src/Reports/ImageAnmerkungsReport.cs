@@ -76,22 +76,21 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 			Bitmap bitmap = null;
 			try
 			{
-				int num;
+				int rand;
 				if (factor > 0)
 				{
-					num = factor * 10;
+					rand = factor * 10;
 				}
 				else
 				{
-					num = 1;
+					rand = 1;
 				}
-				int num2 = pictureBox1.Width + num;
-				int num3 = pictureBox1.Height + num;
-				Bitmap bitmap2 = img;
-				bitmap = new Bitmap(num2, num3);
+				int breite = pictureBox1.Width + rand;
+				int hoehe = pictureBox1.Height + rand;
+				bitmap = new Bitmap(breite, hoehe);
 				using (Graphics graphics = Graphics.FromImage(bitmap))
 				{
-					graphics.DrawImage(bitmap2, 0, 0, num2, num3);
+					graphics.DrawImage(img, 0, 0, breite, hoehe);
 				}
 			}
 			catch (Exception ex)
