@@ -131,14 +131,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Dauerverordnungen
 
 		private void InitUI()
 		{
-			List<KundenData> list = this.LoadDvoCustomers();
+			List<KundenData> kunden = this.LoadDvoCustomers();
 			// With no customers the constructor throws NoDataFoundException, so whoever creates
 			// this control must handle it.
-			if (list.Count == 0)
+			if (kunden.Count == 0)
 			{
 				throw new NoDataFoundException("Keine DVO Kundenstammdaten vorhanden!");
 			}
-			this.kundenDataResource = new KundenDataResource(list);
+			this.kundenDataResource = new KundenDataResource(kunden);
 			this.gridKunden.DataSource = this.kundenDataResource.DataTableKundenstamm;
 			this.bandUebersicht.Caption += ": " + this.kundenDataResource.DataTableKundenstamm.Rows.Count.ToString() + " Datensätze";
 			// Only the customer selection stays as a fixed tab. Each customer's payment plan gets
@@ -182,11 +182,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Dauerverordnungen
 			try
 			{
 				List<PrivatePublicOnlineKey> zugriffsberechtigteOnlineApotheken = MenueContainer.getInstance().getMenueFunktionForTAG(700016).getZugriffsberechtigteOnlineApotheken(PrivatePublicOnlineKey.GetOnlineApotheken(true));
-				int num = 0;
+				int index = 0;
 				int[] requestedApoIK = new int[zugriffsberechtigteOnlineApotheken.Count];
 				foreach (PrivatePublicOnlineKey item in zugriffsberechtigteOnlineApotheken)
 				{
-					requestedApoIK[num++] = item.ApoIK;
+					requestedApoIK[index++] = item.ApoIK;
 				}
 				WSDauerverordnungen wSDauerverordnungen = new WSDauerverordnungen();
 				List<KundenData> result = wSDauerverordnungen.ReceiveKundenstammData(requestedApoIK, false, (XtraForm)base.ParentForm);
@@ -286,20 +286,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Dauerverordnungen
 				{
 					// Single quotes are doubled so a name with an apostrophe stays inside the
 					// quoted literal of the filter string.
-					string arg = this.teNameVorname.Text.Substring(1).Trim().ToLower().Replace("'", "''");
-					stringBuilder.Append(" Lower(Vorname) LIKE '%" + arg + "%' ");
+					string vorname = this.teNameVorname.Text.Substring(1).Trim().ToLower().Replace("'", "''");
+					stringBuilder.Append(" Lower(Vorname) LIKE '%" + vorname + "%' ");
 				}
 				else
 				{
 					// Text before the first comma matches the last name and the rest matches the
 					// first name. For example, "Meier, Ha" gives Nachname LIKE '%meier%' AND
 					// Vorname LIKE '%ha%'. A comma at position 0 is handled by the branch above.
-					int num = this.teNameVorname.Text.IndexOf(",");
-					if (num > 0)
+					int kommaPos = this.teNameVorname.Text.IndexOf(",");
+					if (kommaPos > 0)
 					{
-						string arg = this.teNameVorname.Text.Substring(num + 1).Trim().ToLower().Replace("'", "''");
-						string arg2 = this.teNameVorname.Text.Substring(0, num).Trim().ToLower().Replace("'", "''");
-						stringBuilder.Append(" Lower(Nachname) LIKE '%" + arg2 + "%' AND Lower(Vorname) LIKE '%" + arg + "%' ");
+						string vorname = this.teNameVorname.Text.Substring(kommaPos + 1).Trim().ToLower().Replace("'", "''");
+						string nachname = this.teNameVorname.Text.Substring(0, kommaPos).Trim().ToLower().Replace("'", "''");
+						stringBuilder.Append(" Lower(Nachname) LIKE '%" + nachname + "%' AND Lower(Vorname) LIKE '%" + vorname + "%' ");
 					}
 					else
 					{
