@@ -1328,13 +1328,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
         {
             cbBetreffzeile1.Properties.Items.Clear();
 
-            List<SammelEinspruchBetreffVorlage> list = SammelEinspruchBetreffVorlage.GetAlleSammelEinspruchBetreffVorlagen();
-            cbBetreffzeile1.Properties.Items.AddRange(list);
+            List<SammelEinspruchBetreffVorlage> betreffVorlagen = SammelEinspruchBetreffVorlage.GetAlleSammelEinspruchBetreffVorlagen();
+            cbBetreffzeile1.Properties.Items.AddRange(betreffVorlagen);
 
             // die Standard-Betreffzeile
             {
-                string str = "Einspruch zur Retaxation der unten aufgeführten Beleg-Nrn.";
-                SammelEinspruchBetreffVorlage se = new SammelEinspruchBetreffVorlage(DEFAULT_ID, str, str, "");
+                string betreff = "Einspruch zur Retaxation der unten aufgeführten Beleg-Nrn.";
+                SammelEinspruchBetreffVorlage se = new SammelEinspruchBetreffVorlage(DEFAULT_ID, betreff, betreff, "");
                 // The default subject goes to position 0, ahead of the saved templates.
                 cbBetreffzeile1.Properties.Items.Insert(0, se);
             }
@@ -1343,8 +1343,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             if (!string.IsNullOrEmpty(sammelRetax.vorgangsNr))
             {
                 // die erste Betreffzeile mit Vorgangsnummer
-                string str = string.Format("Einspruch bzgl. Sammel-Retax Vorgang: {0}", sammelRetax.vorgangsNr);
-                SammelEinspruchBetreffVorlage se = new SammelEinspruchBetreffVorlage(DEFAULT_ID, str, str, "");
+                string betreff = string.Format("Einspruch bzgl. Sammel-Retax Vorgang: {0}", sammelRetax.vorgangsNr);
+                SammelEinspruchBetreffVorlage se = new SammelEinspruchBetreffVorlage(DEFAULT_ID, betreff, betreff, "");
                 // Inserted at 0 as well, so when a case number exists it comes before the default
                 // line. Both entries share DEFAULT_ID.
                 cbBetreffzeile1.Properties.Items.Insert(0, se);
@@ -1369,9 +1369,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             cbPruefzentren.Properties.Items.Clear();
             cbPruefzentren.Properties.Items.Add("Wählen Sie hier die Prüfzentrumsanschrift. Mit dem PLUS-Button können Sie Anschriften hinzufügen.");
 
-            List<PruefZentrum> list = PruefZentrum.getAlle();
+            List<PruefZentrum> pruefZentren = PruefZentrum.getAlle();
 
-            cbPruefzentren.Properties.Items.AddRange(list); // liest die Prüfzentren in die ComboBox
+            cbPruefzentren.Properties.Items.AddRange(pruefZentren); // liest die Prüfzentren in die ComboBox
         }
 
         /// <summary>
@@ -1384,8 +1384,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             // Auswahl
             cbAnschreibenVorlagen.Items.Add("Meine Vorlagen - Auswahl:");
             
-            List<SammelEinspruchsText> list = SammelEinspruchsText.GetAlleSammelEinspruchsTexte();
-            cbAnschreibenVorlagen.Items.AddRange(list.ToArray());
+            List<SammelEinspruchsText> einspruchsTexte = SammelEinspruchsText.GetAlleSammelEinspruchsTexte();
+            cbAnschreibenVorlagen.Items.AddRange(einspruchsTexte.ToArray());
             cbAnschreibenVorlagen.SelectedIndex = 0;
         }
 
@@ -1396,9 +1396,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
         {
             cbSachbearbeiter.Properties.Items.Clear();
 
-            List<Mitarbeiter> list = Mitarbeiter.GetAlleMitarbeiter();
+            List<Mitarbeiter> alleMitarbeiter = Mitarbeiter.GetAlleMitarbeiter();
 
-            foreach (Mitarbeiter mitarbeiter in list)
+            foreach (Mitarbeiter mitarbeiter in alleMitarbeiter)
             {
                 cbSachbearbeiter.Properties.Items.Add(mitarbeiter);
             }
@@ -2332,7 +2332,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             // 12.10.2012; damit die Rezeptimages korrekt abgefragt werden können...
             WSImage webServiceImage = new WSImage();
 
-            List<PrintEinspruch> list = new List<PrintEinspruch>();
+            List<PrintEinspruch> printEinsprueche = new List<PrintEinspruch>();
             foreach (RetaxBeleg retaxBeleg in sammelRetax.setOfRetaxBelege)
             {
                 PrintEinspruch printEinspruch = new PrintEinspruch();
@@ -2340,9 +2340,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
                 // Each image is loaded locally or through the web service, one call per receipt,
                 // so printing with images gets slower as the number of receipts grows.
                 printEinspruch.imageOfRezept = webServiceImage.LadeImageLokalOrWebService(retaxBeleg.apoIK, retaxBeleg.jjjjmm, retaxBeleg.pic, retaxBeleg.stapelId, false, this);
-                list.Add(printEinspruch);
+                printEinsprueche.Add(printEinspruch);
             }
-            return new ListOfPrintEinsprueche(list);
+            return new ListOfPrintEinsprueche(printEinsprueche);
         }
 
         #endregion
