@@ -686,23 +686,23 @@ public class PasswortForm : XtraForm
 
             transferInfo = Tools.getTransferInfoFromCurrentDrives();
         }
-        catch (TransferInfoNotFoundException exc1)
+        catch (TransferInfoNotFoundException exc)
         {
             Splash.Fadeout();
             Cursor = Cursors.Default;
 
-            CancelMessageBox.ShowBox(this, exc1.Message, "Hinweis");
+            CancelMessageBox.ShowBox(this, exc.Message, "Hinweis");
             ActiveControl = tbPasswort;
             return;
         }
-        catch (Exception exc3)
+        catch (Exception exc)
         {
-            Log.getInstance().error(this, exc3.ToString());
+            Log.getInstance().error(this, exc.ToString());
 
             Splash.Fadeout();
             Cursor = Cursors.Default;
 
-            CancelMessageBox.ShowBox(this, exc3.ToString());
+            CancelMessageBox.ShowBox(this, exc.ToString());
             ActiveControl = tbPasswort;
             return;
         }
