@@ -194,7 +194,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void AnalysiereVorhandeneAbrDatenUndAktualisiereDic(ApoId apoId)
         {
-            List<PDFAbrechnung> list = new List<PDFAbrechnung>();
+            List<PDFAbrechnung> abrechnungen = new List<PDFAbrechnung>();
 
             int anzahlMonateNach = GetAnzahlMonateForAnzeige();
 
@@ -243,7 +243,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // whether the local copy exists, so the grid can offer retrieval for missing
                 // months.
                 PDFAbrechnung pdfAbr = new PDFAbrechnung(apoId.ApoIK, current_JJJJMM, null, isVorhanden);
-                list.Add(pdfAbr);
+                abrechnungen.Add(pdfAbr);
 
 
                 current_MM--;
@@ -260,7 +260,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 dic.Remove(apoId);
             }
-            dic.Add(apoId, list);
+            dic.Add(apoId, abrechnungen);
         }
 
         /// <summary>
@@ -629,9 +629,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // jjmm holds a two-digit year; adding 200000 turns e.g. 2401 into 202401 so it
                     // can be compared with the row's JJJJMM.
-                    int jjjjmm2 = Convert.ToInt32(currentAporadarData.jjmm + 200000);
+                    int aporadarJJJJMM = Convert.ToInt32(currentAporadarData.jjmm + 200000);
 
-                    if (jjjjmm2 == jjjjmm && currentAporadarData.apoIK == apoIK)
+                    if (aporadarJJJJMM == jjjjmm && currentAporadarData.apoIK == apoIK)
                     {
                         // Retrieving the month that was passed in from Aporadar sets a flag on
                         // AporadarMain and drops the reference, so that match happens only once.
