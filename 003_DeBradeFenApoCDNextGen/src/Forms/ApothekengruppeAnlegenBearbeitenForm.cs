@@ -102,11 +102,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // Only an entirely empty name is rejected here. The stored name is trimmed.
             if (this.teGruppenname.Text.Equals(""))
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, "Sie müssen einen Gruppenname eingeben, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show((IWin32Window)this, "Sie müssen einen Gruppenname eingeben, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else if (this.cbApothekenListe.CheckedItems.Count < 2)
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, "Sie müssen mindestens zwei Apotheken auswählen, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show((IWin32Window)this, "Sie müssen mindestens zwei Apotheken auswählen, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
