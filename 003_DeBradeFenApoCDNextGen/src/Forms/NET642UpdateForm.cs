@@ -83,10 +83,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void btnErinnern_Click(object sender, EventArgs e)
         {
             DateTime now = DateTime.Now;
-            double num = 7.0;
             // The date is stored as a tick count string; for example, clicking on the 3rd at 10:00
             // stores the ticks for the 10th at 10:00 local time.
-            DateTime dateTime = now.AddDays(num);
+            DateTime dateTime = now.AddDays(7.0);
             GlobalKonfiguration.lastNET462UpdateInTicks = dateTime.Ticks.ToString();
             this.Close();
         }
