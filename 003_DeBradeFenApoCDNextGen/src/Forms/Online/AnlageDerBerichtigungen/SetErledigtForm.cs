@@ -103,13 +103,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
 
             // The typed name is kept because FillSachbeareiter clears the combo text; it is
             // restored on success and failure alike, so a rejected name stays editable.
-            string temp = cbSachbearbeiter.Text;
+            string eingegebenerName = cbSachbearbeiter.Text;
 
             try
             {
                 Mitarbeiter.Insert(cbSachbearbeiter.Text);
                 FillSachbeareiter();
-                cbSachbearbeiter.Text = temp;
+                cbSachbearbeiter.Text = eingegebenerName;
                 OkMessageBox.ShowBox(this, "Der Sachbearbeitername wurde erfolgreich gespeichert", "Hinweis");
             }
             catch(Exception ex)
@@ -123,7 +123,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
             }
             finally
             {
-                cbSachbearbeiter.Text = temp;
+                cbSachbearbeiter.Text = eingegebenerName;
             }
         }
 
