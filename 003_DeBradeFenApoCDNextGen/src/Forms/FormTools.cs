@@ -55,13 +55,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         int grNr = kundenGrpVerwForm.GrNr;
                         form.Cursor = Cursors.WaitCursor;
                         Splash.ShowSplash("Kundengruppen werden zugegeordnet");
-                        foreach (var tmp in selKunden)
+                        foreach (var kundenNr in selKunden)
                         {
                            // Customers already in the group are skipped, so each pairing is
                            // inserted at most once.
-                           if (!KundenGrpZuord.isGrNrKundenNrExists(grNr, tmp))
+                           if (!KundenGrpZuord.isGrNrKundenNrExists(grNr, kundenNr))
                            {
-                              KundenGrpZuord kundenGrpZuord = new KundenGrpZuord(grNr, tmp, "");
+                              KundenGrpZuord kundenGrpZuord = new KundenGrpZuord(grNr, kundenNr, "");
                               kundenGrpZuord.DoInsertKundenGrpZuord();
                            }
                         }
