@@ -473,9 +473,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
 
                 // If no branch has the same ApoName, nothing is selected and
                 // currentPrivatePublicOnlineKey stays as passed in.
-                foreach (object obj in cbApotheken.Items)
+                foreach (object item in cbApotheken.Items)
                 {
-                    if (((PrivatePublicOnlineKey)(obj)).ApoName.Equals(currentPrivatePublicOnlineKey.ApoName))
+                    if (((PrivatePublicOnlineKey)(item)).ApoName.Equals(currentPrivatePublicOnlineKey.ApoName))
                     {
                         cbApotheken.SelectedIndex = counter;
                         break;
