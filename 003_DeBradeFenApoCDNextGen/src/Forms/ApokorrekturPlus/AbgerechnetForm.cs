@@ -44,7 +44,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
 
         private void doClearGUI()
         {
-            List<Control> list = new List<Control>();
+            List<Control> dynamischeControls = new List<Control>();
             // Removal is collected first and done afterwards, because disposing a control removes
             // it from Controls and would invalidate this enumeration.
             foreach (Control control in base.Controls)
@@ -53,11 +53,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                 // designer's fixed labels and buttons are never removed here.
                 if (control.Name.StartsWith("btnDyn") || control.Name.StartsWith("labDyn"))
                 {
-                    list.Add(control);
+                    dynamischeControls.Add(control);
                 }
             }
 
-            foreach (Control item in list)
+            foreach (Control item in dynamischeControls)
             {
                 item.Dispose();
             }
