@@ -293,44 +293,44 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     /// <returns>auszufüllende E-Mail Adressen, speriert durch das Hochkomma</returns>
     private string getValidEMailAdressen()
     {
-      StringBuilder list = new StringBuilder("");
+      StringBuilder emailAdressen = new StringBuilder("");
       if (!this.isEMailAdresseLeer(this.teEMail1.Text))
       {
-        list.Append(this.teEMail1.Text.Trim());
+        emailAdressen.Append(this.teEMail1.Text.Trim());
       }
       if (!this.isEMailAdresseLeer(this.teEMail2.Text))
       {
-        if (list.Length > 0)
+        if (emailAdressen.Length > 0)
         {
-          list.Append(KOMMA);
+          emailAdressen.Append(KOMMA);
         }
-        list.Append(this.teEMail2.Text.Trim());
+        emailAdressen.Append(this.teEMail2.Text.Trim());
       }
       if (!this.isEMailAdresseLeer(this.teEMail3.Text))
       {
-        if (list.Length > 0)
+        if (emailAdressen.Length > 0)
         {
-          list.Append(KOMMA);
+          emailAdressen.Append(KOMMA);
         }
-        list.Append(this.teEMail3.Text.Trim());
+        emailAdressen.Append(this.teEMail3.Text.Trim());
       }
       if (!this.isEMailAdresseLeer(this.teEMail4.Text))
       {
-        if (list.Length > 0)
+        if (emailAdressen.Length > 0)
         {
-          list.Append(KOMMA);
+          emailAdressen.Append(KOMMA);
         }
-        list.Append(this.teEMail4.Text.Trim());
+        emailAdressen.Append(this.teEMail4.Text.Trim());
       }
       if (!this.isEMailAdresseLeer(this.teEMail5.Text))
       {
-        if (list.Length > 0)
+        if (emailAdressen.Length > 0)
         {
-          list.Append(KOMMA);
+          emailAdressen.Append(KOMMA);
         }
-        list.Append(this.teEMail5.Text.Trim());
+        emailAdressen.Append(this.teEMail5.Text.Trim());
       }
-      return list.ToString();
+      return emailAdressen.ToString();
     }
 
     /// <summary>
