@@ -566,9 +566,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// <param name="entry"></param>
         private void selectMatchingEntries(String entry)
         {
-            List<Control> list = new List<Control>();
-            getNonContainerControl(apoTabControl.SelectedTabPage, list);
-            foreach (Control nonCntrCtrl in list)
+            List<Control> controls = new List<Control>();
+            getNonContainerControl(apoTabControl.SelectedTabPage, controls);
+            foreach (Control nonCntrCtrl in controls)
             {
                 if (nonCntrCtrl.Parent is CheckedListBoxControl)
                 {
@@ -586,7 +586,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                 chkLst.SetItemChecked(i, true);
                             }
                         }
-                        foreach (Control nonCntrRdBtn in list)
+                        foreach (Control nonCntrRdBtn in controls)
                         {
                             // Checking the year radio button fires its CheckedChanged, and that
                             // handler unchecks all months again; the order of these steps decides
@@ -600,7 +600,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     else
                     {
                         //Wenn z.B: Auswahl "nnnn" obwohl ein Jahr in Liste selected ist, dann setze RadioButton false
-                        foreach (Control ctrl in list)
+                        foreach (Control ctrl in controls)
                         {
                             if (ctrl is RadioButton && ctrl.Name == "jahrSelct" + apoTabControl.SelectedTabPage.Name)
                             this.setControlStatus(ctrl, false);
@@ -678,11 +678,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void AuswahlAufheben()
         {
-            List<Control> list = new List<Control>();
+            List<Control> controls = new List<Control>();
             try
             {
-                getNonContainerControl(apoTabControl.SelectedTabPage, list);
-                foreach (Control ctrl in list)
+                getNonContainerControl(apoTabControl.SelectedTabPage, controls);
+                foreach (Control ctrl in controls)
                 {
                     // Clearing a radio button fires its handler, which can clear the list and the
                     // combo box; all exceptions in this method are swallowed.
