@@ -85,9 +85,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi {
 		private void ShowData() {
 			int apoIK = Convert.ToInt32(tab.SelectedTabPage.Tag.ToString());
 			ApoId apoId = GetApoIdFromList(apoIK);
-			List<PflegeAbrechnung> list = new();
-			dic.TryGetValue(apoId, out list);
-			MonatsPflegeAbrData data = new(list);
+			List<PflegeAbrechnung> abrechnungen = new();
+			dic.TryGetValue(apoId, out abrechnungen);
+			MonatsPflegeAbrData data = new(abrechnungen);
 			grid.DataSource = data.GetDataTable();
 			grid.Parent = tab.SelectedTabPage;
 		}
@@ -134,7 +134,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi {
 		}
 
 		private void AnalysiereVorhandeneAbrDatenUndAktualisiereDic(ApoId apoId) {
-			List<PflegeAbrechnung> list = new();
+			List<PflegeAbrechnung> abrechnungen = new();
 			int anzMon = GetAnzahlMonateForAnzeige();
 			int jahr = DateTime.Now.Year;
 			int monat = DateTime.Now.Month;
@@ -160,7 +160,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi {
 				}
 				isExist = PflegeAbrechnung.PDFExistInDB(apoId.ApoIK, jjjjMM);
 				PflegeAbrechnung abr = new(apoId.ApoIK, jjjjMM, (byte[])null, isExist);
-				list.Add(abr);
+				abrechnungen.Add(abr);
 				//  vorherigen Monat ermitteln
 				monat--;
 				if (monat < 1) {
@@ -171,7 +171,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi {
 			if (dic.ContainsKey(apoId)) {
 				dic.Remove(apoId);
 			}
-			dic.Add(apoId, list);
+			dic.Add(apoId, abrechnungen);
 		}
 
 		/// <summary>
