@@ -320,9 +320,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 						archivSendForm.Show();
 						archivSendForm.BringToFront();
 					}
-					catch(Exception f)
+					catch(Exception ex)
 					{
-						log.error(this, "Exception bei Anzeigen des SendForms:\n\n" + f.ToString());
+						log.error(this, "Exception bei Anzeigen des SendForms:\n\n" + ex.ToString());
 					}
 					
 					// Rethrown so doRun stops the daemon and shows the critical error.
