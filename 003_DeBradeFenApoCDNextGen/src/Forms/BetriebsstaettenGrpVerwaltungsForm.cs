@@ -453,12 +453,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // button.
                 if (gvBetriebsstaettenGrp.RowCount > 1000)
                 {
-                    DialogResult dResult2 = MessageBox.Show("Mehr als 1000 Zeilen zum Druck ausgewählt." + CRLF +  "Drucken?",
+                    DialogResult dResultVieleZeilen = MessageBox.Show("Mehr als 1000 Zeilen zum Druck ausgewählt." + CRLF +  "Drucken?",
                                                     this.Text,
                                                     MessageBoxButtons.OKCancel,
                                                     MessageBoxIcon.Question,
                                                     MessageBoxDefaultButton.Button2);
-                    if (dResult2 != DialogResult.OK) {return; }
+                    if (dResultVieleZeilen != DialogResult.OK) {return; }
                 }
                 PrintPreviewForm pr = new PrintPreviewForm(grBetriebsstaettenGrp, this.Text, "", null);
                 pr.Show();
@@ -642,24 +642,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
         private void btBetriebsstaettenVerwaltung_Click(object sender, System.EventArgs e)
         {
-            BetriebsstaettenVerwaltungsForm f = new BetriebsstaettenVerwaltungsForm();
-            f.ShowDialog();
-            f.Dispose();
+            BetriebsstaettenVerwaltungsForm verwaltungsForm = new BetriebsstaettenVerwaltungsForm();
+            verwaltungsForm.ShowDialog();
+            verwaltungsForm.Dispose();
             doRefreshGruppenBetriebsstaetten();
         }
 
         private void btBetriebsstaettenEdit_Click(object sender, System.EventArgs e)
         {
-            BetriebsstaettenVerwaltungsForm f = new BetriebsstaettenVerwaltungsForm(betriebsNr, 2);
-            f.Dispose();
+            BetriebsstaettenVerwaltungsForm verwaltungsForm = new BetriebsstaettenVerwaltungsForm(betriebsNr, 2);
+            verwaltungsForm.Dispose();
             doRefreshGruppenBetriebsstaetten();
         }
 
         private void btBetriebsstaettenGrpZuord_Click(object sender, System.EventArgs e)
         {
-            BetriebsstaettenGrpZuordForm f = new BetriebsstaettenGrpZuordForm(betriebsNr);
-            f.ShowDialog();
-            f.Dispose();
+            BetriebsstaettenGrpZuordForm zuordForm = new BetriebsstaettenGrpZuordForm(betriebsNr);
+            zuordForm.ShowDialog();
+            zuordForm.Dispose();
             doRefreshGruppenBetriebsstaetten();
         }
 
@@ -677,12 +677,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (gvBetriebsstaetten.RowCount > 1000)
                 {
-                    DialogResult dResult2 = MessageBox.Show("Mehr als 1000 Zeilen zum Druck ausgewählt." + CRLF + "Drucken?",
+                    DialogResult dResultVieleZeilen = MessageBox.Show("Mehr als 1000 Zeilen zum Druck ausgewählt." + CRLF + "Drucken?",
                                                     this.Text,
                                                     MessageBoxButtons.OKCancel,
                                                     MessageBoxIcon.Question,
                                                     MessageBoxDefaultButton.Button2);
-                    if (dResult2 != DialogResult.OK) { return; }
+                    if (dResultVieleZeilen != DialogResult.OK) { return; }
                 }
                 PrintPreviewForm pr = new PrintPreviewForm(grBetriebsstaetten, this.Text, "Der Gruppe " + gruppenname + " zugeordnete Betriebsstätten", null);
                 pr.Show();
@@ -722,8 +722,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     BetriebsstaettenGrpZuord[] bstaetten = BetriebsstaettenGrpZuord.getBetriebsstaettenGrpZuordForGrNr(grNr);
                     if (bstaetten != null && bstaetten.Length > 0)
                     {
-                        int r = clBetriebsstaettenGrpList.Items.Add(BetriebsstaettenGrp.getBetriebsstaettenGrpForGrNr(GrNr));
-                        clBetriebsstaettenGrpList.Items[r].CheckState = CheckState.Checked;
+                        int index = clBetriebsstaettenGrpList.Items.Add(BetriebsstaettenGrp.getBetriebsstaettenGrpForGrNr(GrNr));
+                        clBetriebsstaettenGrpList.Items[index].CheckState = CheckState.Checked;
                     }
                     else
                     {
@@ -787,8 +787,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         BetriebsstaettenGrpZuord[] bstaetten = BetriebsstaettenGrpZuord.getBetriebsstaettenGrpZuordForGrNr(grNrRow);
                         if (bstaetten != null && bstaetten.Length > 0)
                         {
-                            int r = clBetriebsstaettenGrpList.Items.Add(BetriebsstaettenGrp.getBetriebsstaettenGrpForGrNr(grNrRow));
-                            clBetriebsstaettenGrpList.Items[r].CheckState = CheckState.Checked;
+                            int index = clBetriebsstaettenGrpList.Items.Add(BetriebsstaettenGrp.getBetriebsstaettenGrpForGrNr(grNrRow));
+                            clBetriebsstaettenGrpList.Items[index].CheckState = CheckState.Checked;
                         }
                         else
                         {
