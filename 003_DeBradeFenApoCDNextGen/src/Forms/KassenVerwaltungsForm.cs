@@ -207,25 +207,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             DataRow dr = this.gvKassen.GetDataRow(this.gvKassen.FocusedRowHandle);
 
-            KassenAnlegenBearbeitenForm f = new KassenAnlegenBearbeitenForm();
+            KassenAnlegenBearbeitenForm kassenForm = new KassenAnlegenBearbeitenForm();
             try
             {
                 // Load always sets the caption to "&Zeigen", so this form opens the dialog
                 // read-only (modus 3). Modus 2 is used only if the caption is changed.
                 if (btEdit.Text == "&Zeigen")
-                    f.modus = 3;
+                    kassenForm.modus = 3;
                 else
-                    f.modus = 2;
+                    kassenForm.modus = 2;
 
-                f.IsPflege = this.IsPflege;
-                f.GridView = this.gvKassen;
+                kassenForm.IsPflege = this.IsPflege;
+                kassenForm.GridView = this.gvKassen;
                 // The focused row must exist. The dialog receives its KassenIK.
-                f.SetUp(Convert.ToInt32(dr[FieldKassenIK].ToString()));
-                f.ShowDialog();
+                kassenForm.SetUp(Convert.ToInt32(dr[FieldKassenIK].ToString()));
+                kassenForm.ShowDialog();
             }
             finally
             {
-                f.Dispose();
+                kassenForm.Dispose();
             }
             // Refreshes the grid, since the dialog receives this grid view and may change rows
             // through it.
@@ -377,28 +377,28 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void btNew_Click(object sender, EventArgs e)
         {
-            KassenAnlegenBearbeitenForm f = new KassenAnlegenBearbeitenForm();
+            KassenAnlegenBearbeitenForm kassenForm = new KassenAnlegenBearbeitenForm();
             try
             {
-                f.modus = 1;
-                f.IsPflege = this.IsPflege;
-                f.GridView = this.gvKassen;
-                f.SetUp(0);
-                if (f.ShowDialog() == DialogResult.OK)
+                kassenForm.modus = 1;
+                kassenForm.IsPflege = this.IsPflege;
+                kassenForm.GridView = this.gvKassen;
+                kassenForm.SetUp(0);
+                if (kassenForm.ShowDialog() == DialogResult.OK)
                 {
-                    Kassen k = Kassen.getKasseForKassenIK(f.KassenIK);
+                    Kassen kasse = Kassen.getKasseForKassenIK(kassenForm.KassenIK);
                     // The values must follow the column order of the Kassen table as loaded by
                     // SELECT *, because they are added by position.
-                    dv.Table.Rows.Add(new object[] { k.KassenIK, k.KostentraegerIK, k.KassenArt, k.KurzBez, k.KassenName, k.Strasse, k.Plz, k.Ort, k.Telefon, k.Fax });
+                    dv.Table.Rows.Add(new object[] { kasse.KassenIK, kasse.KostentraegerIK, kasse.KassenArt, kasse.KurzBez, kasse.KassenName, kasse.Strasse, kasse.Plz, kasse.Ort, kasse.Telefon, kasse.Fax });
                     // Find searches the sort key, so the view is sorted by KassenIK before the new
                     // row is located.
                     dv.Sort = FieldKassenIK;
-                    CM.Position = dv.Find(k.KassenIK);
+                    CM.Position = dv.Find(kasse.KassenIK);
                 }
             }
             finally
             {
-                f.Dispose();
+                kassenForm.Dispose();
             }
         }
         /// <summary>
@@ -533,8 +533,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK)
                         return;
 
-                PrintPreviewForm f = new PrintPreviewForm(grKassen, this.Text, "");
-                f.Show();
+                new PrintPreviewForm(grKassen, this.Text, "").Show();
             }
         }
 
@@ -614,8 +613,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     if (this.clKassenList.Items[i].CheckState == CheckState.Checked)
                     {
-                        Kassen k = (Kassen)this.clKassenList.Items[i].Value;
-                        ausgewaehlteKassen.Add(k);
+                        Kassen kasse = (Kassen)this.clKassenList.Items[i].Value;
+                        ausgewaehlteKassen.Add(kasse);
                     }
                 }
             }
@@ -623,8 +622,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (kassenIK != 0)
                 {
-                    Kassen k = Kassen.getKasseForKassenIKCached(kassenIK);
-                    ausgewaehlteKassen.Add(k);
+                    Kassen kasse = Kassen.getKasseForKassenIKCached(kassenIK);
+                    ausgewaehlteKassen.Add(kasse);
                 }
             }
             this.Close();
@@ -785,14 +784,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 this.IsOnlyKostentraegerAuswahl = !this.ceInklFilialen.Checked;
                 List<SqlParameter> parameters = new List<SqlParameter>();
-                string sqlStm1 = this.GetSqlStmForKassennameAndOrt(parameters);
+                string sqlStmKassennameOrt = this.GetSqlStmForKassennameAndOrt(parameters);
                 // Without a name search, no ORDER BY is added here.
-                if (sqlStm1 != "")
+                if (sqlStmKassennameOrt != "")
                 {
-                    sqlStm1 = " AND " + sqlStm1 + " ORDER BY KassenName";
+                    sqlStmKassennameOrt = " AND " + sqlStmKassennameOrt + " ORDER BY KassenName";
                 }
                 PrepareSqlStmStandard();
-                ExecuteSearch(this.sqlStmStandard + sqlStm1, parameters.ToArray());
+                ExecuteSearch(this.sqlStmStandard + sqlStmKassennameOrt, parameters.ToArray());
             }
         }
 
