@@ -653,8 +653,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                         string email = respContainer.DienstObject.eMailAdresse;
                         string phoneNr = respContainer.DienstObject.SMSNr.Trim();
 
-                        ApoKorrekturAnmelden f = new ApoKorrekturAnmelden(apoIK, Convert.ToInt32(Tools.getDateNowYYYYMM()), apoName, isInformiert, email, phoneNr);
-                        f.ShowDialog();
+                        new ApoKorrekturAnmelden(apoIK, Convert.ToInt32(Tools.getDateNowYYYYMM()), apoName, isInformiert, email, phoneNr).ShowDialog();
                     }
                     else
                     {
