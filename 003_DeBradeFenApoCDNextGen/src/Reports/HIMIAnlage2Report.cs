@@ -178,11 +178,11 @@ namespace De.BradeFen.ApoCDNextGen.Reports
             // barcode id on the report, and nothing is inserted.
             if (antragKopf == null) return;
 
-            Kunden k = Kunden.getKundenForNr(antragKopf.KundenNr);
+            Kunden kunde = Kunden.getKundenForNr(antragKopf.KundenNr);
 
             // A missing customer also returns after the barcode was set but before the Antrag row
             // is written.
-            if (k == null) return;
+            if (kunde == null) return;
 
             try
             {
@@ -199,7 +199,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
             lbKassenIK.Text = antragKopf.KassenIK.ToString();
             lbKassenAnschrift.Text = antragKopf.KassenAnschrift;
             lbKundenDaten.Text = antragKopf.KundenDaten;
-            lbGeburtstag.Text = k.Geburtstag.ToShortDateString();
+            lbGeburtstag.Text = kunde.Geburtstag.ToShortDateString();
             lbVersNr.Text = antragKopf.VersNr;
             lbApoName.Text = antragKopf.ApoName;
             lbApoIK.Text = antragKopf.ApoIK.ToString();
@@ -275,18 +275,18 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 // Rows are looked up by the name "ArtRow" + index, not by their visual order, so
                 // taPG54 may list ArtRow9 before ArtRow8; renaming a row or cell breaks the lookup
                 // silently because null rows and cells are skipped.
-                XRTableRow r = (XRTableRow)ct.Controls["ArtRow" + i];
-                if (r != null)
+                XRTableRow artRow = (XRTableRow)ct.Controls["ArtRow" + i];
+                if (artRow != null)
                 {
-                    XRTableCell c2 = r.FindControl("lbAnzahl" + i, true) as XRTableCell;
-                    XRTableCell c3 = r.FindControl("lbGesPreis" + i, true) as XRTableCell;
-                    if (c2 != null)
+                    XRTableCell zelleAnzahl = artRow.FindControl("lbAnzahl" + i, true) as XRTableCell;
+                    XRTableCell zelleGesPreis = artRow.FindControl("lbGesPreis" + i, true) as XRTableCell;
+                    if (zelleAnzahl != null)
                     {
-                        c2.Text = "";
+                        zelleAnzahl.Text = "";
                     }
-                    if (c3 != null)
+                    if (zelleGesPreis != null)
                     {
-                        c3.Text = "";
+                        zelleGesPreis.Text = "";
                     }
                 }
             }
@@ -310,15 +310,15 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                     {
                         ct = taPG54;
                     }
-                    XRTableRow r = (XRTableRow)ct.Controls["ArtRow" + i];
+                    XRTableRow artRow = (XRTableRow)ct.Controls["ArtRow" + i];
 
                     // wenn eine Artikelnummer gef. wurde, Felder aktualisieren
-                    XRTableCell c2 = null;
-                    XRTableCell c3 = null;
-                    if (r != null)
+                    XRTableCell zelleAnzahl = null;
+                    XRTableCell zelleGesPreis = null;
+                    if (artRow != null)
                     {
-                        c2 = r.FindControl("lbAnzahl" + i, true) as XRTableCell;
-                        c3 = r.FindControl("lbGesPreis" + i, true) as XRTableCell;
+                        zelleAnzahl = artRow.FindControl("lbAnzahl" + i, true) as XRTableCell;
+                        zelleGesPreis = artRow.FindControl("lbGesPreis" + i, true) as XRTableCell;
                     }
 
                     String artikelNr;
@@ -351,8 +351,8 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 
                         // Amounts use the current culture's currency format, so the printed symbol
                         // and separators depend on the machine's regional settings.
-                        if(c3 != null) c3.Text = String.Format("{0:c}", gesamtPreis);
-                        if (c2 != null) c2.Text = pos.Anzahl.ToString() + " " + pos.MengenEinheit;
+                        if(zelleGesPreis != null) zelleGesPreis.Text = String.Format("{0:c}", gesamtPreis);
+                        if (zelleAnzahl != null) zelleAnzahl.Text = pos.Anzahl.ToString() + " " + pos.MengenEinheit;
 
                         // Vorbereitung Speicherung in ok_hipo_antragpos-Tabelle
                         AntragPositionen lineToInsert = new AntragPositionen(id, (byte)2, antragKopf, pos, gesamtPreis);
