@@ -240,7 +240,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
             // Clears every product slot before filling, so a slot with no matching position prints
             // empty. Slots 0 to 7 are in taPG54 and slot 8 is in taPG51.
             XRTable taChosenPG = taPG54;
-            string strDummy;
+            string artikelNrVergleich;
             for (int i = 0; i <= 8; i++)
             {
                 if (i == 8)
@@ -250,15 +250,15 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 XRTableRow row = (XRTableRow)taChosenPG.Controls["ArtRow" + i ];
                 if(row != null)
                 {
-                    XRTableCell cell = (XRTableCell)row.Controls["lbMengenEinheitPreis" + i];
-                    XRTableCell cell2 = (XRTableCell)row.Controls["lbAnzahlAntrag" + i];
-                    XRTableCell cell3 = (XRTableCell)row.Controls["lbAntragChecked" + i];
-                    if (cell != null)
-                        cell.Text = "";
-                    if (cell2 != null)
-                        cell2.Text = "";
-                    if (cell3 != null)
-                        cell3.Text = "";
+                    XRTableCell zellePreis = (XRTableCell)row.Controls["lbMengenEinheitPreis" + i];
+                    XRTableCell zelleAnzahl = (XRTableCell)row.Controls["lbAnzahlAntrag" + i];
+                    XRTableCell zelleAngekreuzt = (XRTableCell)row.Controls["lbAntragChecked" + i];
+                    if (zellePreis != null)
+                        zellePreis.Text = "";
+                    if (zelleAnzahl != null)
+                        zelleAnzahl.Text = "";
+                    if (zelleAngekreuzt != null)
+                        zelleAngekreuzt.Text = "";
                 }
             }
             // Each position is compared against all nine slots. A position that matches more than
@@ -273,35 +273,35 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                         taChosenPG = taPG51;
                         // Slot 8 compares only the first ten characters of the article number, so
                         // ArtikelNr must hold at least ten characters.
-                        strDummy = aPos.ArtikelNr.Substring(0, 10);
+                        artikelNrVergleich = aPos.ArtikelNr.Substring(0, 10);
                     }
                     else
                     {
                         taChosenPG = taPG54;
                         // Slots 0 to 7 compare the whole article number after trimming surrounding
                         // whitespace.
-                        strDummy = aPos.ArtikelNr.Trim();
+                        artikelNrVergleich = aPos.ArtikelNr.Trim();
                     }
                     XRTableRow row = (XRTableRow)taChosenPG.Controls["ArtRow" + i];
                     if (row != null)
                     {
-                        XRTableCell cell = (XRTableCell)row.Controls["lbMengenEinheitPreis" + i];
-                        XRTableCell cell2 = (XRTableCell)row.Controls["lbAnzahlAntrag" + i];
-                        XRTableCell cell3 = (XRTableCell)row.Controls["lbAntragChecked" + i];
-                        if (ApoCDNextGen.Forms.PflegeHimi.Anlage2AnlegenBearbeitenForm.arArtikelNr[i] == strDummy)
+                        XRTableCell zellePreis = (XRTableCell)row.Controls["lbMengenEinheitPreis" + i];
+                        XRTableCell zelleAnzahl = (XRTableCell)row.Controls["lbAnzahlAntrag" + i];
+                        XRTableCell zelleAngekreuzt = (XRTableCell)row.Controls["lbAntragChecked" + i];
+                        if (ApoCDNextGen.Forms.PflegeHimi.Anlage2AnlegenBearbeitenForm.arArtikelNr[i] == artikelNrVergleich)
                         {
                             // A unit count of 1 prints as "pro", and any other count prints as the
                             // number. Example: EinheitAntrag 1, MengenEinheit "Stk" and
                             // PreisBrutto 4.5 give "pro Stk" and, in a German culture, "4,50 €" on
                             // the next line.
-                            if (cell != null)
-                                cell.Text = (aPos.EinheitAntrag == 1 ? "pro" : aPos.EinheitAntrag.ToString()) + " " + aPos.MengenEinheit + "\n" + string.Format("{0:c}", aPos.PreisBrutto);
-                            if (cell2 != null)
-                                cell2.Text = aPos.AnzahlAntrag + "\n" + aPos.MengenEinheit;
+                            if (zellePreis != null)
+                                zellePreis.Text = (aPos.EinheitAntrag == 1 ? "pro" : aPos.EinheitAntrag.ToString()) + " " + aPos.MengenEinheit + "\n" + string.Format("{0:c}", aPos.PreisBrutto);
+                            if (zelleAnzahl != null)
+                                zelleAnzahl.Text = aPos.AnzahlAntrag + "\n" + aPos.MengenEinheit;
                             // The cross appears only for a requested quantity above zero. A zero
                             // quantity still prints its amount and price.
-                            if (cell3 != null)
-                                cell3.Text = (aPos.AnzahlAntrag > 0) ? "X" : " ";
+                            if (zelleAngekreuzt != null)
+                                zelleAngekreuzt.Text = (aPos.AnzahlAntrag > 0) ? "X" : " ";
 
                             try
                             {
