@@ -372,8 +372,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
                 this.Cursor = Cursors.Default;
             }
 
-            foreach (int r in selectedRows)
-                view.SelectRow(r);
+            foreach (int rowHandle in selectedRows)
+                view.SelectRow(rowHandle);
 
         }
 
@@ -432,8 +432,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
             AnalysiereVorhandeneAbrDatenUndAktualisiereDic(apoId);
             ShowData();
 
-            foreach (int r in selectedRows)
-                view.SelectRow(r);
+            foreach (int rowHandle in selectedRows)
+                view.SelectRow(rowHandle);
         }
 
         #endregion
@@ -477,9 +477,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
             }
             catch (Exception ex)
             {
-                string text = "Fehler beim Abrufen der verrechneten Zahlungen-Abrechnung.";
-                Log.getInstance().error(this, text, ex);
-                CancelMessageBox.ShowBox(this, text, "Fehler");
+                string fehlermeldung = "Fehler beim Abrufen der verrechneten Zahlungen-Abrechnung.";
+                Log.getInstance().error(this, fehlermeldung, ex);
+                CancelMessageBox.ShowBox(this, fehlermeldung, "Fehler");
             }
         }
 
