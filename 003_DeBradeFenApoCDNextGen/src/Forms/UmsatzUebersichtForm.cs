@@ -118,8 +118,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             setHinweisAufAktuellenAbrechnungsmonat(isHinweisAufAenderungenImAktuellenAbrechnungsmonat);
 
-            Binding b = new Binding("Checked", umsatzuebersichtBindingSource, "DataHole", true);
-            checkEditDetails.DataBindings.Add(b);
+            Binding detailsBinding = new Binding("Checked", umsatzuebersichtBindingSource, "DataHole", true);
+            checkEditDetails.DataBindings.Add(detailsBinding);
 
             helpProvider.HelpNamespace = GlobalKonfiguration.HelpNamespace;
 
@@ -184,11 +184,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private static List<int> getDetailsApotheke()
         {
-            List<int> l = new List<int>();
+            List<int> apoIKs = new List<int>();
 
-            l.Add(302002028);
+            apoIKs.Add(302002028);
 
-            return l;
+            return apoIKs;
         }
 
 
@@ -198,11 +198,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private static List<int> getNeededAbrMonat(List<int> AbrMonat)
         {
-            List<int> l = new List<int>();
+            List<int> abrMonate = new List<int>();
             try
             {
-                l.Add(AbrMonat[0]);
-                l.Add(AbrMonat[1]);
+                abrMonate.Add(AbrMonat[0]);
+                abrMonate.Add(AbrMonat[1]);
             }
             catch (Exception ex)
             {
@@ -212,8 +212,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 try
                 {
-                    l.Sort();
-                    l.Reverse();
+                    abrMonate.Sort();
+                    abrMonate.Reverse();
                 }
                 catch
                 {
@@ -222,7 +222,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
 
 
-            return l;
+            return abrMonate;
         }
 
 
@@ -296,12 +296,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 // Summary row layout: prescription count, co-payment in cents, gross revenue in
                 // cents; both amounts are divided by 100 like the detail prices.
-                string line1 = wsResponse.DatenUebersichtCSV[0];
-                UebersichtSatz value2;
-                if (!uebersichtDIC.TryGetValue(keyS, out value2))
+                string uebersichtZeile = wsResponse.DatenUebersichtCSV[0];
+                UebersichtSatz uebersichtSatz;
+                if (!uebersichtDIC.TryGetValue(keyS, out uebersichtSatz))
                 {
-                    value2 = new UebersichtSatz(apoIK, apoName, int.Parse(extractItem(line1, 0)), Convert.ToDouble(extractItem(line1, 1)) / 100, Convert.ToDouble(extractItem(line1, 2)) / 100);
-                    uebersichtDIC.Add(keyS, value2);
+                    uebersichtSatz = new UebersichtSatz(apoIK, apoName, int.Parse(extractItem(uebersichtZeile, 0)), Convert.ToDouble(extractItem(uebersichtZeile, 1)) / 100, Convert.ToDouble(extractItem(uebersichtZeile, 2)) / 100);
+                    uebersichtDIC.Add(keyS, uebersichtSatz);
                 }
                 #endregion
 
@@ -398,35 +398,35 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void setUbersichtRow(DataTable table, int apoIK, string apoName, int rezeptanzahl, double zuzahlung_o_Nuller, double gesamtumsatz_brutto)
         {
-            DataRow r = table.NewRow();
+            DataRow row = table.NewRow();
 
 
-            r[ "ApoIK"] = apoIK;
-            r["ApoName"] = apoName;
-            r["Rezeptanzahl"] = Tools.setNullOrValue(rezeptanzahl);
-            r["Zuzahlung_o_Nuller"] = Tools.setNullOrValue(zuzahlung_o_Nuller);
-            r["Gesamtumsatz_brutto"] = Tools.setNullOrValue(gesamtumsatz_brutto);
+            row[ "ApoIK"] = apoIK;
+            row["ApoName"] = apoName;
+            row["Rezeptanzahl"] = Tools.setNullOrValue(rezeptanzahl);
+            row["Zuzahlung_o_Nuller"] = Tools.setNullOrValue(zuzahlung_o_Nuller);
+            row["Gesamtumsatz_brutto"] = Tools.setNullOrValue(gesamtumsatz_brutto);
 
 
-            table.Rows.Add(r);
+            table.Rows.Add(row);
         }
 
 
         private void setUbersichtDetailRow(DataTable table, int apoIK, string apoName, string gruppenbezeichnung, int packungen, double einzeltaxe_brutto, double packungenAnteil, double einzeltaxe_bruttoAnteil)
         {
-            DataRow r = table.NewRow();
+            DataRow row = table.NewRow();
 
 
-            r["ApoIK"] = apoIK;
-            r["ApoName"] = apoName;
-            r["Gruppenbezeichnung"] = gruppenbezeichnung;
-            r["Packungen"] = Tools.setNullOrValue(packungen);
-            r["Einzeltaxe_brutto"] = Tools.setNullOrValue(einzeltaxe_brutto);
-            r["PackungenAnteil"] = Tools.setNullOrValue(packungenAnteil);
-            r["Einzeltaxe_bruttoAnteil"] = Tools.setNullOrValue(einzeltaxe_bruttoAnteil);
+            row["ApoIK"] = apoIK;
+            row["ApoName"] = apoName;
+            row["Gruppenbezeichnung"] = gruppenbezeichnung;
+            row["Packungen"] = Tools.setNullOrValue(packungen);
+            row["Einzeltaxe_brutto"] = Tools.setNullOrValue(einzeltaxe_brutto);
+            row["PackungenAnteil"] = Tools.setNullOrValue(packungenAnteil);
+            row["Einzeltaxe_bruttoAnteil"] = Tools.setNullOrValue(einzeltaxe_bruttoAnteil);
 
 
-            table.Rows.Add(r);
+            table.Rows.Add(row);
         }
 
 
@@ -457,8 +457,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             if (anz != 0)
             {
-                string s = $" {nichtAusgefuellt}\n";
-                InfoMessageBox.ShowBox(this, s, "Das Formular 'Einlieferungsübersicht' ist unvollständig");
+                string meldung = $" {nichtAusgefuellt}\n";
+                InfoMessageBox.ShowBox(this, meldung, "Das Formular 'Einlieferungsübersicht' ist unvollständig");
             }
             else
             {
@@ -647,7 +647,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         public static string[] getEinlieferungsMonate()
         {
-            ArrayList a = new ArrayList();
+            ArrayList monatsTexte = new ArrayList();
 
             // Requests 13 billing months starting one month from today and sorts them newest
             // first, so getNeededAbrMonat keeps the two newest.
@@ -659,14 +659,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 foreach (int monat in getNeededAbrMonat(monatsAbr))
                 {
-                    a.Add(Tools.getJahrPlusMonatAsTextForJJJJMM(monat.ToString()));
+                    monatsTexte.Add(Tools.getJahrPlusMonatAsTextForJJJJMM(monat.ToString()));
                 }
             }
             catch
             {
                 Console.WriteLine();
             }
-            return (string[])a.ToArray(typeof(string));
+            return (string[])monatsTexte.ToArray(typeof(string));
         }
 
 
@@ -742,8 +742,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     prStelle = Tools.StrTran(grpDetail.Text, "&&", "&");
                 }
 
-                PrintPreviewForm p = new PrintPreviewForm(activeGrid, Text, "Zeitraum: " + auswahlZeitraumApo.getVonMonatJahrAsText() + " - " + auswahlZeitraumApo.getBisMonatJahrAsText() + CRLF + prStelle, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
-                p.Show();
+                new PrintPreviewForm(activeGrid, Text, "Zeitraum: " + auswahlZeitraumApo.getVonMonatJahrAsText() + " - " + auswahlZeitraumApo.getBisMonatJahrAsText() + CRLF + prStelle, auswahlZeitraumApo.getDistincteApothekenAsApoIK()).Show();
             }
         }
 
@@ -835,8 +834,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void gvDetail_CustomDrawRowFooter(object sender, RowObjectCustomDrawEventArgs e)
         {
-            Brush b = new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.FromArgb(209, 227, 241), Color.FromArgb(68, 121, 191), 90);
-            e.Graphics.FillRectangle(b, e.Bounds);
+            Brush brush = new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.FromArgb(209, 227, 241), Color.FromArgb(68, 121, 191), 90);
+            e.Graphics.FillRectangle(brush, e.Bounds);
             ControlPaint.DrawBorder3D(e.Graphics, e.Bounds, Border3DStyle.RaisedInner);
             e.Handled = true;
         }
