@@ -95,17 +95,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private static DataTable neueTabelle()
         {
-            DataTable t = new DataTable("Rezepte");
-            t.Columns.Add("Monat", typeof(int));
-            t.Columns.Add("PIC", typeof(long));
-            t.Columns.Add("ApoIK", typeof(int));
-            t.Columns.Add("KostentraegerIK", typeof(int));
-            t.Columns.Add("VersichertenNr", typeof(string));
-            t.Columns.Add("KassenNrVersAusweis", typeof(int));
-            t.Columns.Add("ArztNr", typeof(string));
-            t.Columns.Add("Abgabedatum", typeof(int));
-            t.Columns.Add("GesamtBrutto", typeof(decimal));
-            return t;
+            DataTable tabelle = new DataTable("Rezepte");
+            tabelle.Columns.Add("Monat", typeof(int));
+            tabelle.Columns.Add("PIC", typeof(long));
+            tabelle.Columns.Add("ApoIK", typeof(int));
+            tabelle.Columns.Add("KostentraegerIK", typeof(int));
+            tabelle.Columns.Add("VersichertenNr", typeof(string));
+            tabelle.Columns.Add("KassenNrVersAusweis", typeof(int));
+            tabelle.Columns.Add("ArztNr", typeof(string));
+            tabelle.Columns.Add("Abgabedatum", typeof(int));
+            tabelle.Columns.Add("GesamtBrutto", typeof(decimal));
+            return tabelle;
         }
 
         private void fuelleApotheken(MenueFunktion funktion)
@@ -137,11 +137,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             List<string> bedingungen = new List<string>();
             List<SqlParameter> parameter = new List<SqlParameter>();
-            foreach (VersNrKassenNrVersAusweis v in versicherte)
+            foreach (VersNrKassenNrVersAusweis versicherter in versicherte)
             {
                 bedingungen.Add("(VersichertenNr = @v" + parameter.Count + " AND KassenNrVersAusweis = @v" + (parameter.Count + 1) + ")");
-                parameter.Add(new SqlParameter("@v" + parameter.Count, v.VersNr));
-                parameter.Add(new SqlParameter("@v" + parameter.Count, v.KassenNrVersAusweis));
+                parameter.Add(new SqlParameter("@v" + parameter.Count, versicherter.VersNr));
+                parameter.Add(new SqlParameter("@v" + parameter.Count, versicherter.KassenNrVersAusweis));
             }
 
             if (bedingungen.Count == 0)
@@ -298,14 +298,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     continue;
                 }
 
-                List<SqlParameter> p = parameter.Select(x => new SqlParameter(x.ParameterName, x.Value)).ToList();
+                List<SqlParameter> jahresParameter = parameter.Select(x => new SqlParameter(x.ParameterName, x.Value)).ToList();
                 string sql = "SELECT DISTINCT " + SPALTEN + " FROM " + (isImportiert ? IMPORTIERTE : "Rezeptdaten") + " WHERE JJMM BETWEEN @von AND @bis";
-                p.Add(new SqlParameter("@von", Math.Max(vonJJJJMM, jahr * 100 + 1) % 10000));
-                p.Add(new SqlParameter("@bis", Math.Min(bisJJJJMM, jahr * 100 + 12) % 10000));
+                jahresParameter.Add(new SqlParameter("@von", Math.Max(vonJJJJMM, jahr * 100 + 1) % 10000));
+                jahresParameter.Add(new SqlParameter("@bis", Math.Min(bisJJJJMM, jahr * 100 + 12) % 10000));
                 if (apoIKs != null && apoIKs.Length > 0)
                 {
                     sql += " AND ApoIK IN (" + string.Join(", ", apoIKs.Select((ik, i) => "@ik" + i)) + ")";
-                    p.AddRange(apoIKs.Select((ik, i) => new SqlParameter("@ik" + i, ik)));
+                    jahresParameter.AddRange(apoIKs.Select((ik, i) => new SqlParameter("@ik" + i, ik)));
                 }
 
                 if (bedingungen.Count > 0)
@@ -318,13 +318,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     List<object> liste = pzns.ToList();
                     sql += (isImportiert ? " AND (PZN IN (" : " AND PIC IN (SELECT PIC FROM Positionsdaten WHERE PZN IN (")
                            + (liste.Count == 0 ? "NULL" : string.Join(", ", liste.Select((z, i) => "@pzn" + i))) + "))";
-                    p.AddRange(liste.Select((z, i) => new SqlParameter("@pzn" + i, z)));
+                    jahresParameter.AddRange(liste.Select((z, i) => new SqlParameter("@pzn" + i, z)));
                 }
 
                 using (SqlConnection con = isImportiert ? DBWork.getConnectionForCatalogSTAMM() : DBWork.getConnectionForCatalogAPO(jahr))
                 using (SqlCommand cmd = new SqlCommand(sql + " ORDER BY JJMM, PIC", con))
                 {
-                    cmd.Parameters.AddRange(p.ToArray());
+                    cmd.Parameters.AddRange(jahresParameter.ToArray());
                     con.Open();
                     using (SqlDataReader reader = cmd.ExecuteReader())
                     {
