@@ -432,9 +432,7 @@ ORDER BY
                                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK) return;
                 }
 
-                PrintPreviewForm p = new PrintPreviewForm(grBetriebsstaetten, Text, "", null);
-
-                p.Show();
+                new PrintPreviewForm(grBetriebsstaetten, Text, "", null).Show();
             }
         }
 
@@ -477,15 +475,15 @@ ORDER BY
                 {
                     if (clBetriebsstaettenList.Items[n].CheckState == CheckState.Checked)
                     {
-                        Betriebsstaetten b = (Betriebsstaetten)clBetriebsstaettenList.Items[n].Value;
-                        ausgewaehlteBetriebsstaetten.Add(b);
+                        Betriebsstaetten betriebsstaette = (Betriebsstaetten)clBetriebsstaettenList.Items[n].Value;
+                        ausgewaehlteBetriebsstaetten.Add(betriebsstaette);
                     }
                 }
             }
             else if (!string.IsNullOrEmpty(BetriebsNr))
             {
-                Betriebsstaetten b = Betriebsstaetten.getBetriebsstaettenForNr(BetriebsNr);
-                ausgewaehlteBetriebsstaetten.Add(b);
+                Betriebsstaetten betriebsstaette = Betriebsstaetten.getBetriebsstaettenForNr(BetriebsNr);
+                ausgewaehlteBetriebsstaetten.Add(betriebsstaette);
             }
 
             Close();
@@ -514,10 +512,10 @@ ORDER BY
             bool exists = false;
             for (int i = 0; i < clBetriebsstaettenList.Items.Count; i++)
             {
-                Betriebsstaetten b = (Betriebsstaetten)clBetriebsstaettenList.Items[i].Value;
+                Betriebsstaetten betriebsstaette = (Betriebsstaetten)clBetriebsstaettenList.Items[i].Value;
                 // BetriebsNr values are compared as strings, so each site can appear only once in
                 // the list.
-                if (b.BetriebsNr == betriebsNr)
+                if (betriebsstaette.BetriebsNr == betriebsNr)
                 {
                     exists = true;
                     break;
@@ -529,8 +527,8 @@ ORDER BY
             }
             else
             {
-                Betriebsstaetten b = Betriebsstaetten.getBetriebsstaettenForNr(betriebsNr);
-                int j = clBetriebsstaettenList.Items.Add(b);
+                Betriebsstaetten betriebsstaette = Betriebsstaetten.getBetriebsstaettenForNr(betriebsNr);
+                int j = clBetriebsstaettenList.Items.Add(betriebsstaette);
                 clBetriebsstaettenList.Items[j].CheckState = CheckState.Checked;
             }
             grBetriebsstaetten.Focus();
@@ -566,8 +564,8 @@ ORDER BY
                 string newBetriebsNr = gvBetriebsstaetten.GetDataRow(n)["BetriebsNr"].ToString();
                 for (int i = 0; i < clBetriebsstaettenList.Items.Count; i++)
                 {
-                    Betriebsstaetten b = (Betriebsstaetten)clBetriebsstaettenList.Items[i].Value;
-                    if (b.BetriebsNr == newBetriebsNr)
+                    Betriebsstaetten betriebsstaette = (Betriebsstaetten)clBetriebsstaettenList.Items[i].Value;
+                    if (betriebsstaette.BetriebsNr == newBetriebsNr)
                     {
                         exists = true;
                         break;
@@ -575,8 +573,8 @@ ORDER BY
                 }
                 if (!exists)
                 {
-                    Betriebsstaetten b = Betriebsstaetten.getBetriebsstaettenForNr(newBetriebsNr);
-                    int j = clBetriebsstaettenList.Items.Add(b);
+                    Betriebsstaetten betriebsstaette = Betriebsstaetten.getBetriebsstaettenForNr(newBetriebsNr);
+                    int j = clBetriebsstaettenList.Items.Add(betriebsstaette);
                     clBetriebsstaettenList.Items[j].CheckState = CheckState.Checked;
                 }
             }
@@ -802,9 +800,7 @@ WHERE
                                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK) return;
                 }
 
-                PrintPreviewForm p = new PrintPreviewForm(grArzt, Text, "Der Betriebsstätte " + bezeichnung + " zugeordnete Ärzte", null);
-
-                p.Show();
+                new PrintPreviewForm(grArzt, Text, "Der Betriebsstätte " + bezeichnung + " zugeordnete Ärzte", null).Show();
             }
         }
 
