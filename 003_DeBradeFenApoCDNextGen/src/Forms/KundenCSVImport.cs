@@ -127,8 +127,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                  * Kassenart */
 
                 int kassenIK;
-                char c = ';';
-                string[] wert = strLine.Split(c);
+                string[] wert = strLine.Split(';');
                 // Column 0 must be an integer IK. A blank or non-numeric value throws, and nothing
                 // here catches it, so the import stops at that row.
                 kassenIK = Convert.ToInt32(wert[0]);
@@ -318,8 +317,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     recNow++;
 
                     string strLine = CleanInput(sr.ReadLine());
-                    char c = ';';
-                    string[] wert = strLine.Split(c);
+                    string[] wert = strLine.Split(';');
 
                     // Needs at least five fields. A row with a blank column 4 is reported in a
                     // dialog and is counted neither as OK nor as skipped.
@@ -500,38 +498,38 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // neue VSNR hinzufügen
                     if (!VersichertenNr.isVersNrKundenNrExists(vsnr, lngKundenNrFound))
                     {
-                        int lngKassenIK2;
+                        int kassenIK;
                         // An empty column 5 gives IK 0, which is written even though no fund
                         // matches it. A non-numeric value throws and ends the import.
                         if (String.IsNullOrEmpty( wert[5] ))
-                            lngKassenIK2 = 0;
+                            kassenIK = 0;
                         else
                         {
-                            lngKassenIK2 = Convert.ToInt32(wert[5]);
+                            kassenIK = Convert.ToInt32(wert[5]);
                             // A 7-digit IK gets the prefix "10" only if the 9-digit form exists as
                             // a fund. For example, 1234567 becomes 101234567 when that fund
                             // exists, and otherwise stays unchanged.
-                            if (lngKassenIK2.ToString().Trim().Length == 7)
+                            if (kassenIK.ToString().Trim().Length == 7)
                             {
-                                var test = "10" + lngKassenIK2.ToString().Trim();
+                                var test = "10" + kassenIK.ToString().Trim();
                                 if (Kassen.isKassenIKExists(Convert.ToInt32(test)))
                                 {
-                                    lngKassenIK2 = Convert.ToInt32(test);
+                                    kassenIK = Convert.ToInt32(test);
                                 }
                             }
 
                         }
 
                         // Prüfung der KassenIK
-                        if (Kassen.getKasseForKassenIKCached(lngKassenIK2) == null)
+                        if (Kassen.getKasseForKassenIKCached(kassenIK) == null)
                         {
-                            string msg = "Kassen-IK <" + lngKassenIK2.ToString() + "> bei Kundennummer <" + lngKundenNrFound.ToString() + "> ist nicht vorhanden. Versichertennummer <" + vsnr + ">\r\n";
+                            string msg = "Kassen-IK <" + kassenIK.ToString() + "> bei Kundennummer <" + lngKundenNrFound.ToString() + "> ist nicht vorhanden. Versichertennummer <" + vsnr + ">\r\n";
                             GetInnerTextBox(memoEdit1).AppendText(msg);
                         }
 
                         // The new insurance number is valid from dateTill, where the replaced one
                         // ends, up to the SQL Server maximum date.
-                        vsNo = new VersichertenNr(lngKundenNrFound, vsnr, lngKassenIK2, dateTill, SqlDateTime.MaxValue.Value.Date, false);
+                        vsNo = new VersichertenNr(lngKundenNrFound, vsnr, kassenIK, dateTill, SqlDateTime.MaxValue.Value.Date, false);
                         // This runs before the customer is inserted, so for a new customer the
                         // insurance number row exists before its customer row.
                         vsNo.doInsertVersichertenNr();
@@ -576,8 +574,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         doIncProgressBar();
                         string strLine = CleanInput(srKundenGr.ReadLine());
 
-                        char c = ';';
-                        string[] wert = strLine.Split(c);
+                        string[] wert = strLine.Split(';');
 
                         intKundenGrp = Convert.ToInt32(wert[0]);
                         var name = wert[1];
@@ -615,8 +612,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         string strLine = CleanInput(srKundenZuord.ReadLine());
                         
 
-                        char c = ';';
-                        string[] wert = strLine.Split(c);
+                        string[] wert = strLine.Split(';');
 
 
                         intKundenGrp = Convert.ToInt32(wert[0]);
@@ -718,16 +714,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 rec++;
                 string strLine = CleanInput(sr.ReadLine());
 
-                char c = ';';
-                string[] wert = strLine.Split(c);
+                string[] wert = strLine.Split(';');
 
                 string arztNr = wert[0];
                 string vorname;
                 // Missing trailing columns become empty strings instead of failing the row. Only
                 // column 0 is required.
                 try { vorname = wert[1]; }catch { vorname = ""; }
-                string name1;
-                try { name1 = wert[2]; }catch { name1 = ""; }
+                string nachname;
+                try { nachname = wert[2]; }catch { nachname = ""; }
                 string strasse;
                 try { strasse = wert[3]; }
                 catch { strasse = ""; }
@@ -768,7 +763,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 //neuen Datensatz anlegen
 
-                Arzt lhArzt = new Arzt(arztNr, anrede, titel, name1, vorname, strasse, hausNr, plz, ort, lANR, email, lanrGueltigBis, lanrBemerkung, abrechnungsnr, abrechnungsnrBemerkung, qualifikation, telefon, aktuellAm, drucktextNr, ldrucktextAbDatum, intDrucktextNrIdf);
+                Arzt lhArzt = new Arzt(arztNr, anrede, titel, nachname, vorname, strasse, hausNr, plz, ort, lANR, email, lanrGueltigBis, lanrBemerkung, abrechnungsnr, abrechnungsnrBemerkung, qualifikation, telefon, aktuellAm, drucktextNr, ldrucktextAbDatum, intDrucktextNrIdf);
                 lhArzt.doInsertArzt();
 
                 recOK++;
@@ -840,8 +835,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 doIncProgressBar();
                 rec++;
                 string strLine = CleanInput(sr.ReadLine());
-                char c = ';';
-                string[] wert = strLine.Split(c);
+                string[] wert = strLine.Split(';');
 
                 int lngAnbieterNr = Convert.ToInt32(wert[1]);
                 Int64 lngPZN = Convert.ToInt64(wert[2]);
@@ -934,8 +928,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 doIncProgressBar();
                 rec++;
                 string strLine = CleanInput(sr.ReadLine());
-                char c = ';';
-                string[] wert = strLine.Split(c);
+                string[] wert = strLine.Split(';');
 
                 string HerstellerName1 = wert[4];
                 string HerstellerName2 = wert[5];
