@@ -241,9 +241,9 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 		/// </summary>
 		private void LbMonatJahr_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			XRLabel l = (sender as XRLabel);
-			String text = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(l.Text));
-			l.Text = text;
+			XRLabel label = (sender as XRLabel);
+			String monatJahr = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(label.Text));
+			label.Text = monatJahr;
 
 			e.Cancel = tA1Lfdnr == Convert.ToInt64(GetCurrentColumnValue("TA1LfdNr"));
 		}
