@@ -363,11 +363,11 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 
         private void LbMonatJahr_BeforePrint(object sender, CancelEventArgs e)
         {
-            XRControl c = (sender as XRLabel) as XRControl;
+            XRControl label = (sender as XRLabel) as XRControl;
             // The label is bound to JJMM (YYMM), so its text must parse as an integer: 2403 is
             // passed on as 2403. Any non-numeric text makes Convert.ToInt32 throw.
-            string monatJahr = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(c.Text));
-            c.Text = monatJahr;
+            string monatJahr = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(label.Text));
+            label.Text = monatJahr;
             // The month is hidden when the stored receipt number equals the current row's. The
             // stored value is updated in LbTA1LfdNr_BeforePrint, so the result depends on which of
             // the two handlers runs first for a row.
@@ -436,17 +436,17 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 
         private void LbZusatzdatenFaktor_BeforePrint(object sender, CancelEventArgs e)
         {
-            XRLabel l = sender as XRLabel;
+            XRLabel label = sender as XRLabel;
             decimal val;
-            if (l != null && l.Text != null && decimal.TryParse(l.Text, out val))
+            if (label != null && label.Text != null && decimal.TryParse(label.Text, out val))
             {
                 // Whole factors print without decimals, for example 250.0 gives "250". Others
                 // print with six places, for example 12.5 gives "12.500000". Parsing uses the
                 // current culture, and text that does not parse is left unchanged.
                 if (val % 1 == 0)
-                    l.Text = val.ToString("0");
+                    label.Text = val.ToString("0");
                 else
-                    l.Text = val.ToString("0.000000");
+                    label.Text = val.ToString("0.000000");
             }
         }
 
