@@ -322,11 +322,11 @@ namespace De.BradeFen.ApoCDNextGen.Reports {
 
         #region event handlers
         private void LbMonatJahr_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
-            XRControl c = ((XRLabel)sender) as XRControl;
+            XRControl label = ((XRLabel)sender) as XRControl;
             // The bound JJMM value is turned into month/year text before printing. A non-numeric
             // or empty value makes Convert.ToInt32 throw.
-            string jjmm = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(c.Text));
-            c.Text = jjmm;
+            string monatJahr = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(label.Text));
+            label.Text = monatJahr;
             // Rows are sorted by year, month, receipt number and PZN, so equal receipt numbers are
             // adjacent. The month/year cell is suppressed on every row after the first of a
             // receipt because it compares against the number the receipt cell stored for the
