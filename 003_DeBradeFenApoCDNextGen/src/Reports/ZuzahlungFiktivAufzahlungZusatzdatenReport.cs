@@ -237,8 +237,8 @@ namespace De.BradeFen.ApoCDNextGen.Reports
         private void LbMonatJahr_BeforePrint(object sender, CancelEventArgs e)
         {
             XRControl lbText = (sender as XRLabel);
-            string text = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(lbText.Text));
-            lbText.Text = text;
+            string monatJahr = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(lbText.Text));
+            lbText.Text = monatJahr;
             // The month and year appear only on the first row of each receipt. They are hidden
             // when the current TA1LfdNr equals the number stored in tA1Lfdnr, which
             // lbTA1LfdNr_BeforePrint updates.
