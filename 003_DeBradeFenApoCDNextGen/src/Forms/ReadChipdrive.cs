@@ -381,27 +381,27 @@ public class ReadChipdrive : XtraForm
                         // Parsing uses the current culture.
                         geburtstag = Convert.ToDateTime(getCardStr(15, CCDO_GEBDATUM).Insert(4, ".").Insert(2, "."));
                         ed15.Text = geburtstag.ToShortDateString();
-                        string gv = getCardStr(16, CCDO_GULTIGKEIT);
+                        string gueltigkeit = getCardStr(16, CCDO_GULTIGKEIT);
                         // Validity is MMYY. Two-digit years below 80 are read as 20xx. The end
                         // date is the last day of that month, found as the first day of the next
                         // month minus one day. For example, "1205" gives 2005-12, so the next
                         // month is 2006-01-01 and the end date is 31.12.2005.
-                        int m = Convert.ToInt32(gv.Substring(0, 2));
-                        int y = Convert.ToInt32(gv.Substring(2, 2)) + 1900;
-                        if (y < 1980)
+                        int monat = Convert.ToInt32(gueltigkeit.Substring(0, 2));
+                        int jahr = Convert.ToInt32(gueltigkeit.Substring(2, 2)) + 1900;
+                        if (jahr < 1980)
                         {
-                            y += 100;
+                            jahr += 100;
                         }
-                        m++;
-                        if (m > 12)
+                        monat++;
+                        if (monat > 12)
                         {
-                            m = 1;
-                            y++;
+                            monat = 1;
+                            jahr++;
                         }
                         // The computed end date is only displayed. gueltigVon and gueltigBis in
                         // the record stay DateTime.MinValue on this path.
-                        DateTime d = new DateTime(y, m, 1).AddDays(-1);
-                        ed16.Text = d.ToShortDateString();
+                        DateTime ablaufDatum = new DateTime(jahr, monat, 1).AddDays(-1);
+                        ed16.Text = ablaufDatum.ToShortDateString();
                         isOK = true;
                         break;
                     }
