@@ -68,15 +68,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             isInit = true;
             cbApotheken.SelectedHighlightColor = System.Drawing.Color.FromArgb(Konfiguration.selectionColor);
 
-            //a ist der Monat.
-            int a = jjjjmm % 100;
-            //b ist das Jahr.
-            int b = jjjjmm / 100;
-            labAbrMonat.Text = Tools.getMonatsLangname(a) + " " + b.ToString();
-            gcSchritt1.Text = gcSchritt1.Text + " für Einlieferungsmonat: " + Tools.getMonatsLangname(a) + " " + b.ToString();
+            //monat ist der Monat.
+            int monat = jjjjmm % 100;
+            //jahr ist das Jahr.
+            int jahr = jjjjmm / 100;
+            labAbrMonat.Text = Tools.getMonatsLangname(monat) + " " + jahr.ToString();
+            gcSchritt1.Text = gcSchritt1.Text + " für Einlieferungsmonat: " + Tools.getMonatsLangname(monat) + " " + jahr.ToString();
             // Rebuilds the same value from its parts; for 202403 this gives 2024*100+3 = 202403
             // again.
-            this.jjjjmm = (b * 100) + a;
+            this.jjjjmm = (jahr * 100) + monat;
 
             cbApotheken.Items.AddRange(privatePublicOnlineKeyListe.ToArray());
             // The list always holds the one key added in the constructor, so index 0 is valid.
