@@ -153,10 +153,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             
 
-            Assembly a = Assembly.GetExecutingAssembly();
+            Assembly assembly = Assembly.GetExecutingAssembly();
             // The resource name must match the assembly's default namespace and folder path
             // exactly. For a wrong name the stream is null.
-            this.stream = a.GetManifestResourceStream("Apotheken_CD_Next_Generation.Resources.ApoKategorisierungInfo.rtf");
+            this.stream = assembly.GetManifestResourceStream("Apotheken_CD_Next_Generation.Resources.ApoKategorisierungInfo.rtf");
             RTFWindow window = new RTFWindow(this.stream, "Information zur Kategorisierung", deactiveOptions,1);
             try
             {
@@ -316,15 +316,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// Hauptkategorie and the radio buttons as they were. Checking a radio button also fires
         /// its CheckedChanged handler, so the explicit flag copy repeats what that handler sets.
         /// </summary>
-        private void setHaupKategorie(int p)
+        private void setHaupKategorie(int hauptkategorie)
         {
-            if ((p > -1) && (p < 3))
+            if ((hauptkategorie > -1) && (hauptkategorie < 3))
             {
-                this.apoKat.Hauptkategorie = p;
+                this.apoKat.Hauptkategorie = hauptkategorie;
 
                 try
                 {
-                    switch (p)
+                    switch (hauptkategorie)
                     {
                         case 0:
                             
