@@ -181,8 +181,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar {
         }
 
         private NotifyConfigData GetConfigDTOFromGUI() {
-            List<string> l = new List<string>();
-            NotifyConfigData a = new NotifyConfigData() {
+            List<string> optionaleEMailAdressen = new List<string>();
+            NotifyConfigData notifyConfig = new NotifyConfigData() {
                 apoIK = this.apoIK,
                 aponame = this.aponame,
                 eMailAdresse = this.teEMail1.Text
@@ -191,25 +191,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar {
             // teEMail3 and teEMail5 filled, the list holds two entries, and they reload into
             // teEMail2 and teEMail3.
             if (!String.IsNullOrEmpty(this.teEMail2.Text)) {
-                l.Add(this.teEMail2.Text);
+                optionaleEMailAdressen.Add(this.teEMail2.Text);
             }
             if (!String.IsNullOrEmpty(this.teEMail3.Text)) {
-                l.Add(this.teEMail3.Text);
+                optionaleEMailAdressen.Add(this.teEMail3.Text);
             }
             if (!String.IsNullOrEmpty(this.teEMail4.Text)) {
-                l.Add(this.teEMail4.Text);
+                optionaleEMailAdressen.Add(this.teEMail4.Text);
             }
             if (!String.IsNullOrEmpty(this.teEMail5.Text)) {
-                l.Add(this.teEMail5.Text);
+                optionaleEMailAdressen.Add(this.teEMail5.Text);
             }
-            a.optionaleEMailAdressen = l;
-            a.isActivated = this.ceActivated.Checked;
-            a.isNotifyForHashcodeRezepteOhneZusatzdaten = this.ceHashCodeRezepte.Checked;
-            a.isNotifyForRuecklaeufer = this.ceRuecklaeufer.Checked;
-            a.isNotifyOnChangeOfValue = this.ceNotifyOnChangeOfValue.Checked;
+            notifyConfig.optionaleEMailAdressen = optionaleEMailAdressen;
+            notifyConfig.isActivated = this.ceActivated.Checked;
+            notifyConfig.isNotifyForHashcodeRezepteOhneZusatzdaten = this.ceHashCodeRezepte.Checked;
+            notifyConfig.isNotifyForRuecklaeufer = this.ceRuecklaeufer.Checked;
+            notifyConfig.isNotifyOnChangeOfValue = this.ceNotifyOnChangeOfValue.Checked;
             // The spin edit is limited to 1 to 10 whole days, so the conversion stays in range.
-            a.notifyIntervallInDays = Convert.ToInt32(this.seNotifyIntervallInDays.Value);
-            return a;
+            notifyConfig.notifyIntervallInDays = Convert.ToInt32(this.seNotifyIntervallInDays.Value);
+            return notifyConfig;
         }
 
         private NotifyConfigData AbrufenDerAktuellenKonfiguration() {
