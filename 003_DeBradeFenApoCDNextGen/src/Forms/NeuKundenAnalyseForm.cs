@@ -771,16 +771,16 @@ WHERE
       {
         // A null row or missing column ends up in the catch, which disables editing and resets the
         // customer number.
-        DataRow r = gridView.GetDataRow(gridView.FocusedRowHandle);
+        DataRow dataRow = gridView.GetDataRow(gridView.FocusedRowHandle);
         btAdressErfassung.Enabled = true;
         try
         {
-          isKunde = (bool)r["IsKunde"];
-          versNr = r["VersichertenNr"].ToString();
+          isKunde = (bool)dataRow["IsKunde"];
+          versNr = dataRow["VersichertenNr"].ToString();
           // A DBNull KundenNr turns into an empty string here and is read as 0, meaning no
           // customer.
-          if (!string.IsNullOrEmpty(r["KundenNr"].ToString()))
-            kundenNr = (int)r["KundenNr"];
+          if (!string.IsNullOrEmpty(dataRow["KundenNr"].ToString()))
+            kundenNr = (int)dataRow["KundenNr"];
           else
             kundenNr = 0;
           btKundenEdit.Enabled =  isKunde;
@@ -996,14 +996,14 @@ WHERE
       List<VersNrKassenNrVersAusweis> lVersNrs = new List<VersNrKassenNrVersAusweis>();
       try
       {
-        DataRow r = gridView.GetDataRow(gridView.FocusedRowHandle);
+        DataRow dataRow = gridView.GetDataRow(gridView.FocusedRowHandle);
         if (kundenNr > 0)
         {
           foreach (VersichertenNr versNr in VersichertenNr.getAllVersNrForKundenNrAsObject(kundenNr))
             lVersNrs.Add(new VersNrKassenNrVersAusweis(versNr.VersNr, versNr.KassenIK));
         }
         else
-          lVersNrs.Add(new VersNrKassenNrVersAusweis(r["VersichertenNr"].ToString(), (int)r["KassenNrVersAusweis"]));
+          lVersNrs.Add(new VersNrKassenNrVersAusweis(dataRow["VersichertenNr"].ToString(), (int)dataRow["KassenNrVersAusweis"]));
       }
       catch { }
       if (lVersNrs.Count == 0)
@@ -1117,9 +1117,9 @@ WHERE
       {
         // Rows whose KassenNrVersAusweis is not a number get no customer columns. The conversion
         // result is deliberately discarded.
-        DataRow r = gridView.GetDataRow(gridView.GetRowHandle(e.ListSourceRowIndex));
-        sVersNr = r["VersichertenNr"].ToString();
-        Convert.ToInt32(r["KassenNrVersAusweis"].ToString());
+        DataRow dataRow = gridView.GetDataRow(gridView.GetRowHandle(e.ListSourceRowIndex));
+        sVersNr = dataRow["VersichertenNr"].ToString();
+        Convert.ToInt32(dataRow["KassenNrVersAusweis"].ToString());
       }
       catch
       {
