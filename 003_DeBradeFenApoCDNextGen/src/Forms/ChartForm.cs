@@ -199,9 +199,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
                 // Each dictionary entry becomes one point, with the key as the argument and the
                 // value as the value, in the dictionary's enumeration order.
-                foreach (var s in seriesData.PointsDIC) {
-                    series.Points.Add(new SeriesPoint(s.Key, s.Value));
-                    lineSeries.Points.Add(new SeriesPoint(s.Key, s.Value));
+                foreach (var punkt in seriesData.PointsDIC) {
+                    series.Points.Add(new SeriesPoint(punkt.Key, punkt.Value));
+                    lineSeries.Points.Add(new SeriesPoint(punkt.Key, punkt.Value));
                 }
 
                 barChart.Series.Add(series);
