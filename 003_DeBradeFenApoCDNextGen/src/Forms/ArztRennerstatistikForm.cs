@@ -75,14 +75,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         while (reader.Read())
                         {
                             string arztNr = reader.IsDBNull(0) ? "" : reader.GetValue(0).ToString();
-                            long[] s;
-                            if (!summen.TryGetValue(arztNr, out s))
+                            long[] arztSummen;
+                            if (!summen.TryGetValue(arztNr, out arztSummen))
                             {
-                                summen[arztNr] = s = new long[2];
+                                summen[arztNr] = arztSummen = new long[2];
                             }
 
-                            s[0] += Convert.ToInt64(reader.GetValue(1));
-                            s[1] += reader.IsDBNull(2) ? 0 : Convert.ToInt64(reader.GetValue(2));
+                            arztSummen[0] += Convert.ToInt64(reader.GetValue(1));
+                            arztSummen[1] += reader.IsDBNull(2) ? 0 : Convert.ToInt64(reader.GetValue(2));
                         }
                     }
                 }
