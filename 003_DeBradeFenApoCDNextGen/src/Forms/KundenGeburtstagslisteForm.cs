@@ -259,7 +259,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 DateTime datum;
                 int gebAlter;
-                foreach (Kunden k in this.lstKunden)
+                foreach (Kunden kunde in this.lstKunden)
                 {
                     // btAbbruch sets isAbbruch while DoEvents runs inside this loop. The loop
                     // stops at the next customer, and the table is then not bound.
@@ -279,20 +279,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                     // Customers without a birth date have no birthday to place in the range and
                     // are skipped before any other filter.
-                    if (k.Geburtstag == DateTime.MinValue) continue;
+                    if (kunde.Geburtstag == DateTime.MinValue) continue;
 
-                    if (this.cbAmLeben.Checked && !k.IsAmLeben) continue;
+                    if (this.cbAmLeben.Checked && !kunde.IsAmLeben) continue;
 
-                    if (this.cbFullAdr.Checked && (k.Nachname.Trim() == "" || k.Vorname.Trim() == ""
-                        || k.Strasse.Trim() == "" || k.Plz.Trim() == "" || k.Ort.Trim() == "")) continue;
+                    if (this.cbFullAdr.Checked && (kunde.Nachname.Trim() == "" || kunde.Vorname.Trim() == ""
+                        || kunde.Strasse.Trim() == "" || kunde.Plz.Trim() == "" || kunde.Ort.Trim() == "")) continue;
 
                     // The minimum age compares the birth date with today minus edAlter years, not
                     // with the new age in the range. With edAlter 18, someone born after today's
                     // date 18 years ago is skipped.
                     if (this.cbAelter18.Checked)
                     {
-                        if (k.Geburtstag == DateTime.MinValue) continue;
-                        if (k.Geburtstag > DateTime.Now.AddYears(- System.Convert.ToInt32(this.edAlter.Value))) continue;
+                        if (kunde.Geburtstag == DateTime.MinValue) continue;
+                        if (kunde.Geburtstag > DateTime.Now.AddYears(- System.Convert.ToInt32(this.edAlter.Value))) continue;
                     }
 
                     if (this.cbLastRezept.Checked)
@@ -302,7 +302,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (string.IsNullOrEmpty(this.edLastRezept.Text)) continue;
                         // The prescription date must be strictly later than the chosen day. A
                         // customer with no prescription date, DateTime.MinValue, never passes.
-                        if (k.LastRezept <= this.edLastRezept.DateTime.Date) continue;
+                        if (kunde.LastRezept <= this.edLastRezept.DateTime.Date) continue;
                     }
 
                     // The birthday is moved into the year of the selected range, so Datum is this
@@ -313,8 +313,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     {
                         // AddYears moves a 29 February birthday to 28 February in a non-leap
                         // target year, so such a customer is listed on the 28th.
-                        datum = k.Geburtstag.AddYears(this.edDatumBis.DateTime.Year - k.Geburtstag.Year);
-                        gebAlter = this.edDatumBis.DateTime.Year - k.Geburtstag.Year;
+                        datum = kunde.Geburtstag.AddYears(this.edDatumBis.DateTime.Year - kunde.Geburtstag.Year);
+                        gebAlter = this.edDatumBis.DateTime.Year - kunde.Geburtstag.Year;
                     }
                     else
                     {
@@ -327,15 +327,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             // For example, born 1950-12-20 with the range above gives Datum
                             // 2024-12-20 and age 74. Born 1950-01-05 gives Datum 2025-01-05 and
                             // age 75.
-                            if (k.Geburtstag.Month >= this.edDatumVon.DateTime.Month)
+                            if (kunde.Geburtstag.Month >= this.edDatumVon.DateTime.Month)
                             {
-                                datum = k.Geburtstag.AddYears(this.edDatumVon.DateTime.Year - k.Geburtstag.Year);
-                                gebAlter = this.edDatumVon.DateTime.Year - k.Geburtstag.Year;
+                                datum = kunde.Geburtstag.AddYears(this.edDatumVon.DateTime.Year - kunde.Geburtstag.Year);
+                                gebAlter = this.edDatumVon.DateTime.Year - kunde.Geburtstag.Year;
                             }
                             else
                             {
-                                datum = k.Geburtstag.AddYears(this.edDatumBis.DateTime.Year - k.Geburtstag.Year);
-                                gebAlter = this.edDatumBis.DateTime.Year - k.Geburtstag.Year;
+                                datum = kunde.Geburtstag.AddYears(this.edDatumBis.DateTime.Year - kunde.Geburtstag.Year);
+                                gebAlter = this.edDatumBis.DateTime.Year - kunde.Geburtstag.Year;
                             }
                         }
                         else
@@ -343,8 +343,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             // The range spans years but the start month is not later than the end
                             // month. The end year is used, so birthdays in the start year's part
                             // of the range fall outside it and are dropped below.
-                            datum = k.Geburtstag.AddYears(this.edDatumBis.DateTime.Year -k.Geburtstag.Year);
-                            gebAlter = this.edDatumBis.DateTime.Year - k.Geburtstag.Year;
+                            datum = kunde.Geburtstag.AddYears(this.edDatumBis.DateTime.Year -kunde.Geburtstag.Year);
+                            gebAlter = this.edDatumBis.DateTime.Year - kunde.Geburtstag.Year;
                         }
                     }
 
@@ -367,7 +367,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (gebAlter % 10 != 0) continue;
                     }
 
-                    this.setPatRow("Alle", this.dtAlleKundenPat, k, gebAlter, datum);
+                    this.setPatRow("Alle", this.dtAlleKundenPat, kunde, gebAlter, datum);
                 }
 
                 if (!this.isAbbruch)
@@ -611,8 +611,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // DataRow wieder updaten
             if (this.kundenNr != 0)
             {
-                Kunden k = Kunden.getKundenForNr(this.kundenNr);
-                if (k != null)
+                Kunden kunde = Kunden.getKundenForNr(this.kundenNr);
+                if (kunde != null)
                 {
                     GridView gv = (GridView)this.activeGrid.Views[0];
                     DataRow row = gv.GetDataRow(gv.FocusedRowHandle);
@@ -620,21 +620,21 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     {
                         row.BeginEdit();
                         row["KundenNr"] = this.kundenNr;
-                        row["Nachname"] = k.Nachname;
+                        row["Nachname"] = kunde.Nachname;
                         row["IsKunde"] = true;
 
                         try
                         {
-                            row["Titel"] = k.Titel;
-                            row["Vorname"] = k.Vorname;
-                            row["Strasse"] = k.Strasse;
-                            row["Plz"] = k.Plz;
-                            row["Ort"] = k.Ort;
+                            row["Titel"] = kunde.Titel;
+                            row["Vorname"] = kunde.Vorname;
+                            row["Strasse"] = kunde.Strasse;
+                            row["Plz"] = kunde.Plz;
+                            row["Ort"] = kunde.Ort;
 
                             // An empty birth date is written as DBNull, matching the way setPatRow
                             // leaves it unset.
-                            if (k.Geburtstag == DateTime.MinValue) row["Geburtstag"] = DBNull.Value;
-                            else row["Geburtstag"] = k.Geburtstag;
+                            if (kunde.Geburtstag == DateTime.MinValue) row["Geburtstag"] = DBNull.Value;
+                            else row["Geburtstag"] = kunde.Geburtstag;
                         }
                         catch { }
 
