@@ -1564,15 +1564,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       try
       {
-        string path = Path.Combine(exportDir, "P105-Grunddaten.csv");
-        Log.getInstance().info((object) this, "Versuche Datei: '" + path + "' zu speichern ...");
+        string grunddatenPfad = Path.Combine(exportDir, "P105-Grunddaten.csv");
+        Log.getInstance().info((object) this, "Versuche Datei: '" + grunddatenPfad + "' zu speichern ...");
         // The base data is written before the positions. If the second write fails, the first file
         // stays.
-        File.WriteAllText(path, listOfCsvExports[0]);
+        File.WriteAllText(grunddatenPfad, listOfCsvExports[0]);
 
-        string path2 = Path.Combine(exportDir, "P105-Artikelpositionen.csv");
-        Log.getInstance().info((object) this, "Versuche Datei: '" + path2 + "' zu speichern ...");
-        File.WriteAllText(path2, listOfCsvExports[1]);
+        string positionenPfad = Path.Combine(exportDir, "P105-Artikelpositionen.csv");
+        Log.getInstance().info((object) this, "Versuche Datei: '" + positionenPfad + "' zu speichern ...");
+        File.WriteAllText(positionenPfad, listOfCsvExports[1]);
 
         Log.getInstance().info((object) this, "CSV-Dateien der §105 Genehmigungsanträge erfolgreich gespeichert unter: " + exportDir + ".");
         OkMessageBox.ShowBox((IWin32Window) this, "Die CSV-Dateien der §105 Genehmigungsanträge wurden erfolgreich gespeichert!", "Speichern erfolgreich");
