@@ -984,8 +984,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             List<Kunden> krs = Kunden.getKundenForVersNr(egk);
             if (krs.Count == 1)
             {
-                Kunden k = krs[0];
-                akteAdresse = new AkteAdresse(123, egk, k.Vorname, k.Nachname, k.Strasse, k.Plz, k.Ort, Tools.getDDpMMpJJJJFromDateTime(k.Geburtstag), k.Telefon, k.EMail, k.Sex);
+                Kunden kunde = krs[0];
+                akteAdresse = new AkteAdresse(123, egk, kunde.Vorname, kunde.Nachname, kunde.Strasse, kunde.Plz, kunde.Ort, Tools.getDDpMMpJJJJFromDateTime(kunde.Geburtstag), kunde.Telefon, kunde.EMail, kunde.Sex);
             }
             else
             {
