@@ -55,18 +55,15 @@ namespace Apotheken_CD_Next_Generation.De.BradeFen.ApoCDNextGen.WebServices
                         // and the call still counts as successful even if all three are null.
                         if (response.DienstObject.ListOfHerstellerrabattRawDataBase64Zip != null)
                         {
-                            XML2Entity<Herstellerrabatt> p = new XML2Entity<Herstellerrabatt>(response.DienstObject.ListOfHerstellerrabattRawDataBase64Zip);
-                            result.listOfHerstellerrabattRawDataReceived = p.getListOfTypes();
+                            result.listOfHerstellerrabattRawDataReceived = new XML2Entity<Herstellerrabatt>(response.DienstObject.ListOfHerstellerrabattRawDataBase64Zip).getListOfTypes();
                         }
                         if (response.DienstObject.ListOfHerstellerrabattKumuliertDataBase64Zip != null)
                         {
-                            XML2Entity<HerstellerrabatteKumuliert> p = new XML2Entity<HerstellerrabatteKumuliert>(response.DienstObject.ListOfHerstellerrabattKumuliertDataBase64Zip);
-                            result.listOfHerstellerrabattKumuliertReceived = p.getListOfTypes();
+                            result.listOfHerstellerrabattKumuliertReceived = new XML2Entity<HerstellerrabatteKumuliert>(response.DienstObject.ListOfHerstellerrabattKumuliertDataBase64Zip).getListOfTypes();
                         }
                         if (response.DienstObject.ListOfHerstellerrabattNachBetriebsstaettenDataBase64Zip != null)
                         {
-                            XML2Entity<HerstellerrabattNachBetrStKumulDTO> p = new XML2Entity<HerstellerrabattNachBetrStKumulDTO>(response.DienstObject.ListOfHerstellerrabattNachBetriebsstaettenDataBase64Zip);
-                            result.listOfHerstellerrabattNachBetriebsstaettenReceived = p.getListOfTypes();
+                            result.listOfHerstellerrabattNachBetriebsstaettenReceived = new XML2Entity<HerstellerrabattNachBetrStKumulDTO>(response.DienstObject.ListOfHerstellerrabattNachBetriebsstaettenDataBase64Zip).getListOfTypes();
                         }
                         IsErfolgreich = true;
                     }
