@@ -99,8 +99,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             // A null payload still counts as success and returns an empty list.
             if (dienstResponse.DienstObject.AKPErledigtDataBase64 != null)
             {
-              XML2Entity<AKPErledigtData> x2e = new XML2Entity<AKPErledigtData>(dienstResponse.DienstObject.AKPErledigtDataBase64);
-              listOfAKPerledigtData = x2e.getListOfTypes();
+              listOfAKPerledigtData = new XML2Entity<AKPErledigtData>(dienstResponse.DienstObject.AKPErledigtDataBase64).getListOfTypes();
             }
             this.isErfolgreich = true;
           }
