@@ -297,11 +297,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 Meldung.Delete(jjmm, apoIk);
                 Meldung.BulkInsertToDatabase(dictListOfMeldungen, jjmm, apoIk);
             }
-            catch (DoppelteERezeptDatensaetzeAusRestAPIException f)
+            catch (DoppelteERezeptDatensaetzeAusRestAPIException ex)
             {
                 // Rethrown unchanged so the caller shows its own message instead of the generic
                 // one below.
-                throw f;
+                throw ex;
             }
             catch (Exception ex)
             {
