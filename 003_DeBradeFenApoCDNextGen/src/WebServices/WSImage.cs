@@ -171,12 +171,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     }
                     return Resources.NoImageNowOnline;
                 }
-                catch (SignaturUngueltigException c)
+                catch (SignaturUngueltigException ex)
                 {
                     if (!isSilent)
                     {
                         CancelMessageBox.ShowBox(owner,
-                            c.Message,
+                            ex.Message,
                             "Fehlermeldung:");
                     }
                     return Resources.NoImageNowOnline;
@@ -389,12 +389,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     }
                     return new ImageOrERezeptMetaData(Resources.NoImageNowOnline, pic, jjjjmm, apothekenIK, null);
                 }
-                catch (SignaturUngueltigException c)
+                catch (SignaturUngueltigException ex)
                 {
                     if (!isSilent)
                     {
                         CancelMessageBox.ShowBox(owner,
-                            c.Message,
+                            ex.Message,
                             "Fehlermeldung:");
                     }
                     return new ImageOrERezeptMetaData(Resources.NoImageNowOnline, pic, jjjjmm, apothekenIK, null);
