@@ -1164,17 +1164,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar
                 var status = Apotheke.isAbrechnungsMonatJJJJMMExistsForApoIK(apoIK, jjmm) ? 1 : 0;
                 var isFileForPreviousMonthExisting = datenuebertragung.IsDateiVorliegendFuerVormonat;
                 var isDigitalABPDFExisting = datenuebertragung.IsAbrechnungsdateiFuerApothekeVorliegend;
-                var infoText1 = this.aporadarHelper.getInfoTextForAbrechnungsdatenTransferAndDigitaleAbrechung(status, isFileForPreviousMonthExisting, isDigitalABPDFExisting, datenuebertragung.Jjmm);
+                var infoText = this.aporadarHelper.getInfoTextForAbrechnungsdatenTransferAndDigitaleAbrechung(status, isFileForPreviousMonthExisting, isDigitalABPDFExisting, datenuebertragung.Jjmm);
                 AporadarData ardAbrDatenTransfer2 = new AporadarData(Funktion.Abrechnungsdatentransfer.ToString(), apoIK, datenuebertragung.Jjmm,
-                    status, 0, 0, 0, infoText1, "", "", "", 0, false);
+                    status, 0, 0, 0, infoText, "", "", "", 0, false);
                 returnList.Add(ardAbrDatenTransfer2);
 
                 // Same month and flags as above; only the status differs. Here it is 1 when a PDF
                 // statement for that month exists in the database.
                 status = PDFAbrechnung.PDFExistInDB(apoIK, jjmm) ? 1 : 0;
-                infoText1 = this.aporadarHelper.getInfoTextForAbrechnungsdatenTransferAndDigitaleAbrechung(status, isFileForPreviousMonthExisting, isDigitalABPDFExisting, datenuebertragung.Jjmm);
+                infoText = this.aporadarHelper.getInfoTextForAbrechnungsdatenTransferAndDigitaleAbrechung(status, isFileForPreviousMonthExisting, isDigitalABPDFExisting, datenuebertragung.Jjmm);
                 AporadarData ardDigitaleAbrechnung2 = new AporadarData(Funktion.DigitaleAbrechnung.ToString(), apoIK, datenuebertragung.Jjmm,
-                    status, 0, 0, 0, infoText1, "", "", "", 0, false);
+                    status, 0, 0, 0, infoText, "", "", "", 0, false);
                 returnList.Add(ardDigitaleAbrechnung2);
 
                 return returnList;
