@@ -101,14 +101,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             // Ticking happens after fillBenutzerListe has filled the list. Called before that,
             // nothing would be checked.
-            foreach (Benutzer benutzer1 in Benutzergruppe.getAlleBenutzer(benutzergruppe))
+            foreach (Benutzer mitglied in Benutzergruppe.getAlleBenutzer(benutzergruppe))
             {
                 foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem checkedListBoxItem in this.cbBenutzerListe.Items)
                 {
                     // Matching is by BenutzerName rather than object identity, because the group's
                     // members and the list entries are loaded separately. Group members that are
                     // not in the list stay unticked.
-                    if (benutzer1.BenutzerName.Equals(((Benutzer)checkedListBoxItem.Value).BenutzerName))
+                    if (mitglied.BenutzerName.Equals(((Benutzer)checkedListBoxItem.Value).BenutzerName))
                     {
                         checkedListBoxItem.CheckState = CheckState.Checked;
                         break;
