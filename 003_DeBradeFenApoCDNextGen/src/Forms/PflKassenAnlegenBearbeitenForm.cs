@@ -256,8 +256,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // A new identifier is written at once as an empty record. The field is
                         // then disabled, so the insert cannot run a second time for this dialog.
                         edKassenIK.Enabled = false;
-                        PflegeKassen p = new PflegeKassen(kassenIK, 0, "", "", "", "", "", "", "", "", "", "", "", "");
-                        p.DoInsertPflegeKassen();
+                        new PflegeKassen(kassenIK, 0, "", "", "", "", "", "", "", "", "", "", "", "").DoInsertPflegeKassen();
 
                         lNotValid = false;
                     }
