@@ -48,8 +48,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            MultiInstanceBearbeitenForm f = new MultiInstanceBearbeitenForm();
-            f.ShowDialog();
+            new MultiInstanceBearbeitenForm().ShowDialog();
             // The table is reloaded whatever the dialog result was, so any saved change shows up.
             this.doInitGUI();
         }
@@ -70,8 +69,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 InfoMessageBox.ShowBox(this, "Die Standard DB-Instanz 'APOCDNEXTGEN' kann nicht bearbeitet werden!'", "Hinweis");
                 return;
             }
-            MultiInstanceBearbeitenForm f = new MultiInstanceBearbeitenForm(mi);
-            f.ShowDialog();
+            new MultiInstanceBearbeitenForm(mi).ShowDialog();
             this.doInitGUI();
         }
 
