@@ -155,14 +155,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             {
                 position++;
 
-                string text = "Akten-Id: " + syncData.akteId;
+                string fortschrittsText = "Akten-Id: " + syncData.akteId;
                 if (syncData.docId > 0)
                 {
-                    text = text + "   Doc-Id: " + syncData.docId + " - " + syncData.getStrippedSizeInMBasString();
+                    fortschrittsText = fortschrittsText + "   Doc-Id: " + syncData.docId + " - " + syncData.getStrippedSizeInMBasString();
                 }
                 if (syncData.fileId > 0)
                 {
-                    text = text + "   File-Id: " + syncData.fileId + " - " + syncData.getStrippedSizeInMBasString();
+                    fortschrittsText = fortschrittsText + "   File-Id: " + syncData.fileId + " - " + syncData.getStrippedSizeInMBasString();
                 }
 
                 try
@@ -179,7 +179,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                     // reply's retry is declined.
                     while (true)
                     {
-                        this.setBarPosition(position, text);
+                        this.setBarPosition(position, fortschrittsText);
 
                         var wsReceiveData = new WSArcReceiveData();
                         ListenContainer listenContainer = wsReceiveData.receiveDaten(true, syncData.apoIK, listOfSyncDataOnlyAsOne, this);
