@@ -382,20 +382,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Mitteilungssystem
         {
             int anzahlUngeleseneNachrichten = Nachricht.GetAnzahlUngeleseneNachrichten();
             string anzahlAlsString = anzahlUngeleseneNachrichten <= 99 ? anzahlUngeleseneNachrichten.ToString() : "99+";
-            string text = "";
+            string buttonText = "";
             if (anzahlUngeleseneNachrichten == 0)
             {
-                text = "<b> Keine neuen Nachrichten</b>";
+                buttonText = "<b> Keine neuen Nachrichten</b>";
             }
             else if (anzahlUngeleseneNachrichten == 1)
             {
-                text = "<b> <color=red><size=11>" + anzahlAlsString + "</size></color>  neue Nachricht</b>";
+                buttonText = "<b> <color=red><size=11>" + anzahlAlsString + "</size></color>  neue Nachricht</b>";
             }
             else
             {
-                text = "<b> <color=red><size=11>" + anzahlAlsString + "</size></color>  neue Nachrichten</b>";
+                buttonText = "<b> <color=red><size=11>" + anzahlAlsString + "</size></color>  neue Nachrichten</b>";
             }
-            return text;
+            return buttonText;
         }
 
         private void cePDFAnzeigeModus_CheckedChanged(object sender, EventArgs e)
