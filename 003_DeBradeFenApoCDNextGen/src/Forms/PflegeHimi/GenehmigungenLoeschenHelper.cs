@@ -69,9 +69,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
             catch (Exception ex)
             {
-                string text = "Der Zeitraum zum Löschen der Genehmigungen konnte nicht gespeichert werden.";
-                Log.getInstance().error(typeof(GenehmigungenLoeschenHelper), text, ex);
-                CancelMessageBox.ShowBox(owner, text, "Fehler");
+                string fehlermeldung = "Der Zeitraum zum Löschen der Genehmigungen konnte nicht gespeichert werden.";
+                Log.getInstance().error(typeof(GenehmigungenLoeschenHelper), fehlermeldung, ex);
+                CancelMessageBox.ShowBox(owner, fehlermeldung, "Fehler");
             }
         }
     }
