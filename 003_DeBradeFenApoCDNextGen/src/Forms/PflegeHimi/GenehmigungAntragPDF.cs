@@ -35,9 +35,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
             catch (Exception ex)
             {
-                string text = "Fehler beim Anzeigen der Genehmigung zu Antrag " + antragNr + ".";
-                Log.getInstance().error(typeof(GenehmigungAntragPDF), text, ex);
-                CancelMessageBox.ShowBox(owner, text, "Fehler");
+                string fehlermeldung = "Fehler beim Anzeigen der Genehmigung zu Antrag " + antragNr + ".";
+                Log.getInstance().error(typeof(GenehmigungAntragPDF), fehlermeldung, ex);
+                CancelMessageBox.ShowBox(owner, fehlermeldung, "Fehler");
             }
         }
 
