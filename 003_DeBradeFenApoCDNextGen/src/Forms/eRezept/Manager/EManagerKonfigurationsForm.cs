@@ -249,7 +249,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
                 return;
             }
 
-            var text = cbCustomZustand.Text;
+            var zustandText = cbCustomZustand.Text;
 
             try
             {
@@ -257,7 +257,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
                 FillCustomZustaende();
                 IsCustomZustandAuswahlChanged = true;
 
-                OkMessageBox.ShowBox(this, $"Der Zustand '{text}' wurde erfolgreich gespeichert", "Hinweis");
+                OkMessageBox.ShowBox(this, $"Der Zustand '{zustandText}' wurde erfolgreich gespeichert", "Hinweis");
             }
             catch (Exception ex)
             {
