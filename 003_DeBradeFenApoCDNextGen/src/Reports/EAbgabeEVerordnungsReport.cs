@@ -24,14 +24,14 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 		/// The title sits in the top margin band. The two images fill the whole detail band:
 		/// 298.125 + 421.875 = 720.
 		/// </summary>
-		public EAbgabeEVerordnungsReport(Bitmap bitmap1, Bitmap bitmap2, string title)
+		public EAbgabeEVerordnungsReport(Bitmap bildOben, Bitmap bildUnten, string title)
 		{
 			InitializeComponent();
 
 			labTitle.Text = title;
 
-			picBoxOben.Image = bitmap1;
-			picBoxUnten.Image = bitmap2;
+			picBoxOben.Image = bildOben;
+			picBoxUnten.Image = bildUnten;
 		}
 
 		public void DoPrint()
