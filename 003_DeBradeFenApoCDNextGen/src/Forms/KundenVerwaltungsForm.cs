@@ -733,7 +733,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         this.Close();
       }
       else if (btAuswahl.Enabled && btAuswahl.Visible)
-        this.btAuswahl_Click((object) sender, (EventArgs) null);
+        this.btAuswahl_Click(sender, (EventArgs) null);
       else
         this.btEdit_Click((object) null, (EventArgs) null);
     }
@@ -1453,10 +1453,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         insKundenGrpZuordFilterJoin = "";
         insKundenGrpZuordFilterWhere = "";
       }
-      this.cbKd105Only_CheckedChanged((object) sender, (EventArgs) e);
+      this.cbKd105Only_CheckedChanged(sender, (EventArgs) e);
     }
 
-    private void btFilterKundenGrpZuord_Click(object sender, EventArgs e) => miFilterKundenGrpZuord_ItemClick((object) sender, (ItemClickEventArgs) null);
+    private void btFilterKundenGrpZuord_Click(object sender, EventArgs e) => miFilterKundenGrpZuord_ItemClick(sender, (ItemClickEventArgs) null);
 
     private static string hinweisKeineVersNrErfasst = "Für diesen Kunden ist keine Versicherungszuordnung erfasst.\n\nSie können diese über Ändern, Reiter Versicherungszuordnung, erfassen. Erst dann können Sie diesen Kunden auswählen.";
 
