@@ -201,7 +201,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
                     {
                         CSVAbgleich.CSVRow csvRow = new CSVAbgleich.CSVRow
                             (++id, jjmm, apoIK, data.pzn1, GetArzneimittelArtikelBezeichnung(data.pzn1, data.abgabedatumYYYYMMDD), data.faktor1, Tools.getEuroFromCent(data.taxe1),
-                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}",data.muster16Id, 1, data.versNr), (int)data.muster16Id);
+                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}",data.muster16Id, 1, data.versNr), data.muster16Id);
                         csvRows.Add(csvRow);
                     }
 
@@ -209,7 +209,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
                     {
                         CSVAbgleich.CSVRow csvRow = new CSVAbgleich.CSVRow
                             (++id, jjmm, apoIK, data.pzn2, GetArzneimittelArtikelBezeichnung(data.pzn2, data.abgabedatumYYYYMMDD), data.faktor2, Tools.getEuroFromCent(data.taxe2),
-                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 2, data.versNr), (int)data.muster16Id);
+                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 2, data.versNr), data.muster16Id);
                         csvRows.Add(csvRow);
                     }
 
@@ -217,7 +217,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
                     {
                         CSVAbgleich.CSVRow csvRow = new CSVAbgleich.CSVRow
                             (++id, jjmm, apoIK, data.pzn3, GetArzneimittelArtikelBezeichnung(data.pzn3, data.abgabedatumYYYYMMDD), data.faktor3, Tools.getEuroFromCent(data.taxe3),
-                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 3, data.versNr), (int)data.muster16Id);
+                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 3, data.versNr), data.muster16Id);
                         csvRows.Add(csvRow);
                     }
 
@@ -225,7 +225,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
                     {
                         CSVAbgleich.CSVRow csvRow = new CSVAbgleich.CSVRow
                             (++id, jjmm, apoIK, data.pzn4, GetArzneimittelArtikelBezeichnung(data.pzn4, data.abgabedatumYYYYMMDD), data.faktor4, Tools.getEuroFromCent(data.taxe4),
-                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 4, data.versNr), (int)data.muster16Id);
+                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 4, data.versNr), data.muster16Id);
                         csvRows.Add(csvRow);
                     }
 
@@ -233,7 +233,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
                     {
                         CSVAbgleich.CSVRow csvRow = new CSVAbgleich.CSVRow
                             (++id, jjmm, apoIK, data.pzn5, GetArzneimittelArtikelBezeichnung(data.pzn5, data.abgabedatumYYYYMMDD), data.faktor5, Tools.getEuroFromCent(data.taxe5), 
-                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 5, data.versNr),(int)data.muster16Id);
+                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 5, data.versNr),data.muster16Id);
                         csvRows.Add(csvRow);
 
                     }
@@ -242,7 +242,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
                     {
                         CSVAbgleich.CSVRow csvRow = new CSVAbgleich.CSVRow
                             (++id, jjmm, apoIK, data.pzn6, GetArzneimittelArtikelBezeichnung(data.pzn6, data.abgabedatumYYYYMMDD), data.faktor6, Tools.getEuroFromCent(data.taxe6),
-                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 6, data.versNr), (int)data.muster16Id);
+                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 6, data.versNr), data.muster16Id);
                         csvRows.Add(csvRow);
                     }
 
@@ -250,7 +250,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
                     {
                         CSVAbgleich.CSVRow csvRow = new CSVAbgleich.CSVRow
                             (++id, jjmm, apoIK, data.pzn7, GetArzneimittelArtikelBezeichnung(data.pzn7, data.abgabedatumYYYYMMDD), data.faktor7, Tools.getEuroFromCent(data.taxe7),
-                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 7, data.versNr), (int)data.muster16Id);
+                            Tools.getDateTimeFromYYYYMMDD(data.abgabedatumYYYYMMDD), String.Format("{0}-{1}-{2}", data.muster16Id, 7, data.versNr), data.muster16Id);
                         csvRows.Add(csvRow);
                     }
 
