@@ -578,8 +578,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                         intKundenGrp = Convert.ToInt32(wert[0]);
                         var name = wert[1];
-                        var pp = "";
-                        var lhKundenGr = new KundenGrp(intKundenGrp, name, pp);
+                        var lhKundenGr = new KundenGrp(intKundenGrp, name, "");
 
 
                         // Groups are matched by number: an existing group is updated, a new one is
