@@ -37,10 +37,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       // Only spaces, dashes, slashes, brackets and plus signs are stripped; any other character,
       // such as a dot or a letter, fails the digit check. Example: "+49 (30) 123-45" leaves
       // "493012345", 9 digits, so it is valid.
-      var tn = telefonNr.Replace(" ", "").Replace("-", "").Replace("/", "").Replace("(", "").Replace(")", "").Replace("+", "");
-      if (!tn.All(char.IsDigit)) return true;
-      if (tn.Length < 5) return true;
-      if (tn.Length > 15) return true;
+      var bereinigteNr = telefonNr.Replace(" ", "").Replace("-", "").Replace("/", "").Replace("(", "").Replace(")", "").Replace("+", "");
+      if (!bereinigteNr.All(char.IsDigit)) return true;
+      if (bereinigteNr.Length < 5) return true;
+      if (bereinigteNr.Length > 15) return true;
       return false;
     }
 
