@@ -248,7 +248,7 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
         }
         DataRow dataRow = gvArztGrp.GetDataRow(gvArztGrp.FocusedRowHandle);
         using ArztGrpAnlegenBearbeitenForm arztGrpAnlegenBearbeitenForm = new ArztGrpAnlegenBearbeitenForm();
-        arztGrpAnlegenBearbeitenForm.modus = 2;
+        arztGrpAnlegenBearbeitenForm.modus = ArztGrpAnlegenBearbeitenForm.MODE_EDIT;
         arztGrpAnlegenBearbeitenForm.GridView = gvArztGrp;
         arztGrpAnlegenBearbeitenForm.SetUp(Convert.ToInt32(dataRow["GrNr"].ToString()));
         arztGrpAnlegenBearbeitenForm.ShowDialog();
@@ -371,7 +371,7 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
     private void btNew_Click(object sender, EventArgs e)
     {
         using ArztGrpAnlegenBearbeitenForm arztGrpAnlegenBearbeitenForm = new ArztGrpAnlegenBearbeitenForm();
-        arztGrpAnlegenBearbeitenForm.modus = 1;
+        arztGrpAnlegenBearbeitenForm.modus = ArztGrpAnlegenBearbeitenForm.MODE_NEW;
         arztGrpAnlegenBearbeitenForm.GridView = gvArztGrp;
         arztGrpAnlegenBearbeitenForm.SetUp(0);
         if (arztGrpAnlegenBearbeitenForm.ShowDialog() == DialogResult.OK)
