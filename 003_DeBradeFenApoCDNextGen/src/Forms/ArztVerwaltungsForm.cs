@@ -130,7 +130,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             try
             {
-                fAAB.modus = 2;
+                fAAB.modus = ArztAnlegenBearbeitenForm.MODE_EDIT;
                 fAAB.GridView = gvArzt;
 
                 // Exceptions from SetUp or Show are ignored. The grid is refreshed either way.
@@ -281,7 +281,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             ArztAnlegenBearbeitenForm fAAB = new ArztAnlegenBearbeitenForm();
             try
             {
-                fAAB.modus = 1;
+                fAAB.modus = ArztAnlegenBearbeitenForm.MODE_NEW;
                 fAAB.GridView = gvArzt;
 
                 if (fAAB.SetUp(""))
