@@ -189,7 +189,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             using (BetriebsstaettenGrpAnlegenBearbeitenForm fBetriebsstaettenGrpAnlegenBearbeiten = new BetriebsstaettenGrpAnlegenBearbeitenForm())
             {
-                fBetriebsstaettenGrpAnlegenBearbeiten.modus = 2;
+                fBetriebsstaettenGrpAnlegenBearbeiten.modus = BetriebsstaettenGrpAnlegenBearbeitenForm.MODE_EDIT;
                 fBetriebsstaettenGrpAnlegenBearbeiten.GridView = gvBetriebsstaettenGrp;
                 fBetriebsstaettenGrpAnlegenBearbeiten.SetUp(System.Convert.ToInt32(dr["GrNr"].ToString()));
                 fBetriebsstaettenGrpAnlegenBearbeiten.ShowDialog();
@@ -341,7 +341,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             using (BetriebsstaettenGrpAnlegenBearbeitenForm fBetriebsstaettenGrpAnlegenBearbeiten = new BetriebsstaettenGrpAnlegenBearbeitenForm())
             {
-                fBetriebsstaettenGrpAnlegenBearbeiten.modus = 1;
+                fBetriebsstaettenGrpAnlegenBearbeiten.modus = BetriebsstaettenGrpAnlegenBearbeitenForm.MODE_NEW;
                 fBetriebsstaettenGrpAnlegenBearbeiten.GridView = gvBetriebsstaettenGrp;
                 fBetriebsstaettenGrpAnlegenBearbeiten.SetUp(0);
                 if (fBetriebsstaettenGrpAnlegenBearbeiten.ShowDialog() == DialogResult.OK)
