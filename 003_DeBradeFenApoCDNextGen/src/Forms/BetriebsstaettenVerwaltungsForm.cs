@@ -188,7 +188,7 @@ ORDER BY
 
             using (BetriebsstaettenAnlegenBearbeitenForm fBetriebsstaettenAnlegenBearbeiten = new BetriebsstaettenAnlegenBearbeitenForm())
             {
-                fBetriebsstaettenAnlegenBearbeiten.modus = 2;
+                fBetriebsstaettenAnlegenBearbeiten.modus = BetriebsstaettenAnlegenBearbeitenForm.MODE_EDIT;
                 fBetriebsstaettenAnlegenBearbeiten.GridView = gvBetriebsstaetten;
                 if (fBetriebsstaettenAnlegenBearbeiten.SetUp(dr["BetriebsNr"].ToString()))
                 {
@@ -326,7 +326,7 @@ ORDER BY
         {
             using (BetriebsstaettenAnlegenBearbeitenForm fBetriebsstaettenAnlegenBearbeiten = new BetriebsstaettenAnlegenBearbeitenForm())
             {
-                fBetriebsstaettenAnlegenBearbeiten.modus = 1;
+                fBetriebsstaettenAnlegenBearbeiten.modus = BetriebsstaettenAnlegenBearbeitenForm.MODE_NEW;
                 fBetriebsstaettenAnlegenBearbeiten.GridView = gvBetriebsstaetten;
                 if (fBetriebsstaettenAnlegenBearbeiten.SetUp(""))
                 {
