@@ -105,7 +105,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             FormularTexteAnlegenBearbeitenForm formularTexteAnlegenBearbeitenForm = new De.BradeFen.ApoCDNextGen.Forms.FormularTexteAnlegenBearbeitenForm();
 			try
 			{
-				formularTexteAnlegenBearbeitenForm.modus = 2;
+				formularTexteAnlegenBearbeitenForm.modus = FormularTexteAnlegenBearbeitenForm.MODE_EDIT;
 				formularTexteAnlegenBearbeitenForm.GridView = gridView;
 				formularTexteAnlegenBearbeitenForm.SetUp((int)dataRow["TextNr"]);
 				formularTexteAnlegenBearbeitenForm.ShowDialog();
@@ -226,7 +226,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			FormularTexteAnlegenBearbeitenForm formularTexteAnlegenBearbeitenForm = new De.BradeFen.ApoCDNextGen.Forms.FormularTexteAnlegenBearbeitenForm();
 			try
 			{
-				formularTexteAnlegenBearbeitenForm.modus = 1;
+				formularTexteAnlegenBearbeitenForm.modus = FormularTexteAnlegenBearbeitenForm.MODE_NEW;
 				formularTexteAnlegenBearbeitenForm.GridView = gridView;
 				formularTexteAnlegenBearbeitenForm.SetUp(0);
 				if (formularTexteAnlegenBearbeitenForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
