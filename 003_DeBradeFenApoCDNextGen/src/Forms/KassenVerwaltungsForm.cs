@@ -213,9 +213,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // Load always sets the caption to "&Zeigen", so this form opens the dialog
                 // read-only (modus 3). Modus 2 is used only if the caption is changed.
                 if (btEdit.Text == "&Zeigen")
-                    kassenForm.modus = 3;
+                    kassenForm.modus = KassenAnlegenBearbeitenForm.MODE_VIEW;
                 else
-                    kassenForm.modus = 2;
+                    kassenForm.modus = KassenAnlegenBearbeitenForm.MODE_EDIT;
 
                 kassenForm.IsPflege = this.IsPflege;
                 kassenForm.GridView = this.gvKassen;
@@ -380,7 +380,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             KassenAnlegenBearbeitenForm kassenForm = new KassenAnlegenBearbeitenForm();
             try
             {
-                kassenForm.modus = 1;
+                kassenForm.modus = KassenAnlegenBearbeitenForm.MODE_NEW;
                 kassenForm.IsPflege = this.IsPflege;
                 kassenForm.GridView = this.gvKassen;
                 kassenForm.SetUp(0);
