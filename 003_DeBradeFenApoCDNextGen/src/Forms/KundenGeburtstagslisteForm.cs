@@ -598,7 +598,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void btKundenEdit_Click(object sender, EventArgs e)
         {
             KundenAnlegenBearbeitenForm form = new KundenAnlegenBearbeitenForm();
-            form.modus = 2;
+            form.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
             try
             {
                 if (form.SetUp(this.kundenNr)) form.ShowDialog();
