@@ -176,7 +176,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             DataRow drCR = gvKundenGrp.GetDataRow(gvKundenGrp.FocusedRowHandle);
             using (KundenGrpAnlegenBearbeitenForm dlg = new KundenGrpAnlegenBearbeitenForm())
             {
-                dlg.modus = 2;
+                dlg.modus = KundenGrpAnlegenBearbeitenForm.MODE_EDIT;
                 dlg.GridView = gvKundenGrp;
                 dlg.SetUp(Convert.ToInt32(drCR["GrNr"].ToString()));
                 dlg.ShowDialog();
@@ -327,7 +327,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             using (KundenGrpAnlegenBearbeitenForm dlg = new KundenGrpAnlegenBearbeitenForm())
             {
-                dlg.modus = 1;
+                dlg.modus = KundenGrpAnlegenBearbeitenForm.MODE_NEW;
                 dlg.GridView = gvKundenGrp;
                 dlg.SetUp(0);
                 DialogResult response = dlg.ShowDialog();
