@@ -386,7 +386,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       KundenAnlegenBearbeitenForm.VersKundeNeuSatz neuSatz = new KundenAnlegenBearbeitenForm.VersKundeNeuSatz(this.kVKSatz.Sex, this.kVKSatz.Titel, this.kVKSatz.Vorname, this.kVKSatz.Nachname, this.kVKSatz.Strasse, this.kVKSatz.Plz, this.kVKSatz.Ort, this.kVKSatz.Geburtstag, false, DateTime.MinValue, this.kVKSatz.VersichertenNr, this.kVKSatz.KostentraegerIK);
       KundenAnlegenBearbeitenForm bearbeitenForm = new KundenAnlegenBearbeitenForm();
-      bearbeitenForm.modus = 1;
+      bearbeitenForm.modus = KundenAnlegenBearbeitenForm.MODE_NEW;
       bearbeitenForm.GridView = viewKunden;
       bearbeitenForm.KVKSatz = this.kVKSatz;
       try
@@ -530,7 +530,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       KundenAnlegenBearbeitenForm bearbeitenForm = new KundenAnlegenBearbeitenForm();
       try
       {
-        bearbeitenForm.modus = 2;
+        bearbeitenForm.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
         bearbeitenForm.GridView = viewKunden;
         if (bearbeitenForm.SetUp((int)selectedRow["KundenNr"]))
         {
@@ -625,7 +625,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       KundenAnlegenBearbeitenForm bearbeitenForm = new KundenAnlegenBearbeitenForm();
       try
       {
-        bearbeitenForm.modus = 1;
+        bearbeitenForm.modus = KundenAnlegenBearbeitenForm.MODE_NEW;
         bearbeitenForm.GridView = viewKunden;
         if (!bearbeitenForm.SetUp(0))
           return;
