@@ -816,7 +816,7 @@ WHERE
       if (isKunde)
       {
         KundenAnlegenBearbeitenForm frmKundenAnlegBearb = new KundenAnlegenBearbeitenForm();
-        frmKundenAnlegBearb.modus = 2;
+        frmKundenAnlegBearb.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
         try
         {
           if (frmKundenAnlegBearb.SetUp(kundenNr))
@@ -855,7 +855,7 @@ WHERE
         KundenAnlegenBearbeitenForm.VersKundeNeuSatz versKundeNeuSatz = new KundenAnlegenBearbeitenForm.VersKundeNeuSatz(0, 
           "", "", "", "", "", "", geburtstag, false, DateTime.MinValue, versNr, kassenNrVersAusweis);
         KundenAnlegenBearbeitenForm frmKundenAnlegBearb = new KundenAnlegenBearbeitenForm();
-        frmKundenAnlegBearb.modus = 1;
+        frmKundenAnlegBearb.modus = KundenAnlegenBearbeitenForm.MODE_NEW;
         try
         {
           if (frmKundenAnlegBearb.SetUp(versKundeNeuSatz, false))
