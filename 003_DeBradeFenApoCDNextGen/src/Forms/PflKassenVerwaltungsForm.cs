@@ -115,7 +115,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             PflKassenAnlegenBearbeitenForm auf = new PflKassenAnlegenBearbeitenForm();
             try
             {
-                auf.modus = 2;
+                auf.modus = PflKassenAnlegenBearbeitenForm.MODE_EDIT;
                 auf.IsPflege = IsPflege;
                 auf.GridView = browView1;
                 auf.SetUp(Convert.ToInt32(dr[FieldKassenIK].ToString()));
@@ -222,7 +222,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             PflKassenAnlegenBearbeitenForm auf = new PflKassenAnlegenBearbeitenForm();
             try
             {
-                auf.modus = 1;
+                auf.modus = PflKassenAnlegenBearbeitenForm.MODE_NEW;
                 auf.IsPflege = IsPflege;
                 auf.GridView = browView1;
                 auf.SetUp(0);
