@@ -980,7 +980,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       if (this.isKunde)
       {
         KundenAnlegenBearbeitenForm kundenAnlegenBearbeitenForm = new KundenAnlegenBearbeitenForm();
-        kundenAnlegenBearbeitenForm.modus = 2;
+        kundenAnlegenBearbeitenForm.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
         try
         {
           if (kundenAnlegenBearbeitenForm.SetUp(this.kundenNr))
@@ -1014,7 +1014,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
         KundenAnlegenBearbeitenForm.VersKundeNeuSatz neuesVersichertenObj = new KundenAnlegenBearbeitenForm.VersKundeNeuSatz(0, "", "", "", "", "", "", geburtstag, false, DateTime.MinValue, this.versNr, kassenNrVersAusweis);
         KundenAnlegenBearbeitenForm kundenAnlegenBearbeitenForm = new KundenAnlegenBearbeitenForm();
-        kundenAnlegenBearbeitenForm.modus = 1;
+        kundenAnlegenBearbeitenForm.modus = KundenAnlegenBearbeitenForm.MODE_NEW;
         try
         {
           if (kundenAnlegenBearbeitenForm.SetUp(neuesVersichertenObj, false))
