@@ -84,9 +84,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // modus must be set before SetUp is called; only new mode lets the number field be
             // edited.
-            edGrNr.Enabled = (modus == 1);
+            edGrNr.Enabled = (modus == MODE_NEW);
             this.grNr = grNr;
-            if (modus == 2)
+            if (modus == MODE_EDIT)
             {
                 Text = Text + " (Ändern)";
                 KundenGrp kundenGrpForGrNr = KundenGrp.getKundenGrpForGrNr(grNr);
@@ -120,7 +120,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 new KundenGrp(Convert.ToInt32(edGrNr.Text), edGruppenname.Text, edBemerkung.Text).DoUpdateKundenGrp();
                 // Only in edit mode is the focused grid row patched in place; in new mode the
                 // caller gets DialogResult.OK and has to refresh its own list.
-                if (modus == 2)
+                if (modus == MODE_EDIT)
                 {
                     DataRow dataRow = GridView.GetDataRow(GridView.FocusedRowHandle);
                     dataRow.BeginEdit();
@@ -233,7 +233,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // In new mode the number was inserted as an empty row when edGrNr lost focus, so any
             // close without OK removes that row and its assignments again. This runs only if the
             // close was not vetoed above.
-            if (!e.Cancel && modus == 1 && base.DialogResult != DialogResult.OK)
+            if (!e.Cancel && modus == MODE_NEW && base.DialogResult != DialogResult.OK)
             {
                 KundenGrp.doDeleteKundenGrp(grNr);
                 KundenGrpZuord.doDeleteKundenGrpZuordByGrNr(grNr);
