@@ -629,7 +629,7 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
 
     private void btArztEdit_Click(object sender, EventArgs e)
     {
-        new ArztVerwaltungsForm(arztNr, 2).Dispose();
+        new ArztVerwaltungsForm(arztNr, ArztAnlegenBearbeitenForm.MODE_EDIT).Dispose();
         doRefreshGruppenArzt();
     }
 
