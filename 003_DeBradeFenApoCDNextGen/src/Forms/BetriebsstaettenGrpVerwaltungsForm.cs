@@ -650,7 +650,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btBetriebsstaettenEdit_Click(object sender, System.EventArgs e)
         {
-            BetriebsstaettenVerwaltungsForm verwaltungsForm = new BetriebsstaettenVerwaltungsForm(betriebsNr, 2);
+            BetriebsstaettenVerwaltungsForm verwaltungsForm = new BetriebsstaettenVerwaltungsForm(betriebsNr, BetriebsstaettenAnlegenBearbeitenForm.MODE_EDIT);
             verwaltungsForm.Dispose();
             doRefreshGruppenBetriebsstaetten();
         }
