@@ -775,7 +775,7 @@ WHERE
 
         private void btArztEdit_Click(object sender, EventArgs e)
         {
-            ArztVerwaltungsForm anlegenBearbeiten = new ArztVerwaltungsForm(arztNr, 2);
+            ArztVerwaltungsForm anlegenBearbeiten = new ArztVerwaltungsForm(arztNr, ArztAnlegenBearbeitenForm.MODE_EDIT);
             anlegenBearbeiten.Dispose();
             doRefreshBetriebsstaettenArzt();
         }
