@@ -1132,9 +1132,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       DataRow row = null;
       // Visible rows are taken in view order. Rows whose KassenNrVersAusweis is not an int are
       // skipped silently.
-      for (int x = 0; x < gridView.RowCount; x++)
+      for (int rowHandle = 0; rowHandle < gridView.RowCount; rowHandle++)
       {
-        row = gridView.GetDataRow(x);
+        row = gridView.GetDataRow(rowHandle);
         try
         {
           lVers.Add(new CommonLib.Objects.VersNrKassenNrVersAusweis(row["VersichertenNr"].ToString(), (int)row["KassenNrVersAusweis"]));
