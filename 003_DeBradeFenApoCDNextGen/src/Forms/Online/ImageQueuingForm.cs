@@ -163,10 +163,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
             if (xtraTabControl == null)
                 xtraTabControl = new XtraTabControl();
 
-            Font f = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            Font fettSchrift = new Font("Tahoma", 8.25F, FontStyle.Bold);
             xtraTabControl.Dock = System.Windows.Forms.DockStyle.Fill;            
             xtraTabControl.Parent = apoPage;            
-            xtraTabControl.Appearance.Font = f;
+            xtraTabControl.Appearance.Font = fettSchrift;
 
             XtraTabPage imagePage = new XtraTabPage();
 
