@@ -295,20 +295,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
             int jjjj = DateTime.Now.Year;
             int mm   = DateTime.Now.Month;
 
-            int    j   = jjjj - 2000;
+            int    jj   = jjjj - 2000;
 
             for (int i=0; i <= 120; i++)
             {
-                if (j   <= 7) break;
+                if (jj   <= 7) break;
 
                 // JJMM is two-digit year times 100 plus month: year 24, month 5 gives 2405.
-                JJMM jjmm = new JJMM((short)((j * 100) + mm));
+                JJMM jjmm = new JJMM((short)((jj * 100) + mm));
                 cbBuchungImMonat.Properties.Items.Add(jjmm);
                 mm--;
                 if (mm < 1)
                 {
                     mm = 12;
-                    j--;
+                    jj--;
                 }
             }
 
