@@ -101,10 +101,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
 				{
 					if (jahrX * 100 + monatX >= 201301)
 					{
-						string tmpJJJJMM = (jahrX * 100 + monatX) + "";
+						string jjjjmm = (jahrX * 100 + monatX) + "";
 						// The text after '|' is parsed back by getSelectedVonJJJJMM. Keep the '|'
 						// separator and the JJJJMM tail if the label changes.
-						cbBackTo.Items.Add(Tools.getMonatJahrTextForJJJJMM(jahrX, monatX) + "                                           |" + tmpJJJJMM);
+						cbBackTo.Items.Add(Tools.getMonatJahrTextForJJJJMM(jahrX, monatX) + "                                           |" + jjjjmm);
 						if (cbBackTo.Items.Count == anzahlMonate) break;
 					}
 				}
