@@ -854,7 +854,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				progressBar.Visible = true;
 				progressBar.Position = 0;
 				progressBar.Properties.Maximum = 100;
-				int tmpProgressValue = 0;
+				int letzterProzentwert = 0;
 				int count = 0;
 				decimal aufschlagGrenze = edAufschlaggrenze.Value;
 				foreach (AnalyseSatz analyseSatz in analyseDatenDIC.Values)
@@ -866,10 +866,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						count += 1;
 						// The bar is redrawn only when the integer percentage changes, which
 						// limits DoEvents calls to about 100.
-						if (tmpProgressValue != (Convert.ToInt32(count * 100 / analyseDatenDIC.Count)))
+						if (letzterProzentwert != (Convert.ToInt32(count * 100 / analyseDatenDIC.Count)))
 						{
-							tmpProgressValue = Convert.ToInt32(count * 100 / analyseDatenDIC.Count);
-							progressBar.Position = tmpProgressValue;
+							letzterProzentwert = Convert.ToInt32(count * 100 / analyseDatenDIC.Count);
+							progressBar.Position = letzterProzentwert;
 							progressBar.Refresh();
 							Application.DoEvents();
 						}
