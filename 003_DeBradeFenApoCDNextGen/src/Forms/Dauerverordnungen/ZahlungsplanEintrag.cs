@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace De.BradeFen.ApoCDNextGen.Forms.Dauerverordnungen {
     /// <summary>
-	/// Version) 4.0	Bug6290		15.05.2020	ID-2020-029		Bei Klicks auf eine Checkbox wird die MonatJahr-Liste mit den Status neu sortiert und neu geladen. Im ER-Rezept ist diese Liste aber deutlich länger als im normalen Rezept, so dass sich die Liste nach oben verschiebt. Bei einem doppelten Klick auf Pausierungs-Checkbox wird somit die Belieferungs-Checkbox markiert, was falsch ist. Beide Ereignisse versenden einen doppelten Event zum Aktivieren/Deaktivieren anderer Checkboxen. Abhilfe: Events nur einmal akzeptieren.
+	/// Bei Klicks auf eine Checkbox wird die MonatJahr-Liste mit den Status neu sortiert und neu geladen. Im ER-Rezept ist diese Liste aber deutlich länger als im normalen Rezept, so dass sich die Liste nach oben verschiebt. Bei einem doppelten Klick auf Pausierungs-Checkbox wird somit die Belieferungs-Checkbox markiert, was falsch ist. Beide Ereignisse versenden einen doppelten Event zum Aktivieren/Deaktivieren anderer Checkboxen. Abhilfe: Events nur einmal akzeptieren.
 	/// </summary>
 	public class ZahlungsplanEintrag : UserControl {
 		/// <summary>
