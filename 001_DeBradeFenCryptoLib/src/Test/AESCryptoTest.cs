@@ -160,7 +160,7 @@ namespace De.BradeFen.CryptoLib.Test
             {
 
                 MemoryStream inStream =
-                    new MemoryStream(new ASCIIEncoding().GetBytes(data), false);
+                    new MemoryStream(new UTF8Encoding().GetBytes(data), false);
 
                 MemoryStream outStream = new MemoryStream();
 
@@ -203,7 +203,7 @@ namespace De.BradeFen.CryptoLib.Test
             {
 
                 MemoryStream inStream =
-                    new MemoryStream(new ASCIIEncoding().GetBytes(data), false);
+                    new MemoryStream(Encoding.GetEncoding("ISO-8859-1").GetBytes(data), false);
 
                 MemoryStream outStream = new MemoryStream();
 
