@@ -375,13 +375,18 @@ namespace De.BradeFen.ApoCDNextGen
                     zbfkNr, kunde.Vorname, kunde.Nachname, 2, "", edApoName.Text.Trim(),0,0,"",0);
 
                 bool ret = himiAntragKopf.DoUpdateAntragKopf();
+                if (!ret)
+                {
+                    MessageBox.Show("Die Daten konnten NICHT gespeichert werden.", messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult = DialogResult.None;
+                    return;
+                }
                 kunde.doUpdateKunden();
 
-                // All item lines of this entry are deleted first and then written again from the
-                // form. The lines on record therefore always match the current rows, and rows that
-                // were removed disappear.
-                HIMIAntragPos.doDeleteAntragPos(antragNr, lfdNr, "");
-
+                // All item lines of this entry are first read from the form, then the stored lines
+                // are deleted and written again. The lines on record therefore always match the
+                // current rows, and rows that were removed disappear.
+                List<HIMIAntragPos> neuePositionen = new List<HIMIAntragPos>();
                 for (int i = 0; i <= 10; i++)
                 {
                     TableLayoutPanel panel = panelPG54;
@@ -412,8 +417,13 @@ namespace De.BradeFen.ApoCDNextGen
                             antragsDatum, artNr, artNr, anzahlVerordnet, arPreisEinheit[i], anzahlGenahmigt, arPreisEinheit[i], arMengen[i],
                             arPreisEinheit[i], 0, preisBrutto, arMengenEinheit[i], i == 10);
 
-                        ret = pos.DoInsertAntragPos();
+                        neuePositionen.Add(pos);
                     }
+                }
+                HIMIAntragPos.doDeleteAntragPos(antragNr, lfdNr, "");
+                foreach (HIMIAntragPos pos in neuePositionen)
+                {
+                    ret = pos.DoInsertAntragPos();
                 }
 
                 isSaved = true;
