@@ -526,6 +526,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 progressBar.Position = 0;
                 progressBar.Properties.Maximum = 100;
 
+                isAufbereitung = true;
                 bgwFillDaten1.RunWorkerAsync();
                 // öffnen des WaitingFormDialog - bei Abbruch wird die Aufbereitung beendet
                 waitingForm = new WaitingFormDialog(this, "Ermittle Daten ...", true);
