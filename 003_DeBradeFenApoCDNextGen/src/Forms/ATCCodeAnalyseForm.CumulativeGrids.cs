@@ -347,7 +347,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.gcKumuUmsatzATCCode.FieldName = "ATCCode";
             this.gcKumuUmsatzATCCode.Name = "gcKumuUmsatzATCCode";
             this.gcKumuUmsatzATCCode.SummaryItem.DisplayFormat = "Anz: {0:N0}";
-            this.gcKumuUmsatzATCCode.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gcKumuUmsatzATCCode.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
             this.gcKumuUmsatzATCCode.Visible = true;
             // 
             // gcKumuUmsatzBez1
