@@ -593,10 +593,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
 
             // Runs after both the local and the remote branch, whether or not the change
-            // succeeded. The label therefore always shows the path that is actually in effect, and
-            // the free space is measured on that path's drive letter.
+            // succeeded. The label therefore always shows the path that is actually in effect; the
+            // free space is measured on that path's drive letter only when the database is local.
             this.labDBVerzeichnis.Text = DBWork.getCurrentDataStorePath();
-            this.labFreeSpace.Text = Tools.getFreeDiskSpaceInGB(this.labDBVerzeichnis.Text.ToCharArray()[0]).ToString() + " GB freier Speicherplatz";
+            if (DBWork.isDatenbankOnLocalhost())
+                this.labFreeSpace.Text = Tools.getFreeDiskSpaceInGB(this.labDBVerzeichnis.Text.ToCharArray()[0]).ToString() + " GB freier Speicherplatz";
 
             this.Cursor = Cursors.Default;
         }
@@ -617,7 +618,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           
             bool returnValue=false;
 
-            if(!Tools.isDriveTypeFixed(dbVerzeichnis.ToCharArray()[0]))
+            if(DBWork.isDatenbankOnLocalhost() && !Tools.isDriveTypeFixed(dbVerzeichnis.ToCharArray()[0]))
             {
                 return false;
             }
