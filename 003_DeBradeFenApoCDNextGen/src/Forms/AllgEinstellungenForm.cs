@@ -300,6 +300,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // initDBModus has to run after InitializeComponent, because it hides buttons and
             // removes tab pages that the designer creates.
             if (isDBModus) initDBModus();
+            else initUserMode();
             InitialisiereCitrixModus();
         }
 
