@@ -641,8 +641,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             bool Vorhanden = false;
             for (int i = 0; i < clKundenList.Items.Count; i++)
             {
-                // The duplicate check compares the stored KundenNr with antragNr.
-                if (((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[i].Value).KundenNr == antragNr)
+                // The duplicate check compares the stored AntragNr and LfdNr with antragNr and lfdNr.
+                if (((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[i].Value).AntragNr == antragNr &&
+                    ((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[i].Value).LfdNr == lfdNr)
                 {
                     Vorhanden = true;
                     break;
@@ -690,9 +691,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // GetDataRow is called with a loop index as the row handle. This matches visible
                 // rows only while handles equal indexes, for example without grouping.
                 int antragNr1 = (int)viewAnlagen.GetDataRow(i)["AntragNr"];
+                int lfdNr1 = Convert.ToInt32(viewAnlagen.GetDataRow(i)["LfdNr"]);
                 for (int j = 0; j < clKundenList.Items.Count; j++)
                 {
-                    if (((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[j].Value).KundenNr == antragNr1)
+                    if (((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[j].Value).AntragNr == antragNr1 &&
+                        ((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[j].Value).LfdNr == lfdNr1)
                     {
                         Vorhanden = true;
                         break;
@@ -700,8 +703,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
                 if (!Vorhanden)
                 {
-                    // Every added record uses the current lfdNr, not the lfdNr of its own row.
-                    int pos = clKundenList.Items.Add(CommonLib.Objects.HIMIAntragKopf.getHIMIAntragKopfForAntragNr(antragNr1, lfdNr));
+                    // Every added record uses the lfdNr of its own row.
+                    int pos = clKundenList.Items.Add(CommonLib.Objects.HIMIAntragKopf.getHIMIAntragKopfForAntragNr(antragNr1, lfdNr1));
                     clKundenList.Items[pos].CheckState = System.Windows.Forms.CheckState.Checked;
                 }
             }
