@@ -591,11 +591,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				form.modus = 4;
 				form.GridView = activeGridView;
 				if (form.SetupUI((int)row["KundenNr"], (int)row["AntragNr"], (int)row["LfdNr"], (string)row["VersNr"]) == DialogResult.OK)
+					{
 					dialogResultAnlegenBearbeitenForm = form.ShowDialog();
-				// This test sits outside the SetupUI check. If SetupUI fails, an earlier OK stored
-				// in the field can still add a row.
-				if (dialogResultAnlegenBearbeitenForm == DialogResult.OK)
-					doTableRowAdd(form.AntragNr, form.LfdNr);
+					// This test sits inside the SetupUI check, so only the result of this dialog
+					// can add a row.
+					if (dialogResultAnlegenBearbeitenForm == DialogResult.OK)
+						doTableRowAdd(form.AntragNr, form.LfdNr);
+					}
 				}
 			finally
 				{
@@ -620,11 +622,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				form.modus = 4;
 				form.GridView = activeGridView;
 				if (form.SetupUI((int)row["KundenNr"], (int)row["AntragNr"], (int)row["LfdNr"], (string)row["VersNr"]) == DialogResult.OK)
+					{
 					dialogResultAnlegenBearbeitenForm = form.ShowDialog();
-				// Same as in btCopyToNew_Click: a stale OK from an earlier dialog can trigger
-				// doTableRowAdd here.
-				if (dialogResultAnlegenBearbeitenForm == DialogResult.OK)
-					doTableRowAdd(form.AntragNr, form.LfdNr);
+					// Same as in btCopyToNew_Click: only the result of this dialog can trigger
+					// doTableRowAdd here.
+					if (dialogResultAnlegenBearbeitenForm == DialogResult.OK)
+						doTableRowAdd(form.AntragNr, form.LfdNr);
+					}
 				}
 			finally
 				{
