@@ -319,6 +319,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             anlage3AnlegenBearbeitenForm.formType = 1;
             try
             {
+                dialogResultAnlegenBearbeitenForm = DialogResult.None;
                 anlage3AnlegenBearbeitenForm.modus = 4;
                 anlage3AnlegenBearbeitenForm.GridView = activeGridView;
                 if (anlage3AnlegenBearbeitenForm.SetupUI((int)row["KundenNr"],
@@ -338,8 +339,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     dialogResultAnlegenBearbeitenForm = anlage3AnlegenBearbeitenForm.ShowDialog();
 
                 }
-                // This reads the shared field even when SetupUI did not return OK. In that case
-                // the result left over from an earlier dialog decides whether a row is added.
+                // This reads the shared field even when SetupUI did not return OK. The field is
+                // reset above, so only this dialog's result decides whether a row is added.
                 if (dialogResultAnlegenBearbeitenForm == DialogResult.OK)
                 {
                     doTableRowAdd(anlage3AnlegenBearbeitenForm.AntragNr, anlage3AnlegenBearbeitenForm.LfdNr);
@@ -368,6 +369,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // billing month, reason and percentage all start out empty.
             anlage3AnlegenBearbeitenForm.formType = 0;
             try {
+                dialogResultAnlegenBearbeitenForm = DialogResult.None;
                 anlage3AnlegenBearbeitenForm.modus = 4;
                 anlage3AnlegenBearbeitenForm.GridView = activeGridView;
                 if (anlage3AnlegenBearbeitenForm.SetupUI((int)row["KundenNr"],
@@ -649,7 +651,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 at_Adapter.Fill(at_Ds, "HimiAntragKopf");
 
                 // Create a new DataViewManager object.
-                using (var dvm = new DataViewManager(this.ds)) {
+                using (var dvm = new DataViewManager(this.at_Ds)) {
                     DataTable table =this.at_Ds.Tables["HimiAntragKopf"];
                     initGenehmigungButtons(table);
                     at_Dv = dvm.CreateDataView(table);
