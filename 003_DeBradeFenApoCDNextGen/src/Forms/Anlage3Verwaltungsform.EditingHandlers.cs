@@ -540,9 +540,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			bool isKundeExist = false;
 			for (int i = 0; i < clKundenList.Items.Count; i++)
 			{
-				// Duplicates are checked by comparing each entry's KundenNr with the current
-				// request number.
-				if (((HIMIAntragKopf)clKundenList.Items[i].Value).KundenNr == antragNr)
+				// Duplicates are checked by comparing each entry's AntragNr and LfdNr with the
+				// current request number and running number.
+				if (((HIMIAntragKopf)clKundenList.Items[i].Value).AntragNr == antragNr
+					&& ((HIMIAntragKopf)clKundenList.Items[i].Value).LfdNr == lfdNr)
 				{
 					isKundeExist = true;
 					break;
@@ -586,9 +587,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				bool isKundeExist = false;
 				int KundenNr = (int)((ColumnView)viewAnlagen).GetDataRow(i)["AntragNr"];
+				int rowLfdNr = Convert.ToInt32(((ColumnView)viewAnlagen).GetDataRow(i)["LfdNr"].ToString());
 				for (int jj = 0; jj < clKundenList.Items.Count; jj++)
 				{
-					if (((HIMIAntragKopf)clKundenList.Items[jj].Value).KundenNr == KundenNr)
+					if (((HIMIAntragKopf)clKundenList.Items[jj].Value).AntragNr == KundenNr
+						&& ((HIMIAntragKopf)clKundenList.Items[jj].Value).LfdNr == rowLfdNr)
 					{
 						isKundeExist = true;
 						break;
@@ -597,8 +600,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				if (isKundeExist == false)
 				{
 
-					// Each row is looked up with the form-level lfdNr, not the row's own LfdNr.
-					int index = clKundenList.Items.Add(HIMIAntragKopf.getHIMIAntragKopfForAntragNr(KundenNr, lfdNr));
+					// Each row is looked up with the row's own LfdNr.
+					int index = clKundenList.Items.Add(HIMIAntragKopf.getHIMIAntragKopfForAntragNr(KundenNr, rowLfdNr));
 					clKundenList.Items[index].CheckState = CheckState.Checked;
 				}
 			}
