@@ -145,12 +145,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             // vorhandene Datei löschen
             try {
                 // A failed delete is ignored; if the old PDF is still locked, for example open in
-                // a viewer, the write below throws instead.
+                // a viewer, the write below fails and the existing copy is shown.
                 if (File.Exists(Datei)) { File.Delete(Datei); }
             }
             catch (Exception) { }
             // und neu schreiben
-            File.WriteAllBytes(Datei, Apotheken_CD_Next_Generation.Properties.Resources.HiMiAdhoc_Bestellung);
+            try {
+                File.WriteAllBytes(Datei, Apotheken_CD_Next_Generation.Properties.Resources.HiMiAdhoc_Bestellung);
+            }
+            catch (IOException ex) {
+                if (!File.Exists(Datei)) {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+            }
             // anzeigen
             System.Diagnostics.Process.Start(Datei);
         }
