@@ -97,7 +97,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 cbBoxApotheke.SelectedIndex = 0;
             }
-            else
+            else if (cbBoxApotheke.Items.Count > 0)
             {
                 cbBoxApotheke.SelectedIndex = 0;
             }
@@ -180,8 +180,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         /// <summary>
         /// getWsObject returns true even when the service reported a fault. bindGUIObjToWsObj
-        /// therefore guards on EsLiegenSchonDatenVor. With no prior data nothing is bound and no
-        /// prompt appears.
+        /// therefore guards on EsLiegenSchonDatenVor. With no prior data nothing is bound and the
+        /// user is asked whether to create a classification.
         /// </summary>
         private void btnAbrufen_Click(object sender, EventArgs e)
         {
@@ -191,7 +191,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (this.getWsObject())
                 {
                     bindGUIObjToWsObj();
-                    
+                    if (kategorisierungsAbfrage != null && !kategorisierungsAbfrage.EsLiegenSchonDatenVor)
+                    {
+                        handleUserInput(this, YesNoMessageBox.ShowBox(this, "Es liegt keine Kategorisierung vor \nWollen Sie Kategorisierung vornehmen?", "Katagorisieren Sie Ihre Apotheke"));
+                    }
                 }
                 else
                 {
@@ -439,8 +442,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
 
         /// <summary>
-        /// The main category comes from apoKat. That field is set only by setHaupKategorie, not by
-        /// the radio handlers, so the value sent is the last fetched one or the default. All flags
+        /// The main category comes from apoKat. That field is set by setHaupKategorie and by the
+        /// radio handlers, so the value sent follows the checked radio button or the default. All flags
         /// and the group text are read directly from the controls. The last four arguments are
         /// always false, false, false and 0.
         /// </summary>
@@ -558,6 +561,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             RadioButton rdBtn = sender as RadioButton;
 
             this.apoKat.stadtApo = rdBtn.Checked;
+            if (rdBtn.Checked)
+            {
+                this.apoKat.Hauptkategorie = 0;
+            }
 
         }
 
@@ -566,6 +573,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             RadioButton rdBtn = sender as RadioButton;
 
             this.apoKat.stadtrandApo = rdBtn.Checked;
+            if (rdBtn.Checked)
+            {
+                this.apoKat.Hauptkategorie = 1;
+            }
         }
 
         private void landApoCheckedChanged(object sender, EventArgs e)
@@ -573,6 +584,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             RadioButton rdBtn = sender as RadioButton;
 
             this.apoKat.landApo = rdBtn.Checked;
+            if (rdBtn.Checked)
+            {
+                this.apoKat.Hauptkategorie = 2;
+            }
         }
 
         /// <summary>
