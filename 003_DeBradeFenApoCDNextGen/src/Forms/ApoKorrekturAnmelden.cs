@@ -186,7 +186,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           else
           {
             this.Cursor = Cursors.Default;
-            CancelMessageBox.ShowBox(this, response.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+            CancelMessageBox.ShowBox(this, response.DienstInfoMessage.AbortMessage, "Abbruch:");
             return;
           }
         }
@@ -259,7 +259,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           else
           {
             this.Cursor = Cursors.Default;
-            CancelMessageBox.ShowBox(this, response.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+            CancelMessageBox.ShowBox(this, response.DienstInfoMessage.AbortMessage, "Abbruch:");
             return;
           }
         }

@@ -299,7 +299,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         else
                         {
                             Cursor = Cursors.Default;
-                            CancelMessageBox.ShowBox(this, rspContainer.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+                            CancelMessageBox.ShowBox(this, rspContainer.DienstInfoMessage.AbortMessage, "Abbruch:");
                         }
                     }
                 }

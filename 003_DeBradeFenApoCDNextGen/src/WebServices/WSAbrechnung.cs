@@ -106,10 +106,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     else
                     {
                         // This branch is reached when the user message is empty but an abort
-                        // message is set, so the dialog body shows the empty user message rather
-                        // than the abort text.
+                        // message is set, so the dialog body shows the abort text.
                         owner.Cursor = Cursors.Default;
-                        CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+                        CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.AbortMessage, "Abbruch:");
                         return pflegeAbrechnung;
                     }
                 }
@@ -254,7 +253,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     if (!isSilent)
                     {
                         owner.Cursor = Cursors.Default;
-                        CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+                        CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.AbortMessage, "Abbruch:");
                     }
                     return pdfabrechnung;
                 }
@@ -468,7 +467,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     else
                     {
                         owner.Cursor = Cursors.Default;
-                        CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+                        CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.AbortMessage, "Abbruch:");
                         return verrechneteZahlungen;
                     }
                 }
@@ -587,7 +586,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         return pdfDauerverordnung;
                     }
                     owner.Cursor = Cursors.Default;
-                    CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+                    CancelMessageBox.ShowBox(owner, wsresponse.DienstInfoMessage.AbortMessage, "Abbruch:");
                     return pdfDauerverordnung;
                 }
             }

@@ -491,8 +491,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                         Cursor = Cursors.Default;
                         panelImage.BackgroundImage = Apotheken_CD_Next_Generation.Properties.Resources.NoImageNowOnline;
                         // This branch is reached only when the user message is empty, so the box
-                        // shows an empty text.
-                        CancelMessageBox.ShowBox(this, wsImageResponseContainer.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+                        // shows the abort text.
+                        CancelMessageBox.ShowBox(this, wsImageResponseContainer.DienstInfoMessage.AbortMessage, "Abbruch:");
                     }
                 }
             }

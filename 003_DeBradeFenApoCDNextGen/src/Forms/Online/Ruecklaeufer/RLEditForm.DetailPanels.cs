@@ -522,7 +522,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         {
           this.Cursor = Cursors.Default;
           panelImage.BackgroundImage = (Image) Properties.Resources.NoImageNowOnline;
-          CancelMessageBox.ShowBox((IWin32Window) this, response.DienstInfoMessage.UserInterfaceMessage, "Abbruch:");
+          CancelMessageBox.ShowBox((IWin32Window) this, response.DienstInfoMessage.AbortMessage, "Abbruch:");
         }
       }
       catch (WebServiceLib.wsUserException)
