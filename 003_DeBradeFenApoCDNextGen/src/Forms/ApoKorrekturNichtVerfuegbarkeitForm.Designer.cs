@@ -188,6 +188,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (i == 7)
                 {
+                    this.tePZN7.EditValue = null;
+                    this.tePackungen7.EditValue = 0;
+                    this.teTaxe7.EditValue = 0;
                     break;
                 }
 
@@ -224,6 +227,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     if (this.tePZN1.Text.Equals(NVVPZN))
                     {
                         cb.SelectedIndex = cbNext.SelectedIndex;
+                        if (i == 3) cbNext.SelectedIndex = 0;
                     }
                 }
             }
