@@ -559,6 +559,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       this.Cursor = Cursors.Default;
 
       Tools.setControlsEnable(this, true, lControlsToIgnore);
+      Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
 
       progressBar.Visible = false;
       Tools.setStatusBar(statusBar, barStaticItem1, "");

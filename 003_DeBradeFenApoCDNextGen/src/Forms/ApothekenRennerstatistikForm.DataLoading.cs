@@ -413,11 +413,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (isUeberspringen) continue;
                         }
                         ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz;
-                        // Only pharmacies already cached by the first loop get master data here; a
-                        // pharmacy present only in the cumulative data, or filtered out above,
-                        // gets a null record.
+                        // Master data comes from the cache or is looked up here if missing; a
+                        // pharmacy without a master record gets a null record.
                         if (this.apothekenDatenDIC.TryGetValue(auswertSatz.ApoIK, out apothekenSatz) == false)
-                            apothekenSatz = null;
+                        {
+                            Apotheke apotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(auswertSatz.ApoIK);
+                            if (apotheke != null)
+                            {
+                                apothekenSatz = new ApothekenRennerstatistikForm.ApothekenSatz(apotheke.ApoIK, apotheke.ApoName, apotheke.Strasse, apotheke.Plz, apotheke.Ort);
+                                this.apothekenDatenDIC.Add(auswertSatz.ApoIK, apothekenSatz);
+                            }
+                            else
+                                apothekenSatz = null;
+                        }
 
                         setKumuApothekenRow(this.dtAlleApothekenKumuApotheken, auswertSatz, apothekenSatz);
                     }
@@ -489,15 +497,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             catch (Exception ex)
             {
-                // The exception is logged and rethrown, so the cleanup below does not run on
-                // failure and the controls stay disabled.
+                // The exception is logged, the controls are enabled again, and it is rethrown.
                 Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+                this.isAufbereitung = false;
+                btAbbruch.Visible = false;
+                this.Cursor = Cursors.Default;
+                Tools.setControlsEnable(this, true, lControlsToIgnore);
+                progressBar.Visible = false;
                 throw;
             }
             this.isAufbereitung = false;
             btAbbruch.Visible = false;
             this.Cursor = Cursors.Default;
             Tools.setControlsEnable(this, true, lControlsToIgnore);
+            Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
             progressBar.Visible = false;
             Tools.setStatusBar(statusBar, this.barStaticItem1, "");
             // Cancelling closes the form only after the controls and cursor have been reset.

@@ -487,6 +487,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                CMKeineKumuKostentraeger = (CurrencyManager)grAlleKostentraeger.BindingContext[dtKeinKostentraegerstammKumuKostentraeger];
                CMKeineKumuKostentraeger.PositionChanged += new System.EventHandler(this.CM_PositionChanged);
 
+               Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
                // Applies the starting position once, since no PositionChanged event has fired yet.
                CM_PositionChanged(null, null);
             }
