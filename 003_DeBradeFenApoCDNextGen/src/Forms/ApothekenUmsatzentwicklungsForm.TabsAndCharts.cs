@@ -562,9 +562,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                         // In the year view every point gets the same label " ", so each year
                         // series holds a single point.
                         String zeitraum = tabZeitraum.SelectedTabPageIndex != ZEITRAUM_JAHR ? rowView["ZeitraumDetailText"]?.ToString() ?? "" : " ";
-                        // Unlike the branch below, a value that cannot be converted, for example
-                        // an empty cell, throws here instead of becoming 0.
-                        double wert = Convert.ToDouble(rowView[activeFieldName]?.ToString() ?? "");
+                        // As in the branch below, a value that cannot be converted, for example
+                        // an empty cell, becomes 0.
+                        double wert = 0;
+                        try {
+                            wert = Convert.ToDouble(rowView[activeFieldName]?.ToString() ?? "");
+                        } catch { }
                         // neue serie bei Jahr- änderung
                         if (!jahr.Equals(tmpJahr)) {
                             // abgeschlossene Serie hinzu fügen - wenn vorhanden

@@ -339,7 +339,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // On the year tab the period detail is left empty because each year has
                         // only one row.
                         string zeitraumDetailText = this.tabZeitraum.SelectedTabPageIndex == ZEITRAUM_JAHR ? "" : rowView["ZeitraumDetailText"]?.ToString() ?? "";
-                        double wert = Convert.ToDouble(rowView[fieldName]?.ToString() ?? "");
+                        // As in the branch below, a value that cannot be converted is charted as zero.
+                        double wert = 0.0;
+                        try
+                        {
+                            wert = Convert.ToDouble(rowView[fieldName]?.ToString() ?? "");
+                        }
+                        catch
+                        {
+                        }
                         // A new series starts whenever the year changes, so the rows must come
                         // sorted by year; an unsorted view would split one year into several
                         // series.
