@@ -75,5 +75,33 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 ArztGrp.doDeleteArztGrp(gruppe.GrNr);
             }
         }
+
+        [Fact]
+        public void APostalCodeWithALeadingZeroIsStoredAsTyped()
+        {
+            try
+            {
+                Lauf(b =>
+                {
+                    Schritte<ArztVerwaltungsForm>(b, f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")));
+                    Schritte<ArztAnlegenBearbeitenForm>(b, f =>
+                    {
+                        Tippe(f.edArztNr, "T20A4", Bediener.Feld<TextEdit>(f, "edTitel"));
+                        Bediener.Feld<TextEdit>(f, "edNachname").Text = "T20-Plz";
+                        Tippe(Bediener.Feld<TextEdit>(f, "edPlz"), "01067", Bediener.Feld<TextEdit>(f, "edOrt"));
+                        Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
+                    });
+                    using (Hauptfenster h = new Hauptfenster("T20-Arzt", 200002))
+                    {
+                        h.Oeffne(200002);
+                    }
+                });
+                Assert.Equal("01067", Datenbank.Wert("SELECT Plz FROM Arzt WHERE ArztNr = @nr", "@nr", "T20A4"));
+            }
+            finally
+            {
+                Arzt.doDeleteArzt("T20A4");
+            }
+        }
     }
 }

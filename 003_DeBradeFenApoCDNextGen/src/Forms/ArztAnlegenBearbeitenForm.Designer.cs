@@ -533,8 +533,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.edPlz.EditValue = "";
             this.edPlz.Location = new System.Drawing.Point(107, 136);
             this.edPlz.Name = "edPlz";
-            this.edPlz.Properties.Mask.EditMask = "#####";
-            this.edPlz.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.edPlz.Properties.Mask.EditMask = "\\d{0,5}";
+            this.edPlz.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.edPlz.Properties.MaxLength = 5;
             this.edPlz.Size = new System.Drawing.Size(36, 20);
             this.edPlz.TabIndex = 5;

@@ -1022,8 +1022,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             edPlz.EditValue = "";
             edPlz.Location = new Point(107, 82);
             edPlz.Name = "edPlz";
-            edPlz.Properties.Mask.EditMask = "#####";
-            edPlz.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            edPlz.Properties.Mask.EditMask = "\\d{0,5}";
+            edPlz.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             edPlz.Properties.MaxLength = 5;
             edPlz.Size = new Size(36, 20);
             edPlz.TabIndex = 4;
