@@ -554,10 +554,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void ArztAnlegenBearbeitenForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // A disabled number field means the record exists in the database, so only then is
-            // there unsaved data to lose. In the small window there is no prompt; the result
-            // becomes Ignore unless the user chose Cancel.
-            if (isValueChanged && !edArztNr.Enabled && (DialogResult != DialogResult.OK))
+            // Edit mode or a disabled number field means the record exists in the database, so
+            // only then is there unsaved data to lose. In the small window there is no prompt; the
+            // result becomes Ignore unless the user chose Cancel.
+            if (isValueChanged && (modus == MODE_EDIT || !edArztNr.Enabled) && (DialogResult != DialogResult.OK))
             {
                 if (!setSmallWindow)
                 {
