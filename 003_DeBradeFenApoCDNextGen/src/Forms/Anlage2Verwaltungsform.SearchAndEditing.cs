@@ -592,9 +592,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
             tiSearch.Enabled = true;
-            // The date is embedded as text in the current culture format, so the server must parse
-            // that format.
-            sqlStmSearch = " AND AK.AntragDatum = CONVERT(datetime,'" + edAntragDatum.DateTime.ToString() + "')";
+            // The date is written in the invariant yyyyMMdd form, which the SQL server reads the
+            // same way whatever its language setting.
+            sqlStmSearch = " AND AK.AntragDatum = CONVERT(datetime,'" + edAntragDatum.DateTime.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
         }
 
         private void edLieferDatum_EditValueChanged(object sender, EventArgs e)
@@ -611,7 +611,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
             tiSearch.Enabled = true;
-            sqlStmSearch = " AND AK.LieferDatum = CONVERT(datetime,'" + edLieferDatum.DateTime.ToString() + "')";
+            sqlStmSearch = " AND AK.LieferDatum = CONVERT(datetime,'" + edLieferDatum.DateTime.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
         }
 
         private void viewAnlagen_RowCountChanged(object sender, EventArgs e)

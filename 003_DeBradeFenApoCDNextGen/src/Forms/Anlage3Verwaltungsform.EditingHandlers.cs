@@ -486,9 +486,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				return;
 			}
 			tiSearch.Enabled = true;
-			// The date is inserted as text in the current culture's format, so the database must
-			// parse it with a matching date format.
-			sqlStmSearch = " AND AK.AntragDatum = CONVERT(datetime,'" + edAntragDatum.DateTime.ToString() + "')";
+			// The date is written in the invariant yyyyMMdd form, which the SQL server reads the
+			// same way whatever its language setting.
+			sqlStmSearch = " AND AK.AntragDatum = CONVERT(datetime,'" + edAntragDatum.DateTime.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
 		}
 
 		private void edLieferDatum_EditValueChanged(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				return;
 			}
 			tiSearch.Enabled = true;
-			sqlStmSearch = " AND AK.LieferDatum = CONVERT(datetime,'" + edLieferDatum.DateTime.ToString() + "')";
+			sqlStmSearch = " AND AK.LieferDatum = CONVERT(datetime,'" + edLieferDatum.DateTime.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
 		}
 
 		private void viewAnlagen_RowCountChanged(object sender, EventArgs e)

@@ -9,6 +9,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.CommonLib;
@@ -580,7 +581,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
 
-            ExecuteSearch("SELECT * FROM Stamm..Arzt WHERE Geburtstag = CONVERT(datetime,'" + edGeburtstag.DateTime.ToString() + "')");
+            ExecuteSearch("SELECT * FROM Stamm..Arzt WHERE Geburtstag = CONVERT(datetime,'" + edGeburtstag.DateTime.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "')");
         }
 
 
@@ -720,7 +721,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 foreach (ArztGrpZuord aGZ in gruppenArztListe)
                 {
-                    for (int iGRV = 0; iGRV < gvArzt.RowCount; iGRV++)
                     {
                         bool isAlreadyInList = false;
                         string akArztNr = aGZ.ArztNr;

@@ -964,9 +964,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       if (!string.IsNullOrEmpty(p105OnlyWhereBedingung))
         this.sqlStmSearch += p105OnlyWhereBedingung;
       this.sqlStmSearch += this.GetIsAmLebenSQLWhereBedingung();
-      // The date text comes from DateTime.ToString with the current culture and is converted by
-      // the SQL server.
-      this.sqlStmSearch = this.sqlStmSearch + " AND Kd.Geburtstag = CONVERT(datetime,'" + this.edGeburtstag.DateTime.ToString() + "')";
+      // The date text is written in the invariant yyyyMMdd form, which the SQL server reads the
+      // same way whatever its language setting.
+      this.sqlStmSearch = this.sqlStmSearch + " AND Kd.Geburtstag = CONVERT(datetime,'" + this.edGeburtstag.DateTime.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
     }
 
     private void viewKunden_RowCountChanged(object sender, EventArgs e) => this.CM_PositionChanged((object) null, (EventArgs) null);
