@@ -19,6 +19,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
         /// Wird auf true gesetzt, wenn die Anfrage mit der Apo-IK 301234561 gestartet wird.
         /// </summary>
         private bool isTestAnfrage;
+        /// <summary>
+        /// Wird auf true gesetzt, wenn das Flag über Strg + Doppelklick manuell umgeschaltet wurde.
+        /// </summary>
+        private bool isFlagManuallySet;
 
         public BelegerfassungAuswahlForm(List<PrivatePublicOnlineKey> listOfPPOKsMacPomOrDemoApoIK)
         {
@@ -69,9 +73,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
 
             selectedPPOK = (PrivatePublicOnlineKey)cbxApotheke.SelectedItem;
             belegart = BelegerfassungCommons.GetBelegartFor(cbxBelegart.Text);
-            // This overwrites any test flag set through the label toggle, so the outcome depends
-            // only on the IK and the toggle has effect only after Weiter is clicked.
-            isTestAnfrage = selectedPPOK.ApoIK == 301234561;
+            // Unless the flag was toggled through the label, the outcome depends only on the IK.
+            if (!isFlagManuallySet)
+            {
+                isTestAnfrage = selectedPPOK.ApoIK == 301234561;
+            }
             labFlag.Text = isTestAnfrage ? "T" : "P";
             Konfiguration.lastApoForBelegerfassung = selectedPPOK.ApoName;
             // Persists only this field, so the choice survives even if the later request fails.
@@ -101,6 +107,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Belegerfassung
             if ((ModifierKeys & Keys.Control) == Keys.Control)
             {
                 labFlag.Text = labFlag.Text.Equals("P") ? "T" : "P";
+                isFlagManuallySet = true;
                 Refresh();
             }
             // This runs even without Ctrl, so a plain double-click just resyncs the flag with the
