@@ -4,6 +4,7 @@ using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -166,10 +167,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
                 try
                 {
-                    // Membership is rebuilt from scratch: every member is removed, then only the
-                    // ticked list entries are added. A member who is inactive or an administrator
-                    // never appears in the list, so saving drops that member from the group.
+                    // Membership is rebuilt from scratch: every member is removed, members that do
+                    // not appear in the list (inactive users and administrators) are added back, then
+                    // the ticked list entries are added.
+                    List<Benutzer> bisherigeMitglieder = new List<Benutzer>();
+                    foreach (Benutzer mitglied in Benutzergruppe.getAlleBenutzer(this.benutzergruppeInBearbeitung))
+                    {
+                        bisherigeMitglieder.Add(mitglied);
+                    }
                     this.benutzergruppeInBearbeitung.removeAlleBenutzer();
+                    foreach (Benutzer mitglied in bisherigeMitglieder)
+                    {
+                        if (!this.istInBenutzerListe(mitglied))
+                        {
+                            this.benutzergruppeInBearbeitung.addBenutzer(mitglied);
+                        }
+                    }
                     this.doHinzufuegenDerBenutzerMitgliederZurBenutzergruppe(this.benutzergruppeInBearbeitung);
                 }
                 catch (Exception ex)
@@ -221,6 +234,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     benutzergruppe.addBenutzer(itemValue);
                 }
             }
+        }
+
+        private bool istInBenutzerListe(Benutzer benutzer)
+        {
+            foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem checkedListBoxItem in this.cbBenutzerListe.Items)
+            {
+                if (benutzer.BenutzerName.Equals(((Benutzer)checkedListBoxItem.Value).BenutzerName))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         protected override void Dispose(bool disposing)
