@@ -100,5 +100,34 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 BetriebsstaettenGrp.doDeleteBetriebsstaettenGrp(gruppe.GrNr);
             }
         }
+
+        [Fact]
+        public void ANewSiteWithATakenNumberClosedWithoutSavingKeepsTheExistingSite()
+        {
+            DateTime leer = SqlDateTime.MinValue.Value;
+            new Betriebsstaetten(NR, "T20-Bestand", "", "", "", "", "", "", "", leer, 0, leer, 0).doInsertBetriebsstaetten();
+            try
+            {
+                Lauf(b =>
+                {
+                    Schritte<BetriebsstaettenVerwaltungsForm>(b, f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")));
+                    Schritte<BetriebsstaettenAnlegenBearbeitenForm>(b, f =>
+                    {
+                        Tippe(f.edBetriebsNr, NR, Bediener.Feld<TextEdit>(f, "edBezeichnung"));
+                        Assert.Contains("MessageBox: Datensatz ist bereits vorhanden.", b.Gesehen);
+                        f.Close();
+                    });
+                    using (Hauptfenster h = new Hauptfenster("T20-Betrieb", 200004))
+                    {
+                        h.Oeffne(200004);
+                    }
+                });
+                Assert.True(Betriebsstaetten.isBetriebsNrExists(NR));
+            }
+            finally
+            {
+                Betriebsstaetten.doDeleteBetriebsstaetten(NR);
+            }
+        }
     }
 }

@@ -421,6 +421,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (Betriebsstaetten.isBetriebsNrExists(BetriebsNr) == true)
             {
                 MessageBox.Show("Datensatz ist bereits vorhanden.", messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                BetriebsNr = "";
                 edBetriebsNr.Focus();
                 return;
             }
