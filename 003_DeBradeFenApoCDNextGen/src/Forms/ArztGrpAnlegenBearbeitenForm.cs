@@ -123,6 +123,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				return;
 			}
+			if(this.modus == MODE_NEW && this.edGrNr.Enabled)
+			{
+				return;
+			}
 			try
 			{
 				ArztGrp pstGrp = new ArztGrp(System.Convert.ToInt32(this.edGrNr.Text), this.edGruppenname.Text, this.edBemerkung.Text);
@@ -237,7 +241,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				e.Cancel = true;
 			}
-			if(!e.Cancel && this.modus == MODE_NEW && this.DialogResult != System.Windows.Forms.DialogResult.OK)
+			if(!e.Cancel && this.modus == MODE_NEW && !this.edGrNr.Enabled && this.DialogResult != System.Windows.Forms.DialogResult.OK)
 			{
 				ArztGrp.doDeleteArztGrp(this.grNr);
 				ArztGrpZuord.doDeleteArztGrpZuord(this.grNr);

@@ -78,6 +78,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // Saving only proceeds while the button has focus, so a click that fires without the
             // button focused does nothing.
             if (!btSave.Focused) return;
+            if (modus == MODE_NEW && edGrNr.Enabled) return;
             // gleichzeitiging auch mit Mausklick ausgelöst. Dann Ausführung hier abbrechen
             try
             {
@@ -217,7 +218,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
 
             // Wenn die gerade neu angelegte Betriebsstättengruppe nicht gespeichert wird, dann auch wieder komplett löschen.
-            if (!e.Cancel && modus == MODE_NEW && DialogResult != DialogResult.OK)
+            if (!e.Cancel && modus == MODE_NEW && !edGrNr.Enabled && DialogResult != DialogResult.OK)
             {
                 BetriebsstaettenGrp.doDeleteBetriebsstaettenGrp(grNr);
                 BetriebsstaettenGrpZuord.doDeleteBetriebsstaettenGrpZuord(grNr);

@@ -115,6 +115,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 return;
             }
+            if (modus == MODE_NEW && edGrNr.Enabled)
+            {
+                return;
+            }
             try
             {
                 new KundenGrp(Convert.ToInt32(edGrNr.Text), edGruppenname.Text, edBemerkung.Text).DoUpdateKundenGrp();
@@ -230,10 +234,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 e.Cancel = true;
             }
-            // In new mode the number was inserted as an empty row when edGrNr lost focus, so any
-            // close without OK removes that row and its assignments again. This runs only if the
-            // close was not vetoed above.
-            if (!e.Cancel && modus == MODE_NEW && base.DialogResult != DialogResult.OK)
+            // In new mode the number was inserted as an empty row when edGrNr lost focus and was
+            // disabled, so any close without OK removes that row and its assignments again. This
+            // runs only if the close was not vetoed above.
+            if (!e.Cancel && modus == MODE_NEW && !edGrNr.Enabled && base.DialogResult != DialogResult.OK)
             {
                 KundenGrp.doDeleteKundenGrp(grNr);
                 KundenGrpZuord.doDeleteKundenGrpZuordByGrNr(grNr);
