@@ -924,6 +924,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			catch (Exception ex)
 			{
 				Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", ex);
+				isAufbereitung = false;
+				btAbbruch.Visible = false;
+				Cursor = Cursors.Default;
+				Tools.setControlsEnable(this, true, lControlsToIgnore);
+				progressBar.Visible = false;
 				throw;
 			}
 

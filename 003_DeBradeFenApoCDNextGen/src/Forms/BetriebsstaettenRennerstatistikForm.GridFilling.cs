@@ -344,6 +344,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           this.CMStammKumuBetriebsstaetten.PositionChanged += new EventHandler(CM_PositionChanged);
           this.CMKeineKumuBetriebsstaetten = (CurrencyManager)this.grAlleBetriebsstaetten.BindingContext[this.dtKeinBetriebsstaettenstammKumuBetriebsstaetten];
           this.CMKeineKumuBetriebsstaetten.PositionChanged += new EventHandler(CM_PositionChanged);
+          Tools.setControlsEnable(this.paBottom, true, this.lControlsToIgnore);
           // Runs the position handler once so the dependent display matches the initial row
           // without waiting for a selection change.
           CM_PositionChanged(null, null);
@@ -353,6 +354,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       {
         // The error is logged and rethrown unchanged to the caller.
         Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+        this.isAufbereitung = false;
+        this.btAbbruch.Visible = false;
+        this.Cursor = System.Windows.Forms.Cursors.Default;
+        Tools.setControlsEnable(this, true, this.lControlsToIgnore);
+        this.progressBar.Visible = false;
         throw;
       }
 

@@ -496,6 +496,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
          {
             // The error is logged and then rethrown, so the caller still sees the failure.
             Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", e);
+            isAufbereitung = false;
+            btAbbruch.Visible = false;
+            this.Cursor = Cursors.Default;
+            Tools.setControlsEnable(this, true, lControlsToIgnore);
+            progressBar.Visible = false;
             throw;
          }
 
