@@ -292,6 +292,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				btRezeptErfassung.Enabled = false;
 				btBetriebsstaettenGrpZuord.Enabled = false;
 				btAdressErfassung.Enabled = false;
+				btRezeptErfassung.Tag = 0;
+				miBetriebsstaettenEdit.Enabled = false;
+				miBetriebsstaettenGrpZuord.Enabled = false;
+				miRezeptRechercheAll.Enabled = false;
+				miRezeptErfassung.Enabled = false;
 			}
 		}
 
