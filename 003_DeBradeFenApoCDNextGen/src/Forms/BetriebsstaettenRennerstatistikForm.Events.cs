@@ -507,14 +507,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             activeGrid = grKeinBetriebsstaettenstammArzt;
                         }
                         textDruck = "Ärzte der Betriebsstätte " + betriebsNr;
+                        CommonLib.Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
                         CM_PositionChanged(null, null);
                     }
                 }
                 catch (Exception ex)
                 {
-                    // The error is logged and rethrown, so the code below that resets the cursor,
-                    // controls and progress bar does not run after a failure.
+                    // The error is logged, the cursor, controls and progress bar are reset, and
+                    // the error is rethrown.
                     De.BradeFen.CommonLib.Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+                    isAufbereitung = false;
+                    btAbbruch.Visible = false;
+                    this.Cursor = Cursors.Default;
+                    CommonLib.Tools.setControlsEnable(this, true, lControlsToIgnore);
+                    progressBar.Visible = false;
                     throw;
                 }
                 isAufbereitung = false;
