@@ -606,7 +606,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
         #region StatusValue update
         /// <summary>
-        /// Keeps only images with CheckState up to 8; for example, those marked 9 (checked without
+        /// Keeps only images with CheckState below 8; those marked 8 or 9 (checked with or without
         /// a note) drop out of the Abgleich list.
         /// </summary>
         void doBereinigeListOfBisherUngeprueft()
@@ -615,7 +615,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
             foreach (ImageCallaNix imageCallaNix in listOfRezepteAbgleich)
             {
-                if (imageCallaNix.CheckState <= 8)
+                if (imageCallaNix.CheckState < 8)
                 {
                     imgDataList.Add(imageCallaNix);
                 }
