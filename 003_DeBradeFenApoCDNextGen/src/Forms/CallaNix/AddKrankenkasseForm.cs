@@ -32,8 +32,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// </summary>
         private void tePruefZentrumsName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // The comma and backspace also pass, so teIK can hold a comma, and Convert.ToInt32
-            // then throws on text such as "123,4567".
+            // The comma and backspace also pass, so teIK can hold a comma, and isValid
+            // then reports text such as "123,4567" as an invalid number.
             if ("1234567890,\b".IndexOf(e.KeyChar.ToString()) < 0)
             {
                 e.Handled = true;
@@ -111,6 +111,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             if (this.teIK.Text.Length < 7)
             {
                 sb.AppendLine("  - Kassen-Nr. ist zu kurz");
+            }
+            int ik;
+            if (this.teIK.Text.Length > 0 && !int.TryParse(this.teIK.Text, out ik))
+            {
+                sb.AppendLine("  - Kassen-Nr. ist ungültig");
             }
             if (sb.ToString().Length > 0)
             {
