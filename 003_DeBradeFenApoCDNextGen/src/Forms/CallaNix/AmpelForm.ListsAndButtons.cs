@@ -632,6 +632,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             if (DialogResult.Yes == result) {
                 // The current prescription is read only after the confirmation.
                 FlatRezept flatRezept = currentListOfFlatRezepten.current();
+                if (null == flatRezept) return;
 
                 // Logged before deleting so the user and image id are recorded even if deletion
                 // fails.
