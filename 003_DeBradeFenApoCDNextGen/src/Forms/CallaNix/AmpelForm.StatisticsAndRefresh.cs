@@ -376,15 +376,51 @@ public partial class AmpelForm : XtraForm {
     //taxe
     if ((ApoKonfig.isBetraegeInCent)) {
 
-      currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(teZuzahlung.EditValue);
-      currentFlatRezept.gesamtBrutto = Convert.ToInt32(teGesamtBrutto.EditValue);
-      currentFlatRezept.taxe1 = Convert.ToInt32(teTaxe1.EditValue);
-      currentFlatRezept.taxe2 = Convert.ToInt32(teTaxe2.EditValue);
-      currentFlatRezept.taxe3 = Convert.ToInt32(teTaxe3.EditValue);
-      currentFlatRezept.taxe4 = Convert.ToInt32(teTaxe4.EditValue);
-      currentFlatRezept.taxe5 = Convert.ToInt32(teTaxe5.EditValue);
-      currentFlatRezept.taxe6 = Convert.ToInt32(teTaxe6.EditValue);
-      currentFlatRezept.taxe7 = Convert.ToInt32(teTaxe7.EditValue);
+      try {
+        currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(teZuzahlung.EditValue);
+      } catch {
+        currentFlatRezept.gesamtZuzahlung = 0;
+      }
+      try {
+        currentFlatRezept.gesamtBrutto = Convert.ToInt32(teGesamtBrutto.EditValue);
+      } catch {
+        currentFlatRezept.gesamtBrutto = 0;
+      }
+      try {
+        currentFlatRezept.taxe1 = Convert.ToInt32(teTaxe1.EditValue);
+      } catch {
+        currentFlatRezept.taxe1 = 0;
+      }
+      try {
+        currentFlatRezept.taxe2 = Convert.ToInt32(teTaxe2.EditValue);
+      } catch {
+        currentFlatRezept.taxe2 = 0;
+      }
+      try {
+        currentFlatRezept.taxe3 = Convert.ToInt32(teTaxe3.EditValue);
+      } catch {
+        currentFlatRezept.taxe3 = 0;
+      }
+      try {
+        currentFlatRezept.taxe4 = Convert.ToInt32(teTaxe4.EditValue);
+      } catch {
+        currentFlatRezept.taxe4 = 0;
+      }
+      try {
+        currentFlatRezept.taxe5 = Convert.ToInt32(teTaxe5.EditValue);
+      } catch {
+        currentFlatRezept.taxe5 = 0;
+      }
+      try {
+        currentFlatRezept.taxe6 = Convert.ToInt32(teTaxe6.EditValue);
+      } catch {
+        currentFlatRezept.taxe6 = 0;
+      }
+      try {
+        currentFlatRezept.taxe7 = Convert.ToInt32(teTaxe7.EditValue);
+      } catch {
+        currentFlatRezept.taxe7 = 0;
+      }
 
     } else {
 
