@@ -46,14 +46,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
                 FlatRezeptSQL newFlatRezeptSQL = new FlatRezeptSQL(currentFlatRezept, auftrag, ppok.ApoName);
                 // Saving is a delete followed by an insert of the whole row. If either step
-                // throws, only a warning is shown and the ad-hoc check still runs on the in-memory
-                // prescription.
+                // throws, a warning is shown, the in-memory category is restored and processing
+                // stops here.
                 newFlatRezeptSQL.delete();
                 newFlatRezeptSQL.insert();
             }
             catch
             {
+                currentFlatRezept.plausiKategorieId = currentPlausiKategorieId;
                 CancelMessageBox.ShowBox(this, TEXT_VOLLSTAENDIGE_EINGABEN, "Warnung");
+                return;
             }
 
             // A null result stops here, before any list or image is touched. The saved row keeps
