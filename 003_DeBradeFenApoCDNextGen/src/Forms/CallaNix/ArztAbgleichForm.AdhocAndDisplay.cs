@@ -233,13 +233,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 				packungen7 = 0;
 			}
 			if (ApoKonfig.isBetraegeInCent) {
-				taxe1 = Convert.ToInt32(teTaxe1.EditValue);
-				taxe2 = Convert.ToInt32(teTaxe2.EditValue);
-				taxe3 = Convert.ToInt32(teTaxe3.EditValue);
-				taxe4 = Convert.ToInt32(teTaxe4.EditValue);
-				taxe5 = Convert.ToInt32(teTaxe5.EditValue);
-				taxe6 = Convert.ToInt32(teTaxe6.EditValue);
-				taxe7 = Convert.ToInt32(teTaxe7.EditValue);
+				taxe1 = ToInt32OrZero(teTaxe1.EditValue);
+				taxe2 = ToInt32OrZero(teTaxe2.EditValue);
+				taxe3 = ToInt32OrZero(teTaxe3.EditValue);
+				taxe4 = ToInt32OrZero(teTaxe4.EditValue);
+				taxe5 = ToInt32OrZero(teTaxe5.EditValue);
+				taxe6 = ToInt32OrZero(teTaxe6.EditValue);
+				taxe7 = ToInt32OrZero(teTaxe7.EditValue);
 			}
 			else {
 				try {
@@ -349,6 +349,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 				return true;
 			}
 			return false;
+		}
+
+		private static int ToInt32OrZero(object value) {
+			try {
+				return Convert.ToInt32(value);
+			}
+			catch {
+				return 0;
+			}
 		}
 
 		private bool checkAreAllListsEmpty() {

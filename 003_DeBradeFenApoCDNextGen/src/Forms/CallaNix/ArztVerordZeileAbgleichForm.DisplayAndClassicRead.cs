@@ -410,19 +410,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             }
 
             // With isBetraegeInCent the editors already hold cent values and are stored unchanged.
-            // These conversions have no catch of their own, so a value that cannot be converted
-            // throws to the caller instead of falling back to 0.
+            // A value that cannot be converted falls back to 0, as in the other fields.
             if (ApoKonfig.isBetraegeInCent)
             {
-                currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(teZuzahlung.EditValue);
-                currentFlatRezept.gesamtBrutto = Convert.ToInt32(teGesamtBrutto.EditValue);
-                currentFlatRezept.taxe1 = Convert.ToInt32(teTaxe1.EditValue);
-                currentFlatRezept.taxe2 = Convert.ToInt32(teTaxe2.EditValue);
-                currentFlatRezept.taxe3 = Convert.ToInt32(teTaxe3.EditValue);
-                currentFlatRezept.taxe4 = Convert.ToInt32(teTaxe4.EditValue);
-                currentFlatRezept.taxe5 = Convert.ToInt32(teTaxe5.EditValue);
-                currentFlatRezept.taxe6 = Convert.ToInt32(teTaxe6.EditValue);
-                currentFlatRezept.taxe7 = Convert.ToInt32(teTaxe7.EditValue);
+                currentFlatRezept.gesamtZuzahlung = ToInt32OrZero(teZuzahlung.EditValue);
+                currentFlatRezept.gesamtBrutto = ToInt32OrZero(teGesamtBrutto.EditValue);
+                currentFlatRezept.taxe1 = ToInt32OrZero(teTaxe1.EditValue);
+                currentFlatRezept.taxe2 = ToInt32OrZero(teTaxe2.EditValue);
+                currentFlatRezept.taxe3 = ToInt32OrZero(teTaxe3.EditValue);
+                currentFlatRezept.taxe4 = ToInt32OrZero(teTaxe4.EditValue);
+                currentFlatRezept.taxe5 = ToInt32OrZero(teTaxe5.EditValue);
+                currentFlatRezept.taxe6 = ToInt32OrZero(teTaxe6.EditValue);
+                currentFlatRezept.taxe7 = ToInt32OrZero(teTaxe7.EditValue);
             }
             else
             {

@@ -244,17 +244,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				packungen7 = 0;
 			}
 			// In cent mode the Taxe fields already hold whole cents and are taken as they are.
-			// These conversions have no catch, so a value Convert.ToInt32 rejects reaches the
-			// caller as an exception. A null EditValue converts to 0.
+			// A value Convert.ToInt32 rejects, or a null EditValue, counts as 0.
 			if (ApoKonfig.isBetraegeInCent)
 			{
-				taxe1 = Convert.ToInt32(teTaxe1.EditValue);
-				taxe2 = Convert.ToInt32(teTaxe2.EditValue);
-				taxe3 = Convert.ToInt32(teTaxe3.EditValue);
-				taxe4 = Convert.ToInt32(teTaxe4.EditValue);
-				taxe5 = Convert.ToInt32(teTaxe5.EditValue);
-				taxe6 = Convert.ToInt32(teTaxe6.EditValue);
-				taxe7 = Convert.ToInt32(teTaxe7.EditValue);
+				taxe1 = ToInt32OrZero(teTaxe1.EditValue);
+				taxe2 = ToInt32OrZero(teTaxe2.EditValue);
+				taxe3 = ToInt32OrZero(teTaxe3.EditValue);
+				taxe4 = ToInt32OrZero(teTaxe4.EditValue);
+				taxe5 = ToInt32OrZero(teTaxe5.EditValue);
+				taxe6 = ToInt32OrZero(teTaxe6.EditValue);
+				taxe7 = ToInt32OrZero(teTaxe7.EditValue);
 			}
 			else
 			{
@@ -535,17 +534,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			{
 				packungen7 = 0;
 			}
-			// Cent mode takes the values unscaled and without a catch, the same as in the classic
-			// view.
+			// Cent mode takes the values unscaled, the same as in the classic view.
 			if (ApoKonfig.isBetraegeInCent)
 			{
-				taxe1 = Convert.ToInt32(txtTaxe1.EditValue);
-				taxe2 = Convert.ToInt32(txtTaxe2.EditValue);
-				taxe3 = Convert.ToInt32(txtTaxe3.EditValue);
-				taxe4 = Convert.ToInt32(txtTaxe4.EditValue);
-				taxe5 = Convert.ToInt32(txtTaxe5.EditValue);
-				taxe6 = Convert.ToInt32(txtTaxe6.EditValue);
-				taxe7 = Convert.ToInt32(txtTaxe7.EditValue);
+				taxe1 = ToInt32OrZero(txtTaxe1.EditValue);
+				taxe2 = ToInt32OrZero(txtTaxe2.EditValue);
+				taxe3 = ToInt32OrZero(txtTaxe3.EditValue);
+				taxe4 = ToInt32OrZero(txtTaxe4.EditValue);
+				taxe5 = ToInt32OrZero(txtTaxe5.EditValue);
+				taxe6 = ToInt32OrZero(txtTaxe6.EditValue);
+				taxe7 = ToInt32OrZero(txtTaxe7.EditValue);
 			}
 			else
 			{
@@ -690,6 +688,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private void ShowCurrent()
 		{
 			ShowCurrent(true);
+		}
+
+		private static int ToInt32OrZero(object value)
+		{
+			try
+			{
+				return Convert.ToInt32(value);
+			}
+			catch
+			{
+				return 0;
+			}
 		}
 	}
 }

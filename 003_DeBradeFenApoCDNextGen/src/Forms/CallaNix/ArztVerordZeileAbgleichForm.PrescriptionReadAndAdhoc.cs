@@ -147,17 +147,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			if (ApoKonfig.isBetraegeInCent)
 			{
-				// These conversions have no try/catch, unlike the off-cent branch, so an empty or
-				// non-numeric edit throws out of this method.
-				currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(this.txtZuzahlung.EditValue);
-				currentFlatRezept.gesamtBrutto = Convert.ToInt32(this.txtGesamtBrutto.EditValue);
-				currentFlatRezept.taxe1 = Convert.ToInt32(this.txtTaxe1.EditValue);
-				currentFlatRezept.taxe2 = Convert.ToInt32(this.txtTaxe2.EditValue);
-				currentFlatRezept.taxe3 = Convert.ToInt32(this.txtTaxe3.EditValue);
-				currentFlatRezept.taxe4 = Convert.ToInt32(this.txtTaxe4.EditValue);
-				currentFlatRezept.taxe5 = Convert.ToInt32(this.txtTaxe5.EditValue);
-				currentFlatRezept.taxe6 = Convert.ToInt32(this.txtTaxe6.EditValue);
-				currentFlatRezept.taxe7 = Convert.ToInt32(this.txtTaxe7.EditValue);
+				// As in the off-cent branch, an empty or non-numeric edit counts as 0.
+				currentFlatRezept.gesamtZuzahlung = ToInt32OrZero(this.txtZuzahlung.EditValue);
+				currentFlatRezept.gesamtBrutto = ToInt32OrZero(this.txtGesamtBrutto.EditValue);
+				currentFlatRezept.taxe1 = ToInt32OrZero(this.txtTaxe1.EditValue);
+				currentFlatRezept.taxe2 = ToInt32OrZero(this.txtTaxe2.EditValue);
+				currentFlatRezept.taxe3 = ToInt32OrZero(this.txtTaxe3.EditValue);
+				currentFlatRezept.taxe4 = ToInt32OrZero(this.txtTaxe4.EditValue);
+				currentFlatRezept.taxe5 = ToInt32OrZero(this.txtTaxe5.EditValue);
+				currentFlatRezept.taxe6 = ToInt32OrZero(this.txtTaxe6.EditValue);
+				currentFlatRezept.taxe7 = ToInt32OrZero(this.txtTaxe7.EditValue);
 			}
 			else
 			{

@@ -386,6 +386,18 @@ public class PreisAnkerCheckForm : XtraForm
 		return listOfPreisankerToCheck;
 	}
 
+	private static int ToInt32OrZero(object value)
+	{
+		try
+		{
+			return Convert.ToInt32(value);
+		}
+		catch
+		{
+			return 0;
+		}
+	}
+
 	private void RefreshFlatRezeptFromGUI()
 	{
 		try
@@ -504,15 +516,14 @@ public class PreisAnkerCheckForm : XtraForm
 		}
 		if (ApoKonfig.isBetraegeInCent)
 		{
-			// In cent mode the values pass unguarded, so a field that does not convert throws here
-			// and the whole check ends in the caller's error box.
-			flatRezept.taxe1 = Convert.ToInt32(txtTaxe1.EditValue);
-			flatRezept.taxe2 = Convert.ToInt32(txtTaxe2.EditValue);
-			flatRezept.taxe3 = Convert.ToInt32(txtTaxe3.EditValue);
-			flatRezept.taxe4 = Convert.ToInt32(txtTaxe4.EditValue);
-			flatRezept.taxe5 = Convert.ToInt32(txtTaxe5.EditValue);
-			flatRezept.taxe6 = Convert.ToInt32(txtTaxe6.EditValue);
-			flatRezept.taxe7 = Convert.ToInt32(txtTaxe7.EditValue);
+			// In cent mode a field that does not convert counts as 0, as in the euro branch.
+			flatRezept.taxe1 = ToInt32OrZero(txtTaxe1.EditValue);
+			flatRezept.taxe2 = ToInt32OrZero(txtTaxe2.EditValue);
+			flatRezept.taxe3 = ToInt32OrZero(txtTaxe3.EditValue);
+			flatRezept.taxe4 = ToInt32OrZero(txtTaxe4.EditValue);
+			flatRezept.taxe5 = ToInt32OrZero(txtTaxe5.EditValue);
+			flatRezept.taxe6 = ToInt32OrZero(txtTaxe6.EditValue);
+			flatRezept.taxe7 = ToInt32OrZero(txtTaxe7.EditValue);
 		}
 		else
 		{
