@@ -700,7 +700,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             FlatRezept currentFlatRezept = currentListOfFlatRezepten.current();
             ImageCallaNix imageWork = currentFlatRezept.getImageCallaNix();
 
-            imageWork.Bemerkung = reMitVermerk.Text.Trim();
+            imageWork.Bemerkung = reGeprueft.Text.Trim();
             if (imageWork.hasBemerkung())
             {
                 imageWork.CheckState = ImageCallaNix.CHECK_STATE_AKTUALISIERT_MIT_BEMERKNUNG;
