@@ -126,8 +126,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             int transaktionsNr = image.getMuster16Id();
             FiveRxData fiverx = getFiveRxDataForAbgleich((image.getMuster16Id()));
 
-            DateTime abgabedatum = fiverx.getAbgabedatumAsDateTime();
-            int kassenIK = fiverx.kassenIK;
+            DateTime abgabedatum = fiverx != null ? fiverx.getAbgabedatumAsDateTime() : DateTime.MinValue;
+            int kassenIK = fiverx != null ? fiverx.kassenIK : 0;
             string egk = "";
 
             doNewKundenAkte(bitmap, transaktionsNr, image.ImageId, abgabedatum, kassenIK, egk);
@@ -141,8 +141,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // Looks up the dispensing data with the Abgleich lookup even though the image comes
             // from the checked list.
             FiveRxData fiverx = getFiveRxDataForAbgleich((image.getMuster16Id()));
-            DateTime abgabedatum = fiverx.getAbgabedatumAsDateTime();
-            int kassenIK = fiverx.kassenIK;
+            DateTime abgabedatum = fiverx != null ? fiverx.getAbgabedatumAsDateTime() : DateTime.MinValue;
+            int kassenIK = fiverx != null ? fiverx.kassenIK : 0;
             string egk = "";
 
             doNewKundenAkte(bitmap, transaktionsNr, image.ImageId, abgabedatum, kassenIK, egk);

@@ -36,11 +36,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             Bitmap bitmap = (Bitmap) panelImageUngeprueft.BackgroundImage;
             int muster16ID = img.getMuster16Id();
             // The dispensing date and the Kasse IK come from the dispensing record matched by the
-            // image's Muster-16 id. fiveRxDaten is dereferenced without a check, so a match is
-            // assumed here.
+            // image's Muster-16 id. Without a match the dispensing date is asked for in the entry
+            // dialog.
             FiveRxData fiveRxDaten = callanixHelper.GetFiveRxDataForAbgleich(listOfFiveRxData, img.getMuster16Id());
-            DateTime abgabedatum = fiveRxDaten.getAbgabedatumAsDateTime();
-            int kassenIK = fiveRxDaten.kassenIK;
+            DateTime abgabedatum = fiveRxDaten != null ? fiveRxDaten.getAbgabedatumAsDateTime() : DateTime.MinValue;
+            int kassenIK = fiveRxDaten != null ? fiveRxDaten.kassenIK : 0;
             string egk = "";
             ShowOrCreateNewKundenAkte(bitmap, muster16ID, img.ImageId, abgabedatum, kassenIK, egk);
         }
@@ -51,8 +51,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             Bitmap bitmap = (Bitmap) panelImageGeprueft.BackgroundImage;
             int muster16ID = img.getMuster16Id();
             FiveRxData fiveRxDaten = callanixHelper.GetFiveRxDataForAbgleich(listOfFiveRxData, img.getMuster16Id());
-            DateTime abgabedatum = fiveRxDaten.getAbgabedatumAsDateTime();
-            int kassenIK = fiveRxDaten.kassenIK;
+            DateTime abgabedatum = fiveRxDaten != null ? fiveRxDaten.getAbgabedatumAsDateTime() : DateTime.MinValue;
+            int kassenIK = fiveRxDaten != null ? fiveRxDaten.kassenIK : 0;
             string egk = "";
             ShowOrCreateNewKundenAkte(bitmap, muster16ID, img.ImageId, abgabedatum, kassenIK, egk);
         }

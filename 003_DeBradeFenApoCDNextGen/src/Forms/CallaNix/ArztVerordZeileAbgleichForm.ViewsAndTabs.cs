@@ -345,16 +345,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
 		private void ShowOrCreateKundenAkte()
 		{
-			// Assumes a FiveRx record exists for the current prescription. For prescriptions from
-			// the missing-data list, fiveRxData can be null here.
+			// For prescriptions from the missing-data list, fiveRxData can be null here; the
+			// dispense date is then asked for in the entry dialog.
 			ImageCallaNix imageCallaNix = currentListOfFlatRezepten.current().getImageCallaNix();
 
 			Bitmap bitmap = (Bitmap)panelImageUngeprueft.BackgroundImage;
 			int transaktionsNr = imageCallaNix.getMuster16Id();
 
 			FiveRxData fiveRxData = callanixHelper.GetFiveRxDataForAbgleich(listOfFiveRxData, imageCallaNix.getMuster16Id()); ;
-			DateTime abgabedatum = fiveRxData.getAbgabedatumAsDateTime();
-			int kassenIK = fiveRxData.kassenIK;
+			DateTime abgabedatum = fiveRxData != null ? fiveRxData.getAbgabedatumAsDateTime() : DateTime.MinValue;
+			int kassenIK = fiveRxData != null ? fiveRxData.kassenIK : 0;
 			string egk = "";
 
 			ShowOrCreateNewKundenAkte(bitmap, transaktionsNr, imageCallaNix.ImageId, abgabedatum, kassenIK, egk);
@@ -368,8 +368,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			int transaktionsNr = imageCallaNix.getMuster16Id();
 
 			FiveRxData fiveRxData = callanixHelper.GetFiveRxDataForAbgleich(listOfFiveRxData, imageCallaNix.getMuster16Id()); ;
-			DateTime abgabedatum = fiveRxData.getAbgabedatumAsDateTime();
-			int kassenIK = fiveRxData.kassenIK;
+			DateTime abgabedatum = fiveRxData != null ? fiveRxData.getAbgabedatumAsDateTime() : DateTime.MinValue;
+			int kassenIK = fiveRxData != null ? fiveRxData.kassenIK : 0;
 			string egk = "";
 
 			ShowOrCreateNewKundenAkte(bitmap, transaktionsNr, imageCallaNix.ImageId, abgabedatum, kassenIK, egk);
@@ -610,6 +610,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 
 			gcUngeprueftFill.Parent = e.Page;
 			gcUngeprueftBottom.Parent = e.Page;
+			currentListOfFlatRezepten = e.Page == pageUngeprueftSonstige ? listOfRezepteUngeprueftSonstige : listOfRezepteUngeprueftHimiSonder;
 
 			SetPreisankerButtonsVisibility();
 			ShowCurrent();
