@@ -306,7 +306,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.txtTaxe2.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtTaxe2.Properties.EditFormat.FormatString = "n";
             this.txtTaxe2.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtTaxe2.Properties.Mask.EditMask = "D7";
+            this.txtTaxe2.Properties.Mask.EditMask = "n";
             this.txtTaxe2.Properties.Mask.MaskType = MaskType.Numeric;
             this.txtTaxe2.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtTaxe2.Size = new System.Drawing.Size(71, 22);
