@@ -636,7 +636,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.teTaxe2.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.teTaxe2.Properties.EditFormat.FormatString = "n";
             this.teTaxe2.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.teTaxe2.Properties.Mask.EditMask = "D7";
+            this.teTaxe2.Properties.Mask.EditMask = "n";
             this.teTaxe2.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.teTaxe2.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.teTaxe2.Size = new System.Drawing.Size(80, 22);
