@@ -561,7 +561,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       // 
       this.btnInformationen.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
       this.btnInformationen.Appearance.Options.UseFont = true;
-      this.btnInformationen.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+      this.btnInformationen.DialogResult = System.Windows.Forms.DialogResult.None;
       this.btnInformationen.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnInformationen.ImageOptions.Image")));
       this.btnInformationen.Location = new System.Drawing.Point(137, 6);
       this.btnInformationen.Name = "btnInformationen";

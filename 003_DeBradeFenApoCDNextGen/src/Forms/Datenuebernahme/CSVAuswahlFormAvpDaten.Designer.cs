@@ -136,7 +136,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
             // 
             this.btnInformationen.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnInformationen.Appearance.Options.UseFont = true;
-            this.btnInformationen.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnInformationen.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInformationen.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnInformationen.ImageOptions.Image")));
             this.btnInformationen.Location = new System.Drawing.Point(206, 9);
             this.btnInformationen.Margin = new System.Windows.Forms.Padding(4);
