@@ -409,7 +409,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         }
         catch (Exception ex)
         {
-          // If parsing fails, the rows parsed before the error remain in ListOfCsvRows.
+          // If parsing fails, the rows parsed before the error are discarded from ListOfCsvRows.
+          ListOfCsvRows = new List<CSVRow>();
           Log.getInstance().error(this, "Fehler beim Einlesen der CSV-Daten. Bei Zeilen Nr. " + (line + 1) + " - Fehlerhafte Daten: '" + row + "'", ex);
           CancelMessageBox.ShowBox(this, "Die in der CSV-Datei enthaltenen Daten besitzen NICHT das korrekte/erwartete Format." +
                 "\n\nBei Zeilen Nr.: " + (line + 1) + "\n\nFehlerhafte Daten: " + row, "Fehler");
