@@ -344,10 +344,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             e.Graphics.DrawString(image.getBacksideStateAsText(), font, brush, new Point(50, 60));
             Point pointImageFront = new Point(50, 100);
             Rectangle bitmapRectangleFront = new Rectangle(pointImageFront, size);
-            e.Graphics.DrawImage(image.getJPGImageAsBitmap(), bitmapRectangleFront);
+            e.Graphics.DrawImage(image.hasJPG() ? image.getJPGImageAsBitmap() : image.getTiffImageAsBitmap(), bitmapRectangleFront);
             Point pointImageBack = new Point(50, 580);
             Rectangle bitmapRectangleBack = new Rectangle(pointImageBack, size);
-            e.Graphics.DrawImage(image.getJPGBacksideImageAsBitmap(), bitmapRectangleBack);
+            if (image.hasJPGBackside())
+            {
+                e.Graphics.DrawImage(image.getJPGBacksideImageAsBitmap(), bitmapRectangleBack);
+            }
             e.HasMorePages = morePagesToPrint;
         }
 

@@ -72,7 +72,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // Graphics page units, whatever its own size or aspect ratio.
             Size StripSize = new Size(580, 430);
             Rectangle StripImage = new Rectangle(StripPoint, StripSize);
-            e.Graphics.DrawImage(currentImage.getJPGImageAsBitmap(), StripImage);
+            e.Graphics.DrawImage(currentImage.hasJPG() ? currentImage.getJPGImageAsBitmap() : currentImage.getTiffImageAsBitmap(), StripImage);
             e.HasMorePages = hasMorePages;
         }
 
