@@ -62,6 +62,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             Keys modifier = Control.ModifierKeys & Keys.Control;
             if (modifier == Keys.Control && e.KeyCode == Keys.Return)
             {
+                e.Handled = true;
                 btnNext.PerformClick();
             }
             else if  (modifier == Keys.Control && e.KeyCode == Keys.S)
