@@ -247,6 +247,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     btnWeiter.Enabled = true;
                     Log.getInstance().error(this, "Exception beim " + currentAktion, exc);
                     CancelMessageBox.ShowBox(this, "Exception beim " + currentAktion + exc.ToString(), "Fehler");
+                    currentAuftrag = null;
                     return false;
                 }
                 resultCheckRegistration.setMiscUIdAufUngueltig(); //die online-Daten für die Apotheke sind nicht mehr gültig (abholen bei der Info von der Zeile, die Wert "3" im Tag hat.
