@@ -422,7 +422,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         string fileName = Path.GetFileName(fullPathToFile);
                         // The file name without ".cip" must be the numeric PIC. A non-numeric name
                         // throws and stops the loop.
-                        long pic = Convert.ToInt32(fileName.Substring(0, fileName.Length - 4));
+                        long pic = Convert.ToInt64(fileName.Substring(0, fileName.Length - 4));
                         byte[] tiffByteData = cipher.entschluesselFileMitAES256(fullPathToFile, aesKeyByteData);
                         TiffImage.InsertTiffByteData(abrechnungsMonatJJJJ, pic, apoIK, tiffByteData);
                         imageCount++;
