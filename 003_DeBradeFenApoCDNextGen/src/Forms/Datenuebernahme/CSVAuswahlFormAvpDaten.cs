@@ -110,7 +110,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
                 int apoIK = ((PrivatePublicOnlineKey)cbApotheken.SelectedItem).ApoIK;
 
                 // Cleared first so that a failed read leaves no lines from an earlier file behind.
-                // The previous rezeptdaten object is kept in that case.
+                // The previous rezeptdaten object is dropped in that case as well.
                 CSVAuswahlFormAvpDaten.csvArrayOfLines = null;
                 try
                 {
@@ -124,6 +124,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
                 catch(Exception ex)
                 {
                     Log.getInstance().error(this, "Fehler beim Laden der CSV-Datei.", ex);
+                    rezeptdaten = null;
+                    labAnzahl.Text = "Anzahl Datensätze: 0";
 
                     CancelMessageBox.ShowBox(this, "Die CSV-Datei konnte NICHT gelesen werden.", "Fehler");
                     return;
