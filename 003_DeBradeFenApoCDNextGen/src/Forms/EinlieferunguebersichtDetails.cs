@@ -200,7 +200,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       this.filterStringDic.Add(
         this.checkEditStatus02Anzeigen, "([Status_Nr] = 0 OR [Status_Nr] = 2)");
       this.filterStringDic.Add(
-        this.checkEditNullAbgabedatum, "[Abgabedatum] <> ''");
+        this.checkEditNullAbgabedatum, "[Abgabedatum] Is Not Null");
       this.filterStringDic.Add(
         this.checkEditNullerRez, "[Gesamt_Brutto] > 0");
       this.filterStringDic.Add(
