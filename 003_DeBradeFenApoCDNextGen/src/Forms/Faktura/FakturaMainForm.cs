@@ -624,7 +624,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Faktura
 
         if (page != null)
         {
-          tab.TabPages.Add(page);
+          if (!tab.TabPages.Contains(page))
+          {
+            tab.TabPages.Add(page);
+          }
           tab.SelectedTabPage = page;
         }
       }
