@@ -78,7 +78,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                  MessageBoxButtons.OK, MessageBoxIcon.Warning);
                }
             }
-            catch { }
+            catch (Exception ex)
+            {
+               if (form.Cursor == Cursors.WaitCursor)
+               {
+                  Splash.Fadeout();
+                  form.Cursor = Cursors.Default;
+               }
+               MessageBox.Show("Fehler bei der Kundengruppenzuordnung:\n" + ex.Message, "Kunden",
+                              MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
          }
          else
          {
