@@ -80,7 +80,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
     private void doShowBestellPDF()
     {
       // The form is written to a fixed name in the temp folder, so each call replaces the copy
-      // left by the previous call.
+      // left by the previous call, unless that copy is still open; then the open copy is shown again.
       var filepath = Path.Combine(Path.GetTempPath(), "Registrierungsformular-Hochpreis-Arzneimittel.pdf");
       try
       {
@@ -90,7 +90,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
       catch
       {
       }
-      File.WriteAllBytes(filepath, Apotheken_CD_Next_Generation.Properties.Resources.HochpreisArzneiRegistrierung);
+      try
+      {
+        File.WriteAllBytes(filepath, Apotheken_CD_Next_Generation.Properties.Resources.HochpreisArzneiRegistrierung);
+      }
+      catch (IOException)
+      {
+        if (!File.Exists(filepath))
+          throw;
+      }
       // Opens the file with whatever program Windows associates with .pdf.
       Process.Start(filepath);
     }
