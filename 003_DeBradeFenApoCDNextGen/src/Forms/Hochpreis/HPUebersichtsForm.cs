@@ -491,8 +491,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
 
         private void doShowBestellPDF()
         {
-            // A fixed file name in the temp folder is used. A failed delete is ignored because
-            // WriteAllBytes overwrites an existing file anyway.
+            // A fixed file name in the temp folder is used. A failed delete is ignored; if the
+            // copy is still open and cannot be overwritten, the open copy is shown again.
             string pdfPath = Path.Combine(Path.GetTempPath(), "Registrierungsformular-Hochpreis-Arzneimittel.pdf");
 
             try
@@ -502,7 +502,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
             }
             catch { }
 
-            File.WriteAllBytes(pdfPath, Apotheken_CD_Next_Generation.Properties.Resources.HochpreisArzneiRegistrierung);
+            try
+            {
+                File.WriteAllBytes(pdfPath, Apotheken_CD_Next_Generation.Properties.Resources.HochpreisArzneiRegistrierung);
+            }
+            catch (IOException)
+            {
+                if (!File.Exists(pdfPath))
+                    throw;
+            }
             // The PDF is opened with the application that Windows associates with the file type.
             System.Diagnostics.Process.Start(pdfPath);
         }
@@ -553,7 +561,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Hochpreis
                     return;
                 // A count above zero marks the row as ordered. Zero or less unmarks it and clears
                 // the count to DBNull, so no row keeps an order count without being ordered.
-                if (Convert.ToInt32(dr["CntOrdered"].ToString()) > 0)
+                if (dr["CntOrdered"].ToString().Length > 0 && Convert.ToInt32(dr["CntOrdered"].ToString()) > 0)
                     dr["IsOrdered"] = true;
                 else
                 {
