@@ -666,10 +666,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ImportAnalyse
                 this.BeginInvoke(
                     new Action(() =>
                     {
-                        long pzn = getPznFromView(this.viewNichtRelevant);
+                        try
+                        {
+                            long pzn = getPznFromView(this.viewNichtRelevant);
 
-                        setCurrentKeyPZNApoIKKasseImportKZ(pzn, getSelectedKostentraegerIK(), "X");
-                        loadImageAndShow();
+                            setCurrentKeyPZNApoIKKasseImportKZ(pzn, getSelectedKostentraegerIK(), "X");
+                            loadImageAndShow();
+                        }
+                        catch (Exception ex)
+                        {
+                            Log.getInstance().error(this, "Exception on viewNichtRelevant_FocusedRowChanged()", ex);
+                        }
                     }));
             }
             catch (Exception ex)
