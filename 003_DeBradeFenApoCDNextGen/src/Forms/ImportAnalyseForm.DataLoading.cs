@@ -203,7 +203,7 @@ WHERE
                             analyseSatz.ImportAnteil = analyseSatz.ImportfaehigerUmsatz / analyseSatz.FertigarzneimittelUmsatz * 100;
                         }
 
-                        analyseSatz.ImportQuote += importQuote;
+                        analyseSatz.ImportQuote = setImportQuote(analyseSatz.ImportAnteil);
                         analyseSatz.ImportIst += importIst;
                         analyseSatz.ImportSoll += importSoll;
                         analyseSatz.Wirtschaftlichkeitsreserve += wirtschaftlichkeitsreserve;
@@ -743,15 +743,20 @@ WHERE
                     CM_ImportAbrPositionChanged(null, null);
                 }
             } catch (Exception exc) {
-                // If an error is rethrown here, the following reset is skipped, which leaves the
-                // controls disabled and the wait cursor shown.
+                // The controls and the cursor are reset before the error is rethrown.
                 Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", exc);
+                isAufbereitung = false;
+                btAbbruch.Visible = false;
+                this.Cursor = Cursors.Default;
+                Tools.setControlsEnable(this, true, lControlsToIgnore);
+                progressBar.Visible = false;
                 throw;
             }
             isAufbereitung = false;
             btAbbruch.Visible = false;
             this.Cursor = Cursors.Default;
             Tools.setControlsEnable(this, true, lControlsToIgnore);
+            Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
             progressBar.Visible = false;
             Tools.setStatusBar(statusBar, barStaticItem1, "");
 
