@@ -318,7 +318,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                 fAposMsg += apo.ApoName + ",";
                             }
                         }
-                        filialApoIKs = filialApoIKs.Remove(filialApoIKs.LastIndexOf(','));
+                        filialApoIKs = filialApoIKs.TrimEnd(',');
                         if (!isExistent)
                         {
                             fAposMsg = fAposMsg.Remove(fAposMsg.LastIndexOf(','));
