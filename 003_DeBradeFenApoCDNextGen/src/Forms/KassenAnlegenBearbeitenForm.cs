@@ -222,9 +222,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 lNotValid = true;
                 return;
             }
-            // The 9-digit mask and MaxLength keep this within int range; an empty text would make
-            // Convert.ToInt32 throw, since the mask allows zero digits.
-            kassenIK = Convert.ToInt32(edKassenIK.Text);
+            // The 9-digit mask and MaxLength keep this within int range; an empty text yields 0,
+            // since the mask allows zero digits.
+            int.TryParse(edKassenIK.Text, out kassenIK);
             if (kassenIK == 0)
             {
                 MessageBox.Show("Institutionskennzeichen muß angegeben werden.", messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
