@@ -559,10 +559,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (!string.IsNullOrEmpty(edKassenIK.Text))
             {
                 string sqlStm = isPflege ? KassenVerwaltungsForm.SQL_PFLEGE_KASSEN : "";
-                // This search builds its own base query instead of using sqlStmStandard. It
+                // This search extends sqlStmStandard. It
                 // matches the IK by prefix, so "10" finds every IK starting with 10.
-                ExecuteSearch("SELECT * FROM stamm.."
-                            + "Kassen WHERE IsValid = 1"
+                ExecuteSearch(this.sqlStmStandard
                             + " AND KassenIK LIKE @KassenIK"
                             + sqlStm
                             + " ORDER BY KassenIK,KassenName",
