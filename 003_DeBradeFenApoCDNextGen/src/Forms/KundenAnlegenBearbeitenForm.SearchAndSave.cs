@@ -532,9 +532,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         return;
       }
 
-      // Convert.ToInt32 throws on empty or non-numeric text. The length check above only catches
-      // overlong input.
-      KundenNr = Convert.ToInt32(edKundenNr.Text);
+      // Empty or non-numeric text yields 0 and is rejected by the check below. The length check
+      // above only catches overlong input.
+      int parsedKundenNr;
+      KundenNr = int.TryParse(edKundenNr.Text, out parsedKundenNr) ? parsedKundenNr : 0;
 
       try
       {
@@ -633,7 +634,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // The customer is inserted at once with empty values. This lets insurance numbers and group
       // assignments reference KundenNr before saving. A cancelled dialog removes the record again
       // through doNewCancel in FormClosed.
-      if (!insertKunden.doInsertKunden()) { return; }
+      if (!insertKunden.doInsertKunden()) { KundenNr = 0; edKundenNr.Enabled = true; return; }
 
 
       // Locks the new record for the current user and keeps the previous edit stamp in the ref
