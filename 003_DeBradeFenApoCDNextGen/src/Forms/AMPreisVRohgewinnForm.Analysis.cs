@@ -925,6 +925,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", ex);
 				isAufbereitung = false;
+				paBottom.Visible = false;
 				btAbbruch.Visible = false;
 				Cursor = Cursors.Default;
 				Tools.setControlsEnable(this, true, lControlsToIgnore);

@@ -389,8 +389,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             catch (System.Exception ex)
             {
                 Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
-                // The exception is logged and rethrown. The cleanup below does not run, so
-                // isAufbereitung stays true.
+                // The exception is logged and rethrown. The state and controls are reset first,
+                // so the form can still be closed.
+                this.isAufbereitung = false;
+                this.btAbbruch.Visible = false;
+                this.Cursor = Cursors.Default;
+                Tools.setControlsEnable(this, true, lControlsToIgnore);
+                this.progressBar.Visible = false;
                 throw;
             }
 

@@ -597,7 +597,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception ex)
       {
         Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", ex);
-        // The error is logged and rethrown, so the reset steps below are not reached in that case.
+        // The error is logged and rethrown. The state and controls are reset first, so the form
+        // can still be closed.
+        isAufbereitung = false;
+        btAbbruch.Visible = false;
+        Cursor = Cursors.Default;
+        Tools.setControlsEnable(this, true, lControlsToIgnore);
+        progressBar.Visible = false;
         throw;
       }
 

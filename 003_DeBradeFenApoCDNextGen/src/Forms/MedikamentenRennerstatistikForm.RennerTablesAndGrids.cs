@@ -512,11 +512,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             catch (Exception ex)
             {
                 Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", ex);
+                // The state and controls are reset before the rethrow, so the form can still be
+                // closed.
+                isAufbereitung = false;
+                this.btAbbruch.Visible = false;
+                this.Cursor = Cursors.Default;
+                Tools.setControlsEnable(this, true, lControlsToIgnore);
+                progressBar.Visible = false;
                 throw;
             }
 
-            // This reset only runs when no exception occurs. After a rethrow, the cursor, the
-            // controls and the isAufbereitung flag stay in their busy state.
             isAufbereitung = false;
             this.btAbbruch.Visible = false;  
 

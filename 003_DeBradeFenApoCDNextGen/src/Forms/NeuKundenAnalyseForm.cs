@@ -398,6 +398,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception exp)
       {
         Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", exp);
+        isAufbereitung = false;
+        btAbbruch.Visible = false;
+        Cursor = System.Windows.Forms.Cursors.Default;
+        Tools.setControlsEnable(this, true, lControlsToIgnore);
+        progressBar.Visible = false;
         throw;
       }
 
