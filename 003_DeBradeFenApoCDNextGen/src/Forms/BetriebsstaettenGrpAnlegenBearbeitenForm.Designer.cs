@@ -115,6 +115,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.edGruppenname.Size = new System.Drawing.Size(368, 20);
             this.edGruppenname.TabIndex = 3;
             this.edGruppenname.EditValueChanged += new System.EventHandler(this.ChangeForAll);
+            this.edGruppenname.Leave += new System.EventHandler(this.TextEdit_Leave);
             // 
             // labelControl6
             // 

@@ -366,6 +366,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.edGruppenname.Size = new System.Drawing.Size(368, 20);
             this.edGruppenname.TabIndex = 3;
             this.edGruppenname.EditValueChanged += new System.EventHandler(ChangeForAll);
+            this.edGruppenname.Leave += new System.EventHandler(TextEdit_Leave);
             this.labelControl6.Location = new System.Drawing.Point(3, 6);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(67, 13);
