@@ -476,7 +476,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             if (!string.IsNullOrEmpty(edGrNr.Text))
             {
-                ExecuteSearch(sqlStmBegin + "WHERE GrNr LIKE @Suche + '%' " + sqlStmEnd, edGrNr.Text.Trim());
+                ExecuteSearch(sqlStmBegin + "WHERE KGrp.GrNr LIKE @Suche + '%' " + sqlStmEnd, edGrNr.Text.Trim());
             }
             else
             {
