@@ -53,7 +53,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             int anzMonate = Tools.getAnzahlMonateFromZeitraum(auswahlZeitraumApo.getVonMonatJJJJMM(), auswahlZeitraumApo.getBisMonatJJJJMM());
             progressBar.Properties.Maximum = anzMonate;
 
-            kumuAuswertSatzDIC.Clear();
+            if (kumuAuswertSatzDIC != null)
+                kumuAuswertSatzDIC.Clear();
             kumuGrpAuswertSatzDIC.Clear();
             tpKumu.Text = "&Kumuliert von Jan. bis " + Tools.GetMonatsKurzname(auswahlZeitraumApo.getBisMonatMM()) + " " + auswahlZeitraumApo.getBisJahrJJJJ() + " im Vergleich zu Jan. bis " + Tools.GetMonatsKurzname(auswahlZeitraumApo.getBisMonatMM()) + " " + (auswahlZeitraumApo.getBisJahrJJJJ() - 1);
             tpKumuGrp.Text = tpKumu.Text;

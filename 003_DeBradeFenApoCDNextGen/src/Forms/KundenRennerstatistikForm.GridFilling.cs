@@ -100,7 +100,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         int lauf = 0;
         // The total spans the patient, drug and cumulation dictionaries. lauf keeps counting
         // across all three loops, so one bar runs 0..100 over the whole first phase.
-        int count = patDatenDIC.Count + arzDatenDIC.Count + kumuAuswertSatzDIC.Count;
+        int count = patDatenDIC.Count + arzDatenDIC.Count + (kumuAuswertSatzDIC == null ? 0 : kumuAuswertSatzDIC.Count);
 
         Kunden.VersKundeSatz versKundeSatz;
 
@@ -306,7 +306,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           }
         }
 
-        if (!isAbbruch)
+        if (!isAbbruch && kumuAuswertSatzDIC != null)
         {
           Tools.setStatusBar(statusBar, barStaticItem1, "Tabellen werden aufbereitet <Kumulierungen>");
           foreach (KundenRennerstatistikClientData.KumuAuswertSatz kumuAuswertSatz in kumuAuswertSatzDIC.Values)
