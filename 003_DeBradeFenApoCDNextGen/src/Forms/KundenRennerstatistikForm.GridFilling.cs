@@ -34,6 +34,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       patRowDIC.Clear();
       kumuRowDIC.Clear();
       kumuGrpRowDIC.Clear();
+      kumuGrpAuswertSatzDIC.Clear();
       grpGrpDatenDIC.Clear();
       grpArzDatenDIC.Clear();
       kundenSummenDIC.Clear();
@@ -491,7 +492,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             progressBar.Properties.Maximum = 100;
             percent = 0;
             lauf = 0;
-            count = apothekeDatenDIC.Count;
+            count = apoDatenDIC.Count;
             Tools.setStatusBar(statusBar, barStaticItem1, "Tabellen werden aufbereitet <Apotheken>");
             foreach (ApoAuswertSatz apoAuswertSatz in apoDatenDIC.Values)
             {
