@@ -115,7 +115,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 kumuRow["Rezeptanzahl"] = Tools.setNullOrValue((kumuRow["Rezeptanzahl"] == DBNull.Value ? 0 : (int)kumuRow["Rezeptanzahl"]) + kumuAuswertSatz.Rezeptanzahl);
                 kumuRow["RohgewinnNetto"] = Tools.setNullOrValue((kumuRow["RohgewinnNetto"] == DBNull.Value ? 0 : (double)kumuRow["RohgewinnNetto"]) + kumuAuswertSatz.RohgewinnNetto, 2);
                 kumuRow["Verordnungen"] = Tools.setNullOrValue((kumuRow["Verordnungen"] == DBNull.Value ? 0 : (int)kumuRow["Verordnungen"]) + kumuAuswertSatz.Verordnungen);
-                kumuRow["VerordnungenRezept"] = Tools.setNullOrValue((kumuRow["VerordnungenRezept"] == DBNull.Value ? 0 : (double)kumuRow["VerordnungenRezept"]) + kumuAuswertSatz.VerordnungenRezept);
+                kumuRow["VerordnungenRezept"] = Tools.setNullOrValue((kumuRow["Verordnungen"] != DBNull.Value && kumuRow["Rezeptanzahl"] != DBNull.Value && (int)kumuRow["Rezeptanzahl"] != 0)
+                    ? (double)(int)kumuRow["Verordnungen"] / (int)kumuRow["Rezeptanzahl"] : 0);
                 // The average prescription value is recomputed from the summed sales and
                 // prescription count. Adding the averages of two records together would give a
                 // wrong result. Example: sales of 300 over 4 prescriptions gives 75. It is 0 when
@@ -144,7 +145,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 kumuRow["Rezeptanzahl_V"] = Tools.setNullOrValue((kumuRow["Rezeptanzahl_V"] == DBNull.Value ? 0 : (int)kumuRow["Rezeptanzahl_V"]) + kumuAuswertSatz.Rezeptanzahl_V);
                 kumuRow["RohgewinnNetto_V"] = Tools.setNullOrValue((kumuRow["RohgewinnNetto_V"] == DBNull.Value ? 0 : (double)kumuRow["RohgewinnNetto_V"]) + kumuAuswertSatz.RohgewinnNetto_V, 2);
                 kumuRow["Verordnungen_V"] = Tools.setNullOrValue((kumuRow["Verordnungen_V"] == DBNull.Value ? 0 : (int)kumuRow["Verordnungen_V"]) + kumuAuswertSatz.Verordnungen_V);
-                kumuRow["VerordnungenRezept_V"] = Tools.setNullOrValue((kumuRow["VerordnungenRezept_V"] == DBNull.Value ? 0 : (double)kumuRow["VerordnungenRezept_V"]) + kumuAuswertSatz.VerordnungenRezept_V);
+                kumuRow["VerordnungenRezept_V"] = Tools.setNullOrValue((kumuRow["Verordnungen_V"] != DBNull.Value && kumuRow["Rezeptanzahl_V"] != DBNull.Value && (int)kumuRow["Rezeptanzahl_V"] != 0)
+                    ? (double)(int)kumuRow["Verordnungen_V"] / (int)kumuRow["Rezeptanzahl_V"] : 0);
                 // Same rule for the comparison period: the average comes from the summed values
                 // and is 0 when no prescriptions were counted.
                 kumuRow["Rezeptwert_Q_V"] = Tools.setNullOrValue((kumuRow["Umsatz_V"] != DBNull.Value && kumuRow["Rezeptanzahl_V"] != DBNull.Value && (int)kumuRow["Rezeptanzahl_V"] != 0)
