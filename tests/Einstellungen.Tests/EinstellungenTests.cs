@@ -3,9 +3,11 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using De.BradeFen.ApoCDGUILib;
 using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.ApoCDNextGen.Forms.Mitteilungssystem;
@@ -348,6 +350,34 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 }
                 Assert.Contains("MeldungsDialog: " + Tools.getNoOnlineApothekenText(), b.Gesehen);
                 Assert.Contains("MeldungsDialog: Der für diese Funktion benötigte Schlüssel ist NICHT vorhanden!", b.Gesehen);
+            });
+        }
+
+        /// <summary>
+        /// Das Hauptfenster übersteht eine IK mit Buchstaben in „Prüfe Leistung“ (Strg+Umschalt+F12)
+        /// mit einer Meldung, und ohne Online-Apotheke sendet es die Monatsnutzung nicht.
+        /// </summary>
+        [Fact]
+        public void MainWindowSurvivesALetterIkAndAMonthWithoutOnlinePharmacy()
+        {
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("T35-Hauptfenster"))
+                {
+                    b.Eingabe<InputBox>(f =>
+                    {
+                        Feld<TextEdit>(f, "teEingabe").Text = "30123456x";
+                        Klick(f, "btnOK");
+                        return true;
+                    });
+                    int gesehen = b.Gesehen.Count;
+                    typeof(MainForm).GetMethod("MainForm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(h.Form, new object[] { h.Form, new KeyEventArgs(Keys.F12 | Keys.Control | Keys.Shift) });
+                    Assert.Contains(b.Gesehen.Skip(gesehen), g => g.StartsWith("MeldungsDialog"));
+
+                    Assert.Empty(PrivatePublicOnlineKey.GetOnlineApotheken(false));
+                    typeof(MainForm).GetMethod("SendMonthlyUsed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(h.Form, null);
+                }
             });
         }
     }

@@ -31,8 +31,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     try
                     {
                         // Convert.ToInt32 throws FormatException or OverflowException for
-                        // non-numeric or too large input. Only NoDataFoundException is caught
-                        // here.
+                        // non-numeric or too large input. Both are caught below together with
+                        // NoDataFoundException.
                         int ik = Convert.ToInt32(sIK.Trim());
                         WSGenericIDService ws = new WSGenericIDService();
                         bool isLeistungBooked = ws.IsNavisionLeistungsNrVorhanden(ik, LeistungsNrn.LEISTUNGSNR_FUER_VERKAUF_HIMI_VERSORGUNG_BUSINESSPARTNER_IK, false, false, this);
@@ -52,6 +52,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     {
                         Log.getInstance().error(this, "Fehler beim WS-Request Prüfe Leistung.", nex);
                         CancelMessageBox.ShowBox(this, nex.Message, "Fehler");
+                    }
+                    catch (Exception fex) when (fex is FormatException || fex is OverflowException)
+                    {
+                        CancelMessageBox.ShowBox(this, fex.Message, "Fehler");
                     }
                     // Returning here keeps the shared F12 combination from also starting the
                     // constant refresh.
@@ -432,10 +436,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void SendMonthlyUsed()
         {
-            // Index 0 assumes at least one online pharmacy exists. The count of all of them is
+            // Without an online pharmacy nothing is sent. The count of all of them is
             // sent alongside.
-            int apoIK = (PrivatePublicOnlineKey.GetOnlineApotheken(false))[0].ApoIK;
             int anzApoken = (PrivatePublicOnlineKey.GetOnlineApotheken(false)).Count;
+            if (anzApoken < 1)
+            {
+                return;
+            }
+            int apoIK = (PrivatePublicOnlineKey.GetOnlineApotheken(false))[0].ApoIK;
             // A positive SQL Server id takes precedence over the client id as the installation
             // identifier.
             string apuuid = GlobalKonfiguration.sqlServerId > 0 ? GlobalKonfiguration.sqlServerId + "" : PrivatePublicOnlineKey.getClientId();
