@@ -345,15 +345,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                 break;
                         }
 
-                        // Rezeptpflicht values 2 and 3 both count as "Ja". Index 1 still only
-                        // keeps value 2, while index 2 drops both 2 and 3, so records with 3
-                        // appear under neither choice.
+                        // Rezeptpflicht values 2 and 3 both count as "Ja". Index 1 keeps both
+                        // 2 and 3, while index 2 drops both 2 and 3.
                         switch (rgRezeptpflicht.SelectedIndex)
                         {
                             case 0:
                                 break;
                             case 1:
-                                if (rennerSatz.Rezeptpflicht != 2)
+                                if (rennerSatz.Rezeptpflicht < 2)
                                     continue;
                                 break;
                             case 2:
@@ -451,7 +450,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                 case 0:
                                     break;
                                 case 1:
-                                    if (kas.Rezeptpflicht != 2)
+                                    if (kas.Rezeptpflicht < 2)
                                         continue;
                                     break;
                                 case 2:
