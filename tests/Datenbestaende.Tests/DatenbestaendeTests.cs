@@ -170,6 +170,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     typeof(MedikamentenlisteForm).GetMethod("doDisablegcDetailColumnsForPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { false });
                     Bediener.Feld<GridColumn>(form, "gcDetailTaxe").Visible = false;
                     Assert.Equal(spalten(), gedruckt);
+
+                    // Drucken für den gewählten Kunden, der inzwischen gelöscht ist: der Bericht kommt ohne Anschrift.
+                    Kunden.doDeleteKunde(Testdaten.KUNDEN_NR);
+                    Klick(Bediener.Feld<BarButtonItem>(form, "miPrintSelectedKunden"));
+                    vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Last();
+                    bericht = Bediener.Feld<DataTable>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "dtMedikamentenliste");
+                    Assert.Equal(new[] { "T21-Mittel", "T21-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
+                    Assert.Equal("", Bediener.Feld<string>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "kundenanschrift"));
                     form.Close();
                 }
             });

@@ -151,8 +151,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 System.Threading.Thread.Sleep( 100 ); // warten
                 Application.DoEvents();
             }
-            // Grids are rebound only when there is data. After an empty run the grids keep showing
-            // the previous result.
+            // Grids are rebound only when there is data. After an empty run the grids are cleared.
             if (this.isDaten) {
                 this.grDetail.DataSource = this.dtDetail;
                 this.grKumu.DataSource = this.dtKumu;
@@ -163,6 +162,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 // position handler, so any position change re-runs the button enabling.
                 this.CMKumu = (CurrencyManager)this.grDetail.BindingContext[this.dtKumu];
                 this.CMKumu.PositionChanged += new EventHandler( CM_DetailPositionChanged );
+            } else {
+                this.grDetail.DataSource = null;
+                this.grKumu.DataSource = null;
             }
             this.progressBar.Visible = false;
             this.Cursor = Cursors.Default;
@@ -721,25 +723,27 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 // Sex 1 gives "Frau" and 2 gives "Herrn"; any other value leaves the salutation
                 // empty. The title, the name, then street and PLZ/Ort are appended only when they
                 // are present.
-                switch (kunde.Sex) {
-                    case 1:
-                        kundeAnrede = "Frau";
-                        break;
-                    case 2:
-                        kundeAnrede = "Herrn";
-                        break;
-                }
-                if (!string.IsNullOrEmpty( kunde.Titel )) {
-                    kundeAnrede = (kundeAnrede + " " + kunde.Titel).Trim();
-                }
-                if (!string.IsNullOrEmpty( kunde.Vorname + kunde.Nachname )) {
-                    kundeAnrede = kundeAnrede + " " + (kunde.Vorname + " " + kunde.Nachname).Trim();
-                }
-                if (!string.IsNullOrEmpty( kunde.Strasse )) {
-                    kundeAnrede = kundeAnrede + CRLF + kunde.Strasse;
-                }
-                if (!string.IsNullOrEmpty( kunde.Ort )) {
-                    kundeAnrede = kundeAnrede + ", " + (kunde.Plz + " " + kunde.Ort).Trim();
+                if (kunde != null) {
+                    switch (kunde.Sex) {
+                        case 1:
+                            kundeAnrede = "Frau";
+                            break;
+                        case 2:
+                            kundeAnrede = "Herrn";
+                            break;
+                    }
+                    if (!string.IsNullOrEmpty( kunde.Titel )) {
+                        kundeAnrede = (kundeAnrede + " " + kunde.Titel).Trim();
+                    }
+                    if (!string.IsNullOrEmpty( kunde.Vorname + kunde.Nachname )) {
+                        kundeAnrede = kundeAnrede + " " + (kunde.Vorname + " " + kunde.Nachname).Trim();
+                    }
+                    if (!string.IsNullOrEmpty( kunde.Strasse )) {
+                        kundeAnrede = kundeAnrede + CRLF + kunde.Strasse;
+                    }
+                    if (!string.IsNullOrEmpty( kunde.Ort )) {
+                        kundeAnrede = kundeAnrede + ", " + (kunde.Plz + " " + kunde.Ort).Trim();
+                    }
                 }
                 rep.Kundenanschrift = kundeAnrede;
                 rep.Berichtstitel = "Medikamentenliste für die Versicherten-Nr. " + this.versNr;
