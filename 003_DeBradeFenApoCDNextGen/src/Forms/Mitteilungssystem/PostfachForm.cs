@@ -526,8 +526,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Mitteilungssystem
                     Log.getInstance().info(this, "Aktualisiere Postfach.");
                     var nachrichten = Nachricht.GetNachrichten(false, false, false, Nachricht.FILE_STATE.erfolgreich, Nachricht.DELETE_STATE.nebenErfolgreich);
                     nachrichten = NachrichtenHelper.DecryptingNachrichten(this, nachrichten);
-                    gridPostfach.BeginUpdate();
-                    nachrichtenPostfachResource.refresh(nachrichten);
+                    Invoke(new Action(() =>
+                    {
+                        gridPostfach.BeginUpdate();
+                        nachrichtenPostfachResource.refresh(nachrichten);
+                    }));
                 }
                 catch (Exception ex)
                 {
@@ -537,7 +540,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Mitteilungssystem
                 {
                     try
                     {
-                        gridPostfach.EndUpdate();
+                        Invoke(new Action(() => gridPostfach.EndUpdate()));
                     }
                     catch {}
                 }
@@ -547,8 +550,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Mitteilungssystem
                     Log.getInstance().info(this, "Aktualisiere gelöschte Nachrichten.");
                     var nachrichtenDeleted = Nachricht.GetNachrichten(false, false, false, Nachricht.FILE_STATE.erfolgreich, Nachricht.DELETE_STATE.gelöscht);
                     nachrichtenDeleted = NachrichtenHelper.DecryptingNachrichten(this, nachrichtenDeleted);
-                    gridDeleted.BeginUpdate();
-                    nachrichtenDeletedResource.refresh(nachrichtenDeleted);
+                    Invoke(new Action(() =>
+                    {
+                        gridDeleted.BeginUpdate();
+                        nachrichtenDeletedResource.refresh(nachrichtenDeleted);
+                    }));
                 }
                 catch (Exception ex)
                 {
@@ -558,7 +564,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Mitteilungssystem
                 {
                     try
                     {
-                        gridDeleted.EndUpdate();
+                        Invoke(new Action(() => gridDeleted.EndUpdate()));
                     }
                     catch {}
                 }
