@@ -80,7 +80,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 return;
             }
-            MultiInstance mi = new MultiInstance(Convert.ToInt32(dr["Id"].ToString()), dr["ServerName"].ToString(), dr["InstanceName"].ToString(), dr["Beschreibung"].ToString(), dr["IsAktiv"].ToString().Equals("JA"), DateTime.Now);
+            MultiInstance mi = new MultiInstance(Convert.ToInt32(dr["Id"].ToString()), dr["InstanceName"].ToString(), dr["ServerName"].ToString(), dr["Beschreibung"].ToString(), dr["IsAktiv"].ToString().Equals("JA"), DateTime.Now);
             // The button is hidden for Id 1, but the check is kept so that deletion never depends
             // on button visibility alone.
             if(mi.getId() == 1)
