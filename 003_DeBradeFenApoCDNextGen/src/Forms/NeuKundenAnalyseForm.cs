@@ -341,6 +341,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           if (isGo)
             continue;
 
+          if (cbNoPseudo.Checked && pseudoVersichertenNrDIC.ContainsKey(versNr))
+            continue;
+
           // With the 18+ filter on, persons with an unknown birthday are also dropped.
           if (cbAelter18.Checked)
           {
