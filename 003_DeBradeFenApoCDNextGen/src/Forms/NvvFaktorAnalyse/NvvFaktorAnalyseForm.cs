@@ -349,7 +349,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.NvvFaktorAnalyse {
             try {
                 ShowMedikamente();
                 SetCurrentListOfMedikamenteKasse();
-                if (ceFaktorFolgen.Checked) {
+                if (ceFaktorFolgen.Checked && tabMed.SelectedTabPage != pageKostentraeger) {
                     tabMed.SelectedTabPage = pageKostentraeger;
                 } else {
                     if (tabMed.SelectedTabPage == pageKostentraeger) {
@@ -513,6 +513,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.NvvFaktorAnalyse {
         }
 
         private void SplitterHorizontal_SplitterPositionChanged(object sender, EventArgs e) {
+            if (isInit || nvvFaktorAnalyseResource.HasNoApothekenDataInAuswertungsDatensaetzen()) {
+                return;
+            }
             Konfiguration.SplitterPosHorizontalNvvFaktorAnalyse = splitterHorizontal.SplitterPosition;
             Konfiguration.saveFieldname("SplitterPosHorizontalNvvFaktorAnalyse");
         }
