@@ -529,7 +529,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
                         // stores hundredths, e.g. 12.5 becomes 1250. An empty cell is stored as 0.
                         retax.buchungsBetrag = row["BuchungsBetrag"].ToString() == null || row["BuchungsBetrag"].ToString().Length == 0 ?
                                                         0 :
-                                                        (Int32)(Convert.ToDouble(row["BuchungsBetrag"].ToString()) * 100);
+                                                        (Int32)Math.Round(Convert.ToDouble(row["BuchungsBetrag"].ToString()) * 100);
 
                         string currentBuchungAmJJMM = row["BuchungAmJJMM"].ToString() == null ? "" : row["BuchungAmJJMM"].ToString();
                         // The cell is expected in the form JJJJ-MM, which is seven characters
@@ -591,7 +591,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
             {
                 EinspruchAnzeigen();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Log.getInstance().error(this, "Fehler beim Öffnen/Anzeigen des Einspruchs.", ex);
+                CancelMessageBox.ShowBox(this, "Es ist ein Problem beim Öffnen/Anzeigen des Einspruchs aufgetreten.", "Fehler");
+            }
         }
 
         /// <summary>
