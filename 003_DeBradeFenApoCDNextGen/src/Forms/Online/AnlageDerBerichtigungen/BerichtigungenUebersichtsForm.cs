@@ -474,7 +474,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
             // month, e.g. 202406 becomes 202206. It is compared against jjjjmm only after the
             // local database has no image.
             int twoYearsAgo = Convert.ToInt32(Tools.getDateNowYYYYMM()) - 200;
-            short jjmm = Convert.ToInt16(row["AbrechJJMM"].ToString());
+            short jjmm;
+            short.TryParse(row["AbrechJJMM"].ToString(), out jjmm);
             // The row holds the billing month as a two-digit-year short, so adding 200000 gives a
             // six-digit year-month, e.g. 2403 becomes 202403. A zero or missing month gives 200000
             // and falls into the no-image branch below.
