@@ -358,6 +358,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
             int jjjjmm = Convert.ToInt32(e.Page.Tag.ToString().Substring(0, 6));
             int pic = Convert.ToInt32(e.Page.Tag.ToString().Substring(6, 8));
 
+            String anmerkungen;
+
+            dicOfAnmerkungen.TryGetValue(key, out anmerkungen);
+
+            reAnmerkungen.Text = anmerkungen;
+            reAnmerkungen.Tag = key;
+
             try
             {                
                 this.Cursor = Cursors.WaitCursor;
@@ -365,12 +372,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
                 eRezeptImage.Visible = false;
                 var image = TiffImage.GetTiffImageFromDB(jjjjmm, pic).getBitmap();
                 panelImage.BackgroundImage = image;                
-
-                String anmerkungen;
-
-                dicOfAnmerkungen.TryGetValue(key, out anmerkungen);
-
-                reAnmerkungen.Text = anmerkungen;
 
                 this.Cursor = Cursors.Default;
             }
