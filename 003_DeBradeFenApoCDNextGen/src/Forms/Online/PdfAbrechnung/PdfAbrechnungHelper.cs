@@ -122,7 +122,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.PdfAbrechnung
                                     + underScore + pdfAbrechnungDTO.Jjmm + pdfEndung),
                                 pdfAbrechnungDTO.PdfFileByteData);
                 }
-                catch (Exception exc) when (exc is DirectoryNotFoundException || exc is SecurityException)
+                catch (Exception exc) when (exc is DirectoryNotFoundException || exc is SecurityException
+                                            || exc is UnauthorizedAccessException || exc is IOException)
                 {
                     CancelMessageBox.ShowBox(this.owner,
                         @"Der angegebene Pfad ist ungültig oder Sie besitzen keine Berechtigung zum Speichern.");
@@ -283,11 +284,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.PdfAbrechnung
             foreach (int i in this.view.GetSelectedRows())
             {
                 var row = this.view.GetDataRow(i);
-                // If a selected row has no data row behind it, the method returns right away.
-                // Months collected so far are not fetched, and the splash screen is not faded out.
+                // If a selected row has no data row behind it, the row is skipped.
                 if (row == null)
                 {
-                    return;
+                    continue;
                 }
 
                 // Die Zelle "JJJJMM" enthält ein Jahr und einen Monatsbereich zum Beispeil 202101
@@ -296,6 +296,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.PdfAbrechnung
                 var iJJJJMM = Convert.ToInt32(row["JJJJMM"].ToString());
                 arrayOfJJMMs.Add(Tools.getJJMMFromJJJJMM(iJJJJMM));
             }
+
+            // Bereits abgerufene PDF-Abrechnungen entfernen, deren Monat nicht mehr ausgewählt ist.
+            this.listOfPDFAbrechnungenDTO?.RemoveAll(f => !arrayOfJJMMs.Contains(f.Jjmm));
 
             // Monate ermitteln, die noch nicht in der Liste der bereits abgerufenen PDF-Abrechnungen enthalten sind.
             if (this.listOfPDFAbrechnungenDTO != null && this.listOfPDFAbrechnungenDTO.Any())
