@@ -484,7 +484,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
 
             String[] traceRows = traceText.Split('\n');
 
-            if (!traceRows[1].StartsWith("###"))
+            if (traceRows.Length < 2 || !traceRows[1].StartsWith("###"))
                 return retValue;
             else
             {
