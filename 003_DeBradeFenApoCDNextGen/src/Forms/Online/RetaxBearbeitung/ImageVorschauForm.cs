@@ -40,7 +40,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                 // is closed.
                 Log.getInstance().error(this, "Fehler bei der Retax Recherche Imagevorschau.", esc);
                 CancelMessageBox.ShowBox(this, "Das Rezept konnte NICHT angezeigt werden.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 01234 - 56 78 90", "Fehler");
-                Close();
+                Shown += (s, a) => Close();
             }
         }
 
