@@ -139,10 +139,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
             try
             {
                 // Take the eight TA1 digits that follow the three JMM digits. For
-                // 123456789010000004, JMM is "123" and TA1 is 45678901. If the number's string has
-                // fewer than 11 digits, Substring throws and the input is reported as incomplete.
-                int ta1 = Convert.ToInt32(rr.ta1BelegNr18Stellig.ToString().Substring(3, 8));
-                int jjjjmm = Tools.getJJJJMMfromJMM(rr.ta1BelegNr18Stellig.ToString().Substring(0, 3));
+                // 123456789010000004, JMM is "123" and TA1 is 45678901. The number is padded back
+                // to 18 digits so that a leading zero in JMM keeps its place.
+                int ta1 = Convert.ToInt32(rr.ta1BelegNr18Stellig.ToString().PadLeft(18, '0').Substring(3, 8));
+                int jjjjmm = Tools.getJJJJMMfromJMM(rr.ta1BelegNr18Stellig.ToString().PadLeft(18, '0').Substring(0, 3));
                 if (RetaxV5.isExistingJJJJMMandTA1(jjjjmm, ta1))
                 {
                     InfoMessageBox.ShowBox(this, "Es existiert bereits ein Retaxvorgang für die Belegnummer " + rr.ta1BelegNr18Stellig + ".", "Hinweis");
