@@ -377,8 +377,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
         }
 
         /// <summary>
-        /// A new record must not start out as deleted. That branch returns without setting Abort,
-        /// so the dialog still closes with OK from the button.
+        /// A new record must not start out as deleted. That branch sets Abort before returning,
+        /// so the dialog stays open.
         /// </summary>
         private void doAnlegen()
         {
@@ -387,6 +387,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                 if (ceDeleted.Checked)
                 {
                     CancelMessageBox.ShowBox(this, "Sie haben für den Retax-Vorgang GELÖSCHT ausgewählte das ist beim 'Anlegen' NICHT möglich.", "Hinweis");
+                    this.DialogResult = DialogResult.Abort;
                     return;
                 }
 
@@ -809,8 +810,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                 return;
             }
 
-            foreach (CheckedListBoxItem item in clbDocs.Items)
+            int count = clbDocs.Items.Count;
+            for (int idx = 0; idx < count; idx++)
             {     
+                CheckedListBoxItem item = clbDocs.Items[idx];
                 if (item.CheckState == CheckState.Checked) 
                 {
                     RetaxScanDoc scanDoc = (RetaxScanDoc)item.Value;
@@ -1730,6 +1733,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
             ceAlleAuswaehlen.Properties.Caption = "Alle auswählen";
             ceAlleAuswaehlen.Size = new System.Drawing.Size (93, 19);
             ceAlleAuswaehlen.TabIndex = 1;
+            ceAlleAuswaehlen.CheckStateChanged += new EventHandler (this.ceAlleAuswaehlen_CheckStateChanged);
             // 
             // clbDocs
             // 
