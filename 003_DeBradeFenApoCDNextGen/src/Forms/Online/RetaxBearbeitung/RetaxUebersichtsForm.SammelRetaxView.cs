@@ -44,6 +44,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                 BeginInvoke(new Action(
                     () =>
                     {
+                        try
+                        {
                         var dataRow = viewSammelRetax.GetDataRow(viewSammelRetax.FocusedRowHandle);
 
                         if (dataRow == null)
@@ -81,6 +83,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                         FillMemoSammelRetax();
                         LadeImageForSammelRetax();
                         FillEinspruchSammelRetax();
+                        }
+                        catch (Exception ex)
+                        {
+                            SetNoRowAvailableForSammelRetax();
+                            selectedIndexOfBeleg = -1;
+                            selectedIndexOfEinspruch = -1;
+                            currentSammelRetax = null;
+
+                            Log.getInstance().error(this, $"Fehler bei Methode {nameof(viewSammelRetax_FocusedRowChanged)}()", ex);
+
+                            CancelMessageBox.ShowBox(this,
+                                "Fehler beim Anzeigen des nächsten Sammel-Retax Vorgang.",
+                                $"Fehler");
+                        }
                     }));
             }
             catch (Exception ex)
