@@ -63,12 +63,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         else
         {
           labStatusText2.ForeColor = Color.Green;
-          // IsHarteReferenz is compared as text. Automatic matches do not set btnZO or
-          // btnZuordnenSR text, image or Tag, so those keep whatever the previously shown record
-          // left there.
+          // IsHarteReferenz is compared as text. An automatic match sets btnZO and btnZuordnenSR
+          // for assigning, which overwrites the automatic match after a question; a manual match
+          // sets them for removing the match.
           if (row["IsHarteReferenz"].ToString().ToLower().Equals("false"))
           {
             labAutoHard.Text = "Automatisch zugeordnet";
+            btnZO.Text = "Rezept zuordnen";
+            btnZO.Image = (Image) Properties.Resources.HakenLightGreen16x16;
+            btnZO.Tag = (object) "zuordnen";
+            btnZuordnenSR.Text = "Rezept zuordnen";
+            btnZuordnenSR.Image = (Image) Properties.Resources.HakenLightGreen16x16;
+            btnZuordnenSR.Tag = (object) "zuordnen";
             btnZO.Visible = true;
             btnZuordnenSR.Visible = true;
           }
