@@ -438,8 +438,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             // Inline data of 10 characters or fewer counts as absent.
             if (ImageBase64 != null && ImageBase64.Length > 10)
             {
-              // The year-month passed here comes from the form's currentJJMM, not from the row.
-              tiffImage = new TiffImage((int) this.currentJJMM, (long) pic, this.apoIK, Convert.FromBase64String(ImageBase64));
+              // The year-month passed here comes from the row, which may lie in another month.
+              tiffImage = new TiffImage(jjjjmm - 200000, (long) pic, this.apoIK, Convert.FromBase64String(ImageBase64));
               panel.BackgroundImage = (Image) tiffImage.getBitmap();
               if (!isSaved)
               {

@@ -181,7 +181,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
                 // values never reach the Base64 decoder.
                 if (base64ImageData != null && base64ImageData.Length > 10)
                 {
-                    tiffImage = new TiffImage(currentJJMM, pic, apoIK, System.Convert.FromBase64String(base64ImageData));
+                    tiffImage = new TiffImage(jjmm, pic, apoIK, System.Convert.FromBase64String(base64ImageData));
                     panelZO.BackgroundImage = tiffImage.getBitmap();
                     // The image is written to the database only once per row, on the first display
                     // after loading.
