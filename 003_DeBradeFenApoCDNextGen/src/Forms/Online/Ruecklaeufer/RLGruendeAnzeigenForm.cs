@@ -35,6 +35,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         private bool isUebertragungDerVermerkeErfolgreich = false;
         private FormIF formIF;
         private readonly RLGruendeTabPage startingTabPage;
+        private int panelVermerkHoehe;
+        private int panelSonstigeBreite;
+        private StyleFormatCondition[] formatConditionsRuecklaeufer;
         private Panel panelTop;
         private De.BradeFen.CommonLib.Forms.GradientPanel gp2;
         private LabelControl labTitle1;
@@ -109,6 +112,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             this.formIF = formIF;
             this.startingTabPage = startingTabPage;
             InitializeComponent();
+            panelVermerkHoehe = panelVermerk.Height;
+            panelSonstigeBreite = panelSonstige.Width;
+            formatConditionsRuecklaeufer = viewRuecklaeufer.FormatConditions.Cast<StyleFormatCondition>().ToArray();
             // Must run before FillFilterComboBox and CustomizeGUI, which read the selected
             // pharmacy page's Tag for the IK.
             GenerateTabPages(currentApoIK);
@@ -215,6 +221,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
                 btnBeide.Enabled = true;
                 ceAusblenden.Visible = true;
                 ceAusblenden.Enabled = true;
+                colVermerk.Visible = true;
+                panelVermerk.Height = panelVermerkHoehe;
+                btnSaveVermerk.Visible = true;
+                panelSonstige.Width = panelSonstigeBreite;
+                if (viewRuecklaeufer.FormatConditions.Count == 0)
+                {
+                    viewRuecklaeufer.FormatConditions.AddRange(formatConditionsRuecklaeufer);
+                }
             }
             else
             {
@@ -283,7 +297,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             {
                 imediaImgeForm = new ImageQueuingForm(formKey);
             }
-            DataRow dataRow = viewRuecklaeufer.GetDataRow(viewRuecklaeufer.FocusedRowHandle);
+            var selGridView = (tabTyp.SelectedTabPage == pageRuecklaeufer) ? viewRuecklaeufer : viewFolgemonat;
+            DataRow dataRow = selGridView.GetDataRow(selGridView.FocusedRowHandle);
             if (dataRow == null) return;
             imediaImgeForm.Show();
             // The grid stores the period as two-digit-year JJMM; adding 200000 gives the JJJJMM
@@ -309,7 +324,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             {
                 imediaImgeForm = new ImageQueuingForm(formKey);
             }
-            DataRow dataRow = viewRuecklaeufer.GetDataRow(viewRuecklaeufer.FocusedRowHandle);
+            var selGridView = (tabTyp.SelectedTabPage == pageRuecklaeufer) ? viewRuecklaeufer : viewFolgemonat;
+            DataRow dataRow = selGridView.GetDataRow(selGridView.FocusedRowHandle);
             if (dataRow == null) return;
             imediaImgeForm.Show();
             int selectedJJJJMM = Convert.ToInt32(dataRow["ReferenzJJMM"].ToString()) + 200000;
