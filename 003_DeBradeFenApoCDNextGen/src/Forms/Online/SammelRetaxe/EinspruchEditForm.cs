@@ -1567,7 +1567,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
                 return;
 
             // nur für vom Typ 'SammelEinspruchBetreffVorlage'
-            if (cbBetreffzeile1.SelectedItem.GetType() == typeof(SammelEinspruchBetreffVorlage))
+            if (cbBetreffzeile1.SelectedItem != null && cbBetreffzeile1.SelectedItem.GetType() == typeof(SammelEinspruchBetreffVorlage))
             {
                 SammelEinspruchBetreffVorlage betreffVorlage = (SammelEinspruchBetreffVorlage)cbBetreffzeile1.SelectedItem;
                 // The selected template's first line is written back as the combo's text.
