@@ -767,6 +767,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
                 //set tracking of 'sammelRetaxVorgang'
                 isSammelRetaxVorgangChanged = true;
                 isRetaxBelegDeleted = false;
+                isRetaxBelegErledigtGesetzt = false;
                 isRetaxEinspruchDeletedOrAddedOrEdited = false;
 
                 Log.getInstance().info(this, "Speichern des Sammel-Retax Vorgangs erfolgreich - ID: " + this.sammelRetax.id.ToString());

@@ -29,6 +29,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
 
         private bool isInit;
         private bool isRetaxBelegDeleted = false;
+        private bool isRetaxBelegErledigtGesetzt = false;
         private bool isRetaxEinspruchDeletedOrAddedOrEdited = false;
         public bool IsSammelRetaxVorgangChanged { get { return isSammelRetaxVorgangChanged; } }
 
@@ -213,10 +214,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
             // hat anwender auf Abbrechen oder X geklickt
             if (DialogResult != DialogResult.OK)
             {
-                // Only a deleted prescription or an added, edited or deleted objection counts as
-                // unsaved here; edits made only in the text fields and combo boxes do not trigger
-                // this prompt.
-                if (isRetaxBelegDeleted || isRetaxEinspruchDeletedOrAddedOrEdited)
+                // Only a deleted prescription, prescriptions set to completed, or an added, edited
+                // or deleted objection counts as unsaved here; edits made only in the text fields
+                // and combo boxes do not trigger this prompt.
+                if (isRetaxBelegDeleted || isRetaxBelegErledigtGesetzt || isRetaxEinspruchDeletedOrAddedOrEdited)
                 {
                     if (DialogResult.Yes == YesNoMessageBox.ShowBox(this, "Sie haben Änderungen vorgenommen, die noch NICHT gespeichert sind!\n\nWollen Sie die Änderungen jetzt speichern?", "Frage", "", "Änderungen speichern", "verwerfen"))
                     {
@@ -542,6 +543,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
                         retaxBeleg.isErledigt = true;
                         retaxBeleg.erledigtAm = DateTime.Now;
                         retaxBeleg.userNameErledigt = Konfiguration.getBenutzer().BenutzerName;
+                        isRetaxBelegErledigtGesetzt = true;
                     }
                 }
                 RefreshTableRezepte();
