@@ -803,8 +803,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (isExecuteOnShow)
             {
                 // lastestAppVersion and updateUrl are never assigned in this class. Software-only
-                // mode passes whatever values those fields hold at this point.
-                doSoftwareUpdate(this.lastestAppVersion, this.updateUrl);
+                // mode therefore runs the version check, which gets both values from the server.
+                btnPruefeAufNeueSoftwareVersion_Click(null, null);
             }
             if (isExecDBUpdate)
             {
