@@ -236,6 +236,20 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Statistik<PachtzinsAnalyseForm>(520006, BEIDE, "", f => Assert.Equal(320.24, Wert(f, "grAufschlag", "Gruppe = 3", "Taxe"), 2));
         }
 
+        [Fact]
+        public void LeaseAnalysisWithoutAShownTaxPriceStillFillsItsTables()
+        {
+            Statistikdaten.TaxeAusgewiesen(false);
+            try
+            {
+                Statistik<PachtzinsAnalyseForm>(520006, BEIDE, "", f => Assert.Equal(320.24, Wert(f, "grAufschlag", "Gruppe = 3", "Taxe"), 2));
+            }
+            finally
+            {
+                Statistikdaten.TaxeAusgewiesen(true);
+            }
+        }
+
         // Ohne Online-Key bleiben die Online-Analysen bei der Prüfung stehen: keine Apotheke zur Wahl.
         [Theory]
         [InlineData(520008, "Es liegt für keine Apotheke ein Online-Key vor")]

@@ -121,6 +121,18 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "UPDATE Apotheken SET IsFilialApo = @filiale WHERE ApoIK = @sued", "@filiale", isFiliale, "@sued", IK_SUED);
         }
 
+        /// <summary>
+        /// Setzt den ausgewiesenen Taxpreis aller Positionen auf 0 oder wieder auf den berechneten.
+        /// </summary>
+        internal static void TaxeAusgewiesen(bool isAusgewiesen)
+        {
+            foreach (int jahr in new[] { 2017, 2018 })
+            {
+                Datenbank.Sql(DBWork.getConnectionForCatalogAPO(jahr), "UPDATE Positionsdaten SET TaxeAusgewiesen = " + (isAusgewiesen ? "TaxeBerechnet" : "0")
+                                                                       + " WHERE PIC BETWEEN 22000000000 AND 22099999999");
+            }
+        }
+
         internal static void Leeren()
         {
             foreach (int jahr in new[] { 2017, 2018 })

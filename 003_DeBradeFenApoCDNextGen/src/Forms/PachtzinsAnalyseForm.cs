@@ -921,10 +921,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 							//
 							aufschlaggruppeSatzZeile.PackungenAnteil = Math.Round(Convert.ToDouble(aufschlaggruppeSatzZeile.Packungen) / Convert.ToDouble(aufschlaggruppeSatzGesamt.Packungen) * 100, 2, MidpointRounding.AwayFromZero);
 							aufschlaggruppeSatzZeile.VerordnungenAnteil = Math.Round(Convert.ToDouble(aufschlaggruppeSatzZeile.Verordnungen) / Convert.ToDouble(aufschlaggruppeSatzGesamt.Verordnungen) * 100, 2, MidpointRounding.AwayFromZero);
-							aufschlaggruppeSatzZeile.TaxeAnteil = Math.Round((aufschlaggruppeSatzZeile.Taxe / aufschlaggruppeSatzGesamt.Taxe) * 100, 2, MidpointRounding.AwayFromZero);
-							aufschlaggruppeSatzZeile.TaxeAusgewiesenAnteil = Math.Round((aufschlaggruppeSatzZeile.TaxeAusgewiesen / aufschlaggruppeSatzGesamt.TaxeAusgewiesen) * 100, 2, MidpointRounding.AwayFromZero);
-							aufschlaggruppeSatzZeile.ApoRohgewinnAnteil = Math.Round((aufschlaggruppeSatzZeile.ApoRohgewinn / aufschlaggruppeSatzGesamt.ApoRohgewinn) * 100, 2, MidpointRounding.AwayFromZero);
-							aufschlaggruppeSatzZeile.GHRohspanneAnteil = Math.Round((aufschlaggruppeSatzZeile.GHRohspanne / aufschlaggruppeSatzGesamt.GHRohspanne) * 100, 2, MidpointRounding.AwayFromZero);
+							aufschlaggruppeSatzZeile.TaxeAnteil = aufschlaggruppeSatzGesamt.Taxe != 0 ? Math.Round((aufschlaggruppeSatzZeile.Taxe / aufschlaggruppeSatzGesamt.Taxe) * 100, 2, MidpointRounding.AwayFromZero) : 0;
+							aufschlaggruppeSatzZeile.TaxeAusgewiesenAnteil = aufschlaggruppeSatzGesamt.TaxeAusgewiesen != 0 ? Math.Round((aufschlaggruppeSatzZeile.TaxeAusgewiesen / aufschlaggruppeSatzGesamt.TaxeAusgewiesen) * 100, 2, MidpointRounding.AwayFromZero) : 0;
+							aufschlaggruppeSatzZeile.ApoRohgewinnAnteil = aufschlaggruppeSatzGesamt.ApoRohgewinn != 0 ? Math.Round((aufschlaggruppeSatzZeile.ApoRohgewinn / aufschlaggruppeSatzGesamt.ApoRohgewinn) * 100, 2, MidpointRounding.AwayFromZero) : 0;
+							aufschlaggruppeSatzZeile.GHRohspanneAnteil = aufschlaggruppeSatzGesamt.GHRohspanne != 0 ? Math.Round((aufschlaggruppeSatzZeile.GHRohspanne / aufschlaggruppeSatzGesamt.GHRohspanne) * 100, 2, MidpointRounding.AwayFromZero) : 0;
 							setAufschlagRow(dtAufschlaggruppe, i, aufschlaggruppeSatzZeile);
 						}
 					}
@@ -951,6 +951,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			catch (Exception ex)
 			{
 				Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+				isAufbereitung = false;
+				btAbbruch.Visible = false;
+				this.Cursor = Cursors.Default;
+				Tools.setControlsEnable(this, true, lControlsToIgnore);
+				progressBar.Visible = false;
 				throw;
 			}
 
@@ -959,6 +964,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			this.Cursor = Cursors.Default;
 
 			Tools.setControlsEnable(this, true, lControlsToIgnore);
+			Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
 			progressBar.Visible = false;
 			Tools.setStatusBar(statusBar, barStaticItem1, "");
 
@@ -1296,7 +1302,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					auswahlZeitraumApo = auswahlForm.getAuswahlZeitraumApo();
 					fillGUI();
 					fillDaten();
-					fillGrids();
+					if (!isAbbruch)
+						fillGrids();
 				}
 			}
 		}
