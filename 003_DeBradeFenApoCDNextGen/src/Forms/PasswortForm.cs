@@ -174,13 +174,13 @@ public class PasswortForm : XtraForm
                     try
                     {
                         // The online update is offered only when the program is installed on this
-                        // computer; otherwise it returns early, and doExit is not set on that
-                        // path.
+                        // computer; otherwise the program exits early.
                         if (Tools.IsProgrammInstalled("Apotheken-CD XL", "DORDADEX-AVN") == false)
                         {
                             InfoMessageBox.ShowBox(this,
                                 "apokompass ist NICHT direkt auf diesem Computer installiert!" + "\n\n" +
                                 "Führen Sie die Aktualisierung auf dem Computer durch auf dem diese installiert ist!");
+                            Application.Exit();
                             return;
                         }
                     }
@@ -193,6 +193,7 @@ public class PasswortForm : XtraForm
                         CancelMessageBox.ShowBox(this,
                             "Bei der Aktualisierung ist ein Fehler aufgetreten:" + "\n\n" + exc,
                             "Fehlermeldung");
+                        Application.Exit();
                         return;
                     }
 
@@ -752,10 +753,10 @@ public class PasswortForm : XtraForm
 
         int gemerkterIndex = DBWork.LoadLastBenutzerComboBoxIndex();
         // A stored index beyond the list falls back to the first user, for example index 5 with
-        // three users. An empty list would make index 0 invalid.
+        // three users. An empty list leaves no selection.
         if (gemerkterIndex > cbBenutzerName.Items.Count - 1)
         {
-            cbBenutzerName.SelectedIndex = 0;
+            cbBenutzerName.SelectedIndex = cbBenutzerName.Items.Count > 0 ? 0 : -1;
         }
         else
         {
