@@ -184,7 +184,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                         edArtNrPG51St1.Text = artNrStr.Substring(10, 1);
                         edArtNrPG51St2.Text = artNrStr.Substring(11, 1);
                         edArtNrPG51St3.Text = artNrStr.Substring(12, 1);
-                        arPreisEinheit[10] = aryHIMIAntragPos[j].Einheit;
+                        if (aryHIMIAntragPos[j].Einheit > 0)
+                            arPreisEinheit[10] = aryHIMIAntragPos[j].Einheit;
                         edMenge10.Text = aryHIMIAntragPos[j].Anzahl.ToString();
                         edAnzahlAntrag10.Text = aryHIMIAntragPos[j].AnzahlAntrag.ToString();
                         // für DocCheck 4.4.1.4 werden keine Genehmigungsverfügungen mehr ausgedruckt.
