@@ -434,10 +434,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         private double getPreisPG51()
         {
             double preisBrutto = 0;
-            // Unlike the PG 54 parse, this one sits outside the try block, so a bad price text
-            // here throws to the caller instead of giving 0.
-            if (!string.IsNullOrEmpty(edPreisBrutto10.EditValue.ToString()))
-                preisBrutto = Double.Parse(edPreisBrutto10.EditValue.ToString(), NumberStyles.Currency);
+            // Like the PG 54 parse, a bad or missing price text here gives 0.
+            try
+            {
+                if (!string.IsNullOrEmpty(edPreisBrutto10.EditValue.ToString()))
+                    preisBrutto = Double.Parse(edPreisBrutto10.EditValue.ToString(), NumberStyles.Currency);
+            }
+            catch
+            {
+                return 0d; // kann passieren wenn reports laufen, obwohl die form geschlossen ist
+            }
 
             this.warenwertPG51 = preisBrutto;
             try
@@ -545,7 +551,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 }
             }
 
-            doCheckKassenIK_PG51(Convert.ToInt32(edKassenIK.Text));
+            int kassenIK;
+            if (int.TryParse(edKassenIK.Text, out kassenIK))
+                doCheckKassenIK_PG51(kassenIK);
         }
 
         /// <summary>
@@ -593,9 +601,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 lPreis.Text = string.Format("{0:c}", preis);
             }
 
-            // Stored on every position change, so it holds the price of whichever position changed
-            // last.
-            this.zahlbetragBeihilfePG51 = (this.ceIsBeihilfeberechtigt.Checked ? Tools.round(preis, 2) : 0d);
+            // Stored only when the PG 51 position changes, so it holds the PG 51 price.
+            if (nr == 10)
+                this.zahlbetragBeihilfePG51 = (this.ceIsBeihilfeberechtigt.Checked ? Tools.round(preis, 2) : 0d);
 
             ChangeForAll(sender, e);
 
