@@ -266,9 +266,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         private void DruckeAntrag()
         {
             HIMIAnlage4Report report = new HIMIAnlage4Report();
-            // Monetary amounts are passed to the report as whole cents by truncation. Because of
-            // binary doubles, 12.345 can become 1234 rather than 1235.
-            report.Setup(this.antragNr, this.festbetragPG54, this.ceIsBefreitPG51.Checked, this.ceIsBeihilfeberechtigt.Checked, (int) (this.zahlbetragBeihilfePG51 * 100.0), (int) (this.zahlbetragBeihilfePG54 * 100.0), (int) (this.eigenanteilPatientPG51 * 100.0), this.deGeburtsdatum.DateTime, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231());
+            // Monetary amounts are passed to the report as whole cents, rounded to the nearest
+            // cent. Because of binary doubles, a plain cast could make 0.29 become 28.
+            report.Setup(this.antragNr, this.festbetragPG54, this.ceIsBefreitPG51.Checked, this.ceIsBeihilfeberechtigt.Checked, (int) Math.Round(this.zahlbetragBeihilfePG51 * 100.0), (int) Math.Round(this.zahlbetragBeihilfePG54 * 100.0), (int) Math.Round(this.eigenanteilPatientPG51 * 100.0), this.deGeburtsdatum.DateTime, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231());
             if (this.ceDruckMitVorschau105.Checked)
             {
                 using (ReportPrintTool tool = new ReportPrintTool(report))
@@ -295,7 +295,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // cut off and the rest parsed with the current culture. A format that puts a space
                 // or other text at the end makes this throw.
                 double eigenanteilPG51 = Convert.ToDouble(this.labEigenanteilPG51.Text.Substring(0, this.labEigenanteilPG51.Text.Length - 1));
-                report.Setup(this.antragNr, this.lfdNr, this.labGesamtSummePG54u51.Text, this.eigenanteilPatientPG54, this.labZwischenSummePG54.Text, eigenanteilPG51, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBefreitPG51.Checked, this.ceIsBeihilfeberechtigt.Checked, (int) (this.zahlbetragBeihilfePG51 * 100.0), (int) (this.zahlbetragBeihilfePG54 * 100.0), this.deGeburtsdatum.DateTime);
+                report.Setup(this.antragNr, this.lfdNr, this.labGesamtSummePG54u51.Text, this.eigenanteilPatientPG54, this.labZwischenSummePG54.Text, eigenanteilPG51, this.IsSonderRegelungZurFreienPreisgestaltungVon20200401Bis20211231(), this.ceIsBefreitPG51.Checked, this.ceIsBeihilfeberechtigt.Checked, (int) Math.Round(this.zahlbetragBeihilfePG51 * 100.0), (int) Math.Round(this.zahlbetragBeihilfePG54 * 100.0), this.deGeburtsdatum.DateTime);
                 if (this.ceDruckMitVorschau105.Checked)
                 {
                     using (ReportPrintTool tool = new ReportPrintTool(report))
