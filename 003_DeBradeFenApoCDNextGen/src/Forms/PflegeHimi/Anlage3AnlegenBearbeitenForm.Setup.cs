@@ -40,13 +40,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             versNr = parVersNr;
 
             // The customer is read before the null check further down, and vorname and nachname
-            // are copied from it right away. A customer number with no customer would fail here,
-            // not at that check.
+            // are copied from it right away. A customer number with no customer leaves them null.
             kunde = Kunden.getKundenForNr(kundenNr);
 
             this.guid = guid;
-            vorname = kunde.Vorname;
-            nachname = kunde.Nachname;
+            vorname = kunde?.Vorname;
+            nachname = kunde?.Nachname;
             teGenehmigungskennzeichen.Text = genehmigungskennzeichen;
             this.abgerechnetInYYMM = abgerechnetInYYMM;
             this.grund = grund;
@@ -303,10 +302,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // keys, or several keys, open the selection dialog. A null list also opens it.
                 if (apotheken != null && 1 == apotheken.Count)
                 {
-                    // In this branch apoIK keeps the value passed in. The address lookup further
-                    // down uses apoIK, while the name and IK shown come from the pharmacy object.
+                    // In this branch apoIK is taken from the single online key, so the address
+                    // lookup further down finds the same pharmacy whose name and IK are shown.
                     apotheke = new Apotheke(apotheken.ToArray()[0].ApoIK, 0, "", "", "", apotheken.ToArray()[0].ApoName,
                         "", "", "", "", 0, false, 0, false, true, false, false, false, false, "");
+                    apoIK = apotheke.ApoIK;
                 }
                 else
                 {
