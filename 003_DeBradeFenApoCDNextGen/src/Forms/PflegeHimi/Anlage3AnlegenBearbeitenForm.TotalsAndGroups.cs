@@ -90,7 +90,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
 
             // Prüfung ob der KV_NR geändert werden muss. 
-            doCheckKassenIK_PG51(Convert.ToInt32(teKassenIK.Text));
+            if (!string.IsNullOrEmpty(teKassenIK.Text))
+            {
+                doCheckKassenIK_PG51(Convert.ToInt32(teKassenIK.Text));
+            }
         }
 
         /// <summary>
