@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -77,11 +78,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                     kunde.doUpdateKunden();
 
-                    // All item lines of this request are deleted first and then inserted again
-                    // from the form. Because of this, removed quantities do not leave stale rows
-                    // behind, and a failure part way through the loop can leave the request with
-                    // only some of its lines.
-                    HIMIAntragPos.doDeleteAntragPos(antragNr, lfdNr, "");
+                    // All item lines of this request are first read from the form, then the stored
+                    // lines are deleted and inserted again. Because of this, removed quantities do
+                    // not leave stale rows behind, and a database failure part way through the
+                    // inserts can leave the request with only some of its lines.
+                    List<HIMIAntragPos> neuePositionen = new List<HIMIAntragPos>();
                     try
                     {
                         // The loop runs up to and including MAX_ANZAHL_PG_ARTIKEL. Indices below
@@ -146,9 +147,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                                     if (isUpdate)
                                         newPosition.DoUpdateAntragPos();
                                     else
-                                        newPosition.DoInsertAntragPos();
+                                        neuePositionen.Add(newPosition);
                                 }
                             }
+                        }
+                        HIMIAntragPos.doDeleteAntragPos(antragNr, lfdNr, "");
+                        foreach (HIMIAntragPos neuePosition in neuePositionen)
+                        {
+                            neuePosition.DoInsertAntragPos();
                         }
                     }
                     catch (Exception ex)
