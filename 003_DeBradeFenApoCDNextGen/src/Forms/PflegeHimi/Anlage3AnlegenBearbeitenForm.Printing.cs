@@ -179,6 +179,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 				}
 
 				P105Anlage3SendDataDTO dtoSend = null;
+				bool istEingereicht = false;
 				try
 				{
 					if (this.IsTypeAnlage3())
@@ -195,6 +196,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 						else if (IsEinreichenBeiNARZAVNErfolgreich(out dtoSend))
 						{
 							Log.getInstance().info(this, "Anlage-3 erfolgreich ans RZ übertragen.");
+							istEingereicht = true;
 						}
 						else
 						{
@@ -228,10 +230,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
 					// Runs only when saving or printing throws after the claim may already have
 					// been submitted. The submitted document is withdrawn from the billing centre
-					// so it does not stay billed without a saved record. dtoSend is still null if
-					// the failure happened before a DTO was built, and the delete call then
+					// so it does not stay billed without a saved record. If the claim was not
+					// submitted in this run, null is passed and the delete call then
 					// returns at once.
-					this.LoescheAnlage3BelegBeiDordadexAvn(dtoSend);
+					this.LoescheAnlage3BelegBeiDordadexAvn(istEingereicht ? dtoSend : null);
 				}
 
 				// Runs whether saving succeeded or not, so the customer data is refreshed in
