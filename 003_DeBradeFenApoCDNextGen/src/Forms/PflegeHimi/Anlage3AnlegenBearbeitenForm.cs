@@ -561,7 +561,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
             // Without a save, an edited record gets back the edit stamp it had before the lock.
             // Its last-edited time and user look unchanged.
-            if (this.DialogResult != System.Windows.Forms.DialogResult.OK)
+            if (this.DialogResult != System.Windows.Forms.DialogResult.OK && !this.isSaved)
             {
                 if (this.lockEdit)
                 {
