@@ -48,9 +48,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi {
                         "                          Rufen Sie ggf. die Hotline an.\n" +
                         "                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n" +
                         "                            Telefon 0123 - 45 67 890", "Fehler");
-                    // Closing during Init leaves the form without loaded data; return skips the
+                    // Closing once the form is shown leaves it without loaded data; return skips the
                     // remaining setup.
-                    Close();
+                    Shown += (s, args) => Close();
                     return;
                 }
             }
