@@ -363,6 +363,7 @@ public class ReadChipdrive : XtraForm
                         kassenName = getCardStr(1, CCDO_KRANKENKASSE);
                         kostentraegerIK = getCardNum(2, CCDO_KNUMMER);
                         getCardNum(3, CCDO_VKNR);
+                        versichertenKartenNr = ed3.Text;
                         versichertenNr = getCardStr(4, CCDO_VNUMMER);
                         // The four spaces pad the status for later fixed-width use. This value is
                         // only displayed; it is not stored in the record.
