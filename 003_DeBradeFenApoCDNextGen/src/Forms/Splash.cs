@@ -152,6 +152,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (fadeTimer.Interval == 1)
             {
                 e.Cancel = false;
+                if (Splash.Instance == this)
+                {
+                    Splash.Instance = null;
+                }
             } else { 
                 // With other forms open, each close is cancelled, opacity drops by 0.05, and the
                 // timer calls Close again until opacity reaches 0.
@@ -171,7 +175,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     {
                         e.Cancel = false;
                         fadeTimer.Stop();
-                        Splash.Instance = null;
+                        if (Splash.Instance == this)
+                        {
+                            Splash.Instance = null;
+                        }
                     }
                 }
                 else
