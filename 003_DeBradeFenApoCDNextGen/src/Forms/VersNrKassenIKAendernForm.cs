@@ -121,13 +121,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
 
-            // Only checks that the fund exists. The name label is left as it was.
+            // Checks that the fund exists, then shows its name in the matching label.
             if (!Kassen.isKassenIKExists(ik))
             {
                 MessageBox.Show("Kasse ist nicht vorhanden.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 be.Focus();
                 return;
             }
+            DisplayKasse(be.Text, sender == edKassenIKAlt ? lbKassenNameAlt : lbKassenNameNeu);
 
         }
 
@@ -248,6 +249,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.edKassenIKNeu.Size = new System.Drawing.Size(80, 20);
             this.edKassenIKNeu.TabIndex = 21;
             this.edKassenIKNeu.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.edKassenIKNeu_ButtonClick);
+            this.edKassenIKNeu.Leave += new System.EventHandler(this.edKassenIKAlt_Leave);
             // 
             // labelControl1
             // 
