@@ -36,6 +36,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       return Regex.Replace(strIn, @"[^\w\ @.,;/()+-]", "");
     }
 
+    private string GetPart(string[] parts, int idx)
+    {
+      return idx >= 0 ? parts[idx] : "";
+    }
+
     private void fCSVImport_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
     {
       if (e.KeyCode == System.Windows.Forms.Keys.Escape)
@@ -137,22 +142,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         string strVersNr = "";
         int iKassenIK;
 
-        int idxANLAGE = 0;
-        int idxANREDE = 0;
-        int idxEMAIL = 0;
-        int idxGEBURT = 0;
-        int idxHAUSAPO = 0;
-        int idxIKKASSE = 0;
+        int idxANLAGE = -1;
+        int idxANREDE = -1;
+        int idxEMAIL = -1;
+        int idxGEBURT = -1;
+        int idxHAUSAPO = -1;
+        int idxIKKASSE = -1;
         int idxINAKTIV = 0;
-        int idxKDNNR = 0;
-        int idxORT = 0;
-        int idxPLZ = 0;
-        int idxSTRASSE = 0;
-        int idxTELEFAX = 0;
-        int idxTELEFON = 0;
-        int idxVERSNR = 0;
-        int idxVNAME = 0;
-        int idxNNAME = 0;
+        int idxKDNNR = -1;
+        int idxORT = -1;
+        int idxPLZ = -1;
+        int idxSTRASSE = -1;
+        int idxTELEFAX = -1;
+        int idxTELEFON = -1;
+        int idxVERSNR = -1;
+        int idxVNAME = -1;
+        int idxNNAME = -1;
         int idxZUSATZ = 0;
         int idxBEMERK1 = 0;
 
@@ -162,8 +167,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
           // Only the first line is read as headers. Matching is exact and case-sensitive, and
           // CleanInput runs first, so the header must still match after filtering. When a name
-          // appears twice, its last column wins. The customer import starts every index at 0, so a
-          // missing header silently maps to column 0.
+          // appears twice, its last column wins. The customer import starts the field indices at
+          // -1, so a missing header yields an empty value.
           string[] parts = CleanInput(sr.ReadLine()).Split(separator);      // erste Zeile sind Spaltenüberschriften
           for (int ii = 0; ii < parts.Length; ii++)
           {
@@ -234,7 +239,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           // Values shorter than 4 characters are caught before Substring(0, 4), so that call
           // cannot go out of range. "FRAU" must match the whole trimmed value, but "HERR" only has
           // to match the first four characters, so a value such as "Herrn" also counts.
-          if (string.IsNullOrEmpty(parts[idxANREDE]) || parts[idxANREDE].Length < 4)
+          if (string.IsNullOrEmpty(GetPart(parts, idxANREDE)) || parts[idxANREDE].Length < 4)
           {
             btAnrede = 0;     //ganz leer = "Keine Angabe"
           }
@@ -250,12 +255,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           {
             btAnrede = 0;     //alles andere = "Keine Angabe"
           }
-          strVersNr = parts[idxVERSNR];
-          strName = parts[idxNNAME];
-          strVorname = parts[idxVNAME];
+          strVersNr = GetPart(parts, idxVERSNR);
+          strName = GetPart(parts, idxNNAME);
+          strVorname = GetPart(parts, idxVNAME);
           try
           {
-            dtGebDatum = Convert.ToDateTime(parts[idxGEBURT]);
+            dtGebDatum = Convert.ToDateTime(GetPart(parts, idxGEBURT));
           }
           catch
           {
@@ -263,16 +268,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // dtMin below, after the existing-customer check. The parse depends on the current
             // culture, so a dd.MM.yyyy string is assumed.
             dtGebDatum = Convert.ToDateTime("01.01.1900");
-            string strTemp = "Geburtsdatum <" + parts[idxGEBURT] + "> bei Kunde <" + strVorname + " " + strName +
+            string strTemp = "Geburtsdatum <" + GetPart(parts, idxGEBURT) + "> bei Kunde <" + strVorname + " " + strName +
                                           "> ist nicht vorhanden oder ungültig. Versichertennummer <" + strVersNr + ">\r\n";
             GetInnerTextBox(memoEdit1).AppendText(strTemp);
           }
           try
           {
             // The same KDNNR column feeds both the 64-bit value handed to Kunden and the 32-bit
-            // customer number. On a parse failure the 64-bit value is set to 0. The 32-bit number
-            // instead keeps its value from the previous row.
-            i64Versicherung = Convert.ToInt64(parts[idxKDNNR]);
+            // customer number. On a parse failure the 64-bit value is set to 0. A row whose 32-bit
+            // number cannot be parsed is skipped.
+            i64Versicherung = Convert.ToInt64(GetPart(parts, idxKDNNR));
           }
           catch
           {
@@ -280,7 +285,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           }
           try
           {
-            dtAngelegtAm = Convert.ToDateTime(parts[idxANLAGE]);
+            dtAngelegtAm = Convert.ToDateTime(GetPart(parts, idxANLAGE));
           }
           catch
           {
@@ -288,22 +293,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           }
           try
           {
-            // If this fails, iKdnNr keeps the previous row's number, or 0 for the first row. The
-            // row is then written under that number.
-            iKdnNr = Convert.ToInt32(parts[idxKDNNR]);
+            // If this fails, the row is skipped.
+            iKdnNr = Convert.ToInt32(GetPart(parts, idxKDNNR));
           }
           catch (Exception ex)
           {
             MessageBox.Show(ex.Message + " " + strName + " " + strVorname + " " + strVersNr);
+            continue;
           }
 
           // When the creation date is missing, the new insurance number's valid-from date becomes
-          // DateTime.MaxValue instead of MinValue. dtVersGelBis is the same value. It closes an
+          // today's date. dtVersGelBis is the same value. It closes an
           // older number and also opens the new one.
           dtVersGelAb = dtAngelegtAm;
           if (dtVersGelAb == System.DateTime.MinValue)
           {
-            dtVersGelAb = System.DateTime.MaxValue;
+            dtVersGelAb = System.DateTime.Today;
           }
           dtVersGelBis = dtVersGelAb;
           if (Kunden.isKundenNrExists(iKdnNr))
@@ -343,15 +348,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           // in the CSV are written with these defaults instead of the stored values.
           KundenItem = new Kunden(iKdnNr,
                                            btAnrede,
-                                           parts[idxANREDE],
+                                           GetPart(parts, idxANREDE),
                                            strVorname,
                                            strName,
-                                           parts[idxSTRASSE],
-                                           parts[idxPLZ],
-                                           parts[idxORT],
-                                           parts[idxTELEFON],
-                                           parts[idxTELEFAX],
-                                           parts[idxEMAIL],
+                                           GetPart(parts, idxSTRASSE),
+                                           GetPart(parts, idxPLZ),
+                                           GetPart(parts, idxORT),
+                                           GetPart(parts, idxTELEFON),
+                                           GetPart(parts, idxTELEFAX),
+                                           GetPart(parts, idxEMAIL),
                                            dtGebDatum,
                                            "",
                                            "",
@@ -364,7 +369,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                            SqlDateTime.MinValue.Value,
                                            0,
                                            i64Versicherung,
-                                           parts[idxHAUSAPO].Trim() != "0" ? true : false,
+                                           idxHAUSAPO >= 0 && parts[idxHAUSAPO].Trim() != "0",
                                            0,
                                            bPflegeversicherung,
                                            bKsKunden);
@@ -377,7 +382,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           }
           else
           {
-            if (string.IsNullOrEmpty(parts[idxIKKASSE]))
+            if (string.IsNullOrEmpty(GetPart(parts, idxIKKASSE)))
             {
               iKassenIK = 0;
             }
@@ -441,6 +446,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception ex)
       {
         Tools.doFehlerLog("WaWiCSVImport", "btKundenImport_Click", ex);
+        MessageBox.Show(ex.Message, "CSV-Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally
       {
@@ -452,7 +458,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       lbImportRec.Text = importCounter.ToString();
 
       // Standard customers are added after every import, including a failed one, because the outer
-      // catch only logs.
+      // catch does not return.
       Kunden.addStandardKunden();
 
       bar.Position = bar.Properties.Maximum;
@@ -537,7 +543,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           DateTime dtGebDatum;
           DateTime dtAngelegtAm;
 
-          // Unlike the customer import, the physician import starts every index at -1, so each
+          // The physician import starts every index at -1, so each
           // missing column falls back to an empty or default value.
           int idxANLAGE = -1;
           int idxANREDE = -1;
