@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -22,6 +23,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private static Size parentSize;
         private static Point parentLocation;
         private static string hinweisText = "";
+        private static ManualResetEvent formReady = new ManualResetEvent(false);
 
         /// <summary>
         /// Required designer variable.
@@ -46,6 +48,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             
             // The form runs on its own STA background thread, so it stays responsive while the
             // calling thread is busy and does not keep the process alive.
+            WaitingForm.waitingForm = null;
+            WaitingForm.formReady.Reset();
             myThread = new Thread(new ThreadStart(WaitingForm.ShowForm));
             myThread.IsBackground = true;
             myThread.SetApartmentState(ApartmentState.STA);
@@ -78,13 +82,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private static void ShowForm()
         {
-            // ShowForm calls Show() with no message loop, so the thread ends after this method.
-            // The form then lives on a thread that has finished.
+            // ShowForm runs a message loop for the form, so the thread lives until the form closes.
             WaitingForm.waitingForm = new WaitingForm();
             WaitingForm.waitingForm.labHinweis.Text = WaitingForm.hinweisText;
             WaitingForm.waitingForm.zentiereWaitingForm();
             WaitingForm.waitingForm.TopMost = true;
-            WaitingForm.waitingForm.Show();
+            IntPtr handle = WaitingForm.waitingForm.Handle;
+            WaitingForm.formReady.Set();
+            System.Windows.Forms.Application.Run(WaitingForm.waitingForm);
         }
 
         private void zentiereWaitingForm()
@@ -97,15 +102,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         public static void CloseForm()
         {
-            // waitingForm is never set back to null, so after one call the form is always
-            // non-null. A repeated call ends in the catch.
+            // waitingForm is not set back to null when the form closes, so after one call the
+            // form stays non-null. A repeated call ends in the catch.
+            if (WaitingForm.myThread == null) { return; }
+            WaitingForm.formReady.WaitOne();
             if (WaitingForm.waitingForm == null) { return; }
             try
             {
-                // Abort runs first, then Close and Dispose. Close and Dispose are called from the
-                // caller's thread, not the form's thread.
-                WaitingForm.myThread.Abort();
-                WaitingForm.waitingForm.Close();
+                // Close runs on the form's thread, which ends its message loop; then the thread is
+                // joined and the form disposed.
+                WaitingForm.waitingForm.Invoke(new MethodInvoker(WaitingForm.waitingForm.Close));
+                WaitingForm.myThread.Join();
                 WaitingForm.waitingForm.Dispose();
             }
             catch { }
