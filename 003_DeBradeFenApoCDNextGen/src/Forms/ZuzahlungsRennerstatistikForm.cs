@@ -352,6 +352,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception ex)
       {
         CommonLib.Tools.doFehlerLog(this.Name, "fillDaten", ex);
+        this.isDaten = false;
       }
       finally
       {
@@ -468,6 +469,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           this.CMNeue.PositionChanged += new EventHandler(this.CM_PositionChanged);
           this.CMStamm = (CurrencyManager)this.grAlle.BindingContext[this.dtKeinKundenstamm];
           this.CMStamm.PositionChanged += new EventHandler(this.CM_PositionChanged);
+          CommonLib.Tools.setControlsEnable(this.paBottom, true, this.lControlsToIgnore);
           // Brings the buttons in line with the newly bound data.
           this.CM_PositionChanged(null, null);
         }
@@ -475,6 +477,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception ex)
       {
         CommonLib.Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+        this.isAufbereitung = false;
+        this.btAbbruch.Visible = false;
+        this.Cursor = Cursors.Default;
+        CommonLib.Tools.setControlsEnable(this, true, this.lControlsToIgnore);
+        this.progressBar.Visible = false;
         throw;
       }
       this.isAufbereitung = false;
