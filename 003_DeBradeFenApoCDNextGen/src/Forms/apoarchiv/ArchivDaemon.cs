@@ -111,7 +111,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 				log.error(this, txt , e);
 				// The heartbeat is released and IsRunnning cleared before the blocking message
 				// box, so the lock is not held while the user reads the error.
-				ArchivDaemon.SetFree();
+				try
+				{
+					ArchivDaemon.SetFree();
+				}
+				catch (Exception f)
+				{
+					log.error(this, "SetFree() im Fehlerfall nicht möglich.", f);
+				}
 				IsRunnning = false;
 				CancelMessageBox.ShowBox(null, txt, "Fehlermeldung");
 			}
