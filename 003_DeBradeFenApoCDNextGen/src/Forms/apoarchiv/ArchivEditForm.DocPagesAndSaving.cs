@@ -521,17 +521,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                 log.info(this, "Änderungen an der Akte speichern ...");
             }
 
-            if (isCallaNixSource || (akte.isNew() && akte.isCallanix()))
-            {
-                try
-                {
-                    ImageCallaNix.SetArchived(akte.imageId, true);
-                }
-                catch (Exception ex)
-                {
-                    InfoMessageBox.ShowBox(this, ex.ToString(), "Fehler beim Setzen 'Images.IsArchived'");
-                }
-            }
+            bool isSetArchived = isCallaNixSource || (akte.isNew() && akte.isCallanix());
 
             string schemaName = Tools.GetSchemaNameForApoarchiv();
             long akteDataSize = 0;
@@ -731,12 +721,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                     at.insert();
                 }
                 log.info(this, "Done");
+
+                if (isSetArchived)
+                {
+                    try
+                    {
+                        ImageCallaNix.SetArchived(akte.imageId, true);
+                    }
+                    catch (Exception ex)
+                    {
+                        InfoMessageBox.ShowBox(this, ex.ToString(), "Fehler beim Setzen 'Images.IsArchived'");
+                    }
+                }
             }
             catch (Exception ex)
             {
                 string message = "Exception beim Speichern der Akte:\n" + akte.ToString();
                 log.error(this, message, ex);
                 CancelMessageBox.ShowBox(this, message + "\n\n" + ex.ToString(), "Fehler");
+                isDoNotClose = true;
             }
         }
         protected override void Dispose(bool disposing)
