@@ -149,6 +149,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             this.timer.Enabled = true;
 
             int position = 0;
+            bool isAnyItemFailed = false;
             this.sumBytesReceived = 0;
 
             foreach (var syncData in this.listOfSyncData)
@@ -221,7 +222,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                         return;
                     }
 
-                    this.isReceivingSuccessfull = true;
+                    this.isReceivingSuccessfull = !isAnyItemFailed;
 
                     // Only documents and files that are not deleted add to the received total,
                     // matching the rule used for the expected total, so the two figures end up
@@ -236,6 +237,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                 }
                 catch (Exception e)
                 {
+                    isAnyItemFailed = true;
                     this.isReceivingSuccessfull = false;
                     var info = "Fehler beim Emfangen der Daten";
 
