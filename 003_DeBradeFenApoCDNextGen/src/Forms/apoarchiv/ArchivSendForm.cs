@@ -38,11 +38,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
         }
 
         /// <summary>
-        /// Closing is always cancelled and the window only hidden, so the same instance can be
+        /// Closing by the user is cancelled and the window only hidden, so the same instance can be
         /// shown again and its controls stay usable for later progress calls.
         /// </summary>
         private void ArchivSendForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             this.Hide();
         }
