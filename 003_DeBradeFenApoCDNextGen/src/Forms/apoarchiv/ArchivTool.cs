@@ -554,6 +554,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
             {
                 return false;
             }
+            if (bestehendeAkte == null && listOfSyncDataServer.Count == 0)
+            {
+                return false;
+            }
             if (listOfSyncDataServer.Count > 0)
             {
                 ArchivReceiveForm archivReceiveForm = null;
