@@ -36,6 +36,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apocash
         Font fontBoldUnderline;
         Font fontTiny;
         string emptyText;
+        string zahlungsvorgaengeCaption;
 
         private IContainer components;
         private PanelControl panelTop;
@@ -147,6 +148,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apocash
         {
             this.gewaehlteMenueFunktion = gewaehlteMenueFunktion;
             InitializeComponent();
+            zahlungsvorgaengeCaption = pageZahlungsvorgaenge.Text;
 
             fontBold = new Font(reFristHinweisUseCase123.Font,FontStyle.Bold);
             fontBoldItalic = new Font(reFristHinweisUseCase123.Font,FontStyle.Bold|FontStyle.Italic);
@@ -489,8 +491,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apocash
 
         /// <summary>
         /// Rebuilds the detail area of the selected pharmacy tab; the overview tab at index 0 is
-        /// left untouched. Both use-case panels are detached first, so that only the panel matching
-        /// the current state is shown.
+        /// left untouched. All four state panels are detached and the tab caption reset first, so
+        /// that only the panel matching the current state is shown.
         /// </summary>
         private void DoShowZahlungsvorgaengeUndGebFreiPage()
         {
@@ -501,6 +503,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apocash
                 
                 panelUseCases45.Parent = null;
                 panelUseCases123.Parent = null;
+                panelVorruebergehend.Parent = null;
+                panelAbgeschlossen.Parent = null;
+                pageZahlungsvorgaenge.Text = zahlungsvorgaengeCaption;
 
                 // Pharmacies without permission only get the notice panel.
                 if (uebdateV2.isBerechtigt)
