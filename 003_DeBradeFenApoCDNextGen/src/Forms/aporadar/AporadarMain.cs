@@ -470,6 +470,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar
                 progressBar.Position = 100;
                 progressBar.Refresh();
             }
+            catch (Exception fca)
+            {
+                LOG.error(this, "Exception beim Speichern der Aporadar-Data.", fca);
+            }
             finally
             {
                 // Reset in finally, so a failed fetch neither leaves the button disabled nor
@@ -590,18 +594,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar
                         if (isWartung)
                         {
                             isWartung = false;
-                            progressBar.Properties.PercentView = true;
-                            progressBar.Position = 100;
-                            progressBar.CustomDisplayText += new CustomDisplayTextEventHandler(progressBar_AporadarUpdatingText);
-                            progressBar.Refresh();
+                            this.BeginInvoke(new Action(() =>
+                            {
+                                progressBar.Properties.PercentView = true;
+                                progressBar.Position = 100;
+                                progressBar.CustomDisplayText += new CustomDisplayTextEventHandler(progressBar_AporadarUpdatingText);
+                                progressBar.Refresh();
+                            }));
                         }
                     }
                     catch (AporadarNotAvailableException)
                     {
-                        progressBar.Properties.PercentView = false;
-                        progressBar.CustomDisplayText += new CustomDisplayTextEventHandler(progressBar_AporadarNotAvailableText);
-                        progressBar.Position = 100;
-                        progressBar.Refresh();
+                        this.BeginInvoke(new Action(() =>
+                        {
+                            progressBar.Properties.PercentView = false;
+                            progressBar.CustomDisplayText += new CustomDisplayTextEventHandler(progressBar_AporadarNotAvailableText);
+                            progressBar.Position = 100;
+                            progressBar.Refresh();
+                        }));
                     }
                     catch (Exception fca)
                     {
@@ -1067,18 +1077,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar
             var periode = wsAbruf.ReceiveListOfERezeptCoreAndEPositionsdaten(apoIK, 0, isSilent, "", this.mainForm);
             // The blinking is stopped before the fetch and only re-enabled below when at least one
             // e-prescription has to be sent again.
-            timerErneutSenden.Enabled = false;
-            labERezeptErneutSenden.ForeColor = Color.Black;
+            this.Invoke(new Action(() =>
+            {
+                timerErneutSenden.Enabled = false;
+                labERezeptErneutSenden.ForeColor = Color.Black;
+            }));
             var jjmm = 0;
             // The Tag stays "0" unless a period was fetched, in which case it holds the six-digit
             // JJJJMM. LabERezeptErneutSenden_Click uses the length of 6 to tell the two cases
             // apart.
-            labAktuellerAbrMonat.Tag = "0";
+            this.Invoke(new Action(() => labAktuellerAbrMonat.Tag = "0"));
             if (wsAbruf.IsErfolgreich && periode != null)
             {
                 jjmm = periode.JJMM;
-                labAktuellerAbrMonat.Tag = periode.JJJJMM;
-                labAktuellerAbrMonat.ToolTip = "Abrechnungsmonat: " + Tools.getMonatJahrTextForJJJJMM(periode.JJJJMM.ToString() ?? "");
+                this.Invoke(new Action(() =>
+                {
+                    labAktuellerAbrMonat.Tag = periode.JJJJMM;
+                    labAktuellerAbrMonat.ToolTip = "Abrechnungsmonat: " + Tools.getMonatJahrTextForJJJJMM(periode.JJJJMM.ToString() ?? "");
+                }));
                 // The catalog name is derived from the two-digit year, e.g. JJMM 2403 gives 24 +
                 // 2000 = 2024 and the catalog "EREZEPT2024". If that catalog is missing, the data
                 // cannot be stored and the method returns null.
@@ -1100,7 +1116,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar
             var wsMessages = new WSIdService();
             var resend = wsMessages.ReceiveListOfErneutZuSendendeERezepte(apoIK, isSilent, this.mainForm);
             var countResend = resend.Count;
-            timerErneutSenden.Enabled = countResend > 0;
+            this.Invoke(new Action(() => timerErneutSenden.Enabled = countResend > 0));
 
             // A null return here, or from either early exit above, means the caller adds no
             // e-prescription row.
