@@ -116,9 +116,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
                 this.bw = new BackgroundWorker();
                 this.bw.WorkerSupportsCancellation = true;
                 this.bw.DoWork += this.BackgroundWork;
-                // The worker starts before the grid views are set up, so its first reload can run
-                // while the developer columns are still visible.
-                this.bw.RunWorkerAsync();
+                // The worker is started in the Shown handler, once the window handle exists.
 
                 // Entwickler-Spalten erstmal ausblenden
                 SetupGridView(this.viewDatensicherung, "Datensicherung");
@@ -131,9 +129,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
                                                "                          Rufen Sie ggf. die Hotline an.\n" +
                                                "                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n" +
                                                "                            Telefon 0000 - 11 22 333", "Fehler");
-                // Close inside the constructor, before the form is shown, still leaves the caller
-                // holding an instance.
-                this.Close();
+                // The form is closed once it has been shown, so it is not disposed before the
+                // caller shows it.
+                this.Shown += (s, a) => this.Close();
             }
         }
 
@@ -155,7 +153,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
 
         private void ERezeptDatensicherungsForm_Shown(object sender, EventArgs e)
         {
-
+            this.bw?.RunWorkerAsync();
         }
 
         private void ERezeptDatensicherungsForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -301,8 +299,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
                 // pharmacy and month.
                 TA7Job job = TA7Job.GetJobById(id);
 
-                if (YesNoMessageBox.ShowBox(this, "Hinweis: Wenn Sie diese Datensicherung löschen, wird nur der Auftrag entfernt. Die E-Rezepte, die bereits auf Ihrem Computer gesichert wurden, bleiben davon unberührt.$\r\n\r\n" +
-                                                  "Wollen Sie wirklich die beauftragte Datensicherung für Apotheke: {{job.Aponame}} und den Abrechnungsmonat: {{Tools.GetMonatJahrAsTextFromJJMM(job.JJMM)}} wirklich löschen?", "Frage", "", "Löschen", "Abbrechen", false) != DialogResult.Yes)
+                if (YesNoMessageBox.ShowBox(this, "Hinweis: Wenn Sie diese Datensicherung löschen, wird nur der Auftrag entfernt. Die E-Rezepte, die bereits auf Ihrem Computer gesichert wurden, bleiben davon unberührt.\r\n\r\n" +
+                                                  $"Wollen Sie wirklich die beauftragte Datensicherung für Apotheke: {job?.Aponame} und den Abrechnungsmonat: {(job != null ? Tools.GetMonatJahrAsTextFromJJMM(job.JJMM) : "")} wirklich löschen?", "Frage", "", "Löschen", "Abbrechen", false) != DialogResult.Yes)
                     return;
 
                 // The id is -1 when no row is focused or the Id cell cannot be parsed. In that
@@ -585,12 +583,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
             }
             this.isGeneratingTabPagesForHistory = false;
 
-            // If no tab was selected yet, the first one is selected and the grid is moved onto it.
+            // If no tab was selected yet, the first one is selected and the history panel is placed on it.
             // Selecting it also raises SelectedPageChanged, which moves panelHistorie there.
             if (this.tabHistory.SelectedTabPageIndex < 0 && listOfHistoryApos.Count > 0)
             {
                 this.tabHistory.SelectedTabPageIndex = 0;
-                this.gridHistory.Parent = this.tabHistory.SelectedTabPage;
+                this.panelHistorie.Parent = this.tabHistory.SelectedTabPage;
             }
         }
 
