@@ -200,12 +200,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
                         // Only this page is bound on demand. The other grids are always bound,
                         // even when their tables are empty.
                         gridDatenuebertragungUnvollstaendig.DataSource = eManagerResource.DataTableDatenuebertragungUnvollstaendig;
+                        if (!tabHandlungNotwendig.TabPages.Contains(pageDatenuebertragungUnvollstaendig))
+                        {
+                            tabHandlungNotwendig.TabPages.Add(pageDatenuebertragungUnvollstaendig);
+                        }
                         pageDatenuebertragungUnvollstaendig.PageVisible = true;
                     }
                     else
                     {
-                        // The page is removed from the tab control here, and this method never
-                        // inserts it again on a later refresh.
+                        // The page is removed from the tab control here, and the branch above
+                        // inserts it again on a later refresh that has data.
                         tabHandlungNotwendig.TabPages.Remove(pageDatenuebertragungUnvollstaendig);
                     }
 
@@ -493,7 +497,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
             {
                 tabUebersicht.TabPages.Remove(pageKeineHandlungNotwendig);
             }
-            else
+            else if (!isRestrictedView)
             {
                 if (!tabUebersicht.TabPages.Contains(pageKeineHandlungNotwendig))
                 {
