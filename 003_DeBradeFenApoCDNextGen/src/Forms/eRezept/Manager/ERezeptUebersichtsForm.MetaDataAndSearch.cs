@@ -724,7 +724,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
                 {
                     // " AND " is added only when something is already in the filter, so the string
                     // never starts with AND.
-                    if (filterTextDevEx.Length > 0)
+                    if (filterTextDevEx.Length > 0 &&
+                        ((cbTypeOfTaxe.SelectedIndex >= 0 && cbTypeOfTaxe.SelectedIndex <= 1) ||
+                         (cbTypeOfTaxe.SelectedIndex == 2 && scTaxeBis.Text.Length > 0)))
                     {
                         filterTextDevEx.AppendLine(" AND ");
                     }
