@@ -963,7 +963,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports.Datenuebernahme {
             lbZuzahlungBerechnetEndSum.StylePriority.UseFont = false;
             lbZuzahlungBerechnetEndSum.StylePriority.UseTextAlignment = false;
             xrSummary3.FormatString = "{0:c2}";
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             lbZuzahlungBerechnetEndSum.Summary = xrSummary3;
             lbZuzahlungBerechnetEndSum.Text = "lbZuzahlungBerechnetEndSum";
             lbZuzahlungBerechnetEndSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
