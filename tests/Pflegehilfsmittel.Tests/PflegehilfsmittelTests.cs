@@ -6,6 +6,7 @@ using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.ApoCDNextGen.Forms.PflegeHimi;
 using De.BradeFen.ApoCDNextGen.Reports;
 using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.CommonLib.Objects.Online.HimiAnlage2u4;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib.Objects.P105.Anlage3;
 using De.BradeFen.DBCoreLib;
@@ -160,6 +161,15 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Assert.Equal(VERS_NR, Bediener.Feld<XRLabel>(anlage3, "lbVersNr").Text);
             Assert.Equal(PFLEGEKASSE + " T24-Pflegekasse", Bediener.Feld<XRLabel>(anlage3, "labKassenIKundKassenName").Text);
             Assert.Equal("2", Zelle(anlage3, "lbAnzahl1"));
+        }
+
+        [Fact]
+        public void Anlage2ReportStoresThePG51CoPaymentRoundedToTheCent()
+        {
+            Speichere(ANLAGE_2, 2, "2025.05", new DateTime(2025, 5, 6), 0);
+            // 0,29 € liegt als Gleitkommazahl knapp unter 29 Cent.
+            new HIMIAnlage2Report(new PflegeUtils()).Setup(ANLAGE_2, 1, "25,00 €", 0, "25,00 €", 0.29, false, false, false, 0, 0, new DateTime(1940, 2, 24));
+            Assert.Equal(29, Antrag.GetAlleDerLetzten30Tage().Single(a => a.kundenNr == KUNDEN_NR).eigenanteilPG51InCent);
         }
     }
 }

@@ -186,14 +186,14 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 
             try
             {
-                // Insert failures are swallowed, so the form still prints even when no online
-                // record was written. The PG 51 co-payment is stored in cents, e.g. 1.234 €
-                // becomes (int)123.4 = 123; the cast truncates rather than rounds.
+                // Insert failures are passed on to the caller, so no form is printed with a
+                // barcode that has no online record. The PG 51 co-payment is stored in cents,
+                // e.g. 1.234 € becomes 123; the value is rounded to the nearest cent.
                 var updateAnlage2 = new Antrag(id, (byte)2, antragKopf, 
-                    isBefreitPG51, isBeihilfeberechtigt, zahlbetragBeihilfePG51InCent, zahlbetragBeihilfePG54InCent, (int)(eigenanteilPatientPG51 * 100), geburtsdatum);
+                    isBefreitPG51, isBeihilfeberechtigt, zahlbetragBeihilfePG51InCent, zahlbetragBeihilfePG54InCent, (int)Math.Round(eigenanteilPatientPG51 * 100, MidpointRounding.AwayFromZero), geburtsdatum);
                 updateAnlage2.insert();
 
-            } catch  {    }
+            } catch  { throw; }
 
             lbKassenName.Text = antragKopf.KassenName;
             lbKassenIK.Text = antragKopf.KassenIK.ToString();
