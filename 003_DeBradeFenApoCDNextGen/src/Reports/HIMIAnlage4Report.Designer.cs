@@ -80,9 +80,11 @@ namespace De.BradeFen.ApoCDNextGen.Reports
             {
                 new Antrag(id, 4, antragKopf, isBefreitPG51, isBeihilfeberechtigt, zahlbetragBeihilfePG51InCent, zahlbetragBeihilfePG54InCent, eigenanteilPG51BetragInCent, geburtsdatum).insert();
             }
-            catch
+            catch (Exception ex)
             {
                 // Fehler beim Insert ...
+                Log.getInstance().error(this, "Fehler beim Insert des Antrags (Anlage 4) in die Datenbank.", ex);
+                throw;
             }
 
             // Feldwerte setzen
