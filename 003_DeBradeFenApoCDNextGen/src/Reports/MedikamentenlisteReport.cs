@@ -182,6 +182,8 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 			// Resets the stored receipt before each document generation, so the first row of a
 			// repeated print or preview shows its receipt again. -1 serves as "no receipt yet".
 			tA1Lfdnr = -1;
+			packungenGroup = 0;
+			packungenSum = 0;
 		}
 
 		private void lbTA1LfdNr_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
