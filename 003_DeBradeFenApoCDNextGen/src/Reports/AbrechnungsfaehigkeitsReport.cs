@@ -79,7 +79,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 
         public void DoPrint()
         {
-            Print();
+            this.Print();
         }
 
         public void DoShowPreview()

@@ -351,7 +351,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
         {
             // Prints straight away, without a preview. Setup must have run before this, or the
             // labels keep their designer text.
-            Print();
+            this.Print();
         }
 
         protected override void Dispose(bool disposing)

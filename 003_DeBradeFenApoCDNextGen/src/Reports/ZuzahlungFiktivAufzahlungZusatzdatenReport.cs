@@ -273,7 +273,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
         
         public void DoPrint()
         {
-            Print();
+            this.Print();
         }
         
         public void DoShowPreview()
