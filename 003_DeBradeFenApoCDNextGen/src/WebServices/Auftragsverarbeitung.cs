@@ -109,6 +109,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             int cntFiveRx = 0;
             foreach (var serverAnswer in listOfM16DataTypes)
             {
+                cntFiveRx = 0;
                 Auftrag auftrag = Auftrag.FromAuftragsId(serverAnswer.AuftragsId);
                 auftrag.AesKeyBase64 = aesKeyBase64;
 
@@ -128,8 +129,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                     doVerarbeiteM16Data(serverAnswer.M16DataType.M16DataBase64ZipXML, auftrag);
 
-                    // cntFiveRx keeps its value from the last answer that had data, so an answer
-                    // without data reuses that count in the counter seeding below.
+                    // cntFiveRx starts at zero for each answer, so an answer without data counts
+                    // no records in the counter seeding below.
                     cntFiveRx = doVerarbeiteFiveRxData(serverAnswer.M16DataType.FiveRxDataBase64ZipXML, auftrag);
 
                     isDataProcessed = true;
