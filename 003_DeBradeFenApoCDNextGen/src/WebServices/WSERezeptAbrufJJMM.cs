@@ -374,7 +374,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             {
                 // Only the first six digits are used, e.g. 20240315 / 100 = 202403 and 202403 /
                 // 100 = 2024; a non-numeric value throws and is reported.
-                int jjjjmm = Convert.ToInt32(jjjjmmdd);
+                int jjjjmm = Convert.ToInt32(jjjjmmdd) / 100;
                 int jjjj = jjjjmm / 100;
 
                 var helper = new ArzneidatenHelper();
