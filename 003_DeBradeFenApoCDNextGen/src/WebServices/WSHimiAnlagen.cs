@@ -43,6 +43,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             isErfolgreich = false;
             isWartungsMessage = false;
 
+            try
+            {
             List<PrivatePublicOnlineKey> listOfSendingApothekenIKs = PrivatePublicOnlineKey.GetOnlineApotheken(false);
             if (listOfSendingApothekenIKs.Count < 1) { return; }
 
@@ -63,6 +65,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 // Each application is sent on its own with its own positions, so one failure does
                 // not stop the rest.
                 sendData(apoIK, antrag, listOfAntragPositionen);
+            }
+            }
+            catch (Exception ex)
+            {
+                Log.getInstance().error(this, "Bei sendP105Data für 'Himi Anlage 2 und 4' ist ein Fehler aufgetreten.", ex);
             }
         }
 
