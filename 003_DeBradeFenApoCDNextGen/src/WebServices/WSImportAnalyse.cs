@@ -78,6 +78,15 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         importAnalyseResult.ListOfPznAustausch = xml2ListOfPznAustausch.getListOfTypes();
                     }
                 }
+                else
+                {
+                    // Wartungs- oder Ablehnungsmeldung des Servers
+                    this.IsWartungsMessage = true;
+                    if (!isSilent)
+                    {
+                        CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", respWrap.DienstInfoMessage.AbortMessage, respWrap.DienstInfoMessage.UserInterfaceMessage), "Abruf Import-Analyse");
+                    }
+                }
             }
             catch (wsUserException)
             {
