@@ -48,8 +48,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     // a cancel returns the empty result with IsErfolgreich false.
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
-                // Data is read only when both service texts are empty; a non-empty text leaves
-                // every flag false here, since no IsWartungsMessage branch exists in this method.
+                // Data is read only when both service texts are empty; a non-empty text is
+                // treated as a maintenance notice and sets IsWartungsMessage.
                 if (dienstResponse.DienstInfoMessage.UserInterfaceMessage.Equals("") && dienstResponse.DienstInfoMessage.AbortMessage.Equals(""))
                 {
                     //Einlesen der Datensätze Tabelle 1
@@ -79,6 +79,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     }
                     // Set last, so an exception while reading any table leaves success false.
                     this.IsErfolgreich = true;
+                }
+                else
+                {
+                    this.IsWartungsMessage = true;
+                    if (!isSilent)
+                        CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", new object[2] { dienstResponse.DienstInfoMessage.AbortMessage, dienstResponse.DienstInfoMessage.UserInterfaceMessage }), "Hinweis:");
                 }
             }
             catch (wsUserException)
