@@ -505,8 +505,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                     // list shows the new count without fetching it again.
                     Tools.getOverviewDataForJJJJMM(jjjjmm, listeOfOverviewData).AnzahlKorrierbar =
                         anzahlNochZuKorrigierenNeu;
-                    // The send response can change the month state; if the server no longer
-                    // reports the plus variant, the month is treated as not current, and
+                    // The send response can change the month state; once the server reports the plus
+                    // variant (the month is already billed), the month is treated as not current, and
                     // FormClosed then checks for unfinished work.
                     isAktuellerMonat = !response.DienstObject.IsApokorrekturPlus;
 
