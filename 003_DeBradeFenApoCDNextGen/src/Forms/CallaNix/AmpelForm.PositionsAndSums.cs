@@ -126,41 +126,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			int taxe6 = 0;
 			int taxe7 = 0;
 			if (ApoKonfig.isBetraegeInCent) {
-				try {
-					taxe1 = Convert.ToInt32(this.teTaxe1.EditValue);
-				} catch {
-					taxe1 = 0;
-				}
-				try {
-					taxe2 = Convert.ToInt32(this.teTaxe2.EditValue);
-				} catch {
-					taxe2 = 0;
-				}
-				try {
-					taxe3 = Convert.ToInt32(this.teTaxe3.EditValue);
-				} catch {
-					taxe3 = 0;
-				}
-				try {
-					taxe4 = Convert.ToInt32(this.teTaxe4.EditValue);
-				} catch {
-					taxe4 = 0;
-				}
-				try {
-					taxe5 = Convert.ToInt32(this.teTaxe5.EditValue);
-				} catch {
-					taxe5 = 0;
-				}
-				try {
-					taxe6 = Convert.ToInt32(this.teTaxe6.EditValue);
-				} catch {
-					taxe6 = 0;
-				}
-				try {
-					taxe7 = Convert.ToInt32(this.teTaxe7.EditValue);
-				} catch {
-					taxe7 = 0;
-				}
+				taxe1 = CallanixGuiHelper.ToInt32OrZero(this.teTaxe1.EditValue);
+				taxe2 = CallanixGuiHelper.ToInt32OrZero(this.teTaxe2.EditValue);
+				taxe3 = CallanixGuiHelper.ToInt32OrZero(this.teTaxe3.EditValue);
+				taxe4 = CallanixGuiHelper.ToInt32OrZero(this.teTaxe4.EditValue);
+				taxe5 = CallanixGuiHelper.ToInt32OrZero(this.teTaxe5.EditValue);
+				taxe6 = CallanixGuiHelper.ToInt32OrZero(this.teTaxe6.EditValue);
+				taxe7 = CallanixGuiHelper.ToInt32OrZero(this.teTaxe7.EditValue);
 			} else {
 				try {
 					// Euro input is turned into whole cents with Math.Round, which rounds halves

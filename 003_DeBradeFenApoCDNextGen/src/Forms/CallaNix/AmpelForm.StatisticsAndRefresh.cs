@@ -376,51 +376,15 @@ public partial class AmpelForm : XtraForm {
     //taxe
     if ((ApoKonfig.isBetraegeInCent)) {
 
-      try {
-        currentFlatRezept.gesamtZuzahlung = Convert.ToInt32(teZuzahlung.EditValue);
-      } catch {
-        currentFlatRezept.gesamtZuzahlung = 0;
-      }
-      try {
-        currentFlatRezept.gesamtBrutto = Convert.ToInt32(teGesamtBrutto.EditValue);
-      } catch {
-        currentFlatRezept.gesamtBrutto = 0;
-      }
-      try {
-        currentFlatRezept.taxe1 = Convert.ToInt32(teTaxe1.EditValue);
-      } catch {
-        currentFlatRezept.taxe1 = 0;
-      }
-      try {
-        currentFlatRezept.taxe2 = Convert.ToInt32(teTaxe2.EditValue);
-      } catch {
-        currentFlatRezept.taxe2 = 0;
-      }
-      try {
-        currentFlatRezept.taxe3 = Convert.ToInt32(teTaxe3.EditValue);
-      } catch {
-        currentFlatRezept.taxe3 = 0;
-      }
-      try {
-        currentFlatRezept.taxe4 = Convert.ToInt32(teTaxe4.EditValue);
-      } catch {
-        currentFlatRezept.taxe4 = 0;
-      }
-      try {
-        currentFlatRezept.taxe5 = Convert.ToInt32(teTaxe5.EditValue);
-      } catch {
-        currentFlatRezept.taxe5 = 0;
-      }
-      try {
-        currentFlatRezept.taxe6 = Convert.ToInt32(teTaxe6.EditValue);
-      } catch {
-        currentFlatRezept.taxe6 = 0;
-      }
-      try {
-        currentFlatRezept.taxe7 = Convert.ToInt32(teTaxe7.EditValue);
-      } catch {
-        currentFlatRezept.taxe7 = 0;
-      }
+      currentFlatRezept.gesamtZuzahlung = CallanixGuiHelper.ToInt32OrZero(teZuzahlung.EditValue);
+      currentFlatRezept.gesamtBrutto = CallanixGuiHelper.ToInt32OrZero(teGesamtBrutto.EditValue);
+      currentFlatRezept.taxe1 = CallanixGuiHelper.ToInt32OrZero(teTaxe1.EditValue);
+      currentFlatRezept.taxe2 = CallanixGuiHelper.ToInt32OrZero(teTaxe2.EditValue);
+      currentFlatRezept.taxe3 = CallanixGuiHelper.ToInt32OrZero(teTaxe3.EditValue);
+      currentFlatRezept.taxe4 = CallanixGuiHelper.ToInt32OrZero(teTaxe4.EditValue);
+      currentFlatRezept.taxe5 = CallanixGuiHelper.ToInt32OrZero(teTaxe5.EditValue);
+      currentFlatRezept.taxe6 = CallanixGuiHelper.ToInt32OrZero(teTaxe6.EditValue);
+      currentFlatRezept.taxe7 = CallanixGuiHelper.ToInt32OrZero(teTaxe7.EditValue);
 
     } else {
 

@@ -233,13 +233,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 				packungen7 = 0;
 			}
 			if (ApoKonfig.isBetraegeInCent) {
-				taxe1 = ToInt32OrZero(teTaxe1.EditValue);
-				taxe2 = ToInt32OrZero(teTaxe2.EditValue);
-				taxe3 = ToInt32OrZero(teTaxe3.EditValue);
-				taxe4 = ToInt32OrZero(teTaxe4.EditValue);
-				taxe5 = ToInt32OrZero(teTaxe5.EditValue);
-				taxe6 = ToInt32OrZero(teTaxe6.EditValue);
-				taxe7 = ToInt32OrZero(teTaxe7.EditValue);
+				taxe1 = CallanixGuiHelper.ToInt32OrZero(teTaxe1.EditValue);
+				taxe2 = CallanixGuiHelper.ToInt32OrZero(teTaxe2.EditValue);
+				taxe3 = CallanixGuiHelper.ToInt32OrZero(teTaxe3.EditValue);
+				taxe4 = CallanixGuiHelper.ToInt32OrZero(teTaxe4.EditValue);
+				taxe5 = CallanixGuiHelper.ToInt32OrZero(teTaxe5.EditValue);
+				taxe6 = CallanixGuiHelper.ToInt32OrZero(teTaxe6.EditValue);
+				taxe7 = CallanixGuiHelper.ToInt32OrZero(teTaxe7.EditValue);
 			}
 			else {
 				try {
@@ -349,15 +349,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix {
 				return true;
 			}
 			return false;
-		}
-
-		private static int ToInt32OrZero(object value) {
-			try {
-				return Convert.ToInt32(value);
-			}
-			catch {
-				return 0;
-			}
 		}
 
 		private bool checkAreAllListsEmpty() {

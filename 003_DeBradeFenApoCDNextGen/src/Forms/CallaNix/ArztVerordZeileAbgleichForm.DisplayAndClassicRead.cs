@@ -413,15 +413,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // A value that cannot be converted falls back to 0, as in the other fields.
             if (ApoKonfig.isBetraegeInCent)
             {
-                currentFlatRezept.gesamtZuzahlung = ToInt32OrZero(teZuzahlung.EditValue);
-                currentFlatRezept.gesamtBrutto = ToInt32OrZero(teGesamtBrutto.EditValue);
-                currentFlatRezept.taxe1 = ToInt32OrZero(teTaxe1.EditValue);
-                currentFlatRezept.taxe2 = ToInt32OrZero(teTaxe2.EditValue);
-                currentFlatRezept.taxe3 = ToInt32OrZero(teTaxe3.EditValue);
-                currentFlatRezept.taxe4 = ToInt32OrZero(teTaxe4.EditValue);
-                currentFlatRezept.taxe5 = ToInt32OrZero(teTaxe5.EditValue);
-                currentFlatRezept.taxe6 = ToInt32OrZero(teTaxe6.EditValue);
-                currentFlatRezept.taxe7 = ToInt32OrZero(teTaxe7.EditValue);
+                currentFlatRezept.gesamtZuzahlung = CallanixGuiHelper.ToInt32OrZero(teZuzahlung.EditValue);
+                currentFlatRezept.gesamtBrutto = CallanixGuiHelper.ToInt32OrZero(teGesamtBrutto.EditValue);
+                currentFlatRezept.taxe1 = CallanixGuiHelper.ToInt32OrZero(teTaxe1.EditValue);
+                currentFlatRezept.taxe2 = CallanixGuiHelper.ToInt32OrZero(teTaxe2.EditValue);
+                currentFlatRezept.taxe3 = CallanixGuiHelper.ToInt32OrZero(teTaxe3.EditValue);
+                currentFlatRezept.taxe4 = CallanixGuiHelper.ToInt32OrZero(teTaxe4.EditValue);
+                currentFlatRezept.taxe5 = CallanixGuiHelper.ToInt32OrZero(teTaxe5.EditValue);
+                currentFlatRezept.taxe6 = CallanixGuiHelper.ToInt32OrZero(teTaxe6.EditValue);
+                currentFlatRezept.taxe7 = CallanixGuiHelper.ToInt32OrZero(teTaxe7.EditValue);
             }
             else
             {

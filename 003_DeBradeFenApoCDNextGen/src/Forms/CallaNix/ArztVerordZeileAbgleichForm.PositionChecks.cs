@@ -247,13 +247,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			// A value Convert.ToInt32 rejects, or a null EditValue, counts as 0.
 			if (ApoKonfig.isBetraegeInCent)
 			{
-				taxe1 = ToInt32OrZero(teTaxe1.EditValue);
-				taxe2 = ToInt32OrZero(teTaxe2.EditValue);
-				taxe3 = ToInt32OrZero(teTaxe3.EditValue);
-				taxe4 = ToInt32OrZero(teTaxe4.EditValue);
-				taxe5 = ToInt32OrZero(teTaxe5.EditValue);
-				taxe6 = ToInt32OrZero(teTaxe6.EditValue);
-				taxe7 = ToInt32OrZero(teTaxe7.EditValue);
+				taxe1 = CallanixGuiHelper.ToInt32OrZero(teTaxe1.EditValue);
+				taxe2 = CallanixGuiHelper.ToInt32OrZero(teTaxe2.EditValue);
+				taxe3 = CallanixGuiHelper.ToInt32OrZero(teTaxe3.EditValue);
+				taxe4 = CallanixGuiHelper.ToInt32OrZero(teTaxe4.EditValue);
+				taxe5 = CallanixGuiHelper.ToInt32OrZero(teTaxe5.EditValue);
+				taxe6 = CallanixGuiHelper.ToInt32OrZero(teTaxe6.EditValue);
+				taxe7 = CallanixGuiHelper.ToInt32OrZero(teTaxe7.EditValue);
 			}
 			else
 			{
@@ -537,13 +537,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			// Cent mode takes the values unscaled, the same as in the classic view.
 			if (ApoKonfig.isBetraegeInCent)
 			{
-				taxe1 = ToInt32OrZero(txtTaxe1.EditValue);
-				taxe2 = ToInt32OrZero(txtTaxe2.EditValue);
-				taxe3 = ToInt32OrZero(txtTaxe3.EditValue);
-				taxe4 = ToInt32OrZero(txtTaxe4.EditValue);
-				taxe5 = ToInt32OrZero(txtTaxe5.EditValue);
-				taxe6 = ToInt32OrZero(txtTaxe6.EditValue);
-				taxe7 = ToInt32OrZero(txtTaxe7.EditValue);
+				taxe1 = CallanixGuiHelper.ToInt32OrZero(txtTaxe1.EditValue);
+				taxe2 = CallanixGuiHelper.ToInt32OrZero(txtTaxe2.EditValue);
+				taxe3 = CallanixGuiHelper.ToInt32OrZero(txtTaxe3.EditValue);
+				taxe4 = CallanixGuiHelper.ToInt32OrZero(txtTaxe4.EditValue);
+				taxe5 = CallanixGuiHelper.ToInt32OrZero(txtTaxe5.EditValue);
+				taxe6 = CallanixGuiHelper.ToInt32OrZero(txtTaxe6.EditValue);
+				taxe7 = CallanixGuiHelper.ToInt32OrZero(txtTaxe7.EditValue);
 			}
 			else
 			{
@@ -688,18 +688,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 		private void ShowCurrent()
 		{
 			ShowCurrent(true);
-		}
-
-		private static int ToInt32OrZero(object value)
-		{
-			try
-			{
-				return Convert.ToInt32(value);
-			}
-			catch
-			{
-				return 0;
-			}
 		}
 	}
 }

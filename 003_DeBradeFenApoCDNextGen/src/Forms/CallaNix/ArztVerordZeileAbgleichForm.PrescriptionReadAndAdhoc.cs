@@ -148,15 +148,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			if (ApoKonfig.isBetraegeInCent)
 			{
 				// As in the off-cent branch, an empty or non-numeric edit counts as 0.
-				currentFlatRezept.gesamtZuzahlung = ToInt32OrZero(this.txtZuzahlung.EditValue);
-				currentFlatRezept.gesamtBrutto = ToInt32OrZero(this.txtGesamtBrutto.EditValue);
-				currentFlatRezept.taxe1 = ToInt32OrZero(this.txtTaxe1.EditValue);
-				currentFlatRezept.taxe2 = ToInt32OrZero(this.txtTaxe2.EditValue);
-				currentFlatRezept.taxe3 = ToInt32OrZero(this.txtTaxe3.EditValue);
-				currentFlatRezept.taxe4 = ToInt32OrZero(this.txtTaxe4.EditValue);
-				currentFlatRezept.taxe5 = ToInt32OrZero(this.txtTaxe5.EditValue);
-				currentFlatRezept.taxe6 = ToInt32OrZero(this.txtTaxe6.EditValue);
-				currentFlatRezept.taxe7 = ToInt32OrZero(this.txtTaxe7.EditValue);
+				currentFlatRezept.gesamtZuzahlung = CallanixGuiHelper.ToInt32OrZero(this.txtZuzahlung.EditValue);
+				currentFlatRezept.gesamtBrutto = CallanixGuiHelper.ToInt32OrZero(this.txtGesamtBrutto.EditValue);
+				currentFlatRezept.taxe1 = CallanixGuiHelper.ToInt32OrZero(this.txtTaxe1.EditValue);
+				currentFlatRezept.taxe2 = CallanixGuiHelper.ToInt32OrZero(this.txtTaxe2.EditValue);
+				currentFlatRezept.taxe3 = CallanixGuiHelper.ToInt32OrZero(this.txtTaxe3.EditValue);
+				currentFlatRezept.taxe4 = CallanixGuiHelper.ToInt32OrZero(this.txtTaxe4.EditValue);
+				currentFlatRezept.taxe5 = CallanixGuiHelper.ToInt32OrZero(this.txtTaxe5.EditValue);
+				currentFlatRezept.taxe6 = CallanixGuiHelper.ToInt32OrZero(this.txtTaxe6.EditValue);
+				currentFlatRezept.taxe7 = CallanixGuiHelper.ToInt32OrZero(this.txtTaxe7.EditValue);
 			}
 			else
 			{

@@ -22,6 +22,21 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         private const string MASK_FAKTOR_DEFAULT = "####;";
         private const string MASK_TAXE_DEFAULT = "n";
 
+        /// <summary>
+        /// An amount field in cent mode that is empty or holds no whole number counts as 0.
+        /// </summary>
+        internal static int ToInt32OrZero(object value)
+        {
+            try
+            {
+                return Convert.ToInt32(value);
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
         internal void SetAmpelfarbe(PictureBox picBox, short pruefstatus)
         {
             switch (pruefstatus)

@@ -386,18 +386,6 @@ public class PreisAnkerCheckForm : XtraForm
 		return listOfPreisankerToCheck;
 	}
 
-	private static int ToInt32OrZero(object value)
-	{
-		try
-		{
-			return Convert.ToInt32(value);
-		}
-		catch
-		{
-			return 0;
-		}
-	}
-
 	private void RefreshFlatRezeptFromGUI()
 	{
 		try
@@ -517,13 +505,13 @@ public class PreisAnkerCheckForm : XtraForm
 		if (ApoKonfig.isBetraegeInCent)
 		{
 			// In cent mode a field that does not convert counts as 0, as in the euro branch.
-			flatRezept.taxe1 = ToInt32OrZero(txtTaxe1.EditValue);
-			flatRezept.taxe2 = ToInt32OrZero(txtTaxe2.EditValue);
-			flatRezept.taxe3 = ToInt32OrZero(txtTaxe3.EditValue);
-			flatRezept.taxe4 = ToInt32OrZero(txtTaxe4.EditValue);
-			flatRezept.taxe5 = ToInt32OrZero(txtTaxe5.EditValue);
-			flatRezept.taxe6 = ToInt32OrZero(txtTaxe6.EditValue);
-			flatRezept.taxe7 = ToInt32OrZero(txtTaxe7.EditValue);
+			flatRezept.taxe1 = CallanixGuiHelper.ToInt32OrZero(txtTaxe1.EditValue);
+			flatRezept.taxe2 = CallanixGuiHelper.ToInt32OrZero(txtTaxe2.EditValue);
+			flatRezept.taxe3 = CallanixGuiHelper.ToInt32OrZero(txtTaxe3.EditValue);
+			flatRezept.taxe4 = CallanixGuiHelper.ToInt32OrZero(txtTaxe4.EditValue);
+			flatRezept.taxe5 = CallanixGuiHelper.ToInt32OrZero(txtTaxe5.EditValue);
+			flatRezept.taxe6 = CallanixGuiHelper.ToInt32OrZero(txtTaxe6.EditValue);
+			flatRezept.taxe7 = CallanixGuiHelper.ToInt32OrZero(txtTaxe7.EditValue);
 		}
 		else
 		{
