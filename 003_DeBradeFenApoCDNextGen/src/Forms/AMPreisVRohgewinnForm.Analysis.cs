@@ -924,22 +924,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			catch (Exception ex)
 			{
 				Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", ex);
+				throw;
+			}
+			finally
+			{
 				isAufbereitung = false;
 				paBottom.Visible = false;
 				btAbbruch.Visible = false;
 				Cursor = Cursors.Default;
 				Tools.setControlsEnable(this, true, lControlsToIgnore);
 				progressBar.Visible = false;
-				throw;
 			}
-
-			isAufbereitung = false;
-			paBottom.Visible = false;
-			btAbbruch.Visible = false;
-
-			Cursor = Cursors.Default;
-			Tools.setControlsEnable(this, true, lControlsToIgnore);
-			progressBar.Visible = false;
 			Tools.setStatusBar(statusBar, barStaticItem1, "");
 
 			// Cancelling closes the form only after controls and the status bar have been reset.

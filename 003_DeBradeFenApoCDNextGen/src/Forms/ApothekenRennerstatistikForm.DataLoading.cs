@@ -315,21 +315,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (isUeberspringen) continue;
                     }
 
-                    ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz;
-                    // Master data is looked up once per ApoIK and kept in apothekenDatenDIC across
-                    // refreshes; a missing pharmacy is not cached and is looked up again next
-                    // time.
-                    if (this.apothekenDatenDIC.TryGetValue(auswertSatz.ApoIK, out apothekenSatz) == false)
-                    {
-                        Apotheke apotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(auswertSatz.ApoIK);
-                        if (apotheke != null)
-                        {
-                            apothekenSatz = new ApothekenRennerstatistikForm.ApothekenSatz(apotheke.ApoIK, apotheke.ApoName, apotheke.Strasse, apotheke.Plz, apotheke.Ort);
-                            this.apothekenDatenDIC.Add(auswertSatz.ApoIK, apothekenSatz);
-                        }
-                        else
-                            apothekenSatz = null;
-                    }
+                    ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz = getApothekenSatz(auswertSatz.ApoIK);
 
                     // The row is written even when no master record exists; apothekenSatz is then
                     // null and setApothekenRow receives no name or address.
@@ -412,20 +398,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             }
                             if (isUeberspringen) continue;
                         }
-                        ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz;
-                        // Master data comes from the cache or is looked up here if missing; a
-                        // pharmacy without a master record gets a null record.
-                        if (this.apothekenDatenDIC.TryGetValue(auswertSatz.ApoIK, out apothekenSatz) == false)
-                        {
-                            Apotheke apotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(auswertSatz.ApoIK);
-                            if (apotheke != null)
-                            {
-                                apothekenSatz = new ApothekenRennerstatistikForm.ApothekenSatz(apotheke.ApoIK, apotheke.ApoName, apotheke.Strasse, apotheke.Plz, apotheke.Ort);
-                                this.apothekenDatenDIC.Add(auswertSatz.ApoIK, apothekenSatz);
-                            }
-                            else
-                                apothekenSatz = null;
-                        }
+                        ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz = getApothekenSatz(auswertSatz.ApoIK);
 
                         setKumuApothekenRow(this.dtAlleApothekenKumuApotheken, auswertSatz, apothekenSatz);
                     }
@@ -497,21 +470,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             catch (Exception ex)
             {
-                // The exception is logged, the controls are enabled again, and it is rethrown.
+                // The exception is logged and rethrown; the finally block enables the controls
+                // again.
                 Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+                throw;
+            }
+            finally
+            {
                 this.isAufbereitung = false;
                 btAbbruch.Visible = false;
                 this.Cursor = Cursors.Default;
                 Tools.setControlsEnable(this, true, lControlsToIgnore);
                 progressBar.Visible = false;
-                throw;
             }
-            this.isAufbereitung = false;
-            btAbbruch.Visible = false;
-            this.Cursor = Cursors.Default;
-            Tools.setControlsEnable(this, true, lControlsToIgnore);
             Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
-            progressBar.Visible = false;
             Tools.setStatusBar(statusBar, this.barStaticItem1, "");
             // Cancelling closes the form only after the controls and cursor have been reset.
             if (isAbbruch)
@@ -593,6 +565,28 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             dt.Columns.Add("IsApotheken", System.Type.GetType("System.Boolean"));
             return dt;
         }
+
+        /// <summary>
+        /// Master data is looked up once per ApoIK and kept in apothekenDatenDIC across
+        /// refreshes; a missing pharmacy is not cached, gives null and is looked up again next time.
+        /// </summary>
+        private ApothekenRennerstatistikForm.ApothekenSatz getApothekenSatz(int apoIK)
+        {
+            ApothekenRennerstatistikForm.ApothekenSatz apothekenSatz;
+            if (this.apothekenDatenDIC.TryGetValue(apoIK, out apothekenSatz) == false)
+            {
+                Apotheke apotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
+                if (apotheke != null)
+                {
+                    apothekenSatz = new ApothekenRennerstatistikForm.ApothekenSatz(apotheke.ApoIK, apotheke.ApoName, apotheke.Strasse, apotheke.Plz, apotheke.Ort);
+                    this.apothekenDatenDIC.Add(apoIK, apothekenSatz);
+                }
+                else
+                    apothekenSatz = null;
+            }
+            return apothekenSatz;
+        }
+
 		#endregion private Methoden
 		#endregion Methoden
 

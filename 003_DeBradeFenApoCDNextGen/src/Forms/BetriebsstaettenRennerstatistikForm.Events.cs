@@ -513,21 +513,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
                 catch (Exception ex)
                 {
-                    // The error is logged, the cursor, controls and progress bar are reset, and
-                    // the error is rethrown.
+                    // The error is logged and rethrown; the finally block resets the cursor,
+                    // controls and progress bar.
                     De.BradeFen.CommonLib.Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+                    throw;
+                }
+                finally
+                {
                     isAufbereitung = false;
                     btAbbruch.Visible = false;
                     this.Cursor = Cursors.Default;
                     CommonLib.Tools.setControlsEnable(this, true, lControlsToIgnore);
                     progressBar.Visible = false;
-                    throw;
                 }
-                isAufbereitung = false;
-                btAbbruch.Visible = false;
-                this.Cursor = Cursors.Default;
-                CommonLib.Tools.setControlsEnable(this, true, lControlsToIgnore);
-                progressBar.Visible = false;
                 CommonLib.Tools.setStatusBar(statusBar, barStaticItem1, "");
                 // A cancel during the build closes the whole form, not just the tab.
                 if (isAbbruch)

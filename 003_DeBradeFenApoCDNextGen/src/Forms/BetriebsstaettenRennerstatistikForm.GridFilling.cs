@@ -354,19 +354,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       {
         // The error is logged and rethrown unchanged to the caller.
         Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+        throw;
+      }
+      finally
+      {
         this.isAufbereitung = false;
         this.btAbbruch.Visible = false;
         this.Cursor = System.Windows.Forms.Cursors.Default;
         Tools.setControlsEnable(this, true, this.lControlsToIgnore);
         this.progressBar.Visible = false;
-        throw;
       }
-
-      this.isAufbereitung = false;
-      this.btAbbruch.Visible = false;
-      this.Cursor = System.Windows.Forms.Cursors.Default;
-      Tools.setControlsEnable(this, true, this.lControlsToIgnore);
-      this.progressBar.Visible = false;
       Tools.setStatusBar(this.statusBar, this.barStaticItem1, "");
       // On abort the UI is restored first and then the form is closed, leaving partly filled
       // tables unbound.

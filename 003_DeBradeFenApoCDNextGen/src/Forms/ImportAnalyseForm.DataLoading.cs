@@ -743,21 +743,18 @@ WHERE
                     CM_ImportAbrPositionChanged(null, null);
                 }
             } catch (Exception exc) {
-                // The controls and the cursor are reset before the error is rethrown.
+                // The controls and the cursor are reset in the finally block, also when the error
+                // is rethrown.
                 Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", exc);
+                throw;
+            } finally {
                 isAufbereitung = false;
                 btAbbruch.Visible = false;
                 this.Cursor = Cursors.Default;
                 Tools.setControlsEnable(this, true, lControlsToIgnore);
                 progressBar.Visible = false;
-                throw;
             }
-            isAufbereitung = false;
-            btAbbruch.Visible = false;
-            this.Cursor = Cursors.Default;
-            Tools.setControlsEnable(this, true, lControlsToIgnore);
             Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
-            progressBar.Visible = false;
             Tools.setStatusBar(statusBar, barStaticItem1, "");
 
             if (isAbbruch) {

@@ -496,20 +496,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
          {
             // The error is logged and then rethrown, so the caller still sees the failure.
             Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", e);
+            throw;
+         }
+         finally
+         {
             isAufbereitung = false;
             btAbbruch.Visible = false;
             this.Cursor = Cursors.Default;
             Tools.setControlsEnable(this, true, lControlsToIgnore);
             progressBar.Visible = false;
-            throw;
          }
-
-         isAufbereitung = false;
-         btAbbruch.Visible = false;
-         this.Cursor = Cursors.Default;
-         Tools.setControlsEnable(this, true, lControlsToIgnore);
-
-         progressBar.Visible = false;
          Tools.setStatusBar(statusBar, barStaticItem1, "");
 
          // A cancel during the build closes the form instead of showing partial grids.

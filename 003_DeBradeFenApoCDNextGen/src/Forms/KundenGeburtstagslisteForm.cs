@@ -389,21 +389,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             catch (System.Exception ex)
             {
                 Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
-                // The exception is logged and rethrown. The state and controls are reset first,
-                // so the form can still be closed.
+                // The exception is logged and rethrown. The state and controls are reset in the
+                // finally block, so the form can still be closed.
+                throw;
+            }
+            finally
+            {
                 this.isAufbereitung = false;
                 this.btAbbruch.Visible = false;
                 this.Cursor = Cursors.Default;
                 Tools.setControlsEnable(this, true, lControlsToIgnore);
                 this.progressBar.Visible = false;
-                throw;
             }
-
-            this.isAufbereitung = false;
-            this.btAbbruch.Visible = false;
-            this.Cursor = Cursors.Default;
-            Tools.setControlsEnable(this, true, lControlsToIgnore);
-            this.progressBar.Visible = false;
             Tools.setStatusBar(this.statusBar, this.barStaticItem1, "");
             // A cancelled build closes the whole form, not just the list.
             if (this.isAbbruch) { this.Close(); return; }

@@ -598,21 +598,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception ex)
       {
         Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", ex);
-        // The error is logged and rethrown. The state and controls are reset first, so the form
-        // can still be closed.
+        // The error is logged and rethrown. The state and controls are reset in the finally block,
+        // so the form can still be closed.
+        throw;
+      }
+      finally
+      {
         isAufbereitung = false;
         btAbbruch.Visible = false;
         Cursor = Cursors.Default;
         Tools.setControlsEnable(this, true, lControlsToIgnore);
         progressBar.Visible = false;
-        throw;
       }
-
-      isAufbereitung = false;
-      btAbbruch.Visible = false;
-      Cursor = Cursors.Default;
-      Tools.setControlsEnable(this, true, lControlsToIgnore);
-      progressBar.Visible = false;
       Tools.setStatusBar(statusBar, barStaticItem1, "");
 
       // A cancelled run closes the form instead of showing partial results.

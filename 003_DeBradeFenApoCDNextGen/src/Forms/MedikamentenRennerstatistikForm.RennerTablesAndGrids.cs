@@ -511,23 +511,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             catch (Exception ex)
             {
                 Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", ex);
-                // The state and controls are reset before the rethrow, so the form can still be
-                // closed.
+                // The state and controls are reset in the finally block, also on the rethrow, so the
+                // form can still be closed.
+                throw;
+            }
+            finally
+            {
                 isAufbereitung = false;
-                this.btAbbruch.Visible = false;
+                this.btAbbruch.Visible = false;  
                 this.Cursor = Cursors.Default;
                 Tools.setControlsEnable(this, true, lControlsToIgnore);
                 progressBar.Visible = false;
-                throw;
             }
-
-            isAufbereitung = false;
-            this.btAbbruch.Visible = false;  
-
-            this.Cursor = Cursors.Default;
-            Tools.setControlsEnable(this, true, lControlsToIgnore);
-
-            progressBar.Visible = false;
             Tools.setStatusBar(statusBar, barStaticItem1, "");
 
             // On cancel the form closes instead of showing half-built results, because the grids

@@ -401,19 +401,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception exp)
       {
         Log.getInstance().error(Text, "Fehler beim Füllen der Tabellen", exp);
+        throw;
+      }
+      finally
+      {
         isAufbereitung = false;
         btAbbruch.Visible = false;
         Cursor = System.Windows.Forms.Cursors.Default;
         Tools.setControlsEnable(this, true, lControlsToIgnore);
         progressBar.Visible = false;
-        throw;
       }
-
-      isAufbereitung = false;
-      btAbbruch.Visible = false;
-      Cursor = System.Windows.Forms.Cursors.Default;
-      Tools.setControlsEnable(this, true, lControlsToIgnore);
-      progressBar.Visible = false;
       Tools.setStatusBar(statusBar, barStaticItem1, "");
       if (isAbbruch)
       {

@@ -951,21 +951,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			catch (Exception ex)
 			{
 				Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+				throw;
+			}
+			finally
+			{
 				isAufbereitung = false;
 				btAbbruch.Visible = false;
 				this.Cursor = Cursors.Default;
 				Tools.setControlsEnable(this, true, lControlsToIgnore);
 				progressBar.Visible = false;
-				throw;
 			}
-
-			isAufbereitung = false;
-			btAbbruch.Visible = false;
-			this.Cursor = Cursors.Default;
-
-			Tools.setControlsEnable(this, true, lControlsToIgnore);
 			Tools.setControlsEnable(paBottom, true, lControlsToIgnore);
-			progressBar.Visible = false;
 			Tools.setStatusBar(statusBar, barStaticItem1, "");
 
 			if (isAbbruch)

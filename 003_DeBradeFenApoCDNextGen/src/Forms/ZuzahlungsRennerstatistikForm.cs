@@ -477,18 +477,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       catch (Exception ex)
       {
         CommonLib.Log.getInstance().error(this.Text, "Fehler beim Füllen der Tabellen", ex);
+        throw;
+      }
+      finally
+      {
         this.isAufbereitung = false;
         this.btAbbruch.Visible = false;
         this.Cursor = Cursors.Default;
         CommonLib.Tools.setControlsEnable(this, true, this.lControlsToIgnore);
         this.progressBar.Visible = false;
-        throw;
       }
-      this.isAufbereitung = false;
-      this.btAbbruch.Visible = false;
-      this.Cursor = Cursors.Default;
-      CommonLib.Tools.setControlsEnable(this, true, this.lControlsToIgnore);
-      this.progressBar.Visible = false;
       CommonLib.Tools.setStatusBar(this.statusBar, this.barStaticItem1, "");
       if (this.isAbbruch)
       {
