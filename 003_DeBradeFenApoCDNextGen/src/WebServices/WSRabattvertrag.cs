@@ -74,9 +74,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
 						UserInterfaceMessage = container.DienstInfoMessage.UserInterfaceMessage;
 					}
 
-					CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", AbortMessage, UserInterfaceMessage), "Rabattvertragsprüfung konfigurieren.");
+					if(!isSilent) CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", AbortMessage, UserInterfaceMessage), "Rabattvertragsprüfung konfigurieren.");
                                         // This exception only leaves the try block after the abort
-                                        // notice; the matching catch swallows it, so the caller
+                                        // notice, if one is shown; the matching catch swallows it, so the caller
                                         // sees both flags false and no exception.
                                         throw new wsUserException("Abbruch durch den Anwender!");
 				}
@@ -96,9 +96,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
 
                     // When both texts are set, only the user-interface text is shown.
                     if (!(container.DienstInfoMessage.UserInterfaceMessage.Equals(""))) {
-                        InfoMessageBox.ShowBox(owner, container.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
+                        if (!isSilent) InfoMessageBox.ShowBox(owner, container.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
                     }
-                    else {
+                    else if (!isSilent) {
                         CancelMessageBox.ShowBox(owner, container.DienstInfoMessage.AbortMessage, "Abbruch:");                       
                     }                        
                 }
@@ -107,13 +107,13 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
 				//die Ausnahme nicht weitergeben
 			}
             catch(TimeoutException ex) {
-				CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+				if(!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
 				// The timeout, signature and general handlers must stay in this order, because the
 				// general Exception handler would otherwise catch the specific ones.
 				throw ex;
 			}
 			catch(SignaturUngueltigException ex) {
-				CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+				if(!isSilent) CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
 				throw ex;
 
 			}
@@ -125,13 +125,13 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
 
 				// der Server antwortet nicht (timeout), Web Proxy, Firewall, nicht erreichbar,
 				if(De.BradeFen.CommonLib.Constants.isRemoteServerNotAvailable(ex)) {
-					CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\n"
+					if(!isSilent) CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\n"
                                             + "Bitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\n"
                                             + "Sollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre"
                                             + " Security-/Firewalleinstellungen." , "Aktion nicht möglich!");
 				}
 				else {
-					CancelMessageBox.ShowBox(owner, Message + "\n\n"+ ex.ToString(), "Fehlermeldung:");
+					if(!isSilent) CancelMessageBox.ShowBox(owner, Message + "\n\n"+ ex.ToString(), "Fehlermeldung:");
 				}
 
 				throw ex;
