@@ -126,6 +126,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                     // Auch im Fehlerfall muss die GUID gespeichert werden, da sie für die Bestätigung benötigt wird
                     // Wenn WS-Objekt eine leere GUID liefert, dann sollte es nicht überschrieben werden
+                    wsTA7Datenexport.Guid = guid;
                     if (wsResponse.DienstObject.GUID.Length > 0)
                     {
                         wsTA7Datenexport.Guid = wsResponse.DienstObject.GUID;
