@@ -17,8 +17,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
         /// <summary>
         /// Returns the statistics rows for the pharmacy apoIK. The result is never null: on abort,
-        /// maintenance notice, missing payload or error it is an empty list. Timeouts and invalid
-        /// signatures are shown to the user and then passed on to the caller.
+        /// maintenance notice, missing payload or error it holds the months fetched before. Timeouts
+        /// and invalid signatures are shown to the user and then passed on to the caller.
         /// </summary>
         internal List<StatistikDTO> StatistikDatenAbrufen(int apoIK, IWin32Window owner)
         {
@@ -42,6 +42,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
             try
             {
+                bool weitererAbruf;
+                do
+                {
+                weitererAbruf = false;
                 string message;
                 // As long as vonJJMM is 0, the log line says the range comes from the backend
                 // instead of printing two zeros.
@@ -59,7 +63,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 // An aborted request is shown to the user and then ends the method through
                 // wsUserException. That exception is caught by the empty handler below, so the
-                // caller gets the empty list and no status flag is set.
+                // caller gets the months fetched by earlier passes.
                 if (responseConteiner.IsAborted)
                 {
                     string title = responseConteiner.RequestInfoMessage.AbortMessage;
@@ -113,12 +117,13 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         {
                             // nachlauf vorhandenm -> dann den nachlauf beachten!
                             vonJJMM = responseConteiner.DienstObject.nextProcessingJJMM;
-                            // The remaining range is kept in vonJJMM/bisJJMM, so the error log
-                            // below names the months still outstanding.
+                            // The next pass asks for the remaining range in vonJJMM/bisJJMM, and
+                            // the error log below names it.
                             bisJJMM = responseConteiner.DienstObject.bisJJMM;
 
                             durchgang++;
                             Log.getInstance().info(this, $"Es ist ein weiterer Abruf notwendig vonJJMM: {vonJJMM} bisJJMM: {bisJJMM} ...");
+                            weitererAbruf = true;
                         }
                     }
                 }
@@ -140,6 +145,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         InfoMessageBox.ShowBox(owner, responseConteiner.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
                     }
                 }
+                } while (weitererAbruf);
             }
             catch (wsUserException) { }
             catch (TimeoutException te)
