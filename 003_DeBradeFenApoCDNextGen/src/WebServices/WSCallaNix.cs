@@ -889,7 +889,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         /// <summary>
         /// Fetches the scan image for an image id as raw bytes decoded from Base64. The method
         /// returns null on every failure and never throws to the caller. isSilent is forwarded to
-        /// the service request. Dialogs in this method are still shown regardless of it.
+        /// the service request and also suppresses the dialogs in this method.
         /// </summary>
         internal byte[] getTiffImageForImageId(int apothekenIK, long imageId, bool isSilent, IWin32Window owner)
         {
@@ -915,7 +915,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     }
                     // The image id is part of the dialog title so the failing image can be
                     // identified.
-                    CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", abortMessage, uiMessage), "Abruf des Tiffimages für die Image-Id: " + imageId.ToString());
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", abortMessage, uiMessage), "Abruf des Tiffimages für die Image-Id: " + imageId.ToString());
 
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
@@ -928,8 +928,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     if (response.DienstObject.ImageDataBase64 != null)
                     {
                         // Convert.FromBase64String throws FormatException on malformed input. That
-                        // exception ends in the general catch below, which logs it, shows it and
-                        // returns null.
+                        // exception ends in the general catch below, which logs it, shows it unless
+                        // silent and returns null.
                         result = Convert.FromBase64String(response.DienstObject.ImageDataBase64);
                         isErfolgreich = true;
                     }
@@ -937,9 +937,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 else // es ist eine Wartungsmeildung oder eine Abbruchsmledung aufgetreten
                 {
                     isWartungsMessage = true;
-                    if (!response.DienstInfoMessage.UserInterfaceMessage.Equals(String.Empty))
+                    if (!isSilent && !response.DienstInfoMessage.UserInterfaceMessage.Equals(String.Empty))
                         InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
-                    else
+                    else if (!isSilent)
                         CancelMessageBox.ShowBox(owner, response.DienstInfoMessage.AbortMessage, "Abbruch");
                 }
             }
@@ -947,11 +947,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             }
             catch (System.TimeoutException)
             {
-                CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
             }
             catch (SignaturUngueltigException ex)
             {
-                CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
             }
             catch (Exception ex)
             {
@@ -959,12 +959,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 Log.getInstance().error(this, msg, ex);
                 if (Constants.isRemoteServerNotAvailable(ex))
                 {
-                    CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen."
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen."
                                            , "Aktion nicht möglich!");
                 }
                 else
                 {
-                    CancelMessageBox.ShowBox(owner, msg + "\n\n" + ex.ToString(), "Fehlermeldung:");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, msg + "\n\n" + ex.ToString(), "Fehlermeldung:");
                 }
             }
             return result;
