@@ -25,7 +25,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         /// <summary>
         /// Returns an empty list, not null, when the user cancels, the service reports maintenance,
         /// or no sync data comes back; callers must use IsErfolgreich to tell these apart.
-        /// Timeouts, invalid signatures and other errors are shown to the user and then rethrown.
+        /// Timeouts, invalid signatures and other errors are shown unless isSilent, then rethrown.
         /// </summary>
         public List<SyncData> checkIsAkteAktuell(bool isSilent, long akteId, int apoIK, string hashwertDerAkte, System.Windows.Forms.IWin32Window owner)
         {
@@ -60,7 +60,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     if (userMsg == null || userMsg.Equals(""))
                         userMsg = response.DienstInfoMessage.UserInterfaceMessage;
 
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", message, userMsg), "kundenakte/apotresor prüfen");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", message, userMsg), "kundenakte/apotresor prüfen");
                     // This exception only leaves the dialog path; the empty catch below swallows
                     // it, so cancellation returns normally with IsErfolgreich false.
                     throw new wsUserException("Abbruch durch den Anwender!");
@@ -82,22 +82,22 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     // Any non-empty service message counts as maintenance, even an abort text; the
                     // user text is shown in preference to the abort text.
                     isWartungsMessage = true;
-                    if (!response.DienstInfoMessage.UserInterfaceMessage.Equals(""))
+                    if (!isSilent && !response.DienstInfoMessage.UserInterfaceMessage.Equals(""))
                         InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
-                    else
+                    else if (!isSilent)
                         CancelMessageBox.ShowBox(owner, response.DienstInfoMessage.AbortMessage, "Abbruch:");
                 }
             }
             catch (wsUserException) { }
             catch (TimeoutException error)
             {
-                CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
                 // Rethrowing with "throw error" resets the stack trace to this method.
                 throw error;
             }
             catch (SignaturUngueltigException error)
             {
-                CancelMessageBox.ShowBox(owner, error.ToString(), "Fehler");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, error.ToString(), "Fehler");
                 throw error;
             }
             catch (Exception error)
@@ -106,10 +106,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 Log.getInstance().error(this, message, error);
                 // Only an unreachable server gets the retry and firewall hint; all other errors
                 // show the full exception text.
-                if (Constants.isRemoteServerNotAvailable(error))
+                if (!isSilent && Constants.isRemoteServerNotAvailable(error))
                     CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!" +
                         "\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
-                else
+                else if (!isSilent)
                     CancelMessageBox.ShowBox(owner, message + "\n\n" + error.ToString(), "Fehlermeldung:");
                 throw error;
             }
