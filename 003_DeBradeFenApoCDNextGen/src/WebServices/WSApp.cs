@@ -401,13 +401,13 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     try
                     {
                         // Fades out the splash regardless of isSilent, so the cancel box is not
-                        // hidden behind it. Failures are ignored.
+                        // hidden behind it when shown. Failures are ignored.
                         Splash.Fadeout();
                     }
                     catch
                     {
                     }
-                    ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
+                    if (!isSilent) ApoCDGUILib.Objects.CancelMessageBox.ShowBox(
                        owner,
                        string.Format("{0} \n{1}", abortMessage, userInterfaceMessage),
                        "DORDADEX/AVN APP Geräteübersicht");
@@ -428,12 +428,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             }
             catch (TimeoutException tex)
             {
-                ApoCDGUILib.Objects.CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+                if (!isSilent) ApoCDGUILib.Objects.CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
                 throw tex;
             }
             catch (CommonLib.Exceptions.SignaturUngueltigException sigEx)
             {
-                ApoCDGUILib.Objects.CancelMessageBox.ShowBox(owner, sigEx.Message, "Fehler");
+                if (!isSilent) ApoCDGUILib.Objects.CancelMessageBox.ShowBox(owner, sigEx.Message, "Fehler");
                 throw sigEx;
             }
             catch (Exception ex)
