@@ -147,7 +147,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             catch (TimeoutException)
             {
                 wsp.WsMessages.AbortMessage = "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.";
-                CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
+                if (!isSilent)
+                {
+                    CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
+                }
             }
             catch (SignaturUngueltigException ex)
             {
@@ -736,14 +739,17 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     IsWartungsMessage = true;
 
-                    if (idResponseContainer.DienstInfoMessage.UserInterfaceMessage.Equals(""))
+                    if (!isSilent)
                     {
-                        CancelMessageBox.ShowBox(owner, idResponseContainer.DienstInfoMessage.AbortMessage, "Abbruch");
-                    }
-                    else
-                    {
-                        InfoMessageBox.ShowBox(owner, idResponseContainer.DienstInfoMessage.UserInterfaceMessage,
-                            "Hinweis");
+                        if (idResponseContainer.DienstInfoMessage.UserInterfaceMessage.Equals(""))
+                        {
+                            CancelMessageBox.ShowBox(owner, idResponseContainer.DienstInfoMessage.AbortMessage, "Abbruch");
+                        }
+                        else
+                        {
+                            InfoMessageBox.ShowBox(owner, idResponseContainer.DienstInfoMessage.UserInterfaceMessage,
+                                "Hinweis");
+                        }
                     }
                 }
                 // Reached on a maintenance message or an empty UId. It ends in the generic catch
@@ -758,15 +764,20 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             }
             catch (TimeoutException ex) // Nicht alle Methoden in einem catch fangen, da hier die Timeoutmeldung gebraucht wird
             {
-                // Timeout and signature dialogs here are shown even when isSilent is true.
-                CancelMessageBox.ShowBox(owner,
-                    "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.",
-                    "Hinweis");
+                if (!isSilent)
+                {
+                    CancelMessageBox.ShowBox(owner,
+                        "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.",
+                        "Hinweis");
+                }
                 throw ex;
             }
             catch (SignaturUngueltigException ex)
             {
-                CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                if (!isSilent)
+                {
+                    CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                }
                 throw ex;
             }
             catch (Exception ex)
