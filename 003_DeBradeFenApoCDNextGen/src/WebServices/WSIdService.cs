@@ -208,8 +208,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 					{
 						userInterfaceMessage = wsResponseContainer.DienstInfoMessage.UserInterfaceMessage;
 					}
-					CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Send online credentials");
-					// An abort always shows the box, even when silent. Throwing wsUserException
+					if (!isSilent)
+					{
+						CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Send online credentials");
+					}
+					// An abort shows the box only when not silent. Throwing wsUserException
 					// jumps to the empty catch below, so the abort is neither logged nor reported
 					// as success.
 					throw new wsUserException("Abbruch durch den Anwender!");
