@@ -76,12 +76,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         if (respWrap.DienstInfoMessage.UserInterfaceMessage.Equals(""))
                         {
                             // eine Abbruchmeldung vom Server wurde bekommen
-                            CancelMessageBox.ShowBox(owner, respWrap.DienstInfoMessage.AbortMessage, "Abbruch");
+                            if (!isSilent) CancelMessageBox.ShowBox(owner, respWrap.DienstInfoMessage.AbortMessage, "Abbruch");
                         }
                         else
                         {
                             // eine Meldung vom Server wurde bekommen
-                            InfoMessageBox.ShowBox(owner, respWrap.DienstInfoMessage.UserInterfaceMessage,
+                            if (!isSilent) InfoMessageBox.ShowBox(owner, respWrap.DienstInfoMessage.UserInterfaceMessage,
                                 "Hinweis");
                         }
                     }
