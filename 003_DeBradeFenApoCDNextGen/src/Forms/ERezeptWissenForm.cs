@@ -37,7 +37,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             try
             {
                 WSDocDateiAbruf ws = new WSDocDateiAbruf();
-                byte[] daten = ws.GetDocDateiByteDataForDocId(docDatei.DocId, onlineApotheken[0].ApoIK, true, this);
+                byte[] daten = ws.GetDocDateiByteDataForDocId(docDatei.DocId, onlineApotheken[0].ApoIK, false, this);
                 if (ws.IsErfolgreich)
                 {
                     Tools.showPDF(docDatei.DateiName, daten);

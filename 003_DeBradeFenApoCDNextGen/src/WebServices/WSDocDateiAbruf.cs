@@ -27,10 +27,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             this.IsException = false;
 
             // Unlike the pattern calls this checks that any online pharmacy exists, not the key
-            // for apoIK, and shows the box even when isSilent is set.
+            // for apoIK, and shows the box only when isSilent is not set.
             if (PrivatePublicOnlineKey.GetOnlineApotheken(true).Count == 0)
             {
-                InfoMessageBox.ShowBox(null, "Es ist kein Online-Key vorhanden.", "Info");
+                if (!isSilent) InfoMessageBox.ShowBox(null, "Es ist kein Online-Key vorhanden.", "Info");
                 return new byte[0];
             }
 
@@ -56,8 +56,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     {
                         ifMsg = responseContainer.DienstInfoMessage.UserInterfaceMessage;
                     }
-                    // Shown regardless of isSilent, unlike the other class.
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMsg, ifMsg), "Abruf Dokument");
+                    // Shown only when isSilent is not set.
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMsg, ifMsg), "Abruf Dokument");
                     // Thrown only to leave the try block; the empty catch below swallows it and
                     // the method returns an empty array.
                     throw new wsUserException("Abbruch durch den Anwender!");
@@ -77,14 +77,14 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             }
             catch (TimeoutException ex)
             {
-                CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
-                // Timeout and signature errors are shown and then rethrown to the caller; "throw
+                if (!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+                // Timeout and signature errors are shown unless silent and then rethrown to the caller; "throw
                 // ex" resets the stack trace.
                 throw ex;
             }
             catch (SignaturUngueltigException ex)
             {
-                CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
                 throw ex;
             }
             catch (Exception mainEx)
