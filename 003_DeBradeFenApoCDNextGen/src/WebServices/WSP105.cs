@@ -67,13 +67,13 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
       }
       catch (TimeoutException ex)
       {
-        // Shown even in silent mode before rethrowing, unlike the general error path.
-        CancelMessageBox.ShowBox((IWin32Window) owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+        // Shown only when not silent before rethrowing, like the general error path.
+        if (!isSilent) CancelMessageBox.ShowBox((IWin32Window) owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
         throw ex;
       }
       catch (SignaturUngueltigException ex)
       {
-        CancelMessageBox.ShowBox((IWin32Window) owner, ex.Message, "Fehler");
+        if (!isSilent) CancelMessageBox.ShowBox((IWin32Window) owner, ex.Message, "Fehler");
         throw ex;
       }
       catch (Exception ex)
