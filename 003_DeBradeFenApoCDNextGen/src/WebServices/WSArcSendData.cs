@@ -60,7 +60,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         abortMessage = responseContainer.DienstInfoMessage.AbortMessage;
                     if (userMessage == null || userMessage.Equals(""))
                         userMessage = responseContainer.DienstInfoMessage.UserInterfaceMessage;
-                    CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", abortMessage, userMessage), "kundenakte/apotresor Daten senden");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, String.Format("{0} \n{1}", abortMessage, userMessage), "kundenakte/apotresor Daten senden");
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
 
@@ -81,11 +81,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     // user-interface text wins over the abort text, so only one box is shown.
                     if (!responseContainer.DienstInfoMessage.UserInterfaceMessage.Equals(""))
                     {
-                        InfoMessageBox.ShowBox(owner, responseContainer.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
+                        if (!isSilent) InfoMessageBox.ShowBox(owner, responseContainer.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
                     }
                     else
                     {
-                        CancelMessageBox.ShowBox(owner, responseContainer.DienstInfoMessage.AbortMessage, "Abbruch:");
+                        if (!isSilent) CancelMessageBox.ShowBox(owner, responseContainer.DienstInfoMessage.AbortMessage, "Abbruch:");
                     }
                 }
 
@@ -93,29 +93,29 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             catch (wsUserException) { }
             catch (System.TimeoutException toe)
             {
-                CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\n" +
+                if (!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\n" +
                                           "Wiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
                 throw toe;
             }
             catch (SignaturUngueltigException sigE)
             {
-                CancelMessageBox.ShowBox(owner, sigE.ToString(), "Fehler");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, sigE.ToString(), "Fehler");
                 throw sigE;
             }
             catch (Exception e)
             {
                 String errmsg = "Beim 'sendAktendaten' ist ein Fehler aufgetreten.";
                 Log.getInstance().error(this, errmsg, e);
-                // A connectivity failure gets a plain retry hint. Every other failure shows the
+                // Unless silent, a connectivity failure gets a plain retry hint. Every other failure shows the
                 // full exception text.
                 if (Constants.isRemoteServerNotAvailable(e))
                 {
-                    CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\n" +
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\n" +
                         "Sollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
                 }
                 else
                 {
-                    CancelMessageBox.ShowBox(owner, errmsg + "\n\n" + e.ToString(), "Fehlermeldung:");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, errmsg + "\n\n" + e.ToString(), "Fehlermeldung:");
                 }
                 throw e;
             }
