@@ -83,7 +83,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     {
                         userInterfaceMessage = response.DienstInfoMessage.UserInterfaceMessage;
                     }
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Retaxbearbeitungen senden");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Retaxbearbeitungen senden");
                     throw new wsUserException(MSG_ABBRUCH_ANWENDER);
                 }
 
@@ -111,11 +111,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     IsWartungsMessage = true;
                     if (!response.DienstInfoMessage.UserInterfaceMessage.Equals(""))
                     {
-                        InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
+                        if (!isSilent) InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
                     }
                     else
                     {
-                        CancelMessageBox.ShowBox(owner, response.DienstInfoMessage.AbortMessage, "Abbruch");
+                        if (!isSilent) CancelMessageBox.ShowBox(owner, response.DienstInfoMessage.AbortMessage, "Abbruch");
                     }
                 }
             }
@@ -124,14 +124,14 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             }
             catch (TimeoutException ex)
             {
-                // Timeout and signature faults are shown and then rethrown, so callers must handle
-                // them. All other faults are logged, shown and rethrown too.
-                CancelMessageBox.ShowBox(owner, MSG_TIMEOUT, "Hinweis");
+                // Timeout and signature faults are shown (unless silent) and then rethrown, so callers must handle
+                // them. All other faults are logged, shown (unless silent) and rethrown too.
+                if (!isSilent) CancelMessageBox.ShowBox(owner, MSG_TIMEOUT, "Hinweis");
                 throw ex;
             }
             catch (SignaturUngueltigException ex)
             {
-                CancelMessageBox.ShowBox(owner, ex.ToString(), "Fehler");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, ex.ToString(), "Fehler");
                 throw ex;
             }
             catch (Exception ex)
@@ -140,11 +140,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 Log.getInstance().error(this, message, ex);
                 if (Constants.isRemoteServerNotAvailable(ex))
                 {
-                    CancelMessageBox.ShowBox(owner, MSG_SERVER_NICHT_ERREICHBAR, "Aktion nicht möglich!");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, MSG_SERVER_NICHT_ERREICHBAR, "Aktion nicht möglich!");
                 }
                 else
                 {
-                    CancelMessageBox.ShowBox(owner, message + "\n\n" + ex.ToString(), "Fehlermeldung:");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, message + "\n\n" + ex.ToString(), "Fehlermeldung:");
                 }
                 throw ex;
             }
