@@ -76,10 +76,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     IsWartungsMessage = true;
                     // An empty user text means the abort text is shown instead. These boxes appear
-                    // even when isSilent is true.
+                    // only when isSilent is false.
                     if (dto.DienstInfoMessage.UserInterfaceMessage.Equals(""))
-                        CancelMessageBox.ShowBox(owner, dto.DienstInfoMessage.AbortMessage, "Abbruch");
-                    else
+                    {
+                        if (!isSilent) CancelMessageBox.ShowBox(owner, dto.DienstInfoMessage.AbortMessage, "Abbruch");
+                    }
+                    else if (!isSilent)
                         InfoMessageBox.ShowBox(owner, dto.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
                 }
 
@@ -92,7 +94,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             {
                 if (!isSilent)
                     CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
-                // Timeouts and invalid signatures are shown, then rethrown so the caller decides;
+                // Timeouts and invalid signatures are shown unless silent, then rethrown so the caller decides;
                 // every other error is logged and turned into a null return.
                 throw timeOutEx;
             }
