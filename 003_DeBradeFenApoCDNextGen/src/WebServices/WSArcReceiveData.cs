@@ -65,7 +65,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     if (userMsg == null || userMsg.Equals(""))
                         userMsg = response.DienstInfoMessage.UserInterfaceMessage;
 
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", message, userMsg), "kundenakte/apotresor Daten empfangen");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", message, userMsg), "kundenakte/apotresor Daten empfangen");
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
 
@@ -111,20 +111,22 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     isWartungsMessage = true;
                     if (!response.DienstInfoMessage.UserInterfaceMessage.Equals(""))
-                        InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
-                    else
+                    {
+                        if (!isSilent) InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
+                    }
+                    else if (!isSilent)
                         CancelMessageBox.ShowBox(owner, response.DienstInfoMessage.AbortMessage, "Abbruch:");
                 }
             }
             catch (wsUserException) { }
             catch (TimeoutException error)
             {
-                CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
                 throw error;
             }
             catch (SignaturUngueltigException error)
             {
-                CancelMessageBox.ShowBox(owner, error.ToString(), "Fehler");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, error.ToString(), "Fehler");
                 throw error;
             }
             catch (Exception error)
@@ -132,9 +134,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 string message = "Beim 'Empfangen' der Aktendaten ist ein Fehler aufgetreten.";
                 Log.getInstance().error(this, message, error);
                 if (Constants.isRemoteServerNotAvailable(error))
-                    CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!" +
+                {
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!" +
                         "\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
-                else
+                }
+                else if (!isSilent)
                     CancelMessageBox.ShowBox(owner, message + "\n\n" + error.ToString(), "Fehlermeldung:");
                 throw error;
             }
@@ -173,7 +177,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     if (userMsg == null || userMsg.Equals(""))
                         userMsg = response.DienstInfoMessage.UserInterfaceMessage;
 
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", message, userMsg), "kundenakte/apotresor Kryptoschlüssel empfangen");
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", message, userMsg), "kundenakte/apotresor Kryptoschlüssel empfangen");
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
 
@@ -188,20 +192,22 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     isWartungsMessage = true;
                     if (!response.DienstInfoMessage.UserInterfaceMessage.Equals(""))
-                        InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
-                    else
+                    {
+                        if (!isSilent) InfoMessageBox.ShowBox(owner, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
+                    }
+                    else if (!isSilent)
                         CancelMessageBox.ShowBox(owner, response.DienstInfoMessage.AbortMessage, "Abbruch:");
                 }
             }
             catch (wsUserException) { }
             catch (TimeoutException error)
             {
-                CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
                 throw error;
             }
             catch (SignaturUngueltigException error)
             {
-                CancelMessageBox.ShowBox(owner, error.ToString(), "Fehler");
+                if (!isSilent) CancelMessageBox.ShowBox(owner, error.ToString(), "Fehler");
                 throw error;
             }
             catch (Exception error)
@@ -209,9 +215,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 string message = "Beim 'Empfangen' des Kryptoschlüssels ist ein Fehler aufgetreten.";
                 Log.getInstance().error(this, message, error);
                 if (Constants.isRemoteServerNotAvailable(error))
-                    CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!" +
+                {
+                    if (!isSilent) CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!" +
                         "\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
-                else
+                }
+                else if (!isSilent)
                     CancelMessageBox.ShowBox(owner, message + "\n\n" + error.ToString(), "Fehlermeldung:");
                 throw error;
             }
