@@ -170,11 +170,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // Membership is rebuilt from scratch: every member is removed, members that do
                     // not appear in the list (inactive users and administrators) are added back, then
                     // the ticked list entries are added.
-                    List<Benutzer> bisherigeMitglieder = new List<Benutzer>();
-                    foreach (Benutzer mitglied in Benutzergruppe.getAlleBenutzer(this.benutzergruppeInBearbeitung))
-                    {
-                        bisherigeMitglieder.Add(mitglied);
-                    }
+                    List<Benutzer> bisherigeMitglieder = Benutzergruppe.getAlleBenutzer(this.benutzergruppeInBearbeitung);
                     this.benutzergruppeInBearbeitung.removeAlleBenutzer();
                     foreach (Benutzer mitglied in bisherigeMitglieder)
                     {
