@@ -48,11 +48,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 // The counts are cast to double so the division is not integer division. Without
                 // the cast, 3 / 4 would give 0 instead of 75.00.
-                gruppenSatz.PackungenAnteil = Math.Round((double)gruppenSatz.Packungen / (double)gruppenSatzSumme.Packungen * 100, 2, MidpointRounding.AwayFromZero);
+                gruppenSatz.PackungenAnteil = Math.Round(gruppenSatz.Packungen / (double)gruppenSatzSumme.Packungen * 100, 2, MidpointRounding.AwayFromZero);
             }
             if (gruppenSatzSumme.Verordnungen != 0)
             {
-                gruppenSatz.VerordnungenAnteil = Math.Round((double)gruppenSatz.Verordnungen / (double)gruppenSatzSumme.Verordnungen * 100, 2, MidpointRounding.AwayFromZero);
+                gruppenSatz.VerordnungenAnteil = Math.Round(gruppenSatz.Verordnungen / (double)gruppenSatzSumme.Verordnungen * 100, 2, MidpointRounding.AwayFromZero);
             }
             if (gruppenSatzSumme.Taxe != 0)
             {
@@ -566,7 +566,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             row["Taxe"] = Tools.setNullOrValue(analyseSatz.Taxe);
             row["TaxeAusgewiesen"] = Tools.setNullOrValue(analyseSatz.TaxeAusgewiesen);
-            row["MwSt"] = Tools.setNullOrValue((int)analyseSatz.MwSt);
+            row["MwSt"] = Tools.setNullOrValue(analyseSatz.MwSt);
             row["AufschlagRohgewinn"] = Tools.setNullOrValue(analyseSatz.AufschlagRohgewinn);
             row["AufschlagRohspanne"] = Tools.setNullOrValue(analyseSatz.AufschlagRohspanne);
 
