@@ -159,7 +159,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi {
 					break;
 				}
 				isExist = PflegeAbrechnung.PDFExistInDB(apoId.ApoIK, jjjjMM);
-				PflegeAbrechnung abr = new(apoId.ApoIK, jjjjMM, (byte[])null, isExist);
+				PflegeAbrechnung abr = new(apoId.ApoIK, jjjjMM, null, isExist);
 				abrechnungen.Add(abr);
 				//  vorherigen Monat ermitteln
 				monat--;
