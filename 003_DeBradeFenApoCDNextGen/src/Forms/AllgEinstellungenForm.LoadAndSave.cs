@@ -47,11 +47,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 			ceTop10Anzeigen.Checked = Konfiguration.isTopTenMenueAvaiable;
 			ceAlleMenuepunkteSameColor.Checked = Konfiguration.isGrafikMenueSameColor;
 			colorChoserMenuepunkteSameColor.Color = Color.FromArgb(Konfiguration.rgbColorForMenueSameColor);
-			spinEditTop10.Value = (decimal)Konfiguration.anzahlEintraegeTop10;
+			spinEditTop10.Value = Konfiguration.anzahlEintraegeTop10;
 			ceSortierungDerMenuepunkte.Checked = Konfiguration.isSortierungProMenue;
 			ceFavoritenKennzeichnung.Checked = Konfiguration.isShowFavoritenCheckBox;
 			ceFavoritenUpDown.Checked = Konfiguration.isShowFavoritenUpDown;
-			spinEditSpaltenAnzahlImHauptmenue.Value = (decimal)Konfiguration.spaltenAnzahlImHauptmenue;
+			spinEditSpaltenAnzahlImHauptmenue.Value = Konfiguration.spaltenAnzahlImHauptmenue;
 			ceDynamischeSpaltenanzahl.Checked = Konfiguration.isDynamischeSpaltenanzahl;
 			colorEdit100000.Color = Color.FromArgb(Konfiguration.rgbColorFor100000);
 		    colorEdit200000.Color = Color.FromArgb(Konfiguration.rgbColorFor200000);
@@ -78,7 +78,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 			colorSelectedItem.Color = Color.FromArgb(Konfiguration.selectionColor);
 			ceAutoPopup.Checked = Konfiguration.isAutoPopup;
 			ceAutoExpand.Checked = Konfiguration.isAutoExpand;
-			spinnerPixel.Value = (decimal)Konfiguration.pixelOffSetFromTop;
+			spinnerPixel.Value = Konfiguration.pixelOffSetFromTop;
 			ceUseWindowsMemory.Checked = Konfiguration.isUseWindowMemory;
 			cbSkinNames.Text = Konfiguration.skinName;
 			ceEingeschraenkterBenutzerAktivieren.Checked = GlobalKonfiguration.isEingeschraenkterBenutzerAktiviert;
@@ -112,7 +112,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 			ceMitteilungssystemDeaktivieren.Checked = GlobalKonfiguration.isMitteilungssystemDeaktiviert;
 			ceHintergrundAktualisierungAporadarDeaktivieren.Checked = GlobalKonfiguration.isAporadarHintergrundaktualisierungDeaktivieren;
 			ceCommandLineAktivieren.Checked = GlobalKonfiguration.isCommandLineCallAllowed;
-			spedEasyfakturaVorhaltezeit.Value = (decimal)GlobalKonfiguration.easyfakturaVorhaltezeitInTagen;
+			spedEasyfakturaVorhaltezeit.Value = GlobalKonfiguration.easyfakturaVorhaltezeitInTagen;
 			rgProxyAuswahl.SelectedIndex = GlobalKonfiguration.indexOfProxyKonfiguration;
 			teProxyURL.Text = GlobalKonfiguration.proxyURL;
 			teProxyPort.Text = GlobalKonfiguration.proxyPort.ToString();

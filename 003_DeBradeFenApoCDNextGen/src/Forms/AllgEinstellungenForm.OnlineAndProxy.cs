@@ -22,12 +22,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			try
 			{
-				Log.getInstance().info((object)this, "##### Prüfe, ob Aktualisierung der Indices Url/Security notwendig ist. #####");
+				Log.getInstance().info(this, "##### Prüfe, ob Aktualisierung der Indices Url/Security notwendig ist. #####");
 				WSIdService wSIdService = new WSIdService();
 				IndicesOfUrlSecurity val = wSIdService.receiveIndicesOfUrlSecurity(isSilent: false, this);
 				if (!wSIdService.IsErfolgreich || val == null)
 				{
-					Log.getInstance().info((object)this, "##### Die WS-Abfrage der Indices Url/Security kann zur Zeit NICHT durchgeführt werden. #####");
+					Log.getInstance().info(this, "##### Die WS-Abfrage der Indices Url/Security kann zur Zeit NICHT durchgeführt werden. #####");
 					return;
 				}
 				// Either index set to -1 means the service has no new settings to offer; this is
@@ -36,12 +36,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					if (val.indexOfUrl == GlobalKonfiguration.apoinfodienstServerIndex && val.indexOfSecurity == GlobalKonfiguration.indexOfSecurityProtocolType)
 					{
-						Log.getInstance().info((object)this, "##### Aktualisierung der Indices Url/Security NICHT notwendig - alles aktuell. #####");
-						InfoMessageBox.ShowBox((IWin32Window)this, "Eine Aktualisierung ist NICHT notwendig.", "Hinweis");
+						Log.getInstance().info(this, "##### Aktualisierung der Indices Url/Security NICHT notwendig - alles aktuell. #####");
+						InfoMessageBox.ShowBox(this, "Eine Aktualisierung ist NICHT notwendig.", "Hinweis");
 					}
 					else
 					{
-						Log.getInstance().info((object)this, "##### Aktualisierung der Indices Url/Security NOTWENDIG!. #####");
+						Log.getInstance().info(this, "##### Aktualisierung der Indices Url/Security NOTWENDIG!. #####");
 						int apoinfodienstServerIndex = GlobalKonfiguration.apoinfodienstServerIndex;
 						int indexOfSecurityProtocolType = GlobalKonfiguration.indexOfSecurityProtocolType;
 						// The new indices must be written into GlobalKonfiguration before
@@ -49,37 +49,37 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						// old values saved above are the only way to roll back.
 						try
 						{
-							Log.getInstance().info((object)this, "##### Teste die neuen Indices Url/Security ... #####\n" + ((object)val).ToString());
+							Log.getInstance().info(this, "##### Teste die neuen Indices Url/Security ... #####\n" + val.ToString());
 							GlobalKonfiguration.apoinfodienstServerIndex = val.indexOfUrl;
 							GlobalKonfiguration.indexOfSecurityProtocolType = val.indexOfSecurity;
 							wSIdService.sendOnlineCredentials(false, this);
 							if (wSIdService.IsErfolgreich)
 							{
-								Log.getInstance().info((object)this, "##### Testen der neuen Indices Url/Security erfolgreich. #####");
+								Log.getInstance().info(this, "##### Testen der neuen Indices Url/Security erfolgreich. #####");
 								// Persisted only after a successful test, so a failing server or
 								// protocol never reaches the stored configuration.
 								GlobalKonfiguration.saveFieldname("apoinfodienstServerIndex");
 								GlobalKonfiguration.saveFieldname("indexOfSecurityProtocolType");
 								((ListControl)(object)cbOnlineServer).SelectedIndex = GlobalKonfiguration.apoinfodienstServerIndex;
 								((ListControl)(object)cbSecurityProtocol).SelectedIndex = GlobalKonfiguration.indexOfSecurityProtocolType;
-								OkMessageBox.ShowBox((IWin32Window)this, "Die neuen Einstellungen wurden erfolgreich übernommen.", "Hinweis");
+								OkMessageBox.ShowBox(this, "Die neuen Einstellungen wurden erfolgreich übernommen.", "Hinweis");
 							}
 							else
 							{
-								Log.getInstance().info((object)this, "##### Die neuen Indices Url/Security funktionieren NICHT oder WARTUNG. #####");
+								Log.getInstance().info(this, "##### Die neuen Indices Url/Security funktionieren NICHT oder WARTUNG. #####");
 								// A failed test or maintenance window leaves the earlier, working
 								// indices in place.
 								GlobalKonfiguration.apoinfodienstServerIndex = apoinfodienstServerIndex;
 								GlobalKonfiguration.indexOfSecurityProtocolType = indexOfSecurityProtocolType;
-								CancelMessageBox.ShowBox((IWin32Window)this, "Die neuen Einstellungen funktionieren NICHT.\n\nDie alten Einstellungen werden belassen.", "Hinweis");
+								CancelMessageBox.ShowBox(this, "Die neuen Einstellungen funktionieren NICHT.\n\nDie alten Einstellungen werden belassen.", "Hinweis");
 							}
 						}
 						catch (Exception ex)
 						{
-							Log.getInstance().error((object)this, "Exception bei Methode: checkIndicesUrlSecurity()", ex);
+							Log.getInstance().error(this, "Exception bei Methode: checkIndicesUrlSecurity()", ex);
 							GlobalKonfiguration.apoinfodienstServerIndex = apoinfodienstServerIndex;
 							GlobalKonfiguration.indexOfSecurityProtocolType = indexOfSecurityProtocolType;
-							CancelMessageBox.ShowBox((IWin32Window)this, "Bei der Aktualisierung ist ein Problem aufgetreten.\n\nBitte lassen Sie das Logfile durch die Hotline prüfen.", "Hinweis");
+							CancelMessageBox.ShowBox(this, "Bei der Aktualisierung ist ein Problem aufgetreten.\n\nBitte lassen Sie das Logfile durch die Hotline prüfen.", "Hinweis");
 							// Returning here skips recording today's check date, so a failed
 							// update does not count as a completed check.
 							return;
@@ -88,8 +88,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				}
 				else
 				{
-					Log.getInstance().info((object)this, "##### Es liegen zur Zeit KEINE Indices Url/Security vor. #####");
-					InfoMessageBox.ShowBox((IWin32Window)this, "Es liegen zur Zeit KEINE neuen Einstellungen vor, d. h. eine Aktualisierung ist NICHT notwendig.", "Hinweis");
+					Log.getInstance().info(this, "##### Es liegen zur Zeit KEINE Indices Url/Security vor. #####");
+					InfoMessageBox.ShowBox(this, "Es liegen zur Zeit KEINE neuen Einstellungen vor, d. h. eine Aktualisierung ist NICHT notwendig.", "Hinweis");
 				}
 				// The check date is reset whenever the service answered, whether or not anything
 				// changed. A failure here is only logged.
@@ -100,12 +100,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				}
 				catch (Exception ex2)
 				{
-					Log.getInstance().error((object)this, "Exception bei static class: CheckUrlSecurity()", ex2);
+					Log.getInstance().error(this, "Exception bei static class: CheckUrlSecurity()", ex2);
 				}
 			}
 			catch (Exception ex3)
 			{
-				Log.getInstance().error((object)this, "Exception bei Methode: checkIndicesUrlSecurity()", ex3);
+				Log.getInstance().error(this, "Exception bei Methode: checkIndicesUrlSecurity()", ex3);
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// restart prompt.
 			if (!ceMitteilungssystemDeaktivieren.Checked)
 			{
-				InfoMessageBox.ShowBox((IWin32Window)this, "Bitte starten Sie apokompass neu, um Nachrichten über das Mitteilungssystem zu empfangen.", "Hinweis");
+				InfoMessageBox.ShowBox(this, "Bitte starten Sie apokompass neu, um Nachrichten über das Mitteilungssystem zu empfangen.", "Hinweis");
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			if (!isInit)
 			{
-				InfoMessageBox.ShowBox((IWin32Window)this, "Bitte starten Sie apokompass neu, damit die geänderte Einstellung wirksam wird.", "Hinweis");
+				InfoMessageBox.ShowBox(this, "Bitte starten Sie apokompass neu, damit die geänderte Einstellung wirksam wird.", "Hinweis");
 			}
 		}
 
@@ -157,7 +157,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			// Backspace is allowed so the field can still be edited. Pasted text is not filtered
 			// by this handler.
-			if ("1234567890\b".IndexOf(((object)e.KeyChar).ToString()) < 0)
+			if ("1234567890\b".IndexOf(e.KeyChar.ToString()) < 0)
 			{
 				e.Handled = true;
 			}

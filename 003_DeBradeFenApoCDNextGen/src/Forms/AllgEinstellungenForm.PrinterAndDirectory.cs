@@ -165,7 +165,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         Konfiguration.isIndividuelleDruckSteuerung = this.ceInduviduellDrucken.Checked;
 
 
-        DevExpress.XtraEditors.GroupControl gc = this.groupControlDruckerZuweisung as DevExpress.XtraEditors.GroupControl;
+        DevExpress.XtraEditors.GroupControl gc = groupControlDruckerZuweisung;
 
         // Walks the group's controls from last to first. Only styledCustomComboBox instances are
         // handled; other controls in the group are skipped.
