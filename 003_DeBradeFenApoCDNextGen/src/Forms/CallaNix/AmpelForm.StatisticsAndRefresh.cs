@@ -816,7 +816,7 @@ public partial class AmpelForm : XtraForm {
     // is deep depends on FlatRezept.Clone. A null list throws in foreach.
     List<FlatRezept> result = new List<FlatRezept>();
     foreach (FlatRezept flatRezept in listOfFlatRezepten) {
-      FlatRezept clone = (FlatRezept)flatRezept.Clone();
+      FlatRezept clone = flatRezept.Clone();
       result.Add(clone);
     }
     return result;
