@@ -43,7 +43,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     edVersorgungsMonat.Value = System.DateTime.Now.Date.Month;
                     edVersorgungsJahr.Value = System.DateTime.Now.Date.Year;
                     // This cast needs a value, so IsBeihilfeberechtigt must not be null here.
-                    ceIsBeihilfeberechtigt.Checked = (bool)kunde.IsBeihilfeberechtigt;
+                    ceIsBeihilfeberechtigt.Checked = kunde.IsBeihilfeberechtigt;
                 }
             }
 
@@ -117,7 +117,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 }
                 else
                 {
-                    ceIsBeihilfeberechtigt.Checked = (bool)kunde.IsBeihilfeberechtigt;
+                    ceIsBeihilfeberechtigt.Checked = kunde.IsBeihilfeberechtigt;
                 }
                 
                 ceIsBefreitPG51.Checked = antragKopf.PGErteilt51 == (int)Tools.KZGenehmigt.BefreiungBeantragt ||
@@ -383,8 +383,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // period.
                 if ((formType == (int)Tools.HIMITyp.Antrag) && (modus == (int)Tools.ModusForm.NeueAnlageAusAntrag))
                 {
-                    ((BaseEdit)edGenehmigtAm).EditValue = null;
-                    ((BaseEdit)edGenehmigtBis).EditValue = null;
+                    edGenehmigtAm.EditValue = null;
+                    edGenehmigtBis.EditValue = null;
                 }
 
                 // Each branch below overwrites this value, so the history entry always describes
