@@ -58,7 +58,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       // position.
       RefreshValues();
       if (!isGenehmigteMengeGefunden)
-        InfoMessageBox.ShowBox((IWin32Window) null, "Im ausgewähtlen Antrag ist KEIN Artikel als genehmigt eingetragen, obwohl das Genehmigungsdatum gesetzt ist!\n\nAufgrund dessen konnten KEINE Artikel zur Belieferung übernommen werden.", "Hinweis");
+        InfoMessageBox.ShowBox(null, "Im ausgewähtlen Antrag ist KEIN Artikel als genehmigt eingetragen, obwohl das Genehmigungsdatum gesetzt ist!\n\nAufgrund dessen konnten KEINE Artikel zur Belieferung übernommen werden.", "Hinweis");
     }
 
     private void SetKundenInformationenImUI(bool isSetKundenanschrift)
@@ -87,7 +87,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
     private void SetFensterTitel()
     {
-      Log.getInstance().info((object) this, string.Format("Versorgungsmonat: {0}.", (object) this.GetAusgewaehltenVersorgungsMonatAsJJMM()));
+      Log.getInstance().info(this, string.Format("Versorgungsmonat: {0}.", this.GetAusgewaehltenVersorgungsMonatAsJJMM()));
       if (this.formType == FORM_TYPE_ANTRAG)
       {
         // Applications for months before the June 2025 cutoff are titled Anlage 4, later ones
@@ -120,7 +120,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         // this pharmacy.
         if (apoIK != ApoKonfig.getApoIK())
           ApoKonfig.initialisiereApoIK(apoIK);
-        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, (byte) 0);
+        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, 0);
         if (apothekenForApoIkDatTyp != null)
         {
           // The phone number comes from the extra data, else from the configuration. If neither
@@ -151,7 +151,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             try
             {
               telefonNrErfassungForm = new ApothekenTelefonNrErfassungForm(this.telefonNrDerApotheke, apoIK);
-              if (((Form) telefonNrErfassungForm).ShowDialog((IWin32Window) this) == DialogResult.OK)
+              if (telefonNrErfassungForm.ShowDialog(this) == DialogResult.OK)
               {
                 this.telefonNrDerApotheke = telefonNrErfassungForm.TelefonNr;
                 ApoKonfig.p105ApothekenTelefonnummer = telefonNrErfassungForm.TelefonNr;
@@ -160,7 +160,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
             catch (Exception ex)
             {
-              Log.getInstance().error((object) this, string.Format("Es ist ein Fehler beim Speichern der Apotheken Telefonnummer für das Apo-IK: {0} aufgetreten!", (object) apoIK), ex);
+              Log.getInstance().error(this, string.Format("Es ist ein Fehler beim Speichern der Apotheken Telefonnummer für das Apo-IK: {0} aufgetreten!", apoIK), ex);
             }
             finally
             {
@@ -176,7 +176,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       }
       catch (Exception ex)
       {
-        Log.getInstance().info((object) this, "Fehler beim Ermitteln der Apothekenadresse.", ex);
+        Log.getInstance().info(this, "Fehler beim Ermitteln der Apothekenadresse.", ex);
       }
       return "";
     }
@@ -191,7 +191,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         return false;
       try
       {
-        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, (byte) 0);
+        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, 0);
         if (apothekenForApoIkDatTyp != null)
           return !string.IsNullOrEmpty(apothekenForApoIkDatTyp.Strasse) || !string.IsNullOrEmpty(apothekenForApoIkDatTyp.PLZ) || !string.IsNullOrEmpty(apothekenForApoIkDatTyp.Ort);
         Apotheke forApoIk = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
@@ -200,7 +200,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       }
       catch (Exception ex)
       {
-        Log.getInstance().info((object) this, "Fehler beim Ermitteln der Apothekenadresse.", ex);
+        Log.getInstance().info(this, "Fehler beim Ermitteln der Apothekenadresse.", ex);
       }
       return false;
     }
@@ -211,7 +211,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
     public void ShowMeldungPG51AbrechnungNichtMoeglich()
     {
-      InfoMessageBox.ShowBox((IWin32Window) this, "PG 51 wird bei der Krankenkasse nach §302 abgerechnet.\nDie Felder sind aus diesem Grund zur Eingabe in der Anlage 3 (§105) gesperrt.\nReichen Sie bitte die Genehmigung zusammen mit Ihrer Rechnung für PG 51 bei DORDADEX/AVN ein.", "Hinweis", "OK");
+      InfoMessageBox.ShowBox(this, "PG 51 wird bei der Krankenkasse nach §302 abgerechnet.\nDie Felder sind aus diesem Grund zur Eingabe in der Anlage 3 (§105) gesperrt.\nReichen Sie bitte die Genehmigung zusammen mit Ihrer Rechnung für PG 51 bei DORDADEX/AVN ein.", "Hinweis", "OK");
     }
 
     /// <summary>
@@ -439,7 +439,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       }
       using (GenehnmigungskennzeichenForm kennzeichenForm = new GenehnmigungskennzeichenForm(genehmigungskennzeichen, dateTime, this.ceIsAntragPG54.Checked))
       {
-        DialogResult dialogResult = kennzeichenForm.ShowDialog((IWin32Window) this);
+        DialogResult dialogResult = kennzeichenForm.ShowDialog(this);
         // The form fields change only when the dialog is confirmed with OK.
         if (dialogResult == DialogResult.OK)
         {
@@ -461,8 +461,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       // tell this change came from the delivery date.
       this.isFromEdAbgabedatum = true;
       DateTime dateTime = this.deAbgabedatum.DateTime;
-      this.edVersorgungsMonat.EditValue = (object) dateTime.Month;
-      this.edVersorgungsJahr.EditValue = (object) dateTime.Year;
+      this.edVersorgungsMonat.EditValue = dateTime.Month;
+      this.edVersorgungsJahr.EditValue = dateTime.Year;
       this.Anlage2ArtikelEinAusblenden();
       this.isFromEdAbgabedatum = false;
       this.SetFensterTitel();
@@ -477,8 +477,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       try
       {
         if (nr == MAX_ANZAHL_PG_ARTIKEL)
-          return (double) Convert.ToInt32(this.edAnzahlGenehmigt12.EditValue.ToString());
-        return (double) Convert.ToInt32((this.tablePanelPG54.Controls["edAnzahlGenehmigt" + nr.ToString()] as ComboBoxEdit).EditValue.ToString());
+          return Convert.ToInt32(this.edAnzahlGenehmigt12.EditValue.ToString());
+        return Convert.ToInt32((this.tablePanelPG54.Controls["edAnzahlGenehmigt" + nr.ToString()] as ComboBoxEdit).EditValue.ToString());
       }
       catch
       {
@@ -491,8 +491,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       try
       {
         if (nr == MAX_ANZAHL_PG_ARTIKEL)
-          return (double) Convert.ToInt32(this.edMenge12.EditValue.ToString());
-        return (double) Convert.ToInt32((this.tablePanelPG54.Controls["edMenge" + nr.ToString()] as ComboBoxEdit).EditValue.ToString());
+          return Convert.ToInt32(this.edMenge12.EditValue.ToString());
+        return Convert.ToInt32((this.tablePanelPG54.Controls["edMenge" + nr.ToString()] as ComboBoxEdit).EditValue.ToString());
       }
       catch
       {

@@ -30,10 +30,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // and returns without writing anything.
                 if (idAbrechnungsStatus <= 1 && (formType != FORM_TYPE_ANTRAG || IsAntragValid()))
                 {
-                    DateTime antragDatum = (DateTime)deAntragDatum.DateTime;
-                    DateTime lieferDatum = (DateTime)deAbgabedatum.DateTime;
-                    _ = (DateTime)deGenehmigtAm.DateTime;
-                    DateTime genehmigtBis = (DateTime)deGenehmigtBis.DateTime;
+                    DateTime antragDatum = deAntragDatum.DateTime;
+                    DateTime lieferDatum = deAbgabedatum.DateTime;
+                    _ = deGenehmigtAm.DateTime;
+                    DateTime genehmigtBis = deGenehmigtBis.DateTime;
                     doHistorie("Daten gespeichert");
                     byte pgErteilt = 0;
                     byte zuzahlungErteilt = 0;
@@ -65,7 +65,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
                     HIMIAntragKopf newPosKopf = new HIMIAntragKopf(antragNr, lfdNr, rzID, uebertragenAm, kundenNr,
                         teVersNr.Text.Trim(), Convert.ToInt32(teKassenIK.Text), false, antragDatum, edVersorgungsJahr.Text + "." + edVersorgungsMonat.Text.PadLeft(2, '0'),
-                        (DateTime)deGenehmigtAm.DateTime, genehmigtBis, angelegtAm, angelegtVon,
+                        deGenehmigtAm.DateTime, genehmigtBis, angelegtAm, angelegtVon,
                         bearbeitetAm, bearbeitetVon, ceIsAntragPG54.Checked, ceIsAntragPG51.Checked, pgErteilt, zuzahlungErteilt,
                         rgKassenArt.SelectedIndex, teKassenname.Text.Trim(), teKassenAnschrift.Text.Trim(), GetKundenAnschriftForAnlageType(), lieferDatum,
                         Convert.ToInt32(teApoIK.Text), teAponame.Text.Trim(), teApoAnschrift.Text.Trim(),
@@ -173,7 +173,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     // match the saved header. In other modes the grid row is left as it was.
                     if (modus == MODE_EDIT && GridView != null)
                     {
-                        DataRow dataRow = ((ColumnView)GridView).GetDataRow(((ColumnView)GridView).FocusedRowHandle);
+                        DataRow dataRow = GridView.GetDataRow(GridView.FocusedRowHandle);
                         if (dataRow != null)
                         {
                             dataRow.BeginEdit();

@@ -58,7 +58,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // The unit price is handed over in euros and the result is turned back into
                 // rounded cents. For example, a base price of 1299 cents goes in as 12.99, and a
                 // returned total of 25.98 becomes 2598.
-                int gesamtpreisBruttoInCent = (int)Math.Round(pflegeUtils.GetGesamtPreisForPosition(menge, (double)arGrundpreisInCentAnlage3[i] / 100.0, arAnzahlGrundmengeAnlage3[i], isPG: false, ceIsBeihilfeberechtigt.Checked, isPrivatversicherter: false, istAnlage3: true, deAbgabedatum.DateTime) * 100.0);
+                int gesamtpreisBruttoInCent = (int)Math.Round(pflegeUtils.GetGesamtPreisForPosition(menge, arGrundpreisInCentAnlage3[i] / 100.0, arAnzahlGrundmengeAnlage3[i], isPG: false, ceIsBeihilfeberechtigt.Checked, isPrivatversicherter: false, istAnlage3: true, deAbgabedatum.DateTime) * 100.0);
                 bool isPgArtikelMengeZuHoch = false;
                 // This is integer division, so any remainder is dropped. For example, a quantity
                 // of 250 with a base quantity of 100 gives 2.

@@ -494,7 +494,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
         private void Anlage3AnlegenBearbeitenForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Log.getInstance().info((object)this, "############# Closed ....");
+            Log.getInstance().info(this, "############# Closed ....");
 
             // A successful save counts as OK even if the form was closed another way. The cleanup
             // below then keeps the new record instead of deleting it.
@@ -508,7 +508,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 // Any result other than OK discards the unsaved header through doNewCancel.
                 if (this.AntragNr != 0 && this.DialogResult != System.Windows.Forms.DialogResult.OK)
                 {
-                    Log.getInstance().info((object)this, "Delete HIMIAntragKopf on doNewCancel() ...");
+                    Log.getInstance().info(this, "Delete HIMIAntragKopf on doNewCancel() ...");
 
                     this.doNewCancel();
                 }
@@ -517,7 +517,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
         private void Anlage3AnlegenBearbeitenForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Log.getInstance().info((object)this, "############# Closing ....");
+            Log.getInstance().info(this, "############# Closing ....");
 
             // A single closing attempt can be blocked by setting this flag. It resets itself, so
             // the next close request goes through normally.
@@ -538,7 +538,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                     {
                         DialogResult dr = YesNoMessageBox.ShowBox(this, "Die eingegebenen Daten sind noch NICHT gespeichert.\n\nWollen Sie die eingegeben Daten verwerfen?", "Frage", "", "Eingaben verwerfen", "Abbrechen");
 
-                        Log.getInstance().info((object)this, "Die eingegebenen Daten sind noch NICHT gespeichert.");
+                        Log.getInstance().info(this, "Die eingegebenen Daten sind noch NICHT gespeichert.");
 
                         // Any answer other than "Eingaben verwerfen" cancels the close, so the
                         // lock timer and the record lock stay untouched.
@@ -549,7 +549,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                         }
                         else
                         {
-                            Log.getInstance().info((object)this, "Die eingegebenen Daten wurden NICHT gespeichert, der Anwender hat zugestimmt, dass nicht gespeichert werden soll.");
+                            Log.getInstance().info(this, "Die eingegebenen Daten wurden NICHT gespeichert, der Anwender hat zugestimmt, dass nicht gespeichert werden soll.");
                         }
                     }
                 }
@@ -597,7 +597,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         /// </summary>
         public void SetupFolgemonatFromExtern()
         {
-            Log.getInstance().info((object)this, "Setze Folgemonat ...");
+            Log.getInstance().info(this, "Setze Folgemonat ...");
 
             // Set for the whole run of this method and cleared at the end. An early return after
             // AbrufBasisDatenFuerAnlage3 fails leaves it set.
@@ -611,9 +611,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // normal change handling once both parts hold the new values.
             this.isSetup = true;
 
-            ((DevExpress.XtraEditors.BaseEdit)this.edVersorgungsMonat).EditValue = jjmm % 100;
+            edVersorgungsMonat.EditValue = jjmm % 100;
             this.isSetup = false;
-            ((DevExpress.XtraEditors.BaseEdit)this.edVersorgungsJahr).EditValue = jjmm / 100;
+            edVersorgungsJahr.EditValue = jjmm / 100;
 
             // Read back from the editors after both are set, so the stored month matches what is
             // displayed.
@@ -647,7 +647,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
             isShowVersorgungsmonatChangingForKopierenOderWeiterfuehren = false;
 
-            Log.getInstance().info((object)this, "Habe Folgemonat erfolgreich auf: " + jjmm + " (im Format JJJJMM) gesetzt.");
+            Log.getInstance().info(this, "Habe Folgemonat erfolgreich auf: " + jjmm + " (im Format JJJJMM) gesetzt.");
         }
     }
 }
