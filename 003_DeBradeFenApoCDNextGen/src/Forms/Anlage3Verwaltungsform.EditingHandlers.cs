@@ -36,7 +36,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			// Refreshes button states for the focused row of whichever grid is active; the handler
 			// runs with null arguments after edits, row-count changes and mode switches.
-			ColumnView cv = (ColumnView)activeGridView;
+			ColumnView cv = activeGridView;
 			DataRow focusedRow = cv.GetDataRow(cv.FocusedRowHandle);
 			bool isRowSelected = false;
 			bool isGenehmigungPDFsExist = false;
@@ -204,11 +204,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 antragKopfCurrent.AntragNr,
                 antragKopfCurrent.LfdNr,
                 antragKopfCurrent.RzID,
-                (antragKopfCurrent.UebertragenAm == DateTime.MinValue? DBNull.Value : (object) antragKopfCurrent.UebertragenAm),
-                (antragKopfCurrent.AntragDatum == DateTime.MinValue? DBNull.Value : (object) antragKopfCurrent.AntragDatum),
-                (antragKopfCurrent.LieferDatum == DateTime.MinValue? DBNull.Value : (object) antragKopfCurrent.LieferDatum),
-                (antragKopfCurrent.GenehmigtAm == DateTime.MinValue? DBNull.Value : (object) antragKopfCurrent.GenehmigtAm),
-                (antragKopfCurrent.GenehmigtBis == DateTime.MinValue? DBNull.Value : (object) antragKopfCurrent.GenehmigtBis),
+                (antragKopfCurrent.UebertragenAm == DateTime.MinValue? DBNull.Value :  antragKopfCurrent.UebertragenAm),
+                (antragKopfCurrent.AntragDatum == DateTime.MinValue? DBNull.Value :  antragKopfCurrent.AntragDatum),
+                (antragKopfCurrent.LieferDatum == DateTime.MinValue? DBNull.Value :  antragKopfCurrent.LieferDatum),
+                (antragKopfCurrent.GenehmigtAm == DateTime.MinValue? DBNull.Value :  antragKopfCurrent.GenehmigtAm),
+                (antragKopfCurrent.GenehmigtBis == DateTime.MinValue? DBNull.Value :  antragKopfCurrent.GenehmigtBis),
                 antragKopfCurrent.VersNr,
                 antragKopfCurrent.KassenIK,
                 antragKopfCurrent.IsPGAntrag54,
@@ -274,7 +274,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
 					Log.getInstance().info(this, String.Format("Löschen der Genehmigung für GUID: {0} - Antragsnr.: {1} - LdfNr.: {2} war erfolgreich!",
 										guid, antragNr, lfdNr));
-					((ColumnView)activeGridView).GetDataRow(((ColumnView)activeGridView).FocusedRowHandle).Delete();
+                    activeGridView.GetDataRow(activeGridView.FocusedRowHandle).Delete();
 
 				}
 			}
@@ -326,7 +326,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					Log.getInstance().info(this, String.Format("Löschen des Anlage-3 Belegs für GUID: {0} - Antragsnr.: {1} - LdfNr.: {2} war erfolgreich!",
 										guid, antragNr, lfdNr));
 
-					DataRow row = ((ColumnView)activeGridView).GetDataRow(((ColumnView)activeGridView).FocusedRowHandle);
+					DataRow row = activeGridView.GetDataRow(activeGridView.FocusedRowHandle);
 					row.Delete();
 				}
 			}
@@ -587,7 +587,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				bool isKundeExist = false;
 				int KundenNr = (int)((ColumnView)viewAnlagen).GetDataRow(i)["AntragNr"];
-				int rowLfdNr = Convert.ToInt32(((ColumnView)viewAnlagen).GetDataRow(i)["LfdNr"].ToString());
+				int rowLfdNr = Convert.ToInt32(viewAnlagen.GetDataRow(i)["LfdNr"].ToString());
 				for (int jj = 0; jj < clKundenList.Items.Count; jj++)
 				{
 					if (((HIMIAntragKopf)clKundenList.Items[jj].Value).AntragNr == KundenNr

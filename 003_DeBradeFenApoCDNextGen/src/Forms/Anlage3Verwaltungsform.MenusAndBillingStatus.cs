@@ -20,13 +20,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
         private void miCopyRowToClipboard_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Tools.copyRowToClipboard((DevExpress.XtraGrid.Views.Grid.GridView)this.viewAnlagen);
+            Tools.copyRowToClipboard(viewAnlagen);
             
         }
 
         private void miSaveGrid_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new ExportXtraGridControlForm(this.gridAnlagen).ShowDialog((IWin32Window)this);
+            new ExportXtraGridControlForm(this.gridAnlagen).ShowDialog(this);
         }
 
         private void miSelectAll_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -84,7 +84,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btnGenehmigungInfo_Click(object sender, EventArgs e)
         {
-            new ZurKenntnisGenommenFormDevExp(53, "Schließen", false).ShowDialog((IWin32Window)this);
+            new ZurKenntnisGenommenFormDevExp(53, "Schließen", false).ShowDialog(this);
         }
 
         private void btnKundenAkte_Click(object sender, EventArgs e)

@@ -506,7 +506,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				auswahlFile = dlg.FileName;
-				GenehmigungAntrag ga = new GenehmigungAntrag(versNr, antragNr, (byte[])null);
+				GenehmigungAntrag ga = new GenehmigungAntrag(versNr, antragNr, null);
 				// The chosen file is read and then saved per VersNr and AntragNr; a failure in
 				// either call propagates out of the grid event, and the buttons are left
 				// unchanged.
