@@ -624,7 +624,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 ChartForm chartForm = null;
                 try {
                     chartForm = new ChartForm(chartData);
-                    ((Form)chartForm).Show();
+                    chartForm.Show();
                     Splash.Fadeout();
                 } catch (System.Exception exc) {
                     Splash.Fadeout();
@@ -632,7 +632,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                     MessageBox.Show(this, exc.ToString(), "Warnung", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 } finally {
                     if (chartForm != null)
-                        ((Form)chartForm).BringToFront();
+                        chartForm.BringToFront();
                 }
             }
             chartVorauswahlForm.Dispose();

@@ -533,11 +533,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // constants must stay in step with the order of images in that list.
                 xtraTabControl.
                     TabPages.Add(auswahlZeitraumApo.AusgewaehlteApothekengruppen[0].ApoGruppenname).ImageIndex =
-                    (int)INDEX_APOTHEKENGRUPPE;
+                    INDEX_APOTHEKENGRUPPE;
                 // Mitglieder der einzigen Gruppe anzeigen
                 foreach (Apotheke apotheke in auswahlZeitraumApo.AusgewaehlteApothekengruppen[0].ApothekenMitglieder)
                 {
-                    xtraTabControl.TabPages.Add(apotheke.ApoName).ImageIndex = (int)INDEX_APOTHEKE;
+                    xtraTabControl.TabPages.Add(apotheke.ApoName).ImageIndex = INDEX_APOTHEKE;
 
                 }
             }
@@ -573,11 +573,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // ordinary benchmarks.
                     if (ApothekenBenchmark.isKategorisierungsBenchmark(benchmark))
                     {
-                        page.ImageIndex = (int)INDEX_BENCHMARK_KATEGORIE;
+                        page.ImageIndex = INDEX_BENCHMARK_KATEGORIE;
                     }
                     else
                     {
-                        page.ImageIndex = (int)INDEX_BENCHMARK_BENCHMARK;
+                        page.ImageIndex = INDEX_BENCHMARK_BENCHMARK;
                     } 
                 }
             }
