@@ -43,7 +43,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.Text = "Bearbeiten der Apothekengruppe: " + apothekengruppe.ApoGruppenname;
             this.apothekengruppeInBearbeitung = apothekengruppe;
             this.setApothekengruppeIntoGUI(apothekengruppe);
-            this.ActiveControl = (Control)this.teGruppenname;
+            this.ActiveControl = teGruppenname;
             this.helpProvider.HelpNamespace = GlobalKonfiguration.HelpNamespace;
         }
 
@@ -54,7 +54,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             this.InitializeComponent();
             this.fillApothekenListe();
-            this.ActiveControl = (Control)this.teGruppenname;
+            this.ActiveControl = teGruppenname;
             this.helpProvider.HelpNamespace = GlobalKonfiguration.HelpNamespace;
         }
 
@@ -69,7 +69,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // List items are plain "IK - Name" strings with no separate key, so a member
                     // is located by the IK at the start of the item text.
-                    if (((object)this.cbApothekenListe.GetItemValue(index)).ToString().StartsWith(apothekenMitglied.ApoIK.ToString() ?? ""))
+                    if (this.cbApothekenListe.GetItemValue(index).ToString().StartsWith(apothekenMitglied.ApoIK.ToString() ?? ""))
                         this.cbApothekenListe.SetItemChecked(index, true);
                 }
             }
@@ -102,11 +102,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // Only an entirely empty name is rejected here. The stored name is trimmed.
             if (this.teGruppenname.Text.Equals(""))
             {
-                MessageBox.Show((IWin32Window)this, "Sie müssen einen Gruppenname eingeben, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(this, "Sie müssen einen Gruppenname eingeben, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else if (this.cbApothekenListe.CheckedItems.Count < 2)
             {
-                MessageBox.Show((IWin32Window)this, "Sie müssen mindestens zwei Apotheken auswählen, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(this, "Sie müssen mindestens zwei Apotheken auswählen, um eine Apothekengruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
@@ -178,54 +178,54 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.teGruppenname = new TextEdit();
             this.helpProvider = new HelpProvider();
             ((ISupportInitialize)this.panelButtom).BeginInit();
-            ((Control)this.panelButtom).SuspendLayout();
+            panelButtom.SuspendLayout();
             ((ISupportInitialize)this.panelCenter).BeginInit();
-            ((Control)this.panelCenter).SuspendLayout();
+            panelCenter.SuspendLayout();
             ((ISupportInitialize)this.gcApothekenliste).BeginInit();
-            ((Control)this.gcApothekenliste).SuspendLayout();
+            gcApothekenliste.SuspendLayout();
             ((ISupportInitialize)this.cbApothekenListe).BeginInit();
             ((ISupportInitialize)this.gcBemerkungen).BeginInit();
-            ((Control)this.gcBemerkungen).SuspendLayout();
+            gcBemerkungen.SuspendLayout();
             ((ISupportInitialize)this.teBemerkungen.Properties).BeginInit();
             ((ISupportInitialize)this.gcGruppenname).BeginInit();
-            ((Control)this.gcGruppenname).SuspendLayout();
+            gcGruppenname.SuspendLayout();
             ((ISupportInitialize)this.teGruppenname.Properties).BeginInit();
             this.SuspendLayout();
-            ((Control)this.panelButtom).Controls.Add((Control)this.btnCancel);
-            ((Control)this.panelButtom).Controls.Add((Control)this.btnAnlegen);
-            ((Control)this.panelButtom).Dock = DockStyle.Bottom;
-            ((Control)this.panelButtom).Location = new Point(0, 366);
-            ((Control)this.panelButtom).Name = "panelButtom";
-            ((Control)this.panelButtom).Size = new Size(730, 44);
-            ((Control)this.panelButtom).TabIndex = 5;
-            this.btnCancel.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            panelButtom.Controls.Add(btnCancel);
+            panelButtom.Controls.Add(btnAnlegen);
+            panelButtom.Dock = DockStyle.Bottom;
+            panelButtom.Location = new Point(0, 366);
+            panelButtom.Name = "panelButtom";
+            panelButtom.Size = new Size(730, 44);
+            panelButtom.TabIndex = 5;
+            this.btnCancel.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btnCancel.Appearance.Options.UseFont = true;
-            ((BaseButton)this.btnCancel).DialogResult = DialogResult.Cancel;
-            this.btnCancel.Image = (Image)Apotheken_CD_Next_Generation.Properties.Resources.X26x26;
-            ((Control)this.btnCancel).Location = new Point(10, 6);
-            ((Control)this.btnCancel).Name = "btnCancel";
-            ((Control)this.btnCancel).Size = new Size(100, 33);
-            ((Control)this.btnCancel).TabIndex = 5;
-            ((Control)this.btnCancel).Text = "Abbruch";
-            ((Control)this.btnAnlegen).Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            btnCancel.DialogResult = DialogResult.Cancel;
+            this.btnCancel.Image = Apotheken_CD_Next_Generation.Properties.Resources.X26x26;
+            btnCancel.Location = new Point(10, 6);
+            btnCancel.Name = "btnCancel";
+            btnCancel.Size = new Size(100, 33);
+            btnCancel.TabIndex = 5;
+            btnCancel.Text = "Abbruch";
+            btnAnlegen.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.btnAnlegen.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.btnAnlegen.Appearance.Options.UseFont = true;
-            this.btnAnlegen.Image = (Image)Apotheken_CD_Next_Generation.Properties.Resources.ApoGrp28x28;
-            ((Control)this.btnAnlegen).Location = new Point(514, 5);
-            ((Control)this.btnAnlegen).Name = "btnAnlegen";
-            ((Control)this.btnAnlegen).Size = new Size(204, 33);
-            ((Control)this.btnAnlegen).TabIndex = 4;
-            ((Control)this.btnAnlegen).Text = "Apothekengruppe anlegen";
+            this.btnAnlegen.Image = Apotheken_CD_Next_Generation.Properties.Resources.ApoGrp28x28;
+            btnAnlegen.Location = new Point(514, 5);
+            btnAnlegen.Name = "btnAnlegen";
+            btnAnlegen.Size = new Size(204, 33);
+            btnAnlegen.TabIndex = 4;
+            btnAnlegen.Text = "Apothekengruppe anlegen";
             this.btnAnlegen.Click += new EventHandler(this.btnAnlegen_Click);
-            ((Control)this.panelCenter).Controls.Add((Control)this.ceIsAktiv);
-            ((Control)this.panelCenter).Controls.Add((Control)this.gcApothekenliste);
-            ((Control)this.panelCenter).Controls.Add((Control)this.gcBemerkungen);
-            ((Control)this.panelCenter).Controls.Add((Control)this.gcGruppenname);
-            ((Control)this.panelCenter).Dock = DockStyle.Fill;
-            ((Control)this.panelCenter).Location = new Point(0, 0);
-            ((Control)this.panelCenter).Name = "panelCenter";
-            ((Control)this.panelCenter).Size = new Size(730, 366);
-            ((Control)this.panelCenter).TabIndex = 6;
+            panelCenter.Controls.Add(ceIsAktiv);
+            panelCenter.Controls.Add(gcApothekenliste);
+            panelCenter.Controls.Add(gcBemerkungen);
+            panelCenter.Controls.Add(gcGruppenname);
+            panelCenter.Dock = DockStyle.Fill;
+            panelCenter.Location = new Point(0, 0);
+            panelCenter.Name = "panelCenter";
+            panelCenter.Size = new Size(730, 366);
+            panelCenter.TabIndex = 6;
             this.ceIsAktiv.AutoSize = true;
             this.ceIsAktiv.Checked = true;
             this.ceIsAktiv.CheckState = CheckState.Checked;
@@ -240,85 +240,85 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.ceIsAktiv.CheckedChanged += new EventHandler(this.ceIsAktiv_CheckedChanged);
             this.gcApothekenliste.AppearanceCaption.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.gcApothekenliste.AppearanceCaption.Options.UseFont = true;
-            ((Control)this.gcApothekenliste).Controls.Add((Control)this.cbApothekenListe);
-            ((Control)this.gcApothekenliste).Location = new Point(14, 156);
-            ((Control)this.gcApothekenliste).Name = "gcApothekenliste";
-            ((Control)this.gcApothekenliste).Size = new Size(703, 198);
-            ((Control)this.gcApothekenliste).TabIndex = 4;
-            ((Control)this.gcApothekenliste).Text = "3. Liste der vorhandenen Apotheken. Wählen Sie mindestens zwei Apotheken, um eine Gruppe zu definieren.";
+            gcApothekenliste.Controls.Add(cbApothekenListe);
+            gcApothekenliste.Location = new Point(14, 156);
+            gcApothekenliste.Name = "gcApothekenliste";
+            gcApothekenliste.Size = new Size(703, 198);
+            gcApothekenliste.TabIndex = 4;
+            gcApothekenliste.Text = "3. Liste der vorhandenen Apotheken. Wählen Sie mindestens zwei Apotheken, um eine Gruppe zu definieren.";
             this.cbApothekenListe.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.cbApothekenListe.Appearance.Options.UseFont = true;
-            ((Control)this.cbApothekenListe).Dock = DockStyle.Fill;
+            cbApothekenListe.Dock = DockStyle.Fill;
             this.cbApothekenListe.HighlightedItemStyle = HighlightStyle.Skinned;
             this.cbApothekenListe.HotTrackItems = true;
             this.cbApothekenListe.ItemHeight = 24;
-            ((Control)this.cbApothekenListe).Location = new Point(2, 20);
-            ((Control)this.cbApothekenListe).Name = "cbApothekenListe";
-            ((Control)this.cbApothekenListe).Size = new Size(699, 176);
-            ((Control)this.cbApothekenListe).TabIndex = 3;
+            cbApothekenListe.Location = new Point(2, 20);
+            cbApothekenListe.Name = "cbApothekenListe";
+            cbApothekenListe.Size = new Size(699, 176);
+            cbApothekenListe.TabIndex = 3;
             this.gcBemerkungen.AppearanceCaption.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.gcBemerkungen.AppearanceCaption.Options.UseFont = true;
-            ((Control)this.gcBemerkungen).Controls.Add((Control)this.teBemerkungen);
-            ((Control)this.gcBemerkungen).Location = new Point(12, 59);
-            ((Control)this.gcBemerkungen).Name = "gcBemerkungen";
-            ((Control)this.gcBemerkungen).Size = new Size(703, 44);
-            ((Control)this.gcBemerkungen).TabIndex = 2;
-            ((Control)this.gcBemerkungen).Text = "2. Bemerkungen zur Apothekengruppe (optional)";
-            ((Control)this.teBemerkungen).Dock = DockStyle.Fill;
-            this.teBemerkungen.EditValue = (object)"";
-            ((Control)this.teBemerkungen).Location = new Point(2, 20);
-            ((Control)this.teBemerkungen).Name = "teBemerkungen";
+            gcBemerkungen.Controls.Add(teBemerkungen);
+            gcBemerkungen.Location = new Point(12, 59);
+            gcBemerkungen.Name = "gcBemerkungen";
+            gcBemerkungen.Size = new Size(703, 44);
+            gcBemerkungen.TabIndex = 2;
+            gcBemerkungen.Text = "2. Bemerkungen zur Apothekengruppe (optional)";
+            teBemerkungen.Dock = DockStyle.Fill;
+            this.teBemerkungen.EditValue = "";
+            teBemerkungen.Location = new Point(2, 20);
+            teBemerkungen.Name = "teBemerkungen";
             this.teBemerkungen.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.teBemerkungen.Properties.Appearance.Options.UseFont = true;
-            ((Control)this.teBemerkungen).Size = new Size(699, 20);
-            ((Control)this.teBemerkungen).TabIndex = 1;
+            teBemerkungen.Size = new Size(699, 20);
+            teBemerkungen.TabIndex = 1;
             this.gcGruppenname.AppearanceCaption.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.gcGruppenname.AppearanceCaption.Options.UseFont = true;
-            ((Control)this.gcGruppenname).Controls.Add((Control)this.teGruppenname);
-            ((Control)this.gcGruppenname).Location = new Point(12, 12);
-            ((Control)this.gcGruppenname).Name = "gcGruppenname";
-            ((Control)this.gcGruppenname).Size = new Size(703, 44);
-            ((Control)this.gcGruppenname).TabIndex = 1;
-            ((Control)this.gcGruppenname).Text = "1. Name der Apothekengruppe";
-            ((Control)this.teGruppenname).Dock = DockStyle.Fill;
-            this.teGruppenname.EditValue = (object)"";
-            ((Control)this.teGruppenname).Location = new Point(2, 20);
-            ((Control)this.teGruppenname).Name = "teGruppenname";
+            gcGruppenname.Controls.Add(teGruppenname);
+            gcGruppenname.Location = new Point(12, 12);
+            gcGruppenname.Name = "gcGruppenname";
+            gcGruppenname.Size = new Size(703, 44);
+            gcGruppenname.TabIndex = 1;
+            gcGruppenname.Text = "1. Name der Apothekengruppe";
+            teGruppenname.Dock = DockStyle.Fill;
+            this.teGruppenname.EditValue = "";
+            teGruppenname.Location = new Point(2, 20);
+            teGruppenname.Name = "teGruppenname";
             this.teGruppenname.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.teGruppenname.Properties.Appearance.Options.UseFont = true;
-            ((Control)this.teGruppenname).Size = new Size(699, 20);
-            ((Control)this.teGruppenname).TabIndex = 0;
+            teGruppenname.Size = new Size(699, 20);
+            teGruppenname.TabIndex = 0;
             this.helpProvider.HelpNamespace = "";
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.CancelButton = (IButtonControl)this.btnCancel;
+            this.CancelButton = btnCancel;
             this.ClientSize = new Size(730, 410);
-            this.Controls.Add((Control)this.panelCenter);
-            this.Controls.Add((Control)this.panelButtom);
+            this.Controls.Add(panelCenter);
+            this.Controls.Add(panelButtom);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.helpProvider.SetHelpKeyword((Control)this, "20000150");
-            this.helpProvider.SetHelpNavigator((Control)this, HelpNavigator.TopicId);
+            this.helpProvider.SetHelpKeyword(this, "20000150");
+            this.helpProvider.SetHelpNavigator(this, HelpNavigator.TopicId);
             this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = nameof(ApothekengruppeAnlegenBearbeitenForm);
-            this.helpProvider.SetShowHelp((Control)this, true);
+            this.helpProvider.SetShowHelp(this, true);
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Neue Apothekengruppe anlegen";
             ((ISupportInitialize)this.panelButtom).EndInit();
-            ((Control)this.panelButtom).ResumeLayout(false);
+            panelButtom.ResumeLayout(false);
             ((ISupportInitialize)this.panelCenter).EndInit();
-            ((Control)this.panelCenter).ResumeLayout(false);
-            ((Control)this.panelCenter).PerformLayout();
+            panelCenter.ResumeLayout(false);
+            panelCenter.PerformLayout();
             ((ISupportInitialize)this.gcApothekenliste).EndInit();
-            ((Control)this.gcApothekenliste).ResumeLayout(false);
+            gcApothekenliste.ResumeLayout(false);
             ((ISupportInitialize)this.cbApothekenListe).EndInit();
             ((ISupportInitialize)this.gcBemerkungen).EndInit();
-            ((Control)this.gcBemerkungen).ResumeLayout(false);
+            gcBemerkungen.ResumeLayout(false);
             ((ISupportInitialize)this.teBemerkungen.Properties).EndInit();
             ((ISupportInitialize)this.gcGruppenname).EndInit();
-            ((Control)this.gcGruppenname).ResumeLayout(false);
+            gcGruppenname.ResumeLayout(false);
             ((ISupportInitialize)this.teGruppenname.Properties).EndInit();
             this.ResumeLayout(false);
         }
