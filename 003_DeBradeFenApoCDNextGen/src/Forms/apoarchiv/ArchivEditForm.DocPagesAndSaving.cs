@@ -597,7 +597,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                 long dataL = data.Length;
                 string dataBase64 = Convert.ToBase64String(data);
                 string dateTime = Tools.getApoarchivDateTimeAsString(DateTime.Now);
-                AkteFile af = new AkteFile(0L, akte.akteId, akte.apoik, "", true, dataL, dataBase64, "Original.tif", "Originalrezept", dateTime, dateTime, dateTime, "N/A", "N", (byte)1);
+                AkteFile af = new AkteFile(0L, akte.akteId, akte.apoik, "", true, dataL, dataBase64, "Original.tif", "Originalrezept", dateTime, dateTime, dateTime, "N/A", "N", 1);
                 // Added after the ids are fetched; its fileId of 0 is still below 10000, so the
                 // following loop replaces it with the id counted in advance.
                 akteFilesView.add(af);

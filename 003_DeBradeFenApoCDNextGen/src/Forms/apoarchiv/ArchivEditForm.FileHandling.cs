@@ -304,7 +304,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                     // The image is scaled to fit inside the margin bounds while keeping its aspect
                     // ratio. For example, a 2000x1000 image in a 600x800 area is wider than the
                     // area, so the height becomes 1000/2000*600 = 300 and the result is 600x300.
-                    if ((double)bild.Width / (double)bild.Height > (double)m.Width / (double)m.Height)
+                    if (bild.Width / (double)bild.Height > m.Width / (double)m.Height)
                     {
                         m.Height = (int)((double)bild.Height / (double)bild.Width * (double)m.Width);
                     }

@@ -363,8 +363,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			InitializeComponent();
 			InitialisiereBestehendeAkte();
 			InitialisiereUI();
-			((Control)cbApotheken).Enabled = false;
-			((Control)btnDeleteAkte).Visible = true;
+            cbApotheken.Enabled = false;
+            btnDeleteAkte.Visible = true;
 		}
 
 		public ArchivEditForm(long akteId, string aesKeyBase64, List<PrivatePublicOnlineKey> listOfPPOK)
@@ -378,7 +378,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			}
 			this.listOfPPOK = listOfPPOK;
 			InitializeComponent();
-			((Control)this).Text = "apotresor Akte";
+            this.Text = "apotresor Akte";
 			akte = new Akte();
 			akte.akteId = akteId;
 			akte.aesKey = aesKeyBase64;
@@ -389,7 +389,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			akte.typeOfAkte = 4;
 			initialTypeOfAkte = 4;
 			akte.lastAction = "N";
-			pageMain.Image = (Image)Resources.apotresor_20x102;
+			pageMain.Image = Resources.apotresor_20x102;
 			InitialisiereUI();
 		}
 
@@ -567,7 +567,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
 		private void ResizeLayout()
 		{
-			((Control)panelNav).Left = (((Control)panelSouth).Width - ((Control)panelNav).Width) / 2;
+            panelNav.Left = (panelSouth.Width - panelNav.Width) / 2;
 		}
 
 		private void ResizeToScreen()
@@ -651,30 +651,30 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			case 1:
 				tabSub.TabPages.Remove(pageImage);
 				InitialisiereKundenAdresse();
-				((Control)gc1).Height = 155;
-				((Control)gc2).Height = 155;
+                    gc1.Height = 155;
+                    gc2.Height = 155;
 				break;
 			case 2:
 			case 3:
 				tabSub.TabPages.Remove(pageEGK);
-				((Control)gc1).Height = 155;
-				((Control)gc2).Height = 155;
+                    gc1.Height = 155;
+                    gc2.Height = 155;
 				break;
 			case 4:
 				tabSub.TabPages.Remove(pageEGK);
 				tabSub.TabPages.Remove(pageImage);
-				pageMain.Image = (Image)Resources.apotresor_20x102;
-				((Control)this).Text = "apotresor Akte";
-				((Control)gc1).Height = 189;
-				((Control)gc2).Height = 189;
+				pageMain.Image = Resources.apotresor_20x102;
+                    this.Text = "apotresor Akte";
+                    gc1.Height = 189;
+                    gc2.Height = 189;
 				break;
 			case 5:
 				tabSub.TabPages.Remove(pageEGK);
 				tabSub.TabPages.Remove(pageImage);
-				pageMain.Image = (Image)Resources.apotresor_20x102;
-				((Control)this).Text = "apotresor Akte";
-				((Control)gc1).Height = 189;
-				((Control)gc2).Height = 189;
+				pageMain.Image = Resources.apotresor_20x102;
+                    this.Text = "apotresor Akte";
+                    gc1.Height = 189;
+                    gc2.Height = 189;
 				break;
 			}
 		}
@@ -687,7 +687,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			// The template page is removed before document pages are created from it.
 			tabDocs.TabPages.Remove(pageDoc);
 			reAnmerkungen.Text = akte.anmerkung;
-			((Control)cbAkteBezeichnung).Text = akte.bezeichnung;
+            cbAkteBezeichnung.Text = akte.bezeichnung;
 			if (akte.isApotresor())
 			{
 				cePasswortGeschuetzt.Checked = akte.isApotresorWithPW();
@@ -761,14 +761,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 		private void InitialisiereKundenAdresse()
 		{
 			tfeGK_Id.Text = akteAdresse.eGK;
-			rgSex.SelectedIndex = (int)akteAdresse.sex;
-			((Control)teNachname).Text = akteAdresse.nachname;
-			((Control)teVorname).Text = akteAdresse.vorname;
-			((Control)teStrasse).Text = akteAdresse.strasse;
-			((Control)tePlz).Text = akteAdresse.plz;
-			((Control)teOrt).Text = akteAdresse.ort;
-			((Control)teTelefon).Text = akteAdresse.telefon;
-			((Control)teEMail).Text = akteAdresse.eMail;
+			rgSex.SelectedIndex = akteAdresse.sex;
+            teNachname.Text = akteAdresse.nachname;
+            teVorname.Text = akteAdresse.vorname;
+            teStrasse.Text = akteAdresse.strasse;
+            tePlz.Text = akteAdresse.plz;
+            teOrt.Text = akteAdresse.ort;
+            teTelefon.Text = akteAdresse.telefon;
+            teEMail.Text = akteAdresse.eMail;
 			deGeburtstag.DateTime = akteAdresse.getGeburtstag();
 		}
 
@@ -792,7 +792,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 					int auswahlIndex = 0;
 					foreach (PrivatePublicOnlineKey apothekenKey in listOfPPOK)
 					{
-						((ComboBox)cbApotheken).Items.Add((object)apothekenKey);
+                        cbApotheken.Items.Add(apothekenKey);
 						if (apothekenKey.ApoIK == auswahlApoIK)
 						{
 							akte.apoik = apothekenKey.ApoIK;
@@ -800,24 +800,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 						}
 						index++;
 					}
-					((ListControl)cbApotheken).SelectedIndex = auswahlIndex;
+                    cbApotheken.SelectedIndex = auswahlIndex;
 				}
 				else
 				{
 					((ComboBox)cbApotheken).Items.Add((object)ppok);
 					akte.apoik = ppok.ApoIK;
-					((ListControl)cbApotheken).SelectedIndex = 0;
-					((Control)cbApotheken).Enabled = false;
+                    cbApotheken.SelectedIndex = 0;
+                    cbApotheken.Enabled = false;
 				}
 				gridFiles.DataSource = akteFilesView.getDataTable();
-				((Control)tfAktenId).Text = "ID: " + akte.akteId;
-				((Control)tfAngelegtAm).Text = akte.getCreateDate().ToString();
-				((Control)tfTypeOfAkte).Text = akte.getTypOfAktenAsText();
+                tfAktenId.Text = "ID: " + akte.akteId;
+                tfAngelegtAm.Text = akte.getCreateDate().ToString();
+                tfTypeOfAkte.Text = akte.getTypOfAktenAsText();
 				reAnmerkungen.Text = akte.anmerkung;
 				SetButtonVisbility();
-				((CollectionBase)cbAkteBezeichnung.Properties.Items).Clear();
+                cbAkteBezeichnung.Properties.Items.Clear();
 				cbAkteBezeichnung.Properties.Items.AddRange(AkteBezeichnungen.GetAlleAkteBezeichnungen());
-				((CollectionBase)cbDocBezeichnung.Properties.Items).Clear();
+                cbDocBezeichnung.Properties.Items.Clear();
 				cbDocBezeichnung.Properties.Items.AddRange(DocBezeichnungen.GetAlleDocBezeichnungen());
 				// Removed again so new records also start without the template page; Remove on an
 				// absent page changes nothing.
@@ -861,7 +861,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 			// The flag is always false here, so the service-visible controls are always enabled.
 			isInHouseAndNotTestApoIK = false;
 			bbiIsServiceVisible.Enabled = !isInHouseAndNotTestApoIK;
-			((Control)ceServiceVisible).Enabled = !isInHouseAndNotTestApoIK;
+            ceServiceVisible.Enabled = !isInHouseAndNotTestApoIK;
 		}
 
 		private void ArchivEditForm_DragEnter(object sender, DragEventArgs e)
