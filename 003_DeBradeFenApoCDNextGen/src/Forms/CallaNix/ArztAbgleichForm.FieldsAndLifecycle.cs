@@ -33,10 +33,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         private readonly List<FlatRezept> listOfOriginalFlatRezepten;
         private readonly List<FiveRxData> listOfFiveRxData;
         private readonly List<Arzneimitteldatensatz> listOfArzneiData = new List<Arzneimitteldatensatz>();
-        private readonly ListOfFlatRezepten listOfRezepteUngeprueft = new ListOfFlatRezepten((byte)8);
-        private readonly ListOfFlatRezepten listOfRezepteGeprueft = new ListOfFlatRezepten((byte)9);
-        private readonly ListOfFlatRezepten listOfRezepteMitVermerk = new ListOfFlatRezepten((byte)6);
-        private readonly ListOfFlatRezepten listOfRezepteOhneFiveRx = new ListOfFlatRezepten((byte)10);
+        private readonly ListOfFlatRezepten listOfRezepteUngeprueft = new ListOfFlatRezepten(8);
+        private readonly ListOfFlatRezepten listOfRezepteGeprueft = new ListOfFlatRezepten(9);
+        private readonly ListOfFlatRezepten listOfRezepteMitVermerk = new ListOfFlatRezepten(6);
+        private readonly ListOfFlatRezepten listOfRezepteOhneFiveRx = new ListOfFlatRezepten(10);
         private ListOfFlatRezepten currentListOfFlatRezepten;
         /// <summary>
         /// Solange true, laden Ereignisse der Steuerelemente nichts neu und speichern nichts.
