@@ -822,7 +822,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // Dataview existiert schon im Pool
       if (this.dataViewsDIC.ContainsKey(keyForDataViewPOOL))
       {
-        return (DataView)this.dataViewsDIC[keyForDataViewPOOL];
+        return this.dataViewsDIC[keyForDataViewPOOL];
       }
 
       // Dataview existiert noch nicht im POOL: erzeugen und im Pool speichern
@@ -835,11 +835,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           // The final byte tells the data class which kind of id list it receives: 0 for doctor
           // numbers and 1 for site numbers. For doctors betriebsNr stays empty, and for sites
           // arztNr stays empty.
-          arztUmsatzEntwicklungClientData = new ArztUmsatzEntwicklungClientData(this.auswahlZeitraumApo.getDistincteApotheken(), zeitraumText, arztNr, (byte)0);
+          arztUmsatzEntwicklungClientData = new ArztUmsatzEntwicklungClientData(this.auswahlZeitraumApo.getDistincteApotheken(), zeitraumText, arztNr, 0);
           break;
         case INDEX_BETRIEBSSTAETTE:
         case INDEX_BETRIEBSSTAETTENGRUPPE:
-          arztUmsatzEntwicklungClientData = new ArztUmsatzEntwicklungClientData(this.auswahlZeitraumApo.getDistincteApotheken(), zeitraumText, betriebsNr, (byte)1);
+          arztUmsatzEntwicklungClientData = new ArztUmsatzEntwicklungClientData(this.auswahlZeitraumApo.getDistincteApotheken(), zeitraumText, betriebsNr, 1);
           break;
       }
       // The combo index and the period tab index are passed as bytes. The period tab order must
