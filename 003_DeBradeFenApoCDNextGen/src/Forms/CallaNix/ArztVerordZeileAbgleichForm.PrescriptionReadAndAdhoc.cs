@@ -363,7 +363,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			// The first and last entries of the list are excluded. For indexes 1 to 6 the fund
 			// type code is fixed by this switch and is not in list order (3 maps to 73, 4 to 72).
 			// In any other case the IK text is parsed, and 0 is kept if that fails.
-			if (this.cbKassenart.Visible && cbKassenart.SelectedIndex > 0 && cbKassenart.SelectedIndex < ((CollectionBase)cbKassenart.Properties.Items).Count - 1)
+			if (this.cbKassenart.Visible && cbKassenart.SelectedIndex > 0 && cbKassenart.SelectedIndex < cbKassenart.Properties.Items.Count - 1)
 			{
 				switch (cbKassenart.SelectedIndex)
 				{

@@ -30,12 +30,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// Each queue is a ListOfFlatRezepten built with a byte code; queues that share a code (two
         /// with 8, two with 9) belong to the same phase, split into sub-tabs of one main tab.
         /// </summary>
-        private ListOfFlatRezepten listOfRezepteUngeprueftSonstige = new ListOfFlatRezepten((byte)8);
-        private ListOfFlatRezepten listOfRezepteUngeprueftHimiSonder = new ListOfFlatRezepten((byte)8);
-        private ListOfFlatRezepten listOfRezepteGeprueftDurchApo = new ListOfFlatRezepten((byte)9);
-        private ListOfFlatRezepten listOfRezepteGeprueftDurchDordadexAvn = new ListOfFlatRezepten((byte)9);
-        private ListOfFlatRezepten listOfRezepteMitVermerk = new ListOfFlatRezepten((byte)6);
-        private ListOfFlatRezepten listOfRezepteOhneFiveRx = new ListOfFlatRezepten((byte)10);
+        private ListOfFlatRezepten listOfRezepteUngeprueftSonstige = new ListOfFlatRezepten(8);
+        private ListOfFlatRezepten listOfRezepteUngeprueftHimiSonder = new ListOfFlatRezepten(8);
+        private ListOfFlatRezepten listOfRezepteGeprueftDurchApo = new ListOfFlatRezepten(9);
+        private ListOfFlatRezepten listOfRezepteGeprueftDurchDordadexAvn = new ListOfFlatRezepten(9);
+        private ListOfFlatRezepten listOfRezepteMitVermerk = new ListOfFlatRezepten(6);
+        private ListOfFlatRezepten listOfRezepteOhneFiveRx = new ListOfFlatRezepten(10);
         private Auftrag auftrag;
         private bool isExtendedResAvailable = true;
         private Auftragsverarbeitung auftragsverarbeitung;
