@@ -488,7 +488,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // is shown again right after the preview opens.
                 setColumnsVisibility(false);
 
-                PrintPreviewForm PreView = new PrintPreviewForm(grArzt, Text, "", (int[])null);
+                PrintPreviewForm PreView = new PrintPreviewForm(grArzt, Text, "", null);
                 PreView.Show();
                 setColumnsVisibility(true);
             }
