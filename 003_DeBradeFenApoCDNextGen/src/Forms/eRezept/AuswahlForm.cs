@@ -84,7 +84,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
       if (!this.IsOneApothekeSelected())
       {
         e.Cancel = true;
-        InfoMessageBox.ShowBox((IWin32Window) this, "Wählen Sie bitte zunächst eine Apotheke aus.", "Info", "Abbruch");
+        InfoMessageBox.ShowBox(this, "Wählen Sie bitte zunächst eine Apotheke aus.", "Info", "Abbruch");
       }
       else
       {
@@ -92,10 +92,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
         // the export mode.
         if (!this.isModeAuswahlForERezeptDatensicherung)
           return;
-        if (((List<object>) this.cbAuswahlAbgerechneteMonate.Properties.Items.GetCheckedValues()).Count < 1)
+        if (this.cbAuswahlAbgerechneteMonate.Properties.Items.GetCheckedValues().Count < 1)
         {
           e.Cancel = true;
-          InfoMessageBox.ShowBox((IWin32Window) this, "Wählen Sie bitte zunächst mindestens einen Abrechnungsmonat aus.", "Info", "Abbruch");
+          InfoMessageBox.ShowBox(this, "Wählen Sie bitte zunächst mindestens einen Abrechnungsmonat aus.", "Info", "Abbruch");
         }
         else
         {
@@ -107,7 +107,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
           }
           catch (VerarbeitungsException ex)
           {
-            CancelMessageBox.ShowBox((IWin32Window) this, ex.Message);
+            CancelMessageBox.ShowBox(this, ex.Message);
             e.Cancel = true;
           }
         }
@@ -134,7 +134,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
         // it holds at most 24 entries and fewer when that bound is reached sooner.
         if (periode > 202206)
         {
-          this.cbPeriode.Items.Add((object) new Periode(periode));
+          this.cbPeriode.Items.Add(new Periode(periode));
           --monat;
           if (monat < 1)
           {
@@ -154,7 +154,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
       Tools.getDateNowYYYYMMAsInt();
       int jahr = DateTime.Now.Year;
       int monat = DateTime.Now.Month;
-      Log.getInstance().info((object) this, "Aufruf der Methode: FillZeitraumForTA7Datensicherung()");
+      Log.getInstance().info(this, "Aufruf der Methode: FillZeitraumForTA7Datensicherung()");
       this.cbAuswahlAbgerechneteMonate.Properties.Items.Clear();
       try
       {
@@ -169,15 +169,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
       }
       catch (Exception ex)
       {
-        Log.getInstance().error((object) this, "Es ist ein Fehler beim Abruf des aktuellsten abgerechneten Abrechnungsmonat aufgetreten.", ex);
-        CancelMessageBox.ShowBox((IWin32Window) this, "Der Dienst zur E-Rezepte Datensicherung steht derzeit nicht zur Verfügung.", "Info");
+        Log.getInstance().error(this, "Es ist ein Fehler beim Abruf des aktuellsten abgerechneten Abrechnungsmonat aufgetreten.", ex);
+        CancelMessageBox.ShowBox(this, "Der Dienst zur E-Rezepte Datensicherung steht derzeit nicht zur Verfügung.", "Info");
         this.Close();
       }
       // Always offers 24 months counting back from the starting month, wrapping from January to
       // December of the previous year.
       for (int index = 0; index < 24; ++index)
       {
-        this.cbAuswahlAbgerechneteMonate.Properties.Items.Add((object) new Periode(jahr * 100 + monat));
+        this.cbAuswahlAbgerechneteMonate.Properties.Items.Add(new Periode(jahr * 100 + monat));
         --monat;
         if (monat < 1)
         {
@@ -191,10 +191,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
     {
       // Deletes all local e-prescription data after a confirmation; the label double-click is its
       // only trigger.
-      if (DialogResult.Yes != YesNoMessageBox.ShowBox((IWin32Window) this, "Wollen Sie wirklich alle E-Rezeptdaten in der lokalen Datenbank löschen?", "E-Rezeptdaten löschen", "", "Löschen", "Abbruch", false))
+      if (DialogResult.Yes != YesNoMessageBox.ShowBox(this, "Wollen Sie wirklich alle E-Rezeptdaten in der lokalen Datenbank löschen?", "E-Rezeptdaten löschen", "", "Löschen", "Abbruch", false))
         return;
       new ERezeptHelper().DeleteAllERezeptdaten();
-      InfoMessageBox.ShowBox((IWin32Window) this, "Alle E-Rezeptdaten wurden in der Datenbank gelöscht.", "Info");
+      InfoMessageBox.ShowBox(this, "Alle E-Rezeptdaten wurden in der Datenbank gelöscht.", "Info");
     }
 
     private void CheckAnwenderAuswahlAndCreateDAtensicherungsJobs()
