@@ -49,7 +49,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             this.InitializeComponent();
             this.fillBenutzerListe();
-            this.ActiveControl = (Control)this.teBenutzerGruppename;
+            this.ActiveControl = teBenutzerGruppename;
             this.helpProvider.HelpNamespace = GlobalKonfiguration.HelpNamespace;
         }
 
@@ -65,7 +65,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.btnAnlegen.Text = "Bearbeitung übernehmen";
             this.Text = "Bearbeiten der Benutzergruppe: " + benutzergruppeInBearbeitung.BenutzerGrpName;
             this.setBenutzergruppeIntoGUI(benutzergruppeInBearbeitung);
-            this.ActiveControl = (Control)this.teBenutzerGruppename;
+            this.ActiveControl = teBenutzerGruppename;
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (!benutzer.IsAdministrator)
                 {
-                    this.cbBenutzerListe.Items.Add((object)benutzer);
+                    this.cbBenutzerListe.Items.Add(benutzer);
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // to an empty name when saved.
             if (this.teBenutzerGruppename.Text.Equals(""))
             {
-                MessageBox.Show((IWin32Window)this, "Sie müssen den Namen für die Benutzergruppe eingeben, um eine Benutzergruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(this, "Sie müssen den Namen für die Benutzergruppe eingeben, um eine Benutzergruppe zu definieren.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             this.Cursor = Cursors.WaitCursor;
@@ -162,7 +162,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // The cursor is reset before the message box on every early return, so the
                     // wait cursor does not stay on the dialog.
                     this.Cursor = Cursors.Default;
-                    CancelMessageBox.ShowBox((IWin32Window)this, ex.Message, "Hinweis!");
+                    CancelMessageBox.ShowBox(this, ex.Message, "Hinweis!");
                     return;
                 }
                 try
@@ -184,7 +184,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 catch (Exception ex)
                 {
                     this.Cursor = Cursors.Default;
-                    CancelMessageBox.ShowBox((IWin32Window)this, "Es ist ein Fehler beim Update der Benutzergruppenmitglieder aufgetreten: " + ex.Message, "Hinweis!");
+                    CancelMessageBox.ShowBox(this, "Es ist ein Fehler beim Update der Benutzergruppenmitglieder aufgetreten: " + ex.Message, "Hinweis!");
                     return;
                 }
             }
@@ -200,12 +200,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
                 catch (DoppelterSchluesselException ex)
                 {
-                    CancelMessageBox.ShowBox((IWin32Window)this, ex.Message, "Hinweis!");
+                    CancelMessageBox.ShowBox(this, ex.Message, "Hinweis!");
                 }
                 catch (Exception ex)
                 {
                     this.Cursor = Cursors.Default;
-                    CancelMessageBox.ShowBox((IWin32Window)this, "Es ist ein Fehler beim Anlegen der Benutzergruppe aufgetreten: " + ex.Message, "Hinweis!");
+                    CancelMessageBox.ShowBox(this, "Es ist ein Fehler beim Anlegen der Benutzergruppe aufgetreten: " + ex.Message, "Hinweis!");
                     return;
                 }
             }
@@ -284,8 +284,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.SuspendLayout();
             
             // panelButtom
-            this.panelButtom.Controls.Add((Control)this.btnCancel);
-            this.panelButtom.Controls.Add((Control)this.btnAnlegen);
+            this.panelButtom.Controls.Add(btnCancel);
+            this.panelButtom.Controls.Add(btnAnlegen);
             this.panelButtom.Dock = DockStyle.Bottom;
             this.panelButtom.Location = new Point(0, 367);
             this.panelButtom.Name = "panelButtom";
@@ -293,7 +293,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.panelButtom.TabIndex = 6;
             
             // btnCancel
-            this.btnCancel.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.btnCancel.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btnCancel.Appearance.Options.UseFont = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Location = new Point(10, 6);
@@ -315,10 +315,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.btnAnlegen.Click += new System.EventHandler(this.btnAnlegen_Click);
             
             // panelCenter
-            this.panelCenter.Controls.Add((Control)this.ceIsAktiv);
-            this.panelCenter.Controls.Add((Control)this.gcBenutzerliste);
-            this.panelCenter.Controls.Add((Control)this.gcBemerkungen);
-            this.panelCenter.Controls.Add((Control)this.gcBenutzergruppenname);
+            this.panelCenter.Controls.Add(ceIsAktiv);
+            this.panelCenter.Controls.Add(gcBenutzerliste);
+            this.panelCenter.Controls.Add(gcBemerkungen);
+            this.panelCenter.Controls.Add(gcBenutzergruppenname);
             this.panelCenter.Dock = DockStyle.Fill;
             this.panelCenter.Location = new Point(0, 0);
             this.panelCenter.Name = "panelCenter";
@@ -344,7 +344,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.gcBenutzerliste.AppearanceCaption.Options.UseFont = true;
             this.gcBenutzerliste.AppearanceCaption.Options.UseTextOptions = true;
             this.gcBenutzerliste.AppearanceCaption.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.gcBenutzerliste.Controls.Add((Control)this.cbBenutzerListe);
+            this.gcBenutzerliste.Controls.Add(cbBenutzerListe);
             this.gcBenutzerliste.Location = new Point(14, 156);
             this.gcBenutzerliste.Name = "gcBenutzerliste";
             this.gcBenutzerliste.Size = new Size(703, 198);
@@ -366,7 +366,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // gcBemerkungen
             this.gcBemerkungen.AppearanceCaption.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.gcBemerkungen.AppearanceCaption.Options.UseFont = true;
-            this.gcBemerkungen.Controls.Add((Control)this.teBemerkungen);
+            this.gcBemerkungen.Controls.Add(teBemerkungen);
             this.gcBemerkungen.Location = new Point(12, 66);
             this.gcBemerkungen.Name = "gcBemerkungen";
             this.gcBemerkungen.Size = new Size(703, 44);
@@ -375,7 +375,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             
             // teBemerkungen
             this.teBemerkungen.Dock = DockStyle.Fill;
-            this.teBemerkungen.EditValue = (object)"";
+            this.teBemerkungen.EditValue = "";
             this.teBemerkungen.Location = new Point(2, 20);
             this.teBemerkungen.Name = "teBemerkungen";
             this.teBemerkungen.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
@@ -387,7 +387,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // gcBenutzergruppenname
             this.gcBenutzergruppenname.AppearanceCaption.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.gcBenutzergruppenname.AppearanceCaption.Options.UseFont = true;
-            this.gcBenutzergruppenname.Controls.Add((Control)this.teBenutzerGruppename);
+            this.gcBenutzergruppenname.Controls.Add(teBenutzerGruppename);
             this.gcBenutzergruppenname.Location = new Point(12, 12);
             this.gcBenutzergruppenname.Name = "gcBenutzergruppenname";
             this.gcBenutzergruppenname.Size = new Size(703, 44);
@@ -396,7 +396,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             
             // teBenutzerGruppename
             this.teBenutzerGruppename.Dock = DockStyle.Fill;
-            this.teBenutzerGruppename.EditValue = (object)"";
+            this.teBenutzerGruppename.EditValue = "";
             this.teBenutzerGruppename.Location = new Point(2, 20);
             this.teBenutzerGruppename.Name = "teBenutzerGruppename";
             this.teBenutzerGruppename.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
@@ -411,18 +411,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // BenutzergruppeAnlegenBearbeitenForm
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.CancelButton = (IButtonControl)this.btnCancel;
+            this.CancelButton = btnCancel;
             this.ClientSize = new Size(731, 411);
-            this.Controls.Add((Control)this.panelCenter);
-            this.Controls.Add((Control)this.panelButtom);
+            this.Controls.Add(panelCenter);
+            this.Controls.Add(panelButtom);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.helpProvider.SetHelpKeyword((Control)this, "100002");
-            this.helpProvider.SetHelpNavigator((Control)this, HelpNavigator.TopicId);
+            this.helpProvider.SetHelpKeyword(this, "100002");
+            this.helpProvider.SetHelpNavigator(this, HelpNavigator.TopicId);
             this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "BenutzergruppeAnlegenBearbeitenForm";
-            this.helpProvider.SetShowHelp((Control)this, true);
+            this.helpProvider.SetShowHelp(this, true);
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Anlegen oder bearbeiten der Benutzergruppe";
