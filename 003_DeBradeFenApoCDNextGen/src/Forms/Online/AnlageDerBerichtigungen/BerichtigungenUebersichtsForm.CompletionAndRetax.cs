@@ -229,7 +229,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.AnlageDerBerichtigungen
 
         private void bbDrucken_ItemClick(object sender, ItemClickEventArgs e)
         {
-            PrintPreviewForm form = new PrintPreviewForm(gridADB, tab.SelectedTabPage.Text, this.Text, (int[])null);
+            PrintPreviewForm form = new PrintPreviewForm(gridADB, tab.SelectedTabPage.Text, this.Text, null);
             form.Show();
         }
 
