@@ -123,7 +123,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             resultStyleFormatCondition1.Appearance.ForeColor = System.Drawing.Color.Red;
             resultStyleFormatCondition1.Appearance.Options.UseForeColor = true;
             resultStyleFormatCondition1.Condition = DevExpress.XtraGrid.FormatConditionEnum.Less;
-            resultStyleFormatCondition1.Value1 = (object)0;
+            resultStyleFormatCondition1.Value1 = 0;
 
             this.gvKumuAlle.FormatConditions.AddRange([
                 resultStyleFormatCondition1
