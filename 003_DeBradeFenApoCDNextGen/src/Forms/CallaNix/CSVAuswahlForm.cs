@@ -116,7 +116,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
       InitializeComponent();
       deVon.DateTime = lastVonDate;
       deBis.DateTime = lastBisDate;
-      spEinzeltaxeEuro.Value = (decimal)Konfiguration.csvBestandsAbgleichEinzelTaxeInEuro;
+      spEinzeltaxeEuro.Value = Konfiguration.csvBestandsAbgleichEinzelTaxeInEuro;
       // This sets cbApotheken.SelectedIndex, which fires cbApotheken_SelectedIndexChanged. At this
       // point the row list is still empty, so no rows are touched.
       FillApothekenAuswahl(listOfPPOKs);
