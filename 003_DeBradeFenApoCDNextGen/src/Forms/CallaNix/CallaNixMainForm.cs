@@ -444,7 +444,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         page.Tag = (object) pPoK.ApoIK;
         page.Tooltip = pPoK.ApoName + " - Apotheken-IK: " + pPoK.ApoIK.ToString();
         this.tab.TabPages.Add(page);
-        page.Image = (Image) Apotheken_CD_Next_Generation.Properties.Resources.Apotheke24x241;
+        page.Image = Apotheken_CD_Next_Generation.Properties.Resources.Apotheke24x241;
         this.rtInfo.AppendText("\n\t- " + pPoK.ApoIK.ToString() + "  " + pPoK.ApoName);
         // Only the first valid registration initializes the pharmacy configuration.
         if (num == 1)
@@ -468,11 +468,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
           page.Tag = (object) pPoK.ApoIK;
           page.Tooltip = pPoK.ApoName + " - Apotheken-IK: " + pPoK.ApoIK.ToString();
           this.tab.TabPages.Add(page);
-          page.Image = (Image) Apotheken_CD_Next_Generation.Properties.Resources.Apotheke24x241;
+          page.Image = Apotheken_CD_Next_Generation.Properties.Resources.Apotheke24x241;
           return page;
         }
       }
-      return (XtraTabPage) null;
+      return null;
     }
 
     private void doAktualisiereVerarbeitungsAuftraege()
@@ -494,17 +494,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             {
               if (verarbeitungsAuftrag.isFiveRxSendImage() && ApoKonfig.getStateGenerateAuftraegeFromFiveRxSendImage(verarbeitungsAuftrag.apoIK))
               {
-                Log.getInstance().info((object) this, "Erzeuge FiveRx SendImage Auftrags-Id: " + verarbeitungsAuftrag.auftragsId.ToString() + " ...");
+                Log.getInstance().info(this, "Erzeuge FiveRx SendImage Auftrags-Id: " + verarbeitungsAuftrag.auftragsId.ToString() + " ...");
                 // The images and key are left empty because such orders come only from the
                 // processing result.
-                Auftrag auftrag = new Auftrag(verarbeitungsAuftrag.auftragsId, verarbeitungsAuftrag.apoIK, verarbeitungsAuftrag.workstationName, verarbeitungsAuftrag.userName, (ListOfCallaNixImages) null, "", verarbeitungsAuftrag.auftragsId.ToString() ?? "", (int) verarbeitungsAuftrag.typeOfService);
+                Auftrag auftrag = new Auftrag(verarbeitungsAuftrag.auftragsId, verarbeitungsAuftrag.apoIK, verarbeitungsAuftrag.workstationName, verarbeitungsAuftrag.userName, null, "", verarbeitungsAuftrag.auftragsId.ToString() ?? "", verarbeitungsAuftrag.typeOfService);
                 auftrag.setAnzahlRezepte(verarbeitungsAuftrag.getAnzahlRezepte());
                 auftrag.setAESKey256Bit("");
                 auftrag.insert();
                 flag = true;
                 verarbeitungsAuftrag.update();
                 apoCounter.addApothekenIK(verarbeitungsAuftrag.apoIK);
-                Log.getInstance().info((object) this, "FiveRx SendImage Auftrags-Id: " + verarbeitungsAuftrag.auftragsId.ToString() + " erfolgreich erzeugt.");
+                Log.getInstance().info(this, "FiveRx SendImage Auftrags-Id: " + verarbeitungsAuftrag.auftragsId.ToString() + " erfolgreich erzeugt.");
               }
             }
             else
@@ -529,13 +529,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
           {
           }
           if (apoCounter.getAnzahl() > 0)
-            InfoMessageBox.ShowBox((IWin32Window) this, apoCounter.getUebersichtsTextForCallaNix(), "Hinweis");
+            InfoMessageBox.ShowBox(this, apoCounter.getUebersichtsTextForCallaNix(), "Hinweis");
         }
       }
       catch (Exception ex)
       {
-        Log.getInstance().error((object) this, "Exception on Methode: doAktualisiereVerarbeitungsAuftraege()", ex);
-        CancelMessageBox.ShowBox((IWin32Window) this, "Exception on Methode: doAktualisiereVerarbeitungsAuftraege()\nWeitere Information befinden sich im Logfile.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0123 - 45 67 890");
+        Log.getInstance().error(this, "Exception on Methode: doAktualisiereVerarbeitungsAuftraege()", ex);
+        CancelMessageBox.ShowBox(this, "Exception on Methode: doAktualisiereVerarbeitungsAuftraege()\nWeitere Information befinden sich im Logfile.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0123 - 45 67 890");
       }
       finally
       {
