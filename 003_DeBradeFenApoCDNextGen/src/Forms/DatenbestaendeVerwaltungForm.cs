@@ -383,7 +383,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 // The selected year is matched as a substring of the month texts, so "2014" checks
                 // every month of that year.
-                this.selectMatchingEntries(((ComboBox)cbEdit).SelectedItem.ToString());
+                this.selectMatchingEntries(cbEdit.SelectedItem.ToString());
             }
         }
 
