@@ -79,7 +79,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
 			if (isInit)
 				return;
 
-			Konfiguration.SplitterPosHorizontalEManagerCore = (splitterHorizontal as Splitter).SplitPosition;
+			Konfiguration.SplitterPosHorizontalEManagerCore = splitterHorizontal.SplitPosition;
 			Konfiguration.saveFieldname("SplitterPosHorizontalEManagerCore");
 		}
 
@@ -88,7 +88,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
 			if (isInit)
 				return;
 
-			Konfiguration.SplitterPosVertikalEManagerCore = (splitterVertikal as Splitter).SplitPosition;
+			Konfiguration.SplitterPosVertikalEManagerCore = splitterVertikal.SplitPosition;
 			Konfiguration.saveFieldname("SplitterPosVertikalEManagerCore");
 		}
 
