@@ -850,8 +850,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         this.Beschreibung});
       this.gridView1.GridControl = this.gridCtrlDetails;
       this.gridView1.GroupSummary.AddRange(new GridSummaryItem[] {
-        new GridGroupSummaryItem(SummaryItemType.Sum, "Gesamt_brutto", (GridColumn)null, "Gesamt_Brutto: {0:c2}"),
-        new GridGroupSummaryItem(SummaryItemType.Sum, "Zuzahlung", (GridColumn)null, "Zuzahlung: {0:C2}")});
+        new GridGroupSummaryItem(SummaryItemType.Sum, "Gesamt_brutto", null, "Gesamt_Brutto: {0:c2}"),
+        new GridGroupSummaryItem(SummaryItemType.Sum, "Zuzahlung", null, "Zuzahlung: {0:C2}")});
       this.gridView1.Name = "gridView1";
       this.gridView1.OptionsBehavior.Editable = false;
       this.gridView1.OptionsView.AutoCalcPreviewLineCount = true;
