@@ -1273,7 +1273,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.SammelRetaxe
 
 
             // das selektierte EinspruchElement holen
-            selectedRetaxEinspruch = (RetaxEinspruch)sammelRetax.setOfRetaxEinsprueche[selectedIndex];
+            selectedRetaxEinspruch = sammelRetax.setOfRetaxEinsprueche[selectedIndex];
 
             pruefZentrum = new PruefZentrum();
             pruefZentrum.PruefZentrumName = selectedRetaxEinspruch.pruefZentrumName;
