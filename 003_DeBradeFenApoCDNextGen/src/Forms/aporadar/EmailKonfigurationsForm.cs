@@ -126,7 +126,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.aporadar {
                 // starts at 1 and is pre-incremented. Fields without an entry keep their current
                 // text.
                 foreach (string eMail in ncd.optionaleEMailAdressen) {
-                    TextEdit teEMail = (TextEdit)CommonLib.Tools.findControlByName((Control)this.gcOptionalEMail, "teEMail" + (++i));
+                    TextEdit teEMail = (TextEdit)CommonLib.Tools.findControlByName(gcOptionalEMail, "teEMail" + (++i));
                     teEMail.Text = eMail;
                 }
             }
