@@ -310,7 +310,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                 }
                 PrintPreviewForm printPreviewForm =
-                    new PrintPreviewForm(grid, this.Text, "", (int[])null);
+                    new PrintPreviewForm(grid, this.Text, "", null);
                 printPreviewForm.Show();
             }
 		}
