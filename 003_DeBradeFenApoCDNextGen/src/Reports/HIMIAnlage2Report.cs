@@ -189,7 +189,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 // Insert failures are passed on to the caller, so no form is printed with a
                 // barcode that has no online record. The PG 51 co-payment is stored in cents,
                 // e.g. 1.234 € becomes 123; the value is rounded to the nearest cent.
-                var updateAnlage2 = new Antrag(id, (byte)2, antragKopf, 
+                var updateAnlage2 = new Antrag(id, 2, antragKopf, 
                     isBefreitPG51, isBeihilfeberechtigt, zahlbetragBeihilfePG51InCent, zahlbetragBeihilfePG54InCent, (int)Math.Round(eigenanteilPatientPG51 * 100, MidpointRounding.AwayFromZero), geburtsdatum);
                 updateAnlage2.insert();
 
@@ -355,7 +355,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                         if (zelleAnzahl != null) zelleAnzahl.Text = pos.Anzahl.ToString() + " " + pos.MengenEinheit;
 
                         // Vorbereitung Speicherung in ok_hipo_antragpos-Tabelle
-                        AntragPositionen lineToInsert = new AntragPositionen(id, (byte)2, antragKopf, pos, gesamtPreis);
+                        AntragPositionen lineToInsert = new AntragPositionen(id, 2, antragKopf, pos, gesamtPreis);
 
                         // The collected positions are only kept in this list; nothing in this
                         // method writes them out.
