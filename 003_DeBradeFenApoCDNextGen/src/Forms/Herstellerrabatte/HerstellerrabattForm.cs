@@ -90,7 +90,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Herstellerrabatte
                 // The Tag holds the Kz letter. tab_SelectedPageChanged switches on it, and
                 // GetTabPageForPositionskennzeichen finds the page again through the matching
                 // "PosKz" + Kz name, so Name and Tag must stay in step.
-                pageJ.Tag = ((EnumerationStringString)Positionskennzeichen.J_APOTHEKE_ZAHLT_AN_KASSE).Kz;
+                pageJ.Tag = Positionskennzeichen.J_APOTHEKE_ZAHLT_AN_KASSE.Kz;
 
                 // Each page is inserted before the last page, so that page stays at the end. The
                 // new pages keep the order J, N, A, K. A page is only created when its table has
@@ -103,7 +103,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Herstellerrabatte
                 var pageN = new XtraTabPage();
                 pageN.Name = "PosKzN";
                 pageN.Text = "Hersteller zahlt an Kasse";
-                pageN.Tag = ((EnumerationStringString)Positionskennzeichen.N_HERSTELLER_ZAHLT_AN_KASSE).Kz;
+                pageN.Tag = Positionskennzeichen.N_HERSTELLER_ZAHLT_AN_KASSE.Kz;
 
                 this.tabMain.TabPages.Insert(this.tabMain.TabPages.Count - 1, pageN);
             }
@@ -113,7 +113,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Herstellerrabatte
                 var pageA = new XtraTabPage();
                 pageA.Name = "PosKzA";
                 pageA.Text = "Hersteller zahlt an Apotheke";
-                pageA.Tag = ((EnumerationStringString)Positionskennzeichen.A_HERSTELLER_ZAHLT_AN_APOTHEKE).Kz;
+                pageA.Tag = Positionskennzeichen.A_HERSTELLER_ZAHLT_AN_APOTHEKE.Kz;
 
                 this.tabMain.TabPages.Insert(this.tabMain.TabPages.Count - 1, pageA);
             }
@@ -123,7 +123,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Herstellerrabatte
                 var pageK = new XtraTabPage();
                 pageK.Name = "PosKzK";
                 pageK.Text = "Selbstabrechnung";
-                pageK.Tag = ((EnumerationStringString)Positionskennzeichen.K_SELBSTABRECHNUNG).Kz;
+                pageK.Tag = Positionskennzeichen.K_SELBSTABRECHNUNG.Kz;
 
                 this.tabMain.TabPages.Insert(this.tabMain.TabPages.Count - 1, pageK);
             }
