@@ -70,12 +70,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
          Tools.saveGridColumnsVisibleIndex(arKostentraegerstammColumns, gvKostentraegerstamm);
          Tools.saveGridColumnsVisibleIndex(arKeinKostentraegerstammColumns, gvKeinKostentraegerstamm);
          Tools.saveGridColumnsVisibleIndex(arKostentraegerGrpGrpColumns, gvKostentraegerGrpGrp);
-         Tools.saveGridColumnsVisibleIndex(arKumuAlle, (BandedGridView)gvKumuAlle);
-         Tools.saveGridColumnsVisibleIndex(arKumuPackungsanzahl, (BandedGridView)gvKumuPackungsanzahl);
-         Tools.saveGridColumnsVisibleIndex(arKumuRohgewinnNetto, (BandedGridView)gvKumuRohgewinnNetto);
-         Tools.saveGridColumnsVisibleIndex(arKumuUmsatz, (BandedGridView)gvKumuUmsatz);
-         Tools.saveGridColumnsVisibleIndex(arKumuUmsatzSpr, (BandedGridView)gvKumuUmsatzSpr);
-         Tools.saveGridColumnsVisibleIndex(arKumuVerordnungen, (BandedGridView)gvKumuVerordnungen);
+         Tools.saveGridColumnsVisibleIndex(arKumuAlle, gvKumuAlle);
+         Tools.saveGridColumnsVisibleIndex(arKumuPackungsanzahl, gvKumuPackungsanzahl);
+         Tools.saveGridColumnsVisibleIndex(arKumuRohgewinnNetto, gvKumuRohgewinnNetto);
+         Tools.saveGridColumnsVisibleIndex(arKumuUmsatz, gvKumuUmsatz);
+         Tools.saveGridColumnsVisibleIndex(arKumuUmsatzSpr, gvKumuUmsatzSpr);
+         Tools.saveGridColumnsVisibleIndex(arKumuVerordnungen, gvKumuVerordnungen);
 
          // Called directly so the share display starts in the state of the menu item, without
          // waiting for a user click.
