@@ -499,7 +499,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     edGeburtstag.DateTime = kunden.Geburtstag;
                 }
-                rgSex.SelectedIndex = (int)kunden.Sex;
+                rgSex.SelectedIndex = kunden.Sex;
 
                 edAnspNachname.Text = kunden.AnspNachname;
                 edAnspVorname.Text = kunden.AnspVorname;
