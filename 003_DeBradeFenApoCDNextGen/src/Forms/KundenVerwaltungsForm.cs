@@ -156,7 +156,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         if (isMultiAuswahl)
           cbMultiAuswahl.Visible = true;
         else
-          this.btKundenListDelAll_Click((object) null, (EventArgs) null);
+          this.btKundenListDelAll_Click(null, null);
       }
     }
 
@@ -184,7 +184,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       finally
       {
-        ((Component) bearbeitenForm).Dispose();
+                bearbeitenForm.Dispose();
       }
     }
 
@@ -238,7 +238,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         return;
       // Called from Pflegehilfsmittel, the search is built once more after Load, with the §105
       // filter ticked.
-      cbKd105Only_CheckedChanged((object) null, (EventArgs) null);
+      cbKd105Only_CheckedChanged(null, null);
     }
 
     private void pipeServer_MessageReceived(
@@ -249,7 +249,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // disposed, or a stopped server, drops the message.
       if (Disposing || !MainForm.pipeServer.Running)
         return;
-      this.Invoke((Delegate) new PipeServer.MessageReceivedHandler(this.displayMessageReceived), (object) client, (object) message);
+      this.Invoke(new PipeServer.MessageReceivedHandler(this.displayMessageReceived), client, message);
     }
 
     private void displayMessageReceived(PipeServer.Client client, string message)
@@ -262,9 +262,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       if (this.kVKSatz == null)
         return;
       edVersNr.Text = this.kVKSatz.VersichertenNr;
-      edVersNr_EditValueChanged((object) null, (EventArgs) null);
+      edVersNr_EditValueChanged(null, null);
       // Runs the search immediately instead of waiting for the 500 ms timer.
-      tiSearch_Tick((object) null, (EventArgs) null);
+      tiSearch_Tick(null, null);
       Application.DoEvents();
       // The "create customer?" question is delayed one timer tick so the grid row count reflects
       // the search just run.
@@ -293,8 +293,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         dv.Table.Clear();
       gridKunden.EndUpdate();
       Tools.setStatusBar(statusBar, barStaticItem1, "Datasource trennen");
-      gridKunden.DataSource = (object) null;
-      SqlConnection connectionForCatalogStamm = (SqlConnection) null;
+      gridKunden.DataSource = null;
+      SqlConnection connectionForCatalogStamm = null;
       try
       {
         Tools.setStatusBar(statusBar, barStaticItem1, "Connection öffnen");
@@ -309,13 +309,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         using (DataViewManager dataViewManager = new DataViewManager(ds))
         {
           dv = dataViewManager.CreateDataView(ds.Tables["Kunden"]);
-          gridKunden.DataSource = (object) dv;
-          CM = (CurrencyManager) gridKunden.BindingContext[(object) dv];
+          gridKunden.DataSource = dv;
+          CM = (CurrencyManager) gridKunden.BindingContext[dv];
           CM.PositionChanged += new EventHandler(CM_PositionChanged);
         }
         // Called by hand so the buttons match the first row, or the empty result, right after
         // loading.
-        CM_PositionChanged((object) null, (EventArgs) null);
+        CM_PositionChanged(null, null);
         Tools.setStatusBar(statusBar, barStaticItem1, "Anzahl: " + viewKunden.RowCount.ToString());
       }
       catch (Exception ex)
@@ -341,24 +341,24 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // Values are in selectedFields order and must stay aligned with it, 13 columns.
       this.dv.Table.Rows.Add(new object[13]
       {
-        (object) kundenForNr.KundenNr,
-        (object) kundenForNr.Sex,
-        (object) kundenForNr.Titel,
-        (object) kundenForNr.Vorname,
-        (object) kundenForNr.Nachname,
-        (object) kundenForNr.Strasse,
-        (object) kundenForNr.Plz,
-        (object) kundenForNr.Ort,
-        (object) kundenForNr.Telefon,
-        (object) kundenForNr.Geburtstag,
-        (object) kundenForNr.IsAmLeben,
-        (object) kundenForNr.IsBeihilfeberechtigt,
-        (object) kundenForNr.ApothekenCardNr
+         kundenForNr.KundenNr,
+         kundenForNr.Sex,
+         kundenForNr.Titel,
+         kundenForNr.Vorname,
+         kundenForNr.Nachname,
+         kundenForNr.Strasse,
+         kundenForNr.Plz,
+         kundenForNr.Ort,
+         kundenForNr.Telefon,
+         kundenForNr.Geburtstag,
+         kundenForNr.IsAmLeben,
+         kundenForNr.IsBeihilfeberechtigt,
+         kundenForNr.ApothekenCardNr
       });
       // Sorting by KundenNr is required for dv.Find, which searches on the sort key. Position then
       // jumps to the new row.
       dv.Sort = "KundenNr";
-      CM.Position = dv.Find((object) kundenForNr.KundenNr);
+      CM.Position = dv.Find(kundenForNr.KundenNr);
 
       this.AktualisiereBeihilfeberechtigtInViewKunden();
     }
@@ -405,7 +405,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       finally
       {
-        ((Component) bearbeitenForm).Dispose();
+                bearbeitenForm.Dispose();
       }
     }
 
@@ -424,10 +424,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         insKd105OnlyFrom = "";
         // The date is written as yyyy-MM-dd, so the SQL conversion does not depend on the client's
         // culture.
-        string beihilfenachmeldungSeit = ceP105BelieferungSeit.Enabled && ceP105BelieferungSeit.Checked ? string.Format(" AND AngelegtAm >= CONVERT(date, '{0:yyyy-MM-dd}') ", (object) deP105BelieferungSeit.DateTime) : "";
+        string beihilfenachmeldungSeit = ceP105BelieferungSeit.Enabled && ceP105BelieferungSeit.Checked ? string.Format(" AND AngelegtAm >= CONVERT(date, '{0:yyyy-MM-dd}') ", deP105BelieferungSeit.DateTime) : "";
 
         p105OnlyWhereBedingung = "AND EXISTS (SELECT * FROM PFLHIMI..HimiAntragKopf AK WHERE Kd.KundenNr = AK.KundenNr " + beihilfenachmeldungSeit + ")";
-        Log.getInstance().info((object) this, "### P105 mit Zusatz: " + p105OnlyWhereBedingung + " ###");
+        Log.getInstance().info(this, "### P105 mit Zusatz: " + p105OnlyWhereBedingung + " ###");
       }
       else
       {
@@ -540,7 +540,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       finally
       {
-        ((Component) bearbeitenForm).Dispose();
+                bearbeitenForm.Dispose();
       }
       // Refresh runs after the dialog is disposed as well, so edits made in it show in the grid.
       this.viewKunden.RefreshData();
@@ -552,9 +552,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       btAnlage2.Text = "Anlage &Pflegehilfsmittel §105";
       btDelHIMIDB.Visible = Konfiguration.IsEntwicklungssystem();
       if (MenueContainer.getInstance().getMenueFunktionForFuncNr(700003) == null)
-        btAnlage2.Tag = (object) false;
+        btAnlage2.Tag = false;
       else
-        btAnlage2.Tag = (object) true;
+        btAnlage2.Tag = true;
       // The CheckedChanged handler is detached while the box is set, so setting it does not start
       // a second search before the first one below.
       if (isCalledForPflHimi)
@@ -583,7 +583,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         MainForm.pipeServer.MessageReceived += new PipeServer.MessageReceivedHandler(this.pipeServer_MessageReceived);
         isRegPipeServer_MessageReceived = true;
       }
-      WindowMemory.LoadPosition((XtraForm) this);
+      WindowMemory.LoadPosition(this);
     }
 
     /// <summary>
@@ -636,7 +636,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       finally
       {
-        ((Component) bearbeitenForm).Dispose();
+                bearbeitenForm.Dispose();
       }
     }
 
@@ -662,7 +662,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         for (int index = 0; index < selectedRows.Length; ++index)
         {
           DataRow dataRow = this.viewKunden.GetDataRow(selectedRows[index]);
-          if (!string.IsNullOrEmpty((string) dataRow["KundenNr"].ToString()) && Convert.ToInt32(dataRow["KundenNr"]) > 0)
+          if (!string.IsNullOrEmpty(dataRow["KundenNr"].ToString()) && Convert.ToInt32(dataRow["KundenNr"]) > 0)
           {
             kundenNrList.Add(Convert.ToInt32(dataRow["KundenNr"].ToString()));
             deletableRowHandles.Add(selectedRows[index]);
@@ -685,7 +685,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           // The cache entry for the current insurance number is cleared before the customer row
           // goes away.
           if (aktuelleVersNr != null)
-            Kunden.updateVersKundenCache(aktuelleVersNr.VersNr, aktuelleVersNr.KassenIK, "", 0, (Kunden) null);
+            Kunden.updateVersKundenCache(aktuelleVersNr.VersNr, aktuelleVersNr.KassenIK, "", 0, null);
           Kunden.doDeleteKunde(kundenNr);
           VersichertenNr.doDeleteAllVersNr(kundenNr);
           PflVersichertenNr.doDeleteAllPflVersNr(kundenNr);
@@ -733,9 +733,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         this.Close();
       }
       else if (btAuswahl.Enabled && btAuswahl.Visible)
-        this.btAuswahl_Click(sender, (EventArgs) null);
+        this.btAuswahl_Click(sender, null);
       else
-        this.btEdit_Click((object) null, (EventArgs) null);
+        this.btEdit_Click(null, null);
     }
 
     private void edName_EditValueChanged(object sender, EventArgs e)
@@ -803,7 +803,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       else
       {
-        this.btViewAll_Click((object) null, (EventArgs) null);
+        this.btViewAll_Click(null, null);
         return;
       }
       // The query runs only when tiSearch ticks (500 ms), so fast typing triggers one search
@@ -819,7 +819,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // answer is Cancel.
       if (this.viewKunden.RowCount > 1000 && MessageBox.Show("Mehr als 1000 Zeilen zum Druck ausgewählt.\r\nDrucken?", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK)
         return;
-      PrintPreviewForm printPreviewForm = new PrintPreviewForm(gridKunden, this.Text, "", (int[]) null);
+      PrintPreviewForm printPreviewForm = new PrintPreviewForm(gridKunden, this.Text, "", null);
       printPreviewForm.Show();
     }
 
@@ -835,7 +835,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
           VersichertenNr aktuelleVersNr = VersichertenNr.getAktuelleVersNr(Convert.ToInt32((object) viewKunden.GetDataRow(viewKunden.GetRowHandle(e.ListSourceRowIndex))["KundenNr"].ToString()));
           if (aktuelleVersNr == null || string.IsNullOrEmpty(aktuelleVersNr.VersNr))
-            e.Value = (object) "keine Angabe";
+            e.Value = "keine Angabe";
           else
             e.Value = (object) (aktuelleVersNr.VersNr + " / " + (object) aktuelleVersNr.KassenIK);
         }
@@ -854,7 +854,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           int result;
           int.TryParse(dataRow["Sex"].ToString(), out result);
           string titel = dataRow["Titel"].ToString().Trim();
-          e.Value = (object) Tools.getAnrede(result, titel);
+          e.Value = Tools.getAnrede(result, titel);
         }
         catch
         {
@@ -932,14 +932,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           if (this.clKundenList.Items[index].CheckState == CheckState.Checked)
           {
             Kunden kunde = (Kunden) this.clKundenList.Items[index].Value;
-            alKundenAuswahl.Add((object) kunde);
+            alKundenAuswahl.Add(kunde);
           }
         }
       }
       else if (KundenNr != 0)
       {
         Kunden kunde = Kunden.getKundenForNr(KundenNr);
-        alKundenAuswahl.Add((object) kunde);
+        alKundenAuswahl.Add(kunde);
       }
 
       Close();
@@ -969,7 +969,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       this.sqlStmSearch = this.sqlStmSearch + " AND Kd.Geburtstag = CONVERT(datetime,'" + this.edGeburtstag.DateTime.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
     }
 
-    private void viewKunden_RowCountChanged(object sender, EventArgs e) => this.CM_PositionChanged((object) null, (EventArgs) null);
+    private void viewKunden_RowCountChanged(object sender, EventArgs e) => this.CM_PositionChanged(null, null);
 
     private void viewKunden_ColumnFilterChanged(object sender, EventArgs e) => Tools.setStatusBar(this.statusBar, this.barStaticItem1, "Anzahl: " + this.viewKunden.RowCount.ToString());
 
@@ -981,9 +981,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // anything to the database.
       using (StreamReader csvFileReader = new StreamReader("C:\\Temp\\Kunden.csv", Encoding.Default, true))
       {
-        DataTable dataTable = CSVParser.Parse((TextReader) csvFileReader, true);
+        DataTable dataTable = CSVParser.Parse(csvFileReader, true);
         csvFileReader.Close();
-        gridKunden.DataSource = (object) dataTable;
+        gridKunden.DataSource = dataTable;
       }
     }
 
@@ -1010,7 +1010,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         else if (this.MustHaveVersNr && VersichertenNr.getAktuelleVersNr(this.KundenNr) == null)
           MessageBox.Show("Für diesen Kunden ist keine Versicherungszuordnung erfasst.\n\nSie können diese über Ändern, Reiter Versicherungszuordnung, erfassen. Erst dann können Sie diesen Kunden auswählen.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         else
-          this.clKundenList.Items[this.clKundenList.Items.Add((object) Kunden.getKundenForNr(this.kundenNr))].CheckState = CheckState.Checked;
+          this.clKundenList.Items[this.clKundenList.Items.Add(Kunden.getKundenForNr(this.kundenNr))].CheckState = CheckState.Checked;
         this.gridKunden.Focus();
         this.setKundenListButtons();
       }
@@ -1048,7 +1048,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
           }
           if (!isBereitsInAuswahl)
-            this.clKundenList.Items[this.clKundenList.Items.Add((object) Kunden.getKundenForNr(kundenNr))].CheckState = CheckState.Checked;
+            this.clKundenList.Items[this.clKundenList.Items.Add(Kunden.getKundenForNr(kundenNr))].CheckState = CheckState.Checked;
         }
         Splash.Fadeout();
         this.Cursor = Cursors.Arrow;
@@ -1086,11 +1086,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
               }
             }
             if (!isBereitsInAuswahl)
-              this.clKundenList.Items[this.clKundenList.Items.Add((object) Kunden.getKundenForNr(zuordKundenNr))].CheckState = CheckState.Checked;
+              this.clKundenList.Items[this.clKundenList.Items.Add(Kunden.getKundenForNr(zuordKundenNr))].CheckState = CheckState.Checked;
           }
         }
       }
-      ((Component) grpVerwaltungsForm).Dispose();
+            grpVerwaltungsForm.Dispose();
       setKundenListButtons();
     }
 
@@ -1118,7 +1118,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       IsMultiAuswahl = cbMultiAuswahl.Checked;
       // Re-evaluates the buttons because Auswahl depends on the mode.
-      CM_PositionChanged((object) null, (EventArgs) null);
+      CM_PositionChanged(null, null);
     }
 
     /// <summary>
@@ -1129,13 +1129,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       ReadChipdrive readChipdrive = new ReadChipdrive();
       this.kVKSatz = readChipdrive.KVKSatz;
-      ((Component)readChipdrive).Dispose();
+            readChipdrive.Dispose();
       base.BringToFront();
       if (this.kVKSatz != null)
       {
         edVersNr.Text = this.kVKSatz.VersichertenNr;
-        edVersNr_EditValueChanged((object)null, (EventArgs)null);
-        tiSearch_Tick((object)null, (EventArgs)null);
+        edVersNr_EditValueChanged(null, null);
+        tiSearch_Tick(null, null);
         Application.DoEvents();
 
         // Offers creation only when the insurance number search finds nobody.
@@ -1164,18 +1164,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       else
       {
-        AuswahlZeitraumApoForm zeitraumApoForm = new AuswahlZeitraumApoForm(MenueContainer.getInstance().getMenueFunktionForFuncNr(200006), (byte) 6);
-        zeitraumApoForm.ShowDialog((IWin32Window) this);
+        AuswahlZeitraumApoForm zeitraumApoForm = new AuswahlZeitraumApoForm(MenueContainer.getInstance().getMenueFunktionForFuncNr(200006), 6);
+        zeitraumApoForm.ShowDialog(this);
         if (zeitraumApoForm.IsAbbruch)
         {
-          ((Component) zeitraumApoForm).Dispose();
+                    zeitraumApoForm.Dispose();
         }
         else
         {
           AuswahlZeitraumApo zeitraumApo = zeitraumApoForm.getAuswahlZeitraumApo();
-          ((Component) zeitraumApoForm).Dispose();
+                    zeitraumApoForm.Dispose();
           RechercheForm rechercheForm = new RechercheForm(false);
-          rechercheForm.imageAnzeigeVersicherte(zeitraumApo.getVonMonatJJJJMM(), zeitraumApo.getBisMonatJJJJMM(), zeitraumApo.getDistincteApothekenAsApoIK(), (List<VersNrKassenNrVersAusweis>) andAusweisNrSList, false, false);
+          rechercheForm.imageAnzeigeVersicherte(zeitraumApo.getVonMonatJJJJMM(), zeitraumApo.getBisMonatJJJJMM(), zeitraumApo.getDistincteApothekenAsApoIK(), andAusweisNrSList, false, false);
           // The search form may dispose itself while loading, and then it is not shown.
           if (rechercheForm.IsDisposed)
             return;
@@ -1196,7 +1196,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
     private void miCopyRowToClipboard_ItemClick(object sender, ItemClickEventArgs e) => Tools.copyRowToClipboard(this.viewKunden);
 
-    private void miSaveGrid_ItemClick(object sender, ItemClickEventArgs e) => new ExportXtraGridControlForm(this.gridKunden).ShowDialog((IWin32Window) this);
+    private void miSaveGrid_ItemClick(object sender, ItemClickEventArgs e) => new ExportXtraGridControlForm(this.gridKunden).ShowDialog(this);
 
     private void btKundenGrpZuord_Click(object sender, EventArgs e) => FormTools.doKundenGrpZuordnen(this.viewKunden, this.kundenNr, this);
 
@@ -1206,7 +1206,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       VersNrKassenIKAendernForm kassenIkAendernForm = new VersNrKassenIKAendernForm();
       kassenIkAendernForm.ShowDialog();
-      ((Component) kassenIkAendernForm).Dispose();
+            kassenIkAendernForm.Dispose();
     }
 
     private void tiSearch_Tick(object sender, EventArgs e)
@@ -1224,7 +1224,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       {
         MainForm.pipeServer.MessageReceived -= new PipeServer.MessageReceivedHandler(this.pipeServer_MessageReceived);
       }
-      WindowMemory.SavePosition((XtraForm) this);
+      WindowMemory.SavePosition(this);
     }
 
     private void tiProofChipCardRead_Tick(object sender, EventArgs e)
@@ -1257,12 +1257,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       Anlage3Verwaltungsform verwaltungsform = new Anlage3Verwaltungsform(this.kundenNr);
       try
       {
-        verwaltungsform.ShowDialog((IWin32Window) this);
+        verwaltungsform.ShowDialog(this);
         AktualisiereBeihilfeberechtigtInViewKunden();
       }
       finally
       {
-        ((Component) verwaltungsform).Dispose();
+                verwaltungsform.Dispose();
       }
     }
 
@@ -1290,7 +1290,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       KundenGeburtstagslisteForm geburtstagslisteForm = new KundenGeburtstagslisteForm();
       geburtstagslisteForm.ShowDialog();
-      ((Component) geburtstagslisteForm).Dispose();
+            geburtstagslisteForm.Dispose();
     }
 
     private void btnKundenAkte_Click(object sender, EventArgs e) => this.doKundenAkte();
@@ -1302,7 +1302,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       DataRow dataRow = this.viewKunden.GetDataRow(this.viewKunden.FocusedRowHandle);
       if (dataRow == null)
       {
-        InfoMessageBox.ShowBox((IWin32Window) this, "Es ist KEIN Kunde ausgewählt!", "Hinweis");
+        InfoMessageBox.ShowBox(this, "Es ist KEIN Kunde ausgewählt!", "Hinweis");
       }
       else
       {
@@ -1316,19 +1316,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           PflVersichertenNr aktuellePflVersNr = PflVersichertenNr.getAktuellePflVersNr(selectedKundenNr);
           if (aktuellePflVersNr == null)
           {
-            InfoMessageBox.ShowBox((IWin32Window) this, "Der ausgewählte Kunde besitzt keine eGK als Pflege-/Versicherten-Nr.!\n\nFügen Sie dem Kunden eine gültige eGK hinzu, um eine Kundenakte anlegen zu können.", "Hinweis");
+            InfoMessageBox.ShowBox(this, "Der ausgewählte Kunde besitzt keine eGK als Pflege-/Versicherten-Nr.!\n\nFügen Sie dem Kunden eine gültige eGK hinzu, um eine Kundenakte anlegen zu können.", "Hinweis");
             return;
           }
-          versNrKassenIK = aktuellePflVersNr.PflVersNr + "/" + (object) aktuellePflVersNr.PflKassenIK;
+          versNrKassenIK = aktuellePflVersNr.PflVersNr + "/" + aktuellePflVersNr.PflKassenIK;
         }
         else
-          versNrKassenIK = aktuelleVersNr.VersNr + "/" + (object) aktuelleVersNr.KassenIK;
+          versNrKassenIK = aktuelleVersNr.VersNr + "/" + aktuelleVersNr.KassenIK;
         Kunden kundenForNr = Kunden.getKundenForNr(selectedKundenNr);
         AkteEGK akteEgk = new AkteEGK(versNrKassenIK);
         // A file is only opened for an eGK, so egkOrVersNr below is always the eGK value.
         if (!akteEgk.isEGK())
         {
-          CancelMessageBox.ShowBox((IWin32Window) this, "Ein Kundenakte kann nur für Kunden mit einer eGK (elektronischer Gesundheitskarte) erstellt werden!", "Hinweis");
+          CancelMessageBox.ShowBox(this, "Ein Kundenakte kann nur für Kunden mit einer eGK (elektronischer Gesundheitskarte) erstellt werden!", "Hinweis");
         }
         else
         {
@@ -1376,38 +1376,38 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       RowCellStyleEventArgs e)
     {
       GridView viewKunden = this.viewKunden;
-      DataRow dataRow = ((ColumnView) viewKunden).GetDataRow(((RowCellStyleEventArgs) e).RowHandle);
+      DataRow dataRow = viewKunden.GetDataRow(e.RowHandle);
 
       Color beige = Color.LightPink;
       // Nothing is coloured unless the highlight box is ticked. Empty strings and DBNull count as
       // missing.
       if (dataRow == null || !cbColorEmptyCells.Checked) return;
-      if (((RowCellStyleEventArgs) e).Column == this.gcVorname 
+      if (e.Column == this.gcVorname 
         && (dataRow["Vorname"] == DBNull.Value 
           || (string) dataRow["Vorname"] == ""))
       {
         e.Appearance.BackColor = beige;
       }
-      if (((RowCellStyleEventArgs) e).Column == this.gcStrasse 
+      if (e.Column == this.gcStrasse 
         && (dataRow["Strasse"] == DBNull.Value 
           || (string) dataRow["Strasse"] == ""))
       {
         e.Appearance.BackColor = beige;
       }
-      if (((RowCellStyleEventArgs) e).Column == this.gcPLZ 
+      if (e.Column == this.gcPLZ 
         && (dataRow["PLZ"] == DBNull.Value 
           || (string) dataRow["PLZ"] == ""))
       {
         e.Appearance.BackColor = beige;
       }
-      if (((RowCellStyleEventArgs) e).Column == this.gcOrt 
+      if (e.Column == this.gcOrt 
         && (dataRow["Ort"] == DBNull.Value 
           || (string) dataRow["Ort"] == ""))
       {
         e.Appearance.BackColor = beige;
       }
       // A missing birthday is DBNull or DateTime.MinValue.
-      if (((RowCellStyleEventArgs) e).Column != this.gcGeburtstag 
+      if (e.Column != this.gcGeburtstag 
         || dataRow["Geburtstag"] != DBNull.Value 
         && (DateTime) dataRow["Geburtstag"] != DateTime.MinValue)
         return;
@@ -1433,7 +1433,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       else
         alKundenGrpZuordFilter.Clear();
-      ((Component)zuordFilterForm).Dispose();
+            zuordFilterForm.Dispose();
       // Selected group numbers become an IN list, for example groups 3 and 7 give " AND
       // KundenGrpZuord.GrNr in (3,7)". An empty list removes the join and the condition.
       if (alKundenGrpZuordFilter.Count > 0)
@@ -1453,10 +1453,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         insKundenGrpZuordFilterJoin = "";
         insKundenGrpZuordFilterWhere = "";
       }
-      this.cbKd105Only_CheckedChanged(sender, (EventArgs) e);
+      this.cbKd105Only_CheckedChanged(sender, e);
     }
 
-    private void btFilterKundenGrpZuord_Click(object sender, EventArgs e) => miFilterKundenGrpZuord_ItemClick(sender, (ItemClickEventArgs) null);
+    private void btFilterKundenGrpZuord_Click(object sender, EventArgs e) => miFilterKundenGrpZuord_ItemClick(sender, null);
 
     private static string hinweisKeineVersNrErfasst = "Für diesen Kunden ist keine Versicherungszuordnung erfasst.\n\nSie können diese über Ändern, Reiter Versicherungszuordnung, erfassen. Erst dann können Sie diesen Kunden auswählen.";
 
@@ -1501,7 +1501,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         // Cuts the last 8 characters, " löschen", so "Genehmigungen älter als 1 Jahr löschen"
         // becomes "Genehmigungen älter als 1 Jahr" for the second half of the question.
         string Text = selectedItem.Beschreibung.Substring(0, selectedItem.Beschreibung.Length - 8);
-        if (YesNoMessageBox.ShowBox((IWin32Window) this, "Wollen Sie alle Anhänge der " + selectedItem.Beschreibung + "? Danach sind diese nicht mehr herstellbar. Nach Bestätigung werden alle Anhänge der " + Text + " in regelmäßigen Abständen gelöscht.", "Anhänge der Genehmigungen löschen") == DialogResult.Yes)
+        if (YesNoMessageBox.ShowBox(this, "Wollen Sie alle Anhänge der " + selectedItem.Beschreibung + "? Danach sind diese nicht mehr herstellbar. Nach Bestätigung werden alle Anhänge der " + Text + " in regelmäßigen Abständen gelöscht.", "Anhänge der Genehmigungen löschen") == DialogResult.Yes)
           GenehmigungenLoeschenHelper.SavingAblaufZeitraumGenehmigungLoeschen(selectedItem, this);
         else
           this.cbGehnLoeschen.SelectedValue = (object) GlobalKonfiguration.ablaufZeitraumGenehmigungLoeschenInH;
@@ -1551,12 +1551,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         if (Directory.Exists("F:\\apexport\\dordadex\\P105\\"))
           this.P105CSVExporting(listOfCsvExports, "F:\\apexport\\dordadex\\P105\\");
         else
-          CancelMessageBox.ShowBox((IWin32Window) this, "Das lordeto Standardverzeichnis zum Exportieren der §105 Genehmigungsanträge existiert nicht.\n\n", "                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0000 - 12 34 567");
+          CancelMessageBox.ShowBox(this, "Das lordeto Standardverzeichnis zum Exportieren der §105 Genehmigungsanträge existiert nicht.\n\n", "                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0000 - 12 34 567");
       }
       catch (Exception ex)
       {
-        Log.getInstance().error((object) this, "Es ist beim CSV-Export der Genehmigungsanträge für §105 ein Fehler aufgetreten!", ex);
-        CancelMessageBox.ShowBox((IWin32Window) this, "§105 Genehmigungsdatenexport war nicht möglich.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0000 - 12 34 567", "Fehler");
+        Log.getInstance().error(this, "Es ist beim CSV-Export der Genehmigungsanträge für §105 ein Fehler aufgetreten!", ex);
+        CancelMessageBox.ShowBox(this, "§105 Genehmigungsdatenexport war nicht möglich.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0000 - 12 34 567", "Fehler");
       }
     }
 
@@ -1565,22 +1565,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       try
       {
         string grunddatenPfad = Path.Combine(exportDir, "P105-Grunddaten.csv");
-        Log.getInstance().info((object) this, "Versuche Datei: '" + grunddatenPfad + "' zu speichern ...");
+        Log.getInstance().info(this, "Versuche Datei: '" + grunddatenPfad + "' zu speichern ...");
         // The base data is written before the positions. If the second write fails, the first file
         // stays.
         File.WriteAllText(grunddatenPfad, listOfCsvExports[0]);
 
         string positionenPfad = Path.Combine(exportDir, "P105-Artikelpositionen.csv");
-        Log.getInstance().info((object) this, "Versuche Datei: '" + positionenPfad + "' zu speichern ...");
+        Log.getInstance().info(this, "Versuche Datei: '" + positionenPfad + "' zu speichern ...");
         File.WriteAllText(positionenPfad, listOfCsvExports[1]);
 
-        Log.getInstance().info((object) this, "CSV-Dateien der §105 Genehmigungsanträge erfolgreich gespeichert unter: " + exportDir + ".");
-        OkMessageBox.ShowBox((IWin32Window) this, "Die CSV-Dateien der §105 Genehmigungsanträge wurden erfolgreich gespeichert!", "Speichern erfolgreich");
+        Log.getInstance().info(this, "CSV-Dateien der §105 Genehmigungsanträge erfolgreich gespeichert unter: " + exportDir + ".");
+        OkMessageBox.ShowBox(this, "Die CSV-Dateien der §105 Genehmigungsanträge wurden erfolgreich gespeichert!", "Speichern erfolgreich");
       }
       catch (Exception ex)
       {
-        Log.getInstance().error((object) this, "Es ist beim CSV-Export der Genehmigungsanträge für §105 ein Fehler aufgetreten!", ex);
-        CancelMessageBox.ShowBox((IWin32Window) this, "§105 Genehmigungsdatenexport war nicht möglich.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0000 - 12 34 567", "Fehler");
+        Log.getInstance().error(this, "Es ist beim CSV-Export der Genehmigungsanträge für §105 ein Fehler aufgetreten!", ex);
+        CancelMessageBox.ShowBox(this, "§105 Genehmigungsdatenexport war nicht möglich.\n\n                          Rufen Sie ggf. die Hotline an.\n                  Mo. bis Do. 8 - 16 Uhr und Fr. 8 - 13 Uhr\n                            Telefon 0000 - 12 34 567", "Fehler");
       }
     }
 
@@ -1588,22 +1588,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       if (listOfCsvExports.Count != 2)
       {
-        Log.getInstance().warn((object) this, string.Format("Die Liste des CSV-Daten-Exports der §105 Genehmigungsanträge enthält {0} Einträge und nicht wie erwartet 2 Einträge.", (object) listOfCsvExports.Count));
-        InfoMessageBox.ShowBox((IWin32Window) this, "Die CSV-Export-Daten der Genehmigungsanträge sind unvollständig!", "Hinweis", "Abbruch");
+        Log.getInstance().warn(this, string.Format("Die Liste des CSV-Daten-Exports der §105 Genehmigungsanträge enthält {0} Einträge und nicht wie erwartet 2 Einträge.", listOfCsvExports.Count));
+        InfoMessageBox.ShowBox(this, "Die CSV-Export-Daten der Genehmigungsanträge sind unvollständig!", "Hinweis", "Abbruch");
         return false;
       }
       if (string.IsNullOrEmpty(listOfCsvExports[0]))
       {
         string msg = "Es liegen KEINE Grunddaten zu den §105 Genehmigungsanträge vor.";
-        Log.getInstance().warn((object) this, msg);
-        InfoMessageBox.ShowBox((IWin32Window) this, msg, "Hinweis", "Abbruch");
+        Log.getInstance().warn(this, msg);
+        InfoMessageBox.ShowBox(this, msg, "Hinweis", "Abbruch");
         return false;
       }
       if (string.IsNullOrEmpty(listOfCsvExports[1]))
       {
         string msg = "Es liegen KEINE Artikelpositionsdaten zu den §105 Genehmigungsanträge vor.";
-        Log.getInstance().warn((object) this, msg);
-        InfoMessageBox.ShowBox((IWin32Window) this, msg, "Hinweis", "Abbruch");
+        Log.getInstance().warn(this, msg);
+        InfoMessageBox.ShowBox(this, msg, "Hinweis", "Abbruch");
         return false;
       }
       return true;
