@@ -729,7 +729,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // The item Tag must hold a function number as text. A null Tag or a value that is not
             // a number throws here.
-            int menueTag = System.Convert.ToInt32(((Object)e.Item.Tag).ToString());
+            int menueTag = System.Convert.ToInt32(e.Item.Tag.ToString());
 
             MenueFunktion menueFunktion = MenueContainer.getInstance().getMenueFunktionForFuncNr(menueTag);
             if (menueFunktion == null)
@@ -761,7 +761,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (menuepunkt == null)
                     return;
 
-                Vimeo vimeo = Vimeo.getVimeoForFuncNr(System.Convert.ToInt32((((Control) menuepunkt).Tag).ToString()));
+                Vimeo vimeo = Vimeo.getVimeoForFuncNr(System.Convert.ToInt32((menuepunkt.Tag).ToString()));
 
                 if (vimeo == null)
                     return;
@@ -801,7 +801,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
             }
 
-            int menueTag = System.Convert.ToInt32((((Control) menuepunkt).Tag).ToString());
+            int menueTag = System.Convert.ToInt32((menuepunkt.Tag).ToString());
             ((Menuepunkt) sender).MenueFunktion.incUseCounter();
             openForMenueTag(menueTag, menuepunkt.MenueFunktion);
 

@@ -22,7 +22,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         if (control.GetType() == typeof (DevExpress.XtraEditors.XtraScrollableControl))
           return (DevExpress.XtraEditors.XtraScrollableControl) control;
       }
-      return (DevExpress.XtraEditors.XtraScrollableControl) null;
+      return null;
     }
 
     private DevExpress.XtraEditors.XtraScrollableControl getXtraScrollableControl4TabControl(
@@ -40,10 +40,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     private void renderMenuepunkte(XtraTabControl tabControl)
     {
       DevExpress.XtraEditors.XtraScrollableControl scrollControl = this.getXtraScrollableControl4TabControl(tabControl);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.renderMenuepunkteForControl((Control) scrollControl, new EventHandler(this.menuepunktClickPlay), new EventHandler(this.menuepunktClickAll), new EventHandler(this.weitereInfoClickAll), new EventHandler(this.onFavoritenClick), new EventHandler(this.onFavoritenUp), new EventHandler(this.onFavoritenDown), GlobalKonfiguration.IsOnlineOnly);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.renderMenuepunkteForControl(scrollControl, new EventHandler(this.menuepunktClickPlay), new EventHandler(this.menuepunktClickAll), new EventHandler(this.weitereInfoClickAll), new EventHandler(this.onFavoritenClick), new EventHandler(this.onFavoritenUp), new EventHandler(this.onFavoritenDown), GlobalKonfiguration.IsOnlineOnly);
       // Focus goes to the button returned for the rendered control, so keyboard input starts on
       // the menu.
-      ActiveControl = (Control) BradeFen.ApoCDGUILib.Objects.MenueRenderer.getSimpleButtonOfTheControl((Control) scrollControl);
+      ActiveControl = BradeFen.ApoCDGUILib.Objects.MenueRenderer.getSimpleButtonOfTheControl(scrollControl);
     }
 
     private void tabControlMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
@@ -96,7 +96,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // the new size changes the layout.
       if (!Konfiguration.isDynamischeSpaltenanzahl || this.isInterneVerarbeitung)
         return;
-      if (BradeFen.ApoCDGUILib.Objects.MenueRenderer.isNewRenderingRequired((Control) this.getXtraScrollableControl4TabControl(this.tabControlMain)))
+      if (BradeFen.ApoCDGUILib.Objects.MenueRenderer.isNewRenderingRequired(this.getXtraScrollableControl4TabControl(this.tabControlMain)))
         this.renderMenuepunkte(this.tabControlMain);
     }
 
@@ -160,7 +160,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       // statistics control.
       foreach (XtraTabPage page in (CollectionBase) this.tabControlMain.TabPages)
       {
-        if (Convert.ToInt32(((Control) page).Tag.ToString()) == funcGrpNr)
+        if (Convert.ToInt32(page.Tag.ToString()) == funcGrpNr)
         {
           this.tabControlMain.TabPages.Remove(page);
           return;
@@ -168,7 +168,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       foreach (XtraTabPage page in (CollectionBase) this.tabControlStatistiken.TabPages)
       {
-        if (Convert.ToInt32(((Control) page).Tag.ToString()) == funcGrpNr)
+        if (Convert.ToInt32(page.Tag.ToString()) == funcGrpNr)
         {
           this.tabControlStatistiken.TabPages.Remove(page);
           return;
@@ -180,19 +180,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       // Clears the rendered items from every scrollable menu container, whether or not its tab is
       // currently shown.
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollTop10);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollFavoriten);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollEinstellungen);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollStammdaten);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollKunden);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollRecherche);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollStatistikenArzt);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollStatistikenApotheke);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollStatistikenKostentraeger);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollStatistikenRenner);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollApoInfoDienst);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollApoPlaner);
-      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl((Control) this.scrollInfoMedien);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollTop10);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollFavoriten);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollEinstellungen);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollStammdaten);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollKunden);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollRecherche);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollStatistikenArzt);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollStatistikenApotheke);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollStatistikenKostentraeger);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollStatistikenRenner);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollApoInfoDienst);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollApoPlaner);
+      BradeFen.ApoCDGUILib.Objects.MenueRenderer.clearMenuepunkteFromControl(scrollInfoMedien);
     }
 
     public void doAusblendenDerNichtOnlineMenuepunkte()
@@ -292,7 +292,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       catch (Exception ex)
       {
-        MainForm.LOGGER.error((object) this, "Exception on Methode: doHideThisAndChildren(" + isHide.ToString() + ")", ex);
+        MainForm.LOGGER.error(this, "Exception on Methode: doHideThisAndChildren(" + isHide.ToString() + ")", ex);
       }
     }
 
@@ -319,7 +319,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
       catch (Exception ex)
       {
-        MainForm.LOGGER.error((object) this, "Exception on Methode: doCloseOpenForms()", ex);
+        MainForm.LOGGER.error(this, "Exception on Methode: doCloseOpenForms()", ex);
       }
     }
 
@@ -342,7 +342,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       SperrenForm sperrenForm = new SperrenForm(Konfiguration.getBenutzer());
       // The hidden main form is still passed as owner, so the dialog stays modal to this
       // application.
-      sperrenForm.ShowDialog((IWin32Window) this);
+      sperrenForm.ShowDialog(this);
       sperrenForm.Dispose();
       this.doHideThisAndChildren(false);
     }
