@@ -35,7 +35,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // The RTF resource is turned back into bytes with the system ANSI code page
             // (Encoding.Default) so LoadFile can parse it as RichText.
             MemoryStream memoryStream = new MemoryStream(Encoding.Default.GetBytes(Resources.Net462Hinweis));
-            this.reText.LoadFile((Stream)memoryStream, RichTextBoxStreamType.RichText);
+            this.reText.LoadFile(memoryStream, RichTextBoxStreamType.RichText);
         }
 
         private void NET642UpdateForm_Shown(object sender, EventArgs e)
@@ -61,7 +61,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // the stored reminder date is left untouched and the form stays open.
             if (Environment.OSVersion.ToString().IndexOf("Windows NT 6.1.7600") > -1 || Tools.GetOSVersionReadableName().IndexOf("Windows 7") > -1 && Tools.GetOSVersionReadableName().IndexOf("Service Pack 1") < 1)
             {
-                InfoMessageBox.ShowBox((IWin32Window)this, "Sie müssen zunächst Ihr Windows 7 Betriebssystem mit dem 'Service Pack 1' aktualisieren.\nDies ist auch aus Sicherheitsgründen unbedingt zu empfehlen!\n\nNutzen Sie dazu die Windows Update Funktion in der Systemsteuerung.", "Hinweis");
+                InfoMessageBox.ShowBox(this, "Sie müssen zunächst Ihr Windows 7 Betriebssystem mit dem 'Service Pack 1' aktualisieren.\nDies ist auch aus Sicherheitsgründen unbedingt zu empfehlen!\n\nNutzen Sie dazu die Windows Update Funktion in der Systemsteuerung.", "Hinweis");
             }
             else
             {
@@ -69,10 +69,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (File.Exists(path))
                 {
                     Tools.startProcess(path);
-                    OkMessageBox.ShowBox((IWin32Window)this, "Die Aktualisierung wurde gestartet.\n\nDas in Kürze erscheinende Dialogfenster führt Sie durch die Installation.", "Info");
+                    OkMessageBox.ShowBox(this, "Die Aktualisierung wurde gestartet.\n\nDas in Kürze erscheinende Dialogfenster führt Sie durch die Installation.", "Info");
                 }
                 else
-                    InfoMessageBox.ShowBox((IWin32Window)this, "Die Datei: '" + path + "' existiert NICHT!\n\nDie Aktualisierung ist NICHT möglich!", "Info");
+                    InfoMessageBox.ShowBox(this, "Die Datei: '" + path + "' existiert NICHT!\n\nDie Aktualisierung ist NICHT möglich!", "Info");
                 // Whether or not the installer file was found, the reminder is pushed to the
                 // sentinel date, the same as "Nicht mehr anzeigen".
                 GlobalKonfiguration.lastNET462UpdateInTicks = NET642UpdateForm.DATE_TIME_31_12_2100.Ticks.ToString();
@@ -100,7 +100,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // Shows the installed .NET 4 version so support can check whether the update is
             // already present.
-            InfoMessageBox.ShowBox((IWin32Window)this, Tools.getDotNetV4Version().ToString(), "Info");
+            InfoMessageBox.ShowBox(this, Tools.getDotNetV4Version().ToString(), "Info");
         }
 
         protected override void Dispose(bool disposing)
@@ -123,11 +123,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             ((ISupportInitialize)this.panelControl1).BeginInit();
             this.panelControl1.SuspendLayout();
             this.SuspendLayout();
-            this.panelControl1.Controls.Add((System.Windows.Forms.Control)this.btnInfo);
-            this.panelControl1.Controls.Add((System.Windows.Forms.Control)this.btnErinnern);
-            this.panelControl1.Controls.Add((System.Windows.Forms.Control)this.btnNichtMehrAnzeigen);
-            this.panelControl1.Controls.Add((System.Windows.Forms.Control)this.btnDrucken);
-            this.panelControl1.Controls.Add((System.Windows.Forms.Control)this.btnAktualisieren);
+            this.panelControl1.Controls.Add(btnInfo);
+            this.panelControl1.Controls.Add(btnErinnern);
+            this.panelControl1.Controls.Add(btnNichtMehrAnzeigen);
+            this.panelControl1.Controls.Add(btnDrucken);
+            this.panelControl1.Controls.Add(btnAktualisieren);
             this.panelControl1.Dock = DockStyle.Bottom;
             this.panelControl1.Location = new Point(0, 468);
             this.panelControl1.Name = "panelControl1";
@@ -136,7 +136,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.btnInfo.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnInfo.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.btnInfo.Appearance.Options.UseFont = true;
-            this.btnInfo.ImageOptions.Image = (Image)Resources.Info20x24;
+            this.btnInfo.ImageOptions.Image = Resources.Info20x24;
             this.btnInfo.Location = new Point(143, 6);
             this.btnInfo.Name = "btnInfo";
             this.btnInfo.Size = new Size(88, 32);
@@ -147,7 +147,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.btnErinnern.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.btnErinnern.Appearance.Options.UseFont = true;
             this.btnErinnern.DialogResult = DialogResult.OK;
-            this.btnErinnern.ImageOptions.Image = (Image)Resources.HakenLightGreen24x24;
+            this.btnErinnern.ImageOptions.Image = Resources.HakenLightGreen24x24;
             this.btnErinnern.Location = new Point(655, 7);
             this.btnErinnern.Name = "btnErinnern";
             this.btnErinnern.Size = new Size(152, 32);
@@ -158,7 +158,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.btnNichtMehrAnzeigen.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.btnNichtMehrAnzeigen.Appearance.Options.UseFont = true;
             this.btnNichtMehrAnzeigen.DialogResult = DialogResult.OK;
-            this.btnNichtMehrAnzeigen.ImageOptions.Image = (Image)Resources.X20x20;
+            this.btnNichtMehrAnzeigen.ImageOptions.Image = Resources.X20x20;
             this.btnNichtMehrAnzeigen.Location = new Point(484, 7);
             this.btnNichtMehrAnzeigen.Name = "btnNichtMehrAnzeigen";
             this.btnNichtMehrAnzeigen.Size = new Size(152, 32);
@@ -167,7 +167,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.btnNichtMehrAnzeigen.Click += new EventHandler(this.btnNichtMehrAnzeigen_Click);
             this.btnDrucken.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.btnDrucken.Appearance.Options.UseFont = true;
-            this.btnDrucken.ImageOptions.Image = (Image)Resources.Printer3;
+            this.btnDrucken.ImageOptions.Image = Resources.Printer3;
             this.btnDrucken.Location = new Point(8, 6);
             this.btnDrucken.Name = "btnDrucken";
             this.btnDrucken.Size = new Size(100, 32);
@@ -178,7 +178,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.btnAktualisieren.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.btnAktualisieren.Appearance.Options.UseFont = true;
             this.btnAktualisieren.DialogResult = DialogResult.OK;
-            this.btnAktualisieren.ImageOptions.Image = (Image)Resources.HakenLightGreen24x24;
+            this.btnAktualisieren.ImageOptions.Image = Resources.HakenLightGreen24x24;
             this.btnAktualisieren.Location = new Point(824, 7);
             this.btnAktualisieren.Name = "btnAktualisieren";
             this.btnAktualisieren.Size = new Size(152, 32);
@@ -196,8 +196,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(984, 512);
-            this.Controls.Add((System.Windows.Forms.Control)this.reText);
-            this.Controls.Add((System.Windows.Forms.Control)this.panelControl1);
+            this.Controls.Add(reText);
+            this.Controls.Add(panelControl1);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
             this.Name = "NET642UpdateForm";
