@@ -441,7 +441,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 {
                     using (EncoderParameters parameter = new EncoderParameters(1))
                     {
-                        parameter.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)ApoKonfig.jpgQuality);
+                        parameter.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, ApoKonfig.jpgQuality);
                         bild.Save(ms, codec, parameter);
                     }
                 }
