@@ -1413,7 +1413,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		private void gvAufschlag_ShowGridMenu(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
 		{
 			GridView view = (GridView)sender;
-			activeGrid = view.GridControl as GridControl;
+			activeGrid = view.GridControl;
 			Point pt = activeGrid.PointToScreen(new Point(e.Point.X, e.Point.Y));
 			popupMenuSumGrids.ShowPopup(pt);
 		}
@@ -1422,7 +1422,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		private void gvAlle_ShowGridMenu(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
 		{
 			GridView view = (GridView)sender;
-			activeGrid = view.GridControl as GridControl;
+			activeGrid = view.GridControl;
 			Point pt = activeGrid.PointToScreen(new Point(e.Point.X, e.Point.Y));
 			popupMenuDetailGrids.ShowPopup(pt);
 		}
