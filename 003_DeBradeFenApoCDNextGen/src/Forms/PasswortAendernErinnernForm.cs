@@ -54,7 +54,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
                 catch (Exception ex)
                 {
-                    CancelMessageBox.ShowBox((IWin32Window)this, ex.Message, "Hinweis!");
+                    CancelMessageBox.ShowBox(this, ex.Message, "Hinweis!");
                     // If saving fails, the form stays open so the user can retry or untick the
                     // box.
                     return;
@@ -123,7 +123,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             btnPasswortAendern.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             btnPasswortAendern.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             btnPasswortAendern.Appearance.Options.UseFont = true;
-            btnPasswortAendern.ImageOptions.Image = (System.Drawing.Image)Apotheken_CD_Next_Generation.Properties.Resources.HakenLightGreen24x24;
+            btnPasswortAendern.ImageOptions.Image = Apotheken_CD_Next_Generation.Properties.Resources.HakenLightGreen24x24;
             btnPasswortAendern.Location = new System.Drawing.Point(333, 6);
             btnPasswortAendern.Name = "btnPasswortAendern";
             btnPasswortAendern.Size = new System.Drawing.Size(169, 36);
