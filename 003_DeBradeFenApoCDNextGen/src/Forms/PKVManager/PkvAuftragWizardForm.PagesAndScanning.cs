@@ -361,7 +361,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
             try
             {
                 string versichertenNr = string.IsNullOrEmpty(pkvKunde.VersichertenNr) ? "" : "Versicherten-Nr. " + pkvKunde.VersichertenNr;
-                IAdresse adresse = pkvKunde.hasFuersorge() && pkvFuersorge != null ? (IAdresse)pkvFuersorge : pkvKunde;
+                IAdresse adresse = pkvKunde.hasFuersorge() && pkvFuersorge != null ? pkvFuersorge : pkvKunde;
                 report = new PkvReport(PkvConstants.Mandant.BradeFen, typeOfAbrechnung,
                     (PkvConstants.AnredeAsText(adresse.IndexOfAnrede) + " " + adresse.Vorname + " " + adresse.Nachname).Trim(),
                     adresse.Strasse + " " + adresse.HausNr, adresse.Plz + " " + adresse.Ort, adresse.Geboren, versichertenNr,

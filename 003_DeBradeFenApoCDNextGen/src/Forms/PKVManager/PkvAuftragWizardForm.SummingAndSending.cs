@@ -208,7 +208,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
                 }
 
                 // Wenn Fürsorge -> Adresse der Fürsorge, sonst Kundendaten PKV
-                IAdresse adresse = pkvKunde.hasFuersorge() ? (IAdresse)pkvFuersorge : (IAdresse)pkvKunde;
+                IAdresse adresse = pkvKunde.hasFuersorge() ? pkvFuersorge : pkvKunde;
                 // Both name lines are trimmed, so a missing salutation or first name leaves no
                 // stray space at the start.
                 pkvReportDFBeleg = new PkvReport(
