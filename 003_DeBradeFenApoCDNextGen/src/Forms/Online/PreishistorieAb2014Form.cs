@@ -666,7 +666,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            PrintPreviewForm ppForm = new PrintPreviewForm((DevExpress.XtraVerticalGrid.VGridControl)vGrid,
+            PrintPreviewForm ppForm = new PrintPreviewForm(vGrid,
                                                             "Preishistorie vom " + System.DateTime.Now.ToString(),
                                                             this.Text,
                                                             null);
