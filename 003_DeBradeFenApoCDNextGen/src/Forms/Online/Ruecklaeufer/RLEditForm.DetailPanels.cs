@@ -42,20 +42,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
           btnZO.Text = "Rezept zuordnen";
           SimpleButton btnZo1 = btnZO;
           SimpleButton btnZo2 = btnZO;
-          Image image = (Image) Properties.Resources.HakenLightGreen16x16;
+          Image image = Properties.Resources.HakenLightGreen16x16;
           Image image1;
           image1 = btnZo2.Image = image;
           btnZo1.Image = image1;
-          btnZO.Tag = (object) "zuordnen";
+          btnZO.Tag = "zuordnen";
           btnZuordnenSR.Text = "Rezept zuordnen";
           SimpleButton btnZuordnenSr = btnZuordnenSR;
           SimpleButton btnZo = btnZO;
-          Image image2 = (Image) Properties.Resources.HakenLightGreen16x16;
+          Image image2 = Properties.Resources.HakenLightGreen16x16;
           Image image3 = image2;
           btnZo.Image = image2;
           Image image4 = image3;
           btnZuordnenSr.Image = image4;
-          btnZuordnenSR.Tag = (object) "zuordnen";
+          btnZuordnenSR.Tag = "zuordnen";
           labAutoHard.Text = "";
           btnImage.Visible = false;
           btnImageSR.Visible = false;
@@ -70,11 +70,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
           {
             labAutoHard.Text = "Automatisch zugeordnet";
             btnZO.Text = "Rezept zuordnen";
-            btnZO.Image = (Image) Properties.Resources.HakenLightGreen16x16;
-            btnZO.Tag = (object) "zuordnen";
+            btnZO.Image = Properties.Resources.HakenLightGreen16x16;
+            btnZO.Tag = "zuordnen";
             btnZuordnenSR.Text = "Rezept zuordnen";
-            btnZuordnenSR.Image = (Image) Properties.Resources.HakenLightGreen16x16;
-            btnZuordnenSR.Tag = (object) "zuordnen";
+            btnZuordnenSR.Image = Properties.Resources.HakenLightGreen16x16;
+            btnZuordnenSR.Tag = "zuordnen";
             btnZO.Visible = true;
             btnZuordnenSR.Visible = true;
           }
@@ -84,23 +84,23 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             btnZO.Text = "Rezept Zuordnung aufheben";
             SimpleButton btnZo1 = btnZO;
             SimpleButton btnZo2 = btnZO;
-            Image image = (Image) Properties.Resources.DeMarkieren24x24;
+            Image image = Properties.Resources.DeMarkieren24x24;
             Image image1;
             image1 = btnZo2.Image = image;
             btnZo1.Image = image1;
             // The Tag value "aufheben" or "zuordnen" is what tells the button handlers which
             // action to perform.
-            btnZO.Tag = (object) "aufheben";
+            btnZO.Tag = "aufheben";
             btnZO.Visible = true;
             btnZuordnenSR.Text = "Rezept Zuordnung aufheben";
             SimpleButton btnZuordnenSr = btnZuordnenSR;
             SimpleButton btnZo = btnZO;
-            Image image2 = (Image) Properties.Resources.DeMarkieren24x24;
+            Image image2 = Properties.Resources.DeMarkieren24x24;
             Image image3 = image2;
             btnZo.Image = image2;
             Image image4 = image3;
             btnZuordnenSr.Image = image4;
-            btnZuordnenSR.Tag = (object) "aufheben";
+            btnZuordnenSR.Tag = "aufheben";
             btnZuordnenSR.Visible = true;
           }
           btnImage.Visible = true;
@@ -428,7 +428,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         // the web service is contacted.
         if (CommonLib.Objects.Demo.isDemoApoIKVorhanden(this.apoIK.ToString() ?? ""))
         {
-          panel.BackgroundImage = (Image) Properties.Resources.NoImageNowOnline;
+          panel.BackgroundImage = Properties.Resources.NoImageNowOnline;
         }
         else
         {
@@ -439,8 +439,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             if (ImageBase64 != null && ImageBase64.Length > 10)
             {
               // The year-month passed here comes from the row, which may lie in another month.
-              tiffImage = new TiffImage(jjjjmm - 200000, (long) pic, this.apoIK, Convert.FromBase64String(ImageBase64));
-              panel.BackgroundImage = (Image) tiffImage.getBitmap();
+              tiffImage = new TiffImage(jjjjmm - 200000, pic, this.apoIK, Convert.FromBase64String(ImageBase64));
+              panel.BackgroundImage = tiffImage.getBitmap();
               if (!isSaved)
               {
                 try
@@ -452,7 +452,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
                 }
                 // This marks the row even when the insert above threw, so later focus changes on
                 // this row do not attempt the insert again.
-                row["IsSaved"] = (object) true;
+                row["IsSaved"] = true;
               }
             }
           }
@@ -468,7 +468,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             {
               // The local store is tried first. Any exception from it, including a missing entry,
               // falls through to the online request.
-              panel.BackgroundImage = (Image) TiffImage.GetTiffImageFromDB(jjjjmm, pic).getBitmap();
+              panel.BackgroundImage = TiffImage.GetTiffImageFromDB(jjjjmm, pic).getBitmap();
             }
             catch
             {
@@ -495,7 +495,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         // later web service calls use it too.
         WebServiceLib.WebServiceConfig.TimeOut = 90000;
         bool zahlungsanweisung = false;
-        response = new WebServiceLib.wsImageResponse().dienstAbfragen(apothekenIK, jjjjmm, pic, idStapel, zahlungsanweisung, (int[]) null);
+        response = new WebServiceLib.wsImageResponse().dienstAbfragen(apothekenIK, jjjjmm, pic, idStapel, zahlungsanweisung, null);
         if (response.IsAborted)
         {
           string abortMsg = response.RequestInfoMessage.AbortMessage;
@@ -507,13 +507,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
           if (uiMsg == null || uiMsg.Equals(""))
             uiMsg = response.DienstInfoMessage.UserInterfaceMessage;
           this.Cursor = Cursors.Default;
-          CancelMessageBox.ShowBox((IWin32Window) this, string.Format("{0} \n{1}", (object) abortMsg, (object) uiMsg), "Imageabruf");
+          CancelMessageBox.ShowBox(this, string.Format("{0} \n{1}", abortMsg, uiMsg), "Imageabruf");
         }
         else if (response.DienstInfoMessage.UserInterfaceMessage.Equals("") && response.DienstInfoMessage.AbortMessage.Equals(""))
         {
           byte[] imageAsBase64 = response.DienstObject.TiffImage[0].ImageAsBase64;
-          TiffImage tiffImage = new TiffImage(JJMM, (long) pic, apothekenIK, imageAsBase64);
-          panelImage.BackgroundImage = (Image) tiffImage.getBitmap();
+          TiffImage tiffImage = new TiffImage(JJMM, pic, apothekenIK, imageAsBase64);
+          panelImage.BackgroundImage = tiffImage.getBitmap();
           // The image is stored only after it has been shown, so a failing insert leaves it on
           // screen but lands in the general error handler.
           tiffImage.insertTiffByteDataIntoDB();
@@ -521,38 +521,38 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         else if (!response.DienstInfoMessage.UserInterfaceMessage.Equals(""))
         {
           this.Cursor = Cursors.Default;
-          panelImage.BackgroundImage = (Image) Properties.Resources.NoImageNowOnline;
-          InfoMessageBox.ShowBox((IWin32Window) this, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
+          panelImage.BackgroundImage = Properties.Resources.NoImageNowOnline;
+          InfoMessageBox.ShowBox(this, response.DienstInfoMessage.UserInterfaceMessage, "Hinweis:");
         }
         else
         {
           this.Cursor = Cursors.Default;
-          panelImage.BackgroundImage = (Image) Properties.Resources.NoImageNowOnline;
-          CancelMessageBox.ShowBox((IWin32Window) this, response.DienstInfoMessage.AbortMessage, "Abbruch:");
+          panelImage.BackgroundImage = Properties.Resources.NoImageNowOnline;
+          CancelMessageBox.ShowBox(this, response.DienstInfoMessage.AbortMessage, "Abbruch:");
         }
       }
       catch (WebServiceLib.wsUserException)
       {
-        panelImage.BackgroundImage = (Image) Properties.Resources.NoImageUserAbbruch;
+        panelImage.BackgroundImage = Properties.Resources.NoImageUserAbbruch;
         this.Cursor = Cursors.Default;
       }
       catch (TimeoutException)
       {
-        panelImage.BackgroundImage = (Image) Properties.Resources.NoImageNowOnline;
+        panelImage.BackgroundImage = Properties.Resources.NoImageNowOnline;
         this.Cursor = Cursors.Default;
-        CancelMessageBox.ShowBox((IWin32Window) this, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+        CancelMessageBox.ShowBox(this, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
       }
       catch (SignaturUngueltigException ex)
       {
         this.Cursor = Cursors.Default;
-        CancelMessageBox.ShowBox((IWin32Window) this, ex.Message, "Fehlermeldung:");
+        CancelMessageBox.ShowBox(this, ex.Message, "Fehlermeldung:");
       }
       catch (Exception ex)
       {
-        panelImage.BackgroundImage = (Image) Properties.Resources.ErrorOnImageOnline;
+        panelImage.BackgroundImage = Properties.Resources.ErrorOnImageOnline;
         this.Cursor = Cursors.Default;
-        Log.getInstance().error((object) this, "Beim Imageabruf ist ein Fehler aufgetreten.", ex);
-        CancelMessageBox.ShowBox((IWin32Window) this, "Beim Imageabruf ist folgender Fehler aufgetreten:\n\n" + ex.Message, "Fehlermeldung:");
+        Log.getInstance().error(this, "Beim Imageabruf ist ein Fehler aufgetreten.", ex);
+        CancelMessageBox.ShowBox(this, "Beim Imageabruf ist folgender Fehler aufgetreten:\n\n" + ex.Message, "Fehlermeldung:");
       }
       finally
       {
