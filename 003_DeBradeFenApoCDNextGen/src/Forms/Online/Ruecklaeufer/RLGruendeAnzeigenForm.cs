@@ -292,7 +292,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         private void doLadeRuecklaeferImage()
         {
             string formKey = "Rückläufer - Images";
-            ImageQueuingForm imediaImgeForm = (ImageQueuingForm)ImageQueuingForm.BringToFront(formKey);
+            ImageQueuingForm imediaImgeForm = ImageQueuingForm.BringToFront(formKey);
             if (imediaImgeForm == null)
             {
                 imediaImgeForm = new ImageQueuingForm(formKey);
@@ -319,7 +319,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         private void doLadeReferenzImage()
         {
             string formKey = "Zugeordnete - Images";
-            ImageQueuingForm imediaImgeForm = (ImageQueuingForm)ImageQueuingForm.BringToFront(formKey);
+            ImageQueuingForm imediaImgeForm = ImageQueuingForm.BringToFront(formKey);
             if (imediaImgeForm == null)
             {
                 imediaImgeForm = new ImageQueuingForm(formKey);
@@ -375,7 +375,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
                 // fall through to the database and online lookup.
                 if (imgData != null && imgData.Length > 10)
                 {
-                    previewImage = new TiffImage((int)jjmm, pic, apoIK, Convert.FromBase64String(imgData));
+                    previewImage = new TiffImage(jjmm, pic, apoIK, Convert.FromBase64String(imgData));
                     this.eRezeptImage.SetBitmapOfImageAsBase64(imgData, ParentFormName.RLGruendeForm);
                     if (!isSaved)
                     {
