@@ -339,7 +339,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             row["KassenNrVersAusweis"] = reader["KassenNrVersAusweis"];
                             row["ArztNr"] = reader["ArztNr"];
                             row["Abgabedatum"] = reader["Abgabedatum"];
-                            row["GesamtBrutto"] = reader["GesamtBrutto"] == DBNull.Value ? (object)DBNull.Value : Convert.ToDecimal(reader["GesamtBrutto"]) / 100m;
+                            row["GesamtBrutto"] = reader["GesamtBrutto"] == DBNull.Value ? DBNull.Value : Convert.ToDecimal(reader["GesamtBrutto"]) / 100m;
                             if (filter(row))
                             {
                                 rezepte.Rows.Add(row);
