@@ -70,7 +70,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            PrintPreviewForm preview = new PrintPreviewForm(gridEinzelRetax, ((Control)tabEinzelRetaxe.SelectedTabPage).Text, Text, null);
+            PrintPreviewForm preview = new PrintPreviewForm(gridEinzelRetax, tabEinzelRetaxe.SelectedTabPage.Text, Text, null);
             preview.Show();
         }
 
@@ -476,7 +476,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.RetaxBearbeitung
                         byte[] imageData = wsImageResponseContainer.DienstObject.TiffImage[0].ImageAsBase64;
 
                         TiffImage tiffDocument = new TiffImage(yymm, pic, apothekenIK, imageData);
-                        panelImage.BackgroundImage = (Image)tiffDocument.getBitmap();
+                        panelImage.BackgroundImage = tiffDocument.getBitmap();
 
                         tiffDocument.insertTiffByteDataIntoDB();
                     }
