@@ -335,15 +335,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btnVergroessern_Click(object sender, EventArgs e)
         {
-            if (((Control)btnVergroessern).Text.StartsWith("Verg"))
+            if (btnVergroessern.Text.StartsWith("Verg"))
             {                
                 panelTop.Height = 664;
-                ((Control)btnVergroessern).Text = "Verkleinern";
+                btnVergroessern.Text = "Verkleinern";
             }
             else
             {             
                 panelTop.Height = 390;
-                ((Control)btnVergroessern).Text = "Vergrößern";
+                btnVergroessern.Text = "Vergrößern";
             }
         }
 
@@ -484,7 +484,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             try
             {
-                int pic = (int)currentOnlineKorrekturdatensatz.Pic;
+                int pic = currentOnlineKorrekturdatensatz.Pic;
                 int jjmm = currentOnlineKorrekturdatensatz.JJJJMM - 200000;                
                 int apoIK = currentOnlineKorrekturdatensatz.ApothekenIK;
 
