@@ -47,7 +47,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
       {
         this.detailRezeptImage.Visible = true;
         this.labAnlagen.Visible = true;
-        this.objectDataSourcePrintEinspruch = (ObjectDataSource)listOfPrintEinsprueche;
+        this.objectDataSourcePrintEinspruch = listOfPrintEinsprueche;
         this.DataSource = this.objectDataSourcePrintEinspruch;
       }
 
