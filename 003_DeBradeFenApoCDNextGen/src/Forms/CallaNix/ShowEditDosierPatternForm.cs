@@ -561,7 +561,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // 
             repItemBtnDelete.AutoHeight = false;
             deleteButtonImageOptions.Image = (Image)resources.GetObject("editorButtonImageOptions1.Image");
-            repItemBtnDelete.Buttons.AddRange(new EditorButton[] { new EditorButton(deleteButtonImageOptions, ButtonPredefines.Glyph, (DevExpress.Utils.SuperToolTip)null) });
+            repItemBtnDelete.Buttons.AddRange(new EditorButton[] { new EditorButton(deleteButtonImageOptions, ButtonPredefines.Glyph, null) });
             repItemBtnDelete.Name = "repItemBtnDelete";
             repItemBtnDelete.TextEditStyle = TextEditStyles.DisableTextEditor;
             repItemBtnDelete.Click += new EventHandler(repItemBtnDelete_Click);
