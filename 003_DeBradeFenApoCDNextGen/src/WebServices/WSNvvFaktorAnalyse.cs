@@ -106,7 +106,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             {
                 this.IsException = true;
                 string errorMessage = "Fehler beim Abrufen der Faktor-Analyse.";
-                Log.getInstance().error((object)this, errorMessage, ex);
+                Log.getInstance().error(this, errorMessage, ex);
                 // The failure is logged even in silent mode; only the dialog is suppressed.
                 if (!isSilent)
                 {
