@@ -37,7 +37,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
       // here, outside the try block.
       if (listOfApothekenIds.Count == 0)
         return kundenstammdatenList;
-      wsResponseContainer<P105GetKundenstammResponse> dienstResponse = (wsResponseContainer<P105GetKundenstammResponse>) null;
+      wsResponseContainer<P105GetKundenstammResponse> dienstResponse = null;
       try
       {
         dienstResponse = new wsP105GetKundenstammResponse().dienstAbfragen(listOfApothekenIds, WSP105.MODE_RECEIVE, isSilent);
@@ -51,7 +51,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
           if (userInterfaceMessage == null || userInterfaceMessage.Equals(""))
             userInterfaceMessage = dienstResponse.DienstInfoMessage.UserInterfaceMessage;
           if (!isSilent)
-            CancelMessageBox.ShowBox((IWin32Window) owner, string.Format("{0} \n{1}", (object) abortMessage, (object) userInterfaceMessage), "§-105 Kundenstamm Aktualisierung");
+            CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "§-105 Kundenstamm Aktualisierung");
         }
         else if (dienstResponse.DienstInfoMessage.UserInterfaceMessage.Equals("") && dienstResponse.DienstInfoMessage.AbortMessage.Equals(""))
         {
@@ -68,24 +68,24 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
       catch (TimeoutException ex)
       {
         // Shown only when not silent before rethrowing, like the general error path.
-        if (!isSilent) CancelMessageBox.ShowBox((IWin32Window) owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
+        if (!isSilent) CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
         throw ex;
       }
       catch (SignaturUngueltigException ex)
       {
-        if (!isSilent) CancelMessageBox.ShowBox((IWin32Window) owner, ex.Message, "Fehler");
+        if (!isSilent) CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
         throw ex;
       }
       catch (Exception ex)
       {
         string message = "Beim Empfangen der §-105 Kundenstammdaten ist ein Fehler aufgetreten.";
-        Log.getInstance().error((object) this, message, ex);
+        Log.getInstance().error(this, message, ex);
         if (!isSilent)
         {
           if (Constants.isRemoteServerNotAvailable(ex))
-            CancelMessageBox.ShowBox((IWin32Window) owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
+            CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
           else
-            CancelMessageBox.ShowBox((IWin32Window) owner, message + "\n\n" + ex.ToString(), "Fehlermeldung:");
+            CancelMessageBox.ShowBox(owner, message + "\n\n" + ex.ToString(), "Fehlermeldung:");
         }
       }
       return kundenstammdatenList;
