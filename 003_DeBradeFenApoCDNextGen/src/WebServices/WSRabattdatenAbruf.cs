@@ -33,7 +33,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         InfoMessageBox.ShowBox((IWin32Window) owner, "Es fehlen Online-Keys, die für die Abfrage der Rabattendaten notwendig sind.", "Hinweis", "Abbruch");
         return rabattdatenDtoList;
       }
-      wsResponseContainer<RabattdatenAbrufResponse> dienstResponse = (wsResponseContainer<RabattdatenAbrufResponse>) null;
+      wsResponseContainer<RabattdatenAbrufResponse> dienstResponse = null;
       try
       {
         dienstResponse = new wsRabattdatenAbrufResponse().dienstAbfragen(listOfApoIKPicJJMM, isSilent);
@@ -46,7 +46,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
           if (userInterfaceMessage == null || userInterfaceMessage.Equals(""))
             userInterfaceMessage = dienstResponse.DienstInfoMessage.UserInterfaceMessage;
           if (!isSilent)
-            CancelMessageBox.ShowBox((IWin32Window) owner, string.Format("{0} \n{1}", (object) abortMessage, (object) userInterfaceMessage), "Rabattdaten abrufen");
+            CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Rabattdaten abrufen");
           // Only leaves the try block; the empty handler below absorbs it and the empty list is
           // returned.
           throw new wsUserException("Abbruch durch den Anwender!");
@@ -64,9 +64,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
           if (!isSilent)
           {
             if (dienstResponse.DienstInfoMessage.UserInterfaceMessage.Equals(""))
-              CancelMessageBox.ShowBox((IWin32Window) owner, dienstResponse.DienstInfoMessage.AbortMessage, "Abbruch");
+              CancelMessageBox.ShowBox(owner, dienstResponse.DienstInfoMessage.AbortMessage, "Abbruch");
             else
-              InfoMessageBox.ShowBox((IWin32Window) owner, dienstResponse.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
+              InfoMessageBox.ShowBox(owner, dienstResponse.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
           }
         }
       }
@@ -76,26 +76,26 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
       catch (TimeoutException ex)
       {
         if (!isSilent)
-          CancelMessageBox.ShowBox((IWin32Window) owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
+          CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
         throw ex;
       }
       catch (SignaturUngueltigException ex)
       {
         if (!isSilent)
-          CancelMessageBox.ShowBox((IWin32Window) owner, ex.Message, "Fehler");
+          CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
         throw ex;
       }
       catch (Exception ex)
       {
         this.IsException = true;
         string message = "Fehler beim Abrufen der Rabattdaten.";
-        Log.getInstance().error((object) this, message, ex);
+        Log.getInstance().error(this, message, ex);
         if (!isSilent)
         {
           if (Constants.isRemoteServerNotAvailable(ex))
-            CancelMessageBox.ShowBox((IWin32Window) owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
+            CancelMessageBox.ShowBox(owner, "Onlineanfrage nicht möglich!\n\nBitte wiederholen Sie Ihre Onlineanfrage, ggf. auch mehrfach!\n\nSollte weiterhin keine Kommunikation möglich sein, prüfen Sie bitte die Internet Verbindung und Ihre Security-/Firewalleinstellungen.", "Aktion nicht möglich!");
           else
-            CancelMessageBox.ShowBox((IWin32Window) owner, message + "\n\n" + ex.ToString(), "Fehlermeldung:");
+            CancelMessageBox.ShowBox(owner, message + "\n\n" + ex.ToString(), "Fehlermeldung:");
         }
       }
       return rabattdatenDtoList;
@@ -107,9 +107,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
     /// </summary>
     private bool HasAllApothekenIKsAnOnlineKeyAvailable(List<ApoIKPicJJMM> listOfApoIKPicJJMM)
     {
-      List<int> ikPicJjmmList = (List<int>) null;
+      List<int> ikPicJjmmList = null;
       if (listOfApoIKPicJJMM != null && listOfApoIKPicJJMM.Count > 0)
-        ikPicJjmmList = listOfApoIKPicJJMM.Select<ApoIKPicJJMM, int>((Func<ApoIKPicJJMM, int>) (v => v.apoIK)).Distinct<int>().ToList<int>();
+        ikPicJjmmList = listOfApoIKPicJJMM.Select<ApoIKPicJJMM, int>(v => v.apoIK).Distinct<int>().ToList<int>();
       if (ikPicJjmmList == null)
         return false;
       foreach (int apoIk in ikPicJjmmList)
