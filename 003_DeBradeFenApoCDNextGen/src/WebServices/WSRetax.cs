@@ -63,7 +63,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             wsResponseContainer<RetaxSendenResponse> response = null;
             try
             {
-                response = new wsRetaxSendenResponse().dienstAbfragen(arrayOfapothekenIKs, listOfRetax2Send, modus, (List<RetaxRecherche>)null, isSilent);
+                response = new wsRetaxSendenResponse().dienstAbfragen(arrayOfapothekenIKs, listOfRetax2Send, modus, null, isSilent);
 
                 // An aborted request is turned into a user message, then a wsUserException jumps
                 // to the empty catch below. The method then returns the empty list with
@@ -163,7 +163,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             {
                 // Case search uses the "dataForBelegnummer" mode. It sends the search entries and
                 // no claim-cut records.
-                response = new wsRetaxSendenResponse().dienstAbfragen(arrayOfapothekenIKs, (List<RetaxV5>)null, "dataForBelegnummer", listOfSucheRetaxRecherchen, isSilent);
+                response = new wsRetaxSendenResponse().dienstAbfragen(arrayOfapothekenIKs, null, "dataForBelegnummer", listOfSucheRetaxRecherchen, isSilent);
 
                 if (response.IsAborted)
                 {
