@@ -159,7 +159,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
       this.btnZurKenntnisGenommen.Width = 111;
       this.btnZurKenntnisGenommen.Left = 844;
       MemoryStream memoryStream = new MemoryStream(rtfByteData);
-      this.reText.LoadFile((Stream)memoryStream, RichTextBoxStreamType.RichText);
+      this.reText.LoadFile(memoryStream, RichTextBoxStreamType.RichText);
     }
     
 
