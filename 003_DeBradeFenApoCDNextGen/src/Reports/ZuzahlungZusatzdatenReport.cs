@@ -363,7 +363,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 
         private void LbMonatJahr_BeforePrint(object sender, CancelEventArgs e)
         {
-            XRControl label = (sender as XRLabel) as XRControl;
+            XRControl label = sender as XRLabel;
             // The label is bound to JJMM (YYMM), so its text must parse as an integer: 2403 is
             // passed on as 2403. Any non-numeric text makes Convert.ToInt32 throw.
             string monatJahr = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(label.Text));
