@@ -29,11 +29,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // The standard layouts always come first, followed by all the layouts that were saved.
             foreach (FormularTexte formularTexte in FormularTexte.getFormularTextStandard(null))
             {
-                this.cbDruckLayout.Properties.Items.Add((object)formularTexte);
+                this.cbDruckLayout.Properties.Items.Add(formularTexte);
             }
             foreach (FormularTexte formularTexte in FormularTexte.getAllFormularTexteAsObject())
             {
-                this.cbDruckLayout.Properties.Items.Add((object)formularTexte);
+                this.cbDruckLayout.Properties.Items.Add(formularTexte);
             }
             try
             {
@@ -68,9 +68,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // Return on an empty insurance-number field opens the customer selection
                     // instead of running the search.
                     TextEdit pControl = this.ActiveControl.Parent as TextEdit;
-                    if (pControl != null && pControl == (object)this.edVersNr && string.IsNullOrEmpty(this.edVersNr.Text))
+                    if (pControl != null && pControl == edVersNr && string.IsNullOrEmpty(this.edVersNr.Text))
                     {
-                        this.btKundenAuswahl_Click((object)null, (EventArgs)null);
+                        this.btKundenAuswahl_Click(null, null);
                         e.Handled = true;
                         break;
                     }
@@ -100,7 +100,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             // Messages from the pipe arrive outside the UI thread, so they are marshalled with
             // Invoke before controls are touched.
-            this.Invoke((Delegate)new PipeServer.MessageReceivedHandler(this.DisplayMessageReceived), (object)client, (object)message);
+            this.Invoke(new PipeServer.MessageReceivedHandler(this.DisplayMessageReceived), client, message);
         }
 
         private void DisplayMessageReceived(PipeServer.Client client, string message)
@@ -255,7 +255,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                     else
                     {
-                        Log.getInstance().info((object)this, "KEINE Zuzahlungsquittungsdaten vorhanden!");
+                        Log.getInstance().info(this, "KEINE Zuzahlungsquittungsdaten vorhanden!");
                     }
                 }
                 else
@@ -279,7 +279,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             {
                             }
                             this.Cursor = Cursors.Default;
-                            InfoMessageBox.ShowBox((IWin32Window)this, "Für den gewählten Zeitraum liegen KEINE Apothekendaten vor!", "Hinweis");
+                            InfoMessageBox.ShowBox(this, "Für den gewählten Zeitraum liegen KEINE Apothekendaten vor!", "Hinweis");
                             return;
                         }
                         foreach (int apoIK in apothekenAsApoIk)
@@ -476,15 +476,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                     VersichertenNr versichertenNr = new VersichertenNr(0, Tools.getStringField(sqlDataReader, "VersichertenNr"), Tools.getIntField(sqlDataReader, "KassenNrVersAusweis"), DateTime.MinValue, DateTime.MinValue, false);
                                     // Duplicates are filtered out with Contains, so how well this
                                     // works depends on how VersichertenNr compares for equality.
-                                    if (!arrayList.Contains((object)versichertenNr))
+                                    if (!arrayList.Contains(versichertenNr))
                                     {
-                                        arrayList.Add((object)versichertenNr);
+                                        arrayList.Add(versichertenNr);
                                     }
                                 }
                             }
                             catch (Exception ex)
                             {
-                                Log.getInstance().error((object)nameof(getVersichertenNrKassenNrVersAusweisByVersNr), "Fehler beim Ermitteln der Versichertennummern", ex);
+                                Log.getInstance().error(nameof(getVersichertenNrKassenNrVersAusweisByVersNr), "Fehler beim Ermitteln der Versichertennummern", ex);
                                 // The error is rethrown to the outer catch, which logs it again.
                                 // The method then returns whatever was collected up to that point,
                                 // possibly an empty array.
@@ -529,7 +529,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 memoryStream.Write(byteArray, 0, byteArray.Length);
                 return System.Drawing.Image.FromStream(memoryStream, true);
             }
-            return (Image)null;
+            return null;
         }
 
         private void btnPrintZuzahlungsQuittung_Click(object sender, EventArgs e)
@@ -572,11 +572,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // A button tagged "Fiktiv" prints the list of theoretical co-payments. Every other
                 // sender, including null, prints a receipt in one of the variants chosen by the
                 // Aufzahlung and Zusatzdaten checks.
-                if (sender != null && ((Control)sender).Tag != null && ((Control)sender).Tag.Equals((object)"Fiktiv") && this.IsZusatzdatenDrucken())
+                if (sender != null && ((Control)sender).Tag != null && ((Control)sender).Tag.Equals("Fiktiv") && this.IsZusatzdatenDrucken())
                 {
                     this.PrintFiktiveZuzahlungsListGgfAufzahlungMitZusatzdaten(formularTexte, kundenAnschrift, this.ceAufzahlungPrint.Checked);
                 }
-                else if (sender != null && ((Control)sender).Tag != null && ((Control)sender).Tag.Equals((object)"Fiktiv"))
+                else if (sender != null && ((Control)sender).Tag != null && ((Control)sender).Tag.Equals("Fiktiv"))
                 {
                     this.PrintFiktiveZuzahlungsListGgfAufzahlung(formularTexte, kundenAnschrift, this.ceAufzahlungPrint.Checked);
                 }
@@ -600,14 +600,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             catch (Exception ex)
             {
                 string fehlerText = "Fehler beim Drucken der Zuzahlungsquittung - Printer: '" + this.printerName + "'\n";
-                Log.getInstance().error((object)this, fehlerText, ex);
-                CancelMessageBox.ShowBox((IWin32Window)this, fehlerText + ex.ToString(), "Fehler");
+                Log.getInstance().error(this, fehlerText, ex);
+                CancelMessageBox.ShowBox(this, fehlerText + ex.ToString(), "Fehler");
             }
             finally
             {
                 // The enabled state of the controls is restored even if printing fails or the
                 // method returns early.
-                Tools.restoreControlsEnable((Control)this, this.alControlsToSave);
+                Tools.restoreControlsEnable(this, this.alControlsToSave);
             }
         }
 
@@ -631,7 +631,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // An invalid printer name cancels the print, and the report is disposed before the
                 // method returns.
                 MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Zuzahlungsquittung", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                ((Component)zuzahlungsquittungReport).Dispose();
+                zuzahlungsquittungReport.Dispose();
                 return;
             }
             zuzahlungsquittungReport.setUp();
@@ -639,7 +639,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // directly.
             if (this.rgPrintPreview.SelectedIndex == 1)
             {
-                new PrintPreviewForm((XtraReport)zuzahlungsquittungReport)
+                new PrintPreviewForm(zuzahlungsquittungReport)
                 {
                     AutoFitToPagesWidth = 1
                 }.Show();
@@ -666,13 +666,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             catch
             {
                 MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Fiktive Zuzahlungen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                ((Component)zuzahlungFiktivAufzahlungReport).Dispose();
+                zuzahlungFiktivAufzahlungReport.Dispose();
                 return;
             }
             zuzahlungFiktivAufzahlungReport.setUp();
             if (this.rgPrintPreview.SelectedIndex == 1)
             {
-                new PrintPreviewForm((XtraReport)zuzahlungFiktivAufzahlungReport)
+                new PrintPreviewForm(zuzahlungFiktivAufzahlungReport)
                 {
                     AutoFitToPagesWidth = 1
                 }.Show();
@@ -701,13 +701,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             catch
             {
                 MessageBox.Show("Ungültigen Druckernamen <" + this.printerName + "> angegeben.", "Fiktive Zuzahlungen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                ((Component)zuzahlungFiktivAufzahlungZusatzdatenReport).Dispose();
+                zuzahlungFiktivAufzahlungZusatzdatenReport.Dispose();
                 return;
             }
             zuzahlungFiktivAufzahlungZusatzdatenReport.SetUp();
             if (this.rgPrintPreview.SelectedIndex == 1)
             {
-                new PrintPreviewForm((XtraReport)zuzahlungFiktivAufzahlungZusatzdatenReport)
+                new PrintPreviewForm(zuzahlungFiktivAufzahlungZusatzdatenReport)
                 {
                     AutoFitToPagesWidth = 1
                 }.Show();

@@ -691,7 +691,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					edGeburtstag.EditValue = null;
 				}
-				rgSex.SelectedIndex = (int)kunden.Sex;
+				rgSex.SelectedIndex = kunden.Sex;
 				edApothekenCardNr.Text = Convert.ToString(kunden.ApothekenCardNr);
 				ceIsEinwilligung.Checked = kunden.IsEinwilligung;
 
