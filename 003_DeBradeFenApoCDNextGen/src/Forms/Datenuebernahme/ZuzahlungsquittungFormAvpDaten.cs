@@ -528,7 +528,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 					this.edGeburtstag.EditValue = null;
 				}
 
-				this.rgSex.SelectedIndex = (int)kunden.Sex;
+				this.rgSex.SelectedIndex = kunden.Sex;
 				this.edApothekenCardNr.Text = Convert.ToString(kunden.ApothekenCardNr);
 					cbIsEinwilligung.Checked = kunden.IsEinwilligung;
 
@@ -600,7 +600,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Datenuebernahme
 			cbDruckLayout.Properties.Items.Clear();
 			// Standard layouts come first and stored layouts after them; saved indices refer to
 			// this order.
-			foreach (FormularTexte formularTexte in FormularTexte.getFormularTextStandard((Apotheke[])null))
+			foreach (FormularTexte formularTexte in FormularTexte.getFormularTextStandard(null))
             {
 				cbDruckLayout.Properties.Items.Add(formularTexte);
 			}
