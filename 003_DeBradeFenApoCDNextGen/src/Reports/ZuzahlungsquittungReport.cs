@@ -322,7 +322,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports {
 
         #region event handlers
         private void LbMonatJahr_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
-            XRControl label = ((XRLabel)sender) as XRControl;
+            XRControl label = (XRLabel)sender;
             // The bound JJMM value is turned into month/year text before printing. A non-numeric
             // or empty value makes Convert.ToInt32 throw.
             string monatJahr = Tools.GetMonatJahrAsTextFromJJMM(Convert.ToInt32(label.Text));
