@@ -140,7 +140,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports.Datenuebernahme {
             }            
             // The report is bound to the filled table. The detail sort and the JJMM and TA1LfdNr
             // grouping work on these rows, not on DS_Pos.
-            this.DataSource = (System.Data.DataTable) this.dtMedikamentenliste;            
+            this.DataSource = dtMedikamentenliste;            
             lbTA1LfdNrCap.Visible = isPrintBelegNr;
             lbTA1LfdNr.Visible = isPrintBelegNr;
             lbBrieffenstertext.Visible = !string.IsNullOrEmpty(this.brieffenstertext);
