@@ -172,8 +172,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				string herstellerName = "";
 				string key = "";
 				string key2012 = "";
-				decimal auxRohspanne2j;
-				decimal auxRohgewinn2j;
+				decimal aufschlagRohspanne;
+				decimal aufschlagRohgewinn;
 
 
 				while (rd.Read())
@@ -325,25 +325,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 							// Raw profit and margin are expressed as a percentage markup on the
 							// pharmacy purchase price per pack. Example: a raw profit of 6.00 on 2
 							// packs with a purchase price of 10.00 gives 3 / 10 * 100 = 30.00.
-							auxRohgewinn2j = Math.Round(apoRohgewinn / packungen * 100 / apoEKEinzel, 2, MidpointRounding.AwayFromZero);
+							aufschlagRohgewinn = Math.Round(apoRohgewinn / packungen * 100 / apoEKEinzel, 2, MidpointRounding.AwayFromZero);
 						}
 						else
 						{
-							auxRohgewinn2j = 0;
+							aufschlagRohgewinn = 0;
 						}
 						if (apoRohspanne != 0 && packungen != 0)
 						{
-							auxRohspanne2j = Math.Round(apoRohspanne / packungen * 100 / apoEKEinzel, 2, MidpointRounding.AwayFromZero);
+							aufschlagRohspanne = Math.Round(apoRohspanne / packungen * 100 / apoEKEinzel, 2, MidpointRounding.AwayFromZero);
 						}
 						else
 						{
-							auxRohspanne2j = 0;
+							aufschlagRohspanne = 0;
 						}
 					}
 					else
 					{
-						auxRohgewinn2j = 0;
-						auxRohspanne2j = 0;
+						aufschlagRohgewinn = 0;
+						aufschlagRohspanne = 0;
 					}
 
 					ekNetto3P = 0;
@@ -534,7 +534,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 								menge, einheit, mengeEinheit, form, packungen,
 								verordnungen, apoRabattNetto, apoRabattSatz, ekNetto3P, apoRohspanne, apoRohgewinn,
 								ghRohspanneSumme, apoEKEinzel, apoVKEinzel, apoEKSumme, apoVKSumme, ghEK, artikelKennzeichen,
-								rezeptpflicht, arzneimittel, isImpfstoff, taxeBerechnet, taxeAusgewiesen, mwStSatz, auxRohgewinn2j, auxRohspanne2j,
+								rezeptpflicht, arzneimittel, isImpfstoff, taxeBerechnet, taxeAusgewiesen, mwStSatz, aufschlagRohgewinn, aufschlagRohspanne,
 								kassenIK, kassenKurzname, herstellerIK, herstellerName);
 
 						analyseDatenDIC.Add(key, analyseSatz);
@@ -563,7 +563,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 									menge, einheit, mengeEinheit, form, packungen,
 									verordnungen, apoRabattNetto, apoRabattSatz, ekNetto3P, apoRohspanne, apoRohgewinn,
 									ghRohspanne2012Summe, apoEKEinzel, apoVKEinzel, apoEKSumme, apoVKSumme, ghEK, artikelKennzeichen,
-									rezeptpflicht, arzneimittel, isImpfstoff, taxeBerechnet, taxeAusgewiesen, mwStSatz, auxRohgewinn2j, auxRohspanne2j,
+									rezeptpflicht, arzneimittel, isImpfstoff, taxeBerechnet, taxeAusgewiesen, mwStSatz, aufschlagRohgewinn, aufschlagRohspanne,
 									kassenIK, kassenKurzname, herstellerIK, herstellerName);
 
 							analyseDaten2012DIC.Add(key2012, analyseSatz2012);
@@ -574,68 +574,68 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					// pack-weighted values for the manufacturer groups and are not recomputed in
 					// this method.
 					auxApoRabatt = apoRabattSatz * packungen;
-					auxRohspanne = auxRohspanne2j * packungen;
-					auxRohgewinn = auxRohgewinn2j * packungen;
+					auxRohspanne = aufschlagRohspanne * packungen;
+					auxRohgewinn = aufschlagRohgewinn * packungen;
 
 					// Each manufacturer is totalled twice: once per article code and once under
 					// the pseudo group 99, which is the total over all codes.
 					key = 	artKZ.ToString().PadRight(2) +
 							herstellerIK.ToString().PadRight(10);
 
-					if( herstellerDatenDIC.TryGetValue(key, out GruppenSatz ss) )
+					if( herstellerDatenDIC.TryGetValue(key, out GruppenSatz herstellerSatz) )
 					{
-						ss.Packungen += packungen;
-						ss.Verordnungen += verordnungen;
-						ss.ApoRabatt += apoRabattNetto;
-						ss.EkNetto3P += ekNetto3P;
-						ss.ApoRohspanne += apoRohspanne;
-						ss.ApoRohgewinn += apoRohgewinn;
-						ss.GHRohspanne += ghRohspanneSumme;
-						ss.ApoEKSumme += apoEKSumme;
-						ss.ApoVKSumme += apoVKSumme;
-						ss.Taxe += taxeBerechnet;
-						ss.TaxeAusgewiesen += taxeAusgewiesen;
-						ss.AufschlagRohgewinn += auxRohgewinn;
-						ss.AufschlagRohspanne += auxRohspanne;
-						ss.ApoRabattSatz += auxApoRabatt;
+						herstellerSatz.Packungen += packungen;
+						herstellerSatz.Verordnungen += verordnungen;
+						herstellerSatz.ApoRabatt += apoRabattNetto;
+						herstellerSatz.EkNetto3P += ekNetto3P;
+						herstellerSatz.ApoRohspanne += apoRohspanne;
+						herstellerSatz.ApoRohgewinn += apoRohgewinn;
+						herstellerSatz.GHRohspanne += ghRohspanneSumme;
+						herstellerSatz.ApoEKSumme += apoEKSumme;
+						herstellerSatz.ApoVKSumme += apoVKSumme;
+						herstellerSatz.Taxe += taxeBerechnet;
+						herstellerSatz.TaxeAusgewiesen += taxeAusgewiesen;
+						herstellerSatz.AufschlagRohgewinn += auxRohgewinn;
+						herstellerSatz.AufschlagRohspanne += auxRohspanne;
+						herstellerSatz.ApoRabattSatz += auxApoRabatt;
 					}
 					else
 					{
-						ss = new GruppenSatz(artKZ, herstellerIK, herstellerName, packungen, 0, verordnungen, 0,
+						herstellerSatz = new GruppenSatz(artKZ, herstellerIK, herstellerName, packungen, 0, verordnungen, 0,
 										apoRabattNetto, 0, apoRabattSatz, ekNetto3P, apoRohspanne, 0, apoRohgewinn, 0, 0, ghRohspanneSumme,
 										0, 0, apoEKEinzel, apoVKEinzel, apoEKSumme, 0, apoVKSumme, 0, ghEK, taxeBerechnet, 0, taxeAusgewiesen, 0,
-										auxRohgewinn2j, auxRohspanne2j);
+										aufschlagRohgewinn, aufschlagRohspanne);
 
-						herstellerDatenDIC.Add(key, ss);
+						herstellerDatenDIC.Add(key, herstellerSatz);
 					}	
 
 					key =  "99" + herstellerIK.ToString().PadRight(10);
 
-					if( herstellerDatenDIC.TryGetValue(key, out ss) )
+					if( herstellerDatenDIC.TryGetValue(key, out herstellerSatz) )
 					{
-						ss.Packungen += packungen;
-						ss.Verordnungen += verordnungen;
-						ss.ApoRabatt += apoRabattNetto;
-						ss.EkNetto3P += ekNetto3P;
-						ss.ApoRohspanne += apoRohspanne;
-						ss.ApoRohgewinn += apoRohgewinn;
-						ss.GHRohspanne += ghRohspanneSumme;
-						ss.ApoEKSumme += apoEKSumme;
-						ss.ApoVKSumme += apoVKSumme;
-						ss.Taxe += taxeBerechnet;
-						ss.TaxeAusgewiesen += taxeAusgewiesen;
-						ss.AufschlagRohgewinn += auxRohgewinn;
-						ss.AufschlagRohspanne += auxRohspanne;
-						ss.ApoRabattSatz += auxApoRabatt;
+						herstellerSatz.Packungen += packungen;
+						herstellerSatz.Verordnungen += verordnungen;
+						herstellerSatz.ApoRabatt += apoRabattNetto;
+						herstellerSatz.EkNetto3P += ekNetto3P;
+						herstellerSatz.ApoRohspanne += apoRohspanne;
+						herstellerSatz.ApoRohgewinn += apoRohgewinn;
+						herstellerSatz.GHRohspanne += ghRohspanneSumme;
+						herstellerSatz.ApoEKSumme += apoEKSumme;
+						herstellerSatz.ApoVKSumme += apoVKSumme;
+						herstellerSatz.Taxe += taxeBerechnet;
+						herstellerSatz.TaxeAusgewiesen += taxeAusgewiesen;
+						herstellerSatz.AufschlagRohgewinn += auxRohgewinn;
+						herstellerSatz.AufschlagRohspanne += auxRohspanne;
+						herstellerSatz.ApoRabattSatz += auxApoRabatt;
 					}
 					else
 					{
-						ss = new GruppenSatz(99, herstellerIK, herstellerName, packungen, 0, verordnungen, 0,
+						herstellerSatz = new GruppenSatz(99, herstellerIK, herstellerName, packungen, 0, verordnungen, 0,
 										apoRabattNetto, 0, apoRabattSatz, ekNetto3P, apoRohspanne, 0, apoRohgewinn, 0, 0, ghRohspanneSumme,
 										0, 0, apoEKEinzel, apoVKEinzel, apoEKSumme, 0, apoVKSumme, 0, ghEK, taxeBerechnet, 0, taxeAusgewiesen, 0,
-										auxRohgewinn2j, auxRohspanne2j);
+										aufschlagRohgewinn, aufschlagRohspanne);
 
-						herstellerDatenDIC.Add(key, ss);
+						herstellerDatenDIC.Add(key, herstellerSatz);
 					}
 				}
 			}

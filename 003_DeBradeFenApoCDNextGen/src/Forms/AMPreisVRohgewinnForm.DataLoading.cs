@@ -151,16 +151,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			}
 			if (arBetriebsstaetten != null && arBetriebsstaetten.Length > 0)
 			{
-				foreach (Betriebsstaetten bet in arBetriebsstaetten)
+				foreach (Betriebsstaetten betriebsstaette in arBetriebsstaetten)
 				{
-					ilbArztList.Items.Add(bet, 2);
+					ilbArztList.Items.Add(betriebsstaette, 2);
 				}
 			}
 			if (arArzt != null && arArzt.Length > 0)
 			{
-				foreach (Arzt a in arArzt)
+				foreach (Arzt arzt in arArzt)
 				{
-					ilbArztList.Items.Add(a, 0);
+					ilbArztList.Items.Add(arzt, 0);
 				}
 			}
 			ilbArztList.SelectedIndex = -1;
@@ -242,9 +242,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				int EndMon = 0;
 				string apoSelection = "";
 
-				foreach (int iApo in auswahlZeitraumApo.getDistincteApothekenAsApoIK())
+				foreach (int apoIK in auswahlZeitraumApo.getDistincteApothekenAsApoIK())
 				{
-					apoSelection += iApo.ToString() + ",";
+					apoSelection += apoIK.ToString() + ",";
 				}
 				// Strip the trailing comma so the list reads like "101,102". If no pharmacy is
 				// selected the string is empty, LastIndexOf returns -1 and Remove throws; the

@@ -18,36 +18,36 @@ public partial class AMPreisVRohgewinnForm : XtraForm
     /// before it is stored. Every column named here must exist in the table, or the DataRow indexer
     /// throws.
     /// </summary>
-    private static void setHerDetailRow(DataTable table, GruppenSatz aufschlaggruppeSatz)
+    private static void setHerDetailRow(DataTable table, GruppenSatz gruppenSatz)
     {
         var dataRow = table.NewRow();
-        dataRow["AnbieterNr"] = Tools.setNullOrValue(aufschlaggruppeSatz.GHPgKz);
-        dataRow["Firmenname"] = aufschlaggruppeSatz.GruppeBez;
-        dataRow["Packungen"] = Tools.setNullOrValue(aufschlaggruppeSatz.Packungen);
-        dataRow["PackungenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.PackungenAnteil);
-        dataRow["Verordnungen"] = Tools.setNullOrValue(aufschlaggruppeSatz.Verordnungen);
-        dataRow["VerordnungenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.VerordnungenAnteil);
-        dataRow["ApoRabatt"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabatt);
-        dataRow["ApoRabattAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabattAnteil);
-        dataRow["ApoRabattSatz"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabattSatz);
-        dataRow["EkNetto3P"] = Tools.setNullOrValue(aufschlaggruppeSatz.EkNetto3P);
-        dataRow["ApoRohspanne"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohspanne);
-        dataRow["ApoRohspanneAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohspanneAnteil);
-        dataRow["ApoRohgewinn"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinn);
-        dataRow["ApoRohgewinnPack"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinnPack);
-        dataRow["ApoRohgewinnAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinnAnteil);
-        dataRow["GHRohspanne"] = Tools.setNullOrValue(aufschlaggruppeSatz.GHRohspanne);
-        dataRow["GHRohspanneAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.GHRohspanneAnteil);
-        dataRow["ApoEKSumme"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEKSumme);
-        dataRow["ApoEKSummeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEKSummeAnteil);
-        dataRow["ApoVKSumme"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVKSumme);
-        dataRow["ApoVKSummeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVKSummeAnteil);
-        dataRow["Taxe"] = Tools.setNullOrValue(aufschlaggruppeSatz.Taxe);
-        dataRow["TaxeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAnteil);
-        dataRow["TaxeAusgewiesen"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAusgewiesen);
-        dataRow["TaxeAusgewiesenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAusgewiesenAnteil);
-        dataRow["AufschlagRohgewinn"] = Tools.setNullOrValue(aufschlaggruppeSatz.AufschlagRohgewinn);
-        dataRow["AufschlagRohspanne"] = Tools.setNullOrValue(aufschlaggruppeSatz.AufschlagRohspanne);
+        dataRow["AnbieterNr"] = Tools.setNullOrValue(gruppenSatz.GHPgKz);
+        dataRow["Firmenname"] = gruppenSatz.GruppeBez;
+        dataRow["Packungen"] = Tools.setNullOrValue(gruppenSatz.Packungen);
+        dataRow["PackungenAnteil"] = Tools.setNullOrValue(gruppenSatz.PackungenAnteil);
+        dataRow["Verordnungen"] = Tools.setNullOrValue(gruppenSatz.Verordnungen);
+        dataRow["VerordnungenAnteil"] = Tools.setNullOrValue(gruppenSatz.VerordnungenAnteil);
+        dataRow["ApoRabatt"] = Tools.setNullOrValue(gruppenSatz.ApoRabatt);
+        dataRow["ApoRabattAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoRabattAnteil);
+        dataRow["ApoRabattSatz"] = Tools.setNullOrValue(gruppenSatz.ApoRabattSatz);
+        dataRow["EkNetto3P"] = Tools.setNullOrValue(gruppenSatz.EkNetto3P);
+        dataRow["ApoRohspanne"] = Tools.setNullOrValue(gruppenSatz.ApoRohspanne);
+        dataRow["ApoRohspanneAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoRohspanneAnteil);
+        dataRow["ApoRohgewinn"] = Tools.setNullOrValue(gruppenSatz.ApoRohgewinn);
+        dataRow["ApoRohgewinnPack"] = Tools.setNullOrValue(gruppenSatz.ApoRohgewinnPack);
+        dataRow["ApoRohgewinnAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoRohgewinnAnteil);
+        dataRow["GHRohspanne"] = Tools.setNullOrValue(gruppenSatz.GHRohspanne);
+        dataRow["GHRohspanneAnteil"] = Tools.setNullOrValue(gruppenSatz.GHRohspanneAnteil);
+        dataRow["ApoEKSumme"] = Tools.setNullOrValue(gruppenSatz.ApoEKSumme);
+        dataRow["ApoEKSummeAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoEKSummeAnteil);
+        dataRow["ApoVKSumme"] = Tools.setNullOrValue(gruppenSatz.ApoVKSumme);
+        dataRow["ApoVKSummeAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoVKSummeAnteil);
+        dataRow["Taxe"] = Tools.setNullOrValue(gruppenSatz.Taxe);
+        dataRow["TaxeAnteil"] = Tools.setNullOrValue(gruppenSatz.TaxeAnteil);
+        dataRow["TaxeAusgewiesen"] = Tools.setNullOrValue(gruppenSatz.TaxeAusgewiesen);
+        dataRow["TaxeAusgewiesenAnteil"] = Tools.setNullOrValue(gruppenSatz.TaxeAusgewiesenAnteil);
+        dataRow["AufschlagRohgewinn"] = Tools.setNullOrValue(gruppenSatz.AufschlagRohgewinn);
+        dataRow["AufschlagRohspanne"] = Tools.setNullOrValue(gruppenSatz.AufschlagRohspanne);
         table.Rows.Add(dataRow);
     }
 

@@ -448,49 +448,49 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// Writes one group as a row, where gruppe tells which grouping the row belongs to. The row
         /// is added to the table only after every column is set.
         /// </summary>
-        private static void setGruppeRow(DataTable table, byte gruppe, GruppenSatz aufschlaggruppeSatz)
+        private static void setGruppeRow(DataTable table, byte gruppe, GruppenSatz gruppenSatz)
         {
             DataRow row = table.NewRow();
             row["Gruppe"] = gruppe;
-            row["ID"] = aufschlaggruppeSatz.ID;
-            row["GHPgKz"] = aufschlaggruppeSatz.GHPgKz;
-            row["GruppeBez"] = aufschlaggruppeSatz.GruppeBez;
-            row["Packungen"] = Tools.setNullOrValue(aufschlaggruppeSatz.Packungen);
-            row["PackungenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.PackungenAnteil);
-            row["Verordnungen"] = Tools.setNullOrValue(aufschlaggruppeSatz.Verordnungen);
-            row["VerordnungenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.VerordnungenAnteil);
-            row["ApoRabatt"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabatt);
-            row["ApoRabattAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabattAnteil);
-            row["ApoRabattSatz"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabattSatz);
-            row["EkNetto3P"] = Tools.setNullOrValue(aufschlaggruppeSatz.EkNetto3P);
-            row["ApoRohspanne"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohspanne);
-            row["ApoRohspanneAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohspanneAnteil);
-            row["ApoRohgewinn"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinn);
-            row["ApoRohgewinnPack"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinnPack);
-            row["ApoRohgewinnAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinnAnteil);
-            row["GHRohspanne"] = Tools.setNullOrValue(aufschlaggruppeSatz.GHRohspanne);
-            row["GHRohspanneAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.GHRohspanneAnteil);
-            row["GHRohspannePack"] = Tools.setNullOrValue(aufschlaggruppeSatz.GHRohspannePack);
-            row["ApoEK"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEK);
-            row["ApoVK"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVK);
-            row["ApoEKSumme"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEKSumme);
-            row["ApoEKSummeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEKSummeAnteil);
-            row["ApoVKSumme"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVKSumme);
-            row["ApoVKSummeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVKSummeAnteil);
-            row["GHEK"] = Tools.setNullOrValue(aufschlaggruppeSatz.GHEK);
-            row["Taxe"] = Tools.setNullOrValue(aufschlaggruppeSatz.Taxe);
-            row["TaxeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAnteil);
-            row["TaxeAusgewiesen"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAusgewiesen);
-            row["TaxeAusgewiesenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAusgewiesenAnteil);
-            row["AufschlagRohgewinn"] = Tools.setNullOrValue(aufschlaggruppeSatz.AufschlagRohgewinn);
-            row["AufschlagRohspanne"] = Tools.setNullOrValue(aufschlaggruppeSatz.AufschlagRohspanne);
+            row["ID"] = gruppenSatz.ID;
+            row["GHPgKz"] = gruppenSatz.GHPgKz;
+            row["GruppeBez"] = gruppenSatz.GruppeBez;
+            row["Packungen"] = Tools.setNullOrValue(gruppenSatz.Packungen);
+            row["PackungenAnteil"] = Tools.setNullOrValue(gruppenSatz.PackungenAnteil);
+            row["Verordnungen"] = Tools.setNullOrValue(gruppenSatz.Verordnungen);
+            row["VerordnungenAnteil"] = Tools.setNullOrValue(gruppenSatz.VerordnungenAnteil);
+            row["ApoRabatt"] = Tools.setNullOrValue(gruppenSatz.ApoRabatt);
+            row["ApoRabattAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoRabattAnteil);
+            row["ApoRabattSatz"] = Tools.setNullOrValue(gruppenSatz.ApoRabattSatz);
+            row["EkNetto3P"] = Tools.setNullOrValue(gruppenSatz.EkNetto3P);
+            row["ApoRohspanne"] = Tools.setNullOrValue(gruppenSatz.ApoRohspanne);
+            row["ApoRohspanneAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoRohspanneAnteil);
+            row["ApoRohgewinn"] = Tools.setNullOrValue(gruppenSatz.ApoRohgewinn);
+            row["ApoRohgewinnPack"] = Tools.setNullOrValue(gruppenSatz.ApoRohgewinnPack);
+            row["ApoRohgewinnAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoRohgewinnAnteil);
+            row["GHRohspanne"] = Tools.setNullOrValue(gruppenSatz.GHRohspanne);
+            row["GHRohspanneAnteil"] = Tools.setNullOrValue(gruppenSatz.GHRohspanneAnteil);
+            row["GHRohspannePack"] = Tools.setNullOrValue(gruppenSatz.GHRohspannePack);
+            row["ApoEK"] = Tools.setNullOrValue(gruppenSatz.ApoEK);
+            row["ApoVK"] = Tools.setNullOrValue(gruppenSatz.ApoVK);
+            row["ApoEKSumme"] = Tools.setNullOrValue(gruppenSatz.ApoEKSumme);
+            row["ApoEKSummeAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoEKSummeAnteil);
+            row["ApoVKSumme"] = Tools.setNullOrValue(gruppenSatz.ApoVKSumme);
+            row["ApoVKSummeAnteil"] = Tools.setNullOrValue(gruppenSatz.ApoVKSummeAnteil);
+            row["GHEK"] = Tools.setNullOrValue(gruppenSatz.GHEK);
+            row["Taxe"] = Tools.setNullOrValue(gruppenSatz.Taxe);
+            row["TaxeAnteil"] = Tools.setNullOrValue(gruppenSatz.TaxeAnteil);
+            row["TaxeAusgewiesen"] = Tools.setNullOrValue(gruppenSatz.TaxeAusgewiesen);
+            row["TaxeAusgewiesenAnteil"] = Tools.setNullOrValue(gruppenSatz.TaxeAusgewiesenAnteil);
+            row["AufschlagRohgewinn"] = Tools.setNullOrValue(gruppenSatz.AufschlagRohgewinn);
+            row["AufschlagRohspanne"] = Tools.setNullOrValue(gruppenSatz.AufschlagRohspanne);
             // This is gross profit as a percent of sales net of the pharmacy discount. For
             // example, a profit of 200 with sales of 1100 and a discount of 100 gives 200 * 100 /
             // 1000 = 20. It is only written when profit and sales are both positive; otherwise the
             // cell is empty.
-            if ((aufschlaggruppeSatz.ApoRohgewinn > 0) && (aufschlaggruppeSatz.ApoVKSumme > 0))
+            if ((gruppenSatz.ApoRohgewinn > 0) && (gruppenSatz.ApoVKSumme > 0))
             {
-                row["RohgwinnAnteilVKN"] = aufschlaggruppeSatz.ApoRohgewinn * 100 / (aufschlaggruppeSatz.ApoVKSumme - aufschlaggruppeSatz.ApoRabatt);
+                row["RohgwinnAnteilVKN"] = gruppenSatz.ApoRohgewinn * 100 / (gruppenSatz.ApoVKSumme - gruppenSatz.ApoRabatt);
             }
             else
             {
