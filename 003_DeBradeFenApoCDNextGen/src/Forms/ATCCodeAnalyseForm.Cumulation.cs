@@ -92,12 +92,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     private void bgwFillDatenKumu_DoWork(object sender, DoWorkEventArgs e)
     {
       ATCCodeAnalyseClientData clientData = new ATCCodeAnalyseClientData();
-      string where_Add_Arzt_IK = "";
-      string where_Add_Artz_Name = "";
-      string where_Add_Kassen_IK = "";
+      string whereArzt = "";
+      string whereBetriebsstaetten = "";
+      string whereKostentraeger = "";
       Tools.getWhereAddForArztNrBetriebsNrKostentraegerIK(arArzt, arArztGrp, arBetriebsstaetten,
-                                                arBetriebsstaettenGrp, arKassen, ref where_Add_Arzt_IK,
-                                                ref where_Add_Artz_Name, ref where_Add_Kassen_IK, false);
+                                                arBetriebsstaettenGrp, arKassen, ref whereArzt,
+                                                ref whereBetriebsstaetten, ref whereKostentraeger, false);
       // The dictionary is cleared and then dropped. The first month's query below therefore starts
       // from null and builds a new one, so no totals carry over from an earlier run.
       if (kumuAuswertSatzDIC != null)
@@ -110,14 +110,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       try
       {
         int bisJahr = auswahlZeitraumApo.getBisJahrJJJJ();
-        string strAPODBs = "";
+        string apoIKs = "";
         foreach (int apoIK in auswahlZeitraumApo.getDistincteApothekenAsApoIK())
         {
-          strAPODBs += apoIK.ToString() + ",";
+          apoIKs += apoIK.ToString() + ",";
         }
         // Turns the list of pharmacy numbers into a comma-separated string and removes the
         // trailing comma. For example, 101, 202 gives "101,202".
-        strAPODBs = strAPODBs.Remove(strAPODBs.LastIndexOf(','));
+        apoIKs = apoIKs.Remove(apoIKs.LastIndexOf(','));
 
         for (int mon = 1; mon <= auswahlZeitraumApo.getBisMonatMM(); mon++)
         {
@@ -142,8 +142,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // The same dictionary is passed in and returned each month, so per-code values and the
             // ref grand totals add up across months 1 to the selected month. Each call covers a
             // single month (mon to mon).
-            kumuAuswertSatzDIC = clientData.getAktJahrKumuAuswertSatzDictionary(apoConn, bisJahr, mon, mon, strAPODBs,
-                                        where_Add_Arzt_IK, where_Add_Kassen_IK, where_Add_Artz_Name, kumuAuswertSatzDIC,
+            kumuAuswertSatzDIC = clientData.getAktJahrKumuAuswertSatzDictionary(apoConn, bisJahr, mon, mon, apoIKs,
+                                        whereArzt, whereKostentraeger, whereBetriebsstaetten, kumuAuswertSatzDIC,
                                         ref kumuUmsatzGesamt, ref kumuPackungsanzahlGesamt, ref kumuVerordnungenGesamt,
                                         ref kumuRohgewinnNettoGesamt, ref kumuUmsatzSprGesamt,
                                         ref kumuUmsatz_VGesamt, ref kumuPackungsanzahl_VGesamt, ref kumuVerordnungen_VGesamt,
@@ -153,8 +153,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // the _V totals hold only whatever the current-year call put into them.
             if (DBWork.isDatabaseCatalogExisting("APO" + (bisJahr - 1).ToString()))
             {
-              kumuAuswertSatzDIC = clientData.getVorjahrKumuAuswertSatzDictionary(apoConn, (bisJahr - 1), mon, mon, strAPODBs,
-                                        where_Add_Arzt_IK, where_Add_Kassen_IK, where_Add_Artz_Name, kumuAuswertSatzDIC,
+              kumuAuswertSatzDIC = clientData.getVorjahrKumuAuswertSatzDictionary(apoConn, (bisJahr - 1), mon, mon, apoIKs,
+                                        whereArzt, whereKostentraeger, whereBetriebsstaetten, kumuAuswertSatzDIC,
                                         ref kumuUmsatz_VGesamt, ref kumuPackungsanzahl_VGesamt, ref kumuVerordnungen_VGesamt,
                                         ref kumuRohgewinnNetto_VGesamt, ref kumuUmsatzSpr_VGesamt);
             }
@@ -266,25 +266,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         row["Bez2"] = kumuAuswertSatz.Bez2;
         if (aTCCode.Length > 3)
         {
-          string tmpBez3 = kumuAuswertSatz.Bez3;
+          string bez3 = kumuAuswertSatz.Bez3;
           // Bez3 is dropped when it repeats Bez2. Bez4 and Bez5 are then appended with ", ". For
           // example, Bez2 "X", Bez3 "X", Bez4 "A", Bez5 "B" give "A, B".
           if (kumuAuswertSatz.Bez2 == kumuAuswertSatz.Bez3)
-            tmpBez3 = "";
+            bez3 = "";
           if (!string.IsNullOrEmpty(kumuAuswertSatz.Bez4))
           {
-            if (!string.IsNullOrEmpty(tmpBez3))
-              tmpBez3 += ", ";
-            tmpBez3 += kumuAuswertSatz.Bez4;
+            if (!string.IsNullOrEmpty(bez3))
+              bez3 += ", ";
+            bez3 += kumuAuswertSatz.Bez4;
           }
           if (!string.IsNullOrEmpty(kumuAuswertSatz.Bez5))
           {
-            if (!string.IsNullOrEmpty(tmpBez3))
-              tmpBez3 += ", ";
-            tmpBez3 += kumuAuswertSatz.Bez5;
+            if (!string.IsNullOrEmpty(bez3))
+              bez3 += ", ";
+            bez3 += kumuAuswertSatz.Bez5;
           }
 
-          row["Bez3"] = tmpBez3;
+          row["Bez3"] = bez3;
         }
       }
       if (isNewRow)

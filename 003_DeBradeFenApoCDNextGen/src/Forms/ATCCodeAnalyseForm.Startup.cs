@@ -328,43 +328,43 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // The list is filled in a fixed order: pharmacies first, then groups, then single
             // entries and insurers. The second argument is the image index for each kind.
-            foreach (Apotheke ap in auswahlZeitraumApo.getDistincteApotheken())
+            foreach (Apotheke apotheke in auswahlZeitraumApo.getDistincteApotheken())
             {
-                ilbArztList.Items.Add(ap, 5);
+                ilbArztList.Items.Add(apotheke, 5);
             }
             if ((arArztGrp != null) && (arArztGrp.Length > 0))
             {
-                foreach (ArztGrp argr in arArztGrp)
+                foreach (ArztGrp arztGrp in arArztGrp)
                 {
-                    ilbArztList.Items.Add(argr, 1);
+                    ilbArztList.Items.Add(arztGrp, 1);
                 }
             }
             if ((arBetriebsstaettenGrp != null) && (arBetriebsstaettenGrp.Length > 0))
             {
-                foreach (BetriebsstaettenGrp befsg in arBetriebsstaettenGrp)
+                foreach (BetriebsstaettenGrp betriebsstaettenGrp in arBetriebsstaettenGrp)
                 {
-                    ilbArztList.Items.Add(befsg, 3);
+                    ilbArztList.Items.Add(betriebsstaettenGrp, 3);
                 }
             }
             if ((arBetriebsstaetten != null) && (arBetriebsstaetten.Length > 0))
             {
-                foreach (Betriebsstaetten befs in arBetriebsstaetten)
+                foreach (Betriebsstaetten betriebsstaette in arBetriebsstaetten)
                 {
-                    ilbArztList.Items.Add(befs, 2);
+                    ilbArztList.Items.Add(betriebsstaette, 2);
                 }
             }
             if ((arArzt != null) && (arArzt.Length > 0))
             {
-                foreach (Arzt ar in arArzt)
+                foreach (Arzt arzt in arArzt)
                 {
-                    ilbArztList.Items.Add(ar, 0);
+                    ilbArztList.Items.Add(arzt, 0);
                 }
             }
             if ((arKassen != null) && (arKassen.Length > 0))
             {
-                foreach (Kassen kass in arKassen)
+                foreach (Kassen kasse in arKassen)
                 {
-                    ilbArztList.Items.Add(kass, 4);
+                    ilbArztList.Items.Add(kasse, 4);
                 }
             }
 
