@@ -381,9 +381,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					Application.DoEvents();
 				}
 			}
-			catch (Exception value)
+			catch (Exception ex)
 			{
-				Console.WriteLine(value);
+				Console.WriteLine(ex);
 			}
 		}
 

@@ -87,7 +87,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 			// Split on an empty string gives one empty entry, which matches no IK, so no pharmacy
 			// gets checked. Matching further down is by exact string: "123,456" checks IKs 123 and
 			// 456, but " 456" with a space would match nothing.
-			List<string> apoIKString = new List<string>(GlobalKonfiguration.EinwilligungserklaerungApoIKs.Split(','));
+			List<string> einwilligungserklaerungApoIKs = new List<string>(GlobalKonfiguration.EinwilligungserklaerungApoIKs.Split(','));
 			cbZuzahlungsquittungOnlyZeitraum.Checked = GlobalKonfiguration.isZuzahlungsquittungOnlyZeitraum;
 			rgApoKorrektur.SelectedIndex = GlobalKonfiguration.isApokorrekturPlus ? 1 : 0;
 			// The button is enabled only when the second option (Plus) is selected and the user is
@@ -148,18 +148,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             // placeholder pharmacies alike.
             apotheken = (Apotheke[])list.ToArray(typeof(Apotheke));
 
-            foreach (Apotheke a in apotheken) {
+            foreach (Apotheke apotheke in apotheken) {
 				// The display text is "name, town, IK"; the item value stays the Apotheke itself,
 				// and saving reads the IK from it.
-				cbApothekenListe.Items.Add(a, a.ApoName + ", " + a.Ort + ", " + a.ApoIK);
-                lstbApotheken.Items.Add(a);
+				cbApothekenListe.Items.Add(apotheke, apotheke.ApoName + ", " + apotheke.Ort + ", " + apotheke.ApoIK);
+                lstbApotheken.Items.Add(apotheke);
             }
 			// The loop runs over a copy of the item collection, so changing CheckState does not
 			// disturb the enumeration.
 			foreach (CheckedListBoxItem item in new ArrayList(cbApothekenListe.Items)) {
-				int apoIKNew = ((Apotheke)item.Value).ApoIK;
-				string apoIK = apoIKNew.ToString();
-				if (apoIKString.Contains(apoIK)) {
+				string apoIK = ((Apotheke)item.Value).ApoIK.ToString();
+				if (einwilligungserklaerungApoIKs.Contains(apoIK)) {
 					item.CheckState = CheckState.Checked;
 				}
 			}
@@ -245,15 +244,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 		    // The IKs of the checked pharmacies are joined with commas. Checked 123 and 456 gives
 		    // "123,456" once the trailing comma is removed. With nothing checked the value stays
 		    // "", which the load side reads as no consent.
-		    String eins = "";
-		    foreach (object itm in cbApothekenListe.CheckedItems) {
-                String currIK = (((Apotheke)((ListBoxItem)((CheckedListBoxItem)itm)).Value).ApoIK).ToString();
-                eins += currIK + ",";
+		    String einwilligungserklaerungApoIKs = "";
+		    foreach (object item in cbApothekenListe.CheckedItems) {
+                String currIK = (((Apotheke)((ListBoxItem)((CheckedListBoxItem)item)).Value).ApoIK).ToString();
+                einwilligungserklaerungApoIKs += currIK + ",";
 		    }
-			if (!String.IsNullOrEmpty(eins)) {
-                eins = eins.Remove(eins.LastIndexOf(','));
+			if (!String.IsNullOrEmpty(einwilligungserklaerungApoIKs)) {
+                einwilligungserklaerungApoIKs = einwilligungserklaerungApoIKs.Remove(einwilligungserklaerungApoIKs.LastIndexOf(','));
 			}
-			GlobalKonfiguration.EinwilligungserklaerungApoIKs = eins;
+			GlobalKonfiguration.EinwilligungserklaerungApoIKs = einwilligungserklaerungApoIKs;
 			GlobalKonfiguration.isZuzahlungsquittungOnlyZeitraum = cbZuzahlungsquittungOnlyZeitraum.Checked;
 			GlobalKonfiguration.isApokorrekturPlus = rgApoKorrektur.SelectedIndex == 1;
             ApoCDRegistry.isChipCardReaderExist = this.cbChipCardReaderExist.Checked;

@@ -158,7 +158,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void individuelleDruckerZuweisen()
         {
-        styledCustomComboBox scmb;
+        styledCustomComboBox druckerComboBox;
         string defaultPrinterName = getDefaultPrinter();
 
 
@@ -173,17 +173,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             if (gc.Controls[i] is styledCustomComboBox)
             {
-                scmb = gc.Controls[i] as styledCustomComboBox;
-                if (scmb.SelectedIndex<0)
+                druckerComboBox = gc.Controls[i] as styledCustomComboBox;
+                if (druckerComboBox.SelectedIndex<0)
                 {
-                            if (scmb.Items.Contains(defaultPrinterName))
+                            if (druckerComboBox.Items.Contains(defaultPrinterName))
                             {
-                                scmb.SelectedItem = defaultPrinterName;
+                                druckerComboBox.SelectedItem = defaultPrinterName;
                             }
                             else
                             {
-                                scmb.Items.Add(defaultPrinterName);
-                                scmb.SelectedItem = defaultPrinterName;
+                                druckerComboBox.Items.Add(defaultPrinterName);
+                                druckerComboBox.SelectedItem = defaultPrinterName;
                             }
 
                 }
@@ -240,7 +240,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void setupGroupContent()
         {
         DevExpress.XtraEditors.GroupControl gc;
-        styledCustomComboBox scmb;
+        styledCustomComboBox druckerComboBox;
 
         gc = this.groupControlDruckerZuweisung;
 
@@ -250,25 +250,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (c is styledCustomComboBox)
                 {
-                    scmb = c as styledCustomComboBox;
+                    druckerComboBox = c as styledCustomComboBox;
 
                     try
                     {
 
-                        foreach (string s in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+                        foreach (string druckerName in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
                         {                            
                             if (Konfiguration.isIndividuelleDruckSteuerung)
                             {
-                                if (!scmb.Items.Contains(s))
+                                if (!druckerComboBox.Items.Contains(druckerName))
                                 {
-                                    scmb.Items.Add(s);
+                                    druckerComboBox.Items.Add(druckerName);
                                     // Selects the printer if it is the stored one for this combo.
                                     // Otherwise empty combos fall back to the default printer.
-                                    this.setDruckerNameAsSelected(scmb, s);
+                                    this.setDruckerNameAsSelected(druckerComboBox, druckerName);
                                 }
                                 else
                                 {
-                                    this.setDruckerNameAsSelected(scmb, s);
+                                    this.setDruckerNameAsSelected(druckerComboBox, druckerName);
                                 }
                             }                        }
                         
