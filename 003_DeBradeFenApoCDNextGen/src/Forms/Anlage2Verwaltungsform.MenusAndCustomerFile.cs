@@ -39,10 +39,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void miSaveGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ExportXtraGridControlForm exp = new ExportXtraGridControlForm(grirdAnlagen);
-
-
-            exp.ShowDialog(this);
+            new ExportXtraGridControlForm(grirdAnlagen).ShowDialog(this);
         }
 
         private void miSelectAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -103,13 +100,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btKundenEdit_Click(object sender, EventArgs e)
         {
-            using (KundenAnlegenBearbeitenForm kaB = new KundenAnlegenBearbeitenForm
+            using (KundenAnlegenBearbeitenForm kundenForm = new KundenAnlegenBearbeitenForm
             {
                 modus = KundenAnlegenBearbeitenForm.MODE_EDIT
             })
             {
                 // The dialog opens only if SetUp succeeds for the current customer number.
-                if (kaB.SetUp(kundenNr)) kaB.ShowDialog();
+                if (kundenForm.SetUp(kundenNr)) kundenForm.ShowDialog();
             }
         }
 
@@ -127,8 +124,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // this screen.
             if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, (int)DntShowDocNr.Anlage2Verwaltung))
             {
-                var zkgForm = new ZurKenntnisGenommenForm((int)DntShowDocNr.Anlage2Verwaltung, true);
-                zkgForm.ShowDialog();
+                new ZurKenntnisGenommenForm((int)DntShowDocNr.Anlage2Verwaltung, true).ShowDialog();
             }
         }
 

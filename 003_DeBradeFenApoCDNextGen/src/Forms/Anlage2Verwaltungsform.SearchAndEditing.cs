@@ -473,8 +473,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         return;
                     }
                 }
-                PrintPreviewForm PrintForm = new PrintPreviewForm(activeGridControl, this.Text, "", null);
-                PrintForm.Show();
+                new PrintPreviewForm(activeGridControl, this.Text, "", null).Show();
             }
         }
 
@@ -690,12 +689,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 bool Vorhanden = false;
                 // GetDataRow is called with a loop index as the row handle. This matches visible
                 // rows only while handles equal indexes, for example without grouping.
-                int antragNr1 = (int)viewAnlagen.GetDataRow(i)["AntragNr"];
-                int lfdNr1 = Convert.ToInt32(viewAnlagen.GetDataRow(i)["LfdNr"]);
+                int rowAntragNr = (int)viewAnlagen.GetDataRow(i)["AntragNr"];
+                int rowLfdNr = Convert.ToInt32(viewAnlagen.GetDataRow(i)["LfdNr"]);
                 for (int j = 0; j < clKundenList.Items.Count; j++)
                 {
-                    if (((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[j].Value).AntragNr == antragNr1 &&
-                        ((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[j].Value).LfdNr == lfdNr1)
+                    if (((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[j].Value).AntragNr == rowAntragNr &&
+                        ((CommonLib.Objects.HIMIAntragKopf)clKundenList.Items[j].Value).LfdNr == rowLfdNr)
                     {
                         Vorhanden = true;
                         break;
@@ -704,7 +703,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (!Vorhanden)
                 {
                     // Every added record uses the lfdNr of its own row.
-                    int pos = clKundenList.Items.Add(CommonLib.Objects.HIMIAntragKopf.getHIMIAntragKopfForAntragNr(antragNr1, lfdNr1));
+                    int pos = clKundenList.Items.Add(CommonLib.Objects.HIMIAntragKopf.getHIMIAntragKopfForAntragNr(rowAntragNr, rowLfdNr));
                     clKundenList.Items[pos].CheckState = System.Windows.Forms.CheckState.Checked;
                 }
             }
