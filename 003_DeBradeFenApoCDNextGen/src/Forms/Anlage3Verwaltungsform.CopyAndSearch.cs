@@ -499,17 +499,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             try
             {
-                DateTime? currentDate;
-                currentDate = null;
+                DateTime? genehmigtBis;
+                genehmigtBis = null;
                 if (activeRow["GenehmigtBis"] != DBNull.Value)
                 {
-                    currentDate = (DateTime) activeRow["GenehmigtBis"];
-                    if (currentDate.HasValue)
+                    genehmigtBis = (DateTime) activeRow["GenehmigtBis"];
+                    if (genehmigtBis.HasValue)
                     {
-                        if(currentDate.Value.Date < DateTime.Now.Date)
+                        if(genehmigtBis.Value.Date < DateTime.Now.Date)
                         {
                             InfoMessageBox.ShowBox(this, string.Format("Die Genehmigung ist am {0} abgelaufen, es kann keine Anlage daraus erstellt werden.",
-                                currentDate.Value.ToShortDateString()), "Hinweis");
+                                genehmigtBis.Value.ToShortDateString()), "Hinweis");
                             return true;
                       }
                     }

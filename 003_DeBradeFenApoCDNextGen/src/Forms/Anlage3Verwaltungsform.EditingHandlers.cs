@@ -127,36 +127,36 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		private void btNew_Click(object sender, EventArgs e)
 		{
 			DialogResult result = DialogResult.Cancel;
-			Anlage3AnlegenBearbeitenForm aaf = null;
+			Anlage3AnlegenBearbeitenForm anlage3AnlegenBearbeitenForm = null;
 			string mode = "Antrag";
 			try
 			{
 				// 0 opens the edit form for a request, 1 for a form; modus 1 means create new.
-				int activeTYPE_OF_ANLAGE = 0;
+				int formType = 0;
 				if (tabControl.SelectedTabPage == pageAnlagen)
 				{
-					activeTYPE_OF_ANLAGE = 1;
+					formType = 1;
 					mode = "Anlage-3";
 				}
 
-				aaf = new Anlage3AnlegenBearbeitenForm();
-				aaf.formType = activeTYPE_OF_ANLAGE;
-				aaf.modus = 1;
-				aaf.GridView = activeGridView;
+				anlage3AnlegenBearbeitenForm = new Anlage3AnlegenBearbeitenForm();
+				anlage3AnlegenBearbeitenForm.formType = formType;
+				anlage3AnlegenBearbeitenForm.modus = 1;
+				anlage3AnlegenBearbeitenForm.GridView = activeGridView;
 				Log.getInstance().info(this, "NEU Anlegen " + mode + " mit Antrag-Nr.: 0 und LdfNr.: 0");
 				// Only a form of type 3 passes 1 here; on the requests tab the type is 4 or 5, so
 				// this value is 0 there.
-				result = aaf.SetupUI(kundenNr, 0, 0, "", DBWork.CreateGuid(), 0, "", 0, "", GetTypeOfAnlageAntragByNow() == 3 ? 1 : 0, 0);
+				result = anlage3AnlegenBearbeitenForm.SetupUI(kundenNr, 0, 0, "", DBWork.CreateGuid(), 0, "", 0, "", GetTypeOfAnlageAntragByNow() == 3 ? 1 : 0, 0);
 				// SetupUI returns OK to show the dialog; Retry falls through to open the customer
 				// editor after cleanup.
 				switch (result)
 				{
 					case DialogResult.OK:
 
-						dialogResultAnlegenBearbeitenForm = aaf.ShowDialog();
+						dialogResultAnlegenBearbeitenForm = anlage3AnlegenBearbeitenForm.ShowDialog();
 						if (dialogResultAnlegenBearbeitenForm == DialogResult.OK)
 						{
-							doTableRowAdd(aaf.AntragNr, aaf.LfdNr);
+							doTableRowAdd(anlage3AnlegenBearbeitenForm.AntragNr, anlage3AnlegenBearbeitenForm.LfdNr);
 						}
 						break;// Ok
 				}
@@ -172,8 +172,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				AktualisiereAbrechnungsstatus(true);
 				// The finally refreshes billing status, disposes the dialog and refreshes buttons
 				// even when SetupUI or ShowDialog throws.
-				if (aaf != null)
-					aaf.Dispose();
+				if (anlage3AnlegenBearbeitenForm != null)
+					anlage3AnlegenBearbeitenForm.Dispose();
 				CM_PositionChanged(null, null);
 			}
 			if (result == DialogResult.Retry)
@@ -231,8 +231,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				// Find searches by the sort key, so the sort must be set to AntragNr, LfdNr before
 				// the new row is located and focused.
 				zielView.Sort = "AntragNr DESC,LfdNr DESC";
-				object[] parent = { antragKopfCurrent.AntragNr, antragKopfCurrent.LfdNr };
-				zielCM.Position = zielView.Find(parent);
+				object[] sortKey = { antragKopfCurrent.AntragNr, antragKopfCurrent.LfdNr };
+				zielCM.Position = zielView.Find(sortKey);
 
 				bool isGenehmigungPDFExist = GenehmigungAntrag.PDFExistInDB(antragKopfCurrent.VersNr, antragKopfCurrent.AntragNr);
 				this.updateGenehmigungButtons(this.gvAntraege, antragKopfCurrent.VersNr, antragKopfCurrent.AntragNr.ToString(),
@@ -296,9 +296,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					if (!DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, 70))
 					{
-						ZurKenntnisGenommenForm zurKenntnisForm
-							= new ZurKenntnisGenommenForm(70, true);
-						zurKenntnisForm.ShowDialog();
+						new ZurKenntnisGenommenForm(70, true).ShowDialog();
 					}
 				}
 				if (YesNoMessageBox.ShowBox(this, "Antrag-Nr: " + antragNr.ToString() + " mit laufender Nr.: " + lfdNr.ToString() + " löschen?"
@@ -370,8 +368,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 					if (MessageBox.Show("Mehr als 1000 Zeilen zum Druck ausgewählt.\r\nDrucken?", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK)
 						return;
 				}
-				PrintPreviewForm PF = new PrintPreviewForm(activeGridControl, this.Text, "");
-				PF.Show();
+				new PrintPreviewForm(activeGridControl, this.Text, "").Show();
 			}
 		}
 
@@ -430,8 +427,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					if (clKundenList.Items[i].CheckState == CheckState.Checked)
 					{
-						HIMIAntragKopf akc = (HIMIAntragKopf)clKundenList.Items[i].Value;
-						alKundenAuswahl.Add(akc);
+						HIMIAntragKopf antragKopf = (HIMIAntragKopf)clKundenList.Items[i].Value;
+						alKundenAuswahl.Add(antragKopf);
 					}
 				}
 			}
@@ -439,8 +436,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			{
 				if (AntragNr != 0)
 				{
-					HIMIAntragKopf akc = HIMIAntragKopf.getHIMIAntragKopfForAntragNr(AntragNr, lfdNr);
-					alKundenAuswahl.Add(akc);
+					HIMIAntragKopf antragKopf = HIMIAntragKopf.getHIMIAntragKopfForAntragNr(AntragNr, lfdNr);
+					alKundenAuswahl.Add(antragKopf);
 
 				}
 			}
@@ -586,11 +583,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			for (int i = 0; i < viewAnlagen.RowCount; i++)
 			{
 				bool isKundeExist = false;
-				int KundenNr = (int)((ColumnView)viewAnlagen).GetDataRow(i)["AntragNr"];
+				int rowAntragNr = (int)((ColumnView)viewAnlagen).GetDataRow(i)["AntragNr"];
 				int rowLfdNr = Convert.ToInt32(viewAnlagen.GetDataRow(i)["LfdNr"].ToString());
 				for (int jj = 0; jj < clKundenList.Items.Count; jj++)
 				{
-					if (((HIMIAntragKopf)clKundenList.Items[jj].Value).AntragNr == KundenNr
+					if (((HIMIAntragKopf)clKundenList.Items[jj].Value).AntragNr == rowAntragNr
 						&& ((HIMIAntragKopf)clKundenList.Items[jj].Value).LfdNr == rowLfdNr)
 					{
 						isKundeExist = true;
@@ -601,7 +598,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 
 					// Each row is looked up with the row's own LfdNr.
-					int index = clKundenList.Items.Add(HIMIAntragKopf.getHIMIAntragKopfForAntragNr(KundenNr, rowLfdNr));
+					int index = clKundenList.Items.Add(HIMIAntragKopf.getHIMIAntragKopfForAntragNr(rowAntragNr, rowLfdNr));
 					clKundenList.Items[index].CheckState = CheckState.Checked;
 				}
 			}

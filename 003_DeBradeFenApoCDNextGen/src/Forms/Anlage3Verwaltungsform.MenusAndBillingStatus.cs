@@ -70,14 +70,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btKundenEdit_Click(object sender, EventArgs e)
         {
-            using (KundenAnlegenBearbeitenForm kabf = new KundenAnlegenBearbeitenForm())
+            using (KundenAnlegenBearbeitenForm kundenForm = new KundenAnlegenBearbeitenForm())
             {
-                kabf.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
+                kundenForm.modus = KundenAnlegenBearbeitenForm.MODE_EDIT;
 
                 // The dialog is shown only if SetUp accepts the current customer number.
-                if (kabf.SetUp(this.kundenNr))
+                if (kundenForm.SetUp(this.kundenNr))
                 {
-                    kabf.ShowDialog();
+                    kundenForm.ShowDialog();
                 }
             }
         }

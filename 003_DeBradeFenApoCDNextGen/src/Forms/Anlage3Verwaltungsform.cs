@@ -290,11 +290,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// counted toward the 90 percent threshold.
 			if (GenehmigungenLoeschenHelper.IsPflHimiDatenbankMoreThan90ProzentFull() && MainForm.isPflegeHimiDatenbankMoreThan90ProzentFullUeberpruefung == false)
 			{
-				TabelleHimiGenehmigungAntragVollErinnerungForm af = null;
+				TabelleHimiGenehmigungAntragVollErinnerungForm erinnerungForm = null;
 				try
 				{
-					af = new TabelleHimiGenehmigungAntragVollErinnerungForm();
-					af.ShowDialog(this);
+					erinnerungForm = new TabelleHimiGenehmigungAntragVollErinnerungForm();
+					erinnerungForm.ShowDialog(this);
 				}
 				catch (Exception exc)
 				{
@@ -305,7 +305,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				{
 					// The form reference is null if the constructor itself throws, so the finally
 					// block would then throw a NullReferenceException and mask the logged error.
-					af.Dispose();
+					erinnerungForm.Dispose();
 				}
 				// The flag is set even when showing the warning failed, so the nearly-full
 				// reminder appears at most once per application run, not once per form opening.
@@ -429,8 +429,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			}
 			if (DontShowDocNr.IsDontShow(Konfiguration.getBenutzer().BenutzerNr, (int)DontShowDocType.AnlageZwei) == false)
 			{
-				ZurKenntnisGenommenForm zkgf = new ZurKenntnisGenommenForm((int)DontShowDocType.AnlageZwei,true);
-				zkgf.ShowDialog();
+				new ZurKenntnisGenommenForm((int)DontShowDocType.AnlageZwei,true).ShowDialog();
 			}
 
 			this.Activate();
@@ -506,12 +505,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				auswahlFile = dlg.FileName;
-				GenehmigungAntrag ga = new GenehmigungAntrag(versNr, antragNr, null);
+				GenehmigungAntrag pdfGenehmigung = new GenehmigungAntrag(versNr, antragNr, null);
 				// The chosen file is read and then saved per VersNr and AntragNr; a failure in
 				// either call propagates out of the grid event, and the buttons are left
 				// unchanged.
-				ga.readFromFile(auswahlFile);
-				ga.SaveInDB();
+				pdfGenehmigung.readFromFile(auswahlFile);
+				pdfGenehmigung.SaveInDB();
 				// Both grids can show the same application, so the captions are updated in each
 				// view to keep them consistent after the change.
 				updateGenehmigungButtons(viewAnlagen, row["VersNr"].ToString(), row["AntragNr"].ToString(), true);
@@ -590,9 +589,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
 			// Only rows the view currently shows (RowCount, after filtering) are updated; rows
 			// hidden by a filter keep their old captions.
-			for (int z = 0; z < gridView.RowCount; z++)
+			for (int rowHandle = 0; rowHandle < gridView.RowCount; rowHandle++)
 			{
-				DataRow row = gridView.GetDataRow(z);
+				DataRow row = gridView.GetDataRow(rowHandle);
 				if (row["AntragNr"].ToString().Equals(antragNr) && row["VersNr"].ToString().Equals(versNr))
 				{
 					updateGenehmigungButtons(row, hasGenehmigung);
