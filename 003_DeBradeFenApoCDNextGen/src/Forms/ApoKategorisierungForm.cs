@@ -200,9 +200,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // This is reached only when the form is incomplete, after getWsObject has
                     // already shown its own message.
-                    DialogResult userInputDialog = YesNoMessageBox.ShowBox(this, "Es liegt keine Kategorisierung vor \nWollen Sie Kategorisierung vornehmen?", "Katagorisieren Sie Ihre Apotheke");
-
-                    handleUserInput(this, userInputDialog);
+                    handleUserInput(this, YesNoMessageBox.ShowBox(this, "Es liegt keine Kategorisierung vor \nWollen Sie Kategorisierung vornehmen?", "Katagorisieren Sie Ihre Apotheke"));
                 }
             }
             catch (Exception ex)
@@ -376,8 +374,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             if (displayMsg)
             {
-                string msg = msgStr;
-                InfoMessageBox.ShowBox(this, msg, "Das Formular ist unvollständig");
+                InfoMessageBox.ShowBox(this, msgStr, "Das Formular ist unvollständig");
             }
             else
             {
