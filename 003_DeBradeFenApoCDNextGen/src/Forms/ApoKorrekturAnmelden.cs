@@ -75,27 +75,27 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         this.teEMail1.Text = eMailAdressen;
         return;
       }
-      int len = 0;
+      int adressNr = 0;
       foreach (var adresse in eMailAdressen.Split(KOMMA))
       {
-        len++;
-        if (len == 1)
+        adressNr++;
+        if (adressNr == 1)
         {
           this.teEMail1.Text = adresse;
         }
-        if (len == 2)
+        if (adressNr == 2)
         {
           this.teEMail2.Text = adresse;
         }
-        if (len == 3)
+        if (adressNr == 3)
         {
           this.teEMail3.Text = adresse;
         }
-        if (len == 4)
+        if (adressNr == 4)
         {
           this.teEMail4.Text = adresse;
         }
-        if (len == 5)
+        if (adressNr == 5)
         {
           this.teEMail5.Text = adresse;
         }
