@@ -211,8 +211,7 @@ Anschließend können Sie die Korrektur übernehmen.", "Hinweis");
             // sending, No requests the original without it, and Cancel aborts.
             if (isAktuellerMonat)
             {
-                RezeptrueckforderungsForm form = new RezeptrueckforderungsForm(rtfRuecksendePreisInfo);
-                theResult = form.ShowDialog(this);
+                theResult = new RezeptrueckforderungsForm(rtfRuecksendePreisInfo).ShowDialog(this);
                 if (theResult == DialogResult.Cancel)
                 {
                     return;
@@ -434,8 +433,7 @@ DORDADEX-GARMETRO erstellt und übermittelt Ihnen online einen entsprechenden Br
             // flag.
             if (((Control)sender).Name.Equals(deAbgabedatum.Name) && !isAbgabedatumShown)
             {
-                ZurKenntnisGenommenForm zurKenntnisForm = new ZurKenntnisGenommenForm(4);
-                zurKenntnisForm.ShowDialog(this);
+                new ZurKenntnisGenommenForm(4).ShowDialog(this);
                 isAbgabedatumShown = true;
             }
 
@@ -469,16 +467,14 @@ DORDADEX-GARMETRO erstellt und übermittelt Ihnen online einen entsprechenden Br
 
                 if (!isPZNHinweisTextShown)
                 {
-                    ZurKenntnisGenommenForm zurKenntnisForm = new ZurKenntnisGenommenForm(5);
-                    zurKenntnisForm.ShowDialog(this);
+                    new ZurKenntnisGenommenForm(5).ShowDialog(this);
                     isPZNHinweisTextShown = true;
                 }
             }
 
             if (((Control)sender).Name.Equals(teZuzahlung.Name) && !isZuzahlungShown)
             {
-                ZurKenntnisGenommenForm zurKenntnisForm = new ZurKenntnisGenommenForm(15);
-                zurKenntnisForm.ShowDialog(this);
+                new ZurKenntnisGenommenForm(15).ShowDialog(this);
                 isZuzahlungShown = true;
             }
         }
@@ -554,8 +550,7 @@ DORDADEX-GARMETRO erstellt und übermittelt Ihnen online einen entsprechenden Br
         {
             if (!isNVVShown)
             {
-                ZurKenntnisGenommenForm zurKenntnisForm = new ZurKenntnisGenommenForm(3);
-                zurKenntnisForm.ShowDialog(this);
+                new ZurKenntnisGenommenForm(3).ShowDialog(this);
                 isNVVShown = true;
             }
 
@@ -634,8 +629,7 @@ DORDADEX-GARMETRO erstellt und übermittelt Ihnen online einen entsprechenden Br
                 theRabattvertragspruefung.PZN = thePZN;
                 theRabattvertragspruefung.PrivatePublicOnlineKey = privatePublicOnlineKey;
 
-                RabattvertragspruefungTextOnlyForm theRabattvertragspruefungTextOnlyForm = new RabattvertragspruefungTextOnlyForm(theRabattvertragspruefung);
-                theRabattvertragspruefungTextOnlyForm.ShowDialog(this);
+                new RabattvertragspruefungTextOnlyForm(theRabattvertragspruefung).ShowDialog(this);
             }
             catch (WebServiceLib.wsUserException)
             {
@@ -665,8 +659,7 @@ Wiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
                 int theJJMM = currentOnlinePlusKorrekturdatensatz.JJJJMM - 200000;
                 int theIK = currentOnlinePlusKorrekturdatensatz.ApothekenIK;
 
-                System.Drawing.ImageConverter theImageConverter = new System.Drawing.ImageConverter();
-                byte[] bytes = theImageConverter.ConvertTo(panelImage.BackgroundImage, typeof(byte[])) as byte[];
+                byte[] bytes = new System.Drawing.ImageConverter().ConvertTo(panelImage.BackgroundImage, typeof(byte[])) as byte[];
 
                 TiffImage theTiffImage = new TiffImage(theJJMM, thePic, theIK, bytes);
 
@@ -686,8 +679,7 @@ Wiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis:");
 
         private void btnKatInfo_Click(object sender, EventArgs e)
         {
-            ZurKenntnisGenommenForm zurKenntnisForm = new ZurKenntnisGenommenForm(13, "Schließen", false);
-            zurKenntnisForm.ShowDialog(this);
+            new ZurKenntnisGenommenForm(13, "Schließen", false).ShowDialog(this);
         }
     }
 }
