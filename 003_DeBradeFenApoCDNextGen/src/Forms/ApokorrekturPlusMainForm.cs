@@ -528,8 +528,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                         labAnzahlZuKorrigieren.Visible = false;
                     }
 
-                    string message = response.DienstObject.KorrekturErgebnisMeldung;
-                    OkMessageBox.ShowBox(this, message, "Hinweis");
+                    OkMessageBox.ShowBox(this, response.DienstObject.KorrekturErgebnisMeldung, "Hinweis");
 
                     // Reset comes after the result message, so the counters stay visible while the
                     // user reads it, and Step 2 and 3 are locked until a new fetch.
