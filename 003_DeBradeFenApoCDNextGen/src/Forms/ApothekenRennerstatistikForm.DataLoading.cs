@@ -257,22 +257,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 progressBar.Position = 0;
                 progressBar.Properties.Maximum = 100;
                 int prozSave = 0;
-                int proz = 0;
+                int satzNr = 0;
                 int count = this.apothekenAuswertSatzDIC.Count + this.kumuApothekenAuswertSatzDIC.Count;
-                // Shares proz with the cumulative loop below so the bar runs 0–100 over both
+                // Shares satzNr with the cumulative loop below so the bar runs 0–100 over both
                 // dictionaries; e.g. 30 + 70 records give count 100, one percent per record.
                 foreach (ApothekenRennerstatistikClientData.ApothekenAuswertSatz auswertSatz in this.apothekenAuswertSatzDIC.Values)
                 {
                     if (isAbbruch)
                         break;
 
-                    proz++;
+                    satzNr++;
                     // Integer division; the bar is only redrawn and DoEvents only called when the
                     // whole percent changes, so a large dictionary does not pump messages for
                     // every record.
-                    if (prozSave != (proz * 100 / count))
+                    if (prozSave != (satzNr * 100 / count))
                     {
-                        prozSave = (proz * 100 / count);
+                        prozSave = (satzNr * 100 / count);
                         progressBar.Position = prozSave;
                         progressBar.Refresh();
                         // DoEvents lets the cancel button set isAbbruch while this loop runs on
@@ -357,7 +357,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
 
                 // The cumulative loop runs only when the first loop was not cancelled, and reuses
-                // proz so the bar continues where the first loop stopped.
+                // satzNr so the bar continues where the first loop stopped.
                 if (!isAbbruch)
                 {
                     foreach (ApothekenRennerstatistikClientData.KumuApothekenAuswertSatz auswertSatz in this.kumuApothekenAuswertSatzDIC.Values)
@@ -365,10 +365,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (isAbbruch)
                             break;
 
-                        proz++;
-                        if (prozSave != (proz * 100 / count))
+                        satzNr++;
+                        if (prozSave != (satzNr * 100 / count))
                         {
-                            prozSave = (proz * 100 / count);
+                            prozSave = (satzNr * 100 / count);
                             progressBar.Position = prozSave;
                             progressBar.Refresh();
                             Application.DoEvents();
@@ -409,7 +409,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     progressBar.Position = 0;
                     progressBar.Properties.Maximum = 100;
                     prozSave = 0;
-                    proz = 0;
+                    satzNr = 0;
                     // The bar restarts for the group table. With an empty grpGrpDatenDIC the loop
                     // body never runs, so the division by zero in it is never reached.
                     count = this.grpGrpDatenDIC.Count;
@@ -419,10 +419,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (isAbbruch)
                             break;
 
-                        proz++;
-                        if (prozSave != (proz * 100 / count))
+                        satzNr++;
+                        if (prozSave != (satzNr * 100 / count))
                         {
-                            prozSave = (proz * 100 / count);
+                            prozSave = (satzNr * 100 / count);
                             progressBar.Position = prozSave;
                             progressBar.Refresh();
                             Application.DoEvents();

@@ -33,9 +33,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     return;
                 
                 // Dimensionen ermitteln und eine entsprechende Druckseite anlegen...
-                PrintPreviewForm pvf = new PrintPreviewForm(activeGrid, this.Text, Tools.IIFString(isPrintZeitraum, "Zeitraum: " + auswahlZeitraumApo.getVonMonatJahrAsText() + " - " + auswahlZeitraumApo.getBisMonatJahrAsText() + CRLF, "") + textDruck, this.auswahlZeitraumApo.getDistincteApothekenAsApoIK());
-                
-                pvf.Show();
+                new PrintPreviewForm(activeGrid, this.Text, Tools.IIFString(isPrintZeitraum, "Zeitraum: " + auswahlZeitraumApo.getVonMonatJahrAsText() + " - " + auswahlZeitraumApo.getBisMonatJahrAsText() + CRLF, "") + textDruck, this.auswahlZeitraumApo.getDistincteApothekenAsApoIK()).Show();
             }
         }
 

@@ -434,8 +434,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // No export while data is being prepared, because the grid contents may still be
             // incomplete.
             if (isAufbereitung == true) return;
-            ExportXtraGridControlForm exportXtraGridControlForm = new ExportXtraGridControlForm(activeGrid);
-            exportXtraGridControlForm.ShowDialog(this);
+            new ExportXtraGridControlForm(activeGrid).ShowDialog(this);
         }
     }
 }

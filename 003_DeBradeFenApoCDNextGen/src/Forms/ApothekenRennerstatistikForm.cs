@@ -1523,9 +1523,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // row is selected when its list is a binding source.
             CurrencyManager currencyManager = (CurrencyManager)BindingContext[bindingSource, ((BindingSource)dataNavKumuAlleApo1.DataSource).DataMember];
             // Moves to the first row when the list is a binding source.
-            if (currencyManager.List is BindingSource bindingSource2)
+            if (currencyManager.List is BindingSource listBindingSource)
             {
-                bindingSource2.MoveFirst();
+                listBindingSource.MoveFirst();
             }
 
             // The Kumu table is connected to the bound list, and then every Kumu grid is
@@ -1930,10 +1930,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // Members are matched by group number. The first member of a group, in a group
                 // with a non-zero number, is followed by one summary row (type 2) in which every
                 // share is 100.
-                List<DataRow> list = Glob.GlobRecords.ApothekenGrpGrp.Rows.Cast<DataRow>().Where(row => Convert.ToInt32(row["ApoGrNr"]) == apoGrNr).ToList();
+                List<DataRow> mitgliedRows = Glob.GlobRecords.ApothekenGrpGrp.Rows.Cast<DataRow>().Where(row => Convert.ToInt32(row["ApoGrNr"]) == apoGrNr).ToList();
                 int mitgliedNr = 0;
                 // Each member adds one row.
-                foreach (var mitgliedRow in list)
+                foreach (var mitgliedRow in mitgliedRows)
                 {
                     ++mitgliedNr;
                     double umsatzAnteil = 0.0;
@@ -2151,9 +2151,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // Shows the active filter string as a message.
             GridView view = sender as GridView;
-            string informationsDaten = view.ActiveFilterString;
+            string filterString = view.ActiveFilterString;
             // Titled "CDNG-Hinweis".
-            Alert.MessageBox(informationsDaten, "CDNG-Hinweis");
+            Alert.MessageBox(filterString, "CDNG-Hinweis");
         }
 
         #endregion
