@@ -159,11 +159,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                     aueCD = new De.BradeFen.CommonLib.Objects.ApoUmsatzEntwicklungClientData(auswahlZeitraumApo.getApothekenForName(tabPageText), tabPageText);
                 }
             }
-            System.Data.DataView dataView1 = aueCD.getDataView((byte)cbTypeOfKennzahlen.SelectedIndex, (byte)tabZeitraum.SelectedTabPageIndex, zeitraumMMJJVon, zeitraumMMJJBis);
+            System.Data.DataView dataView = aueCD.getDataView((byte)cbTypeOfKennzahlen.SelectedIndex, (byte)tabZeitraum.SelectedTabPageIndex, zeitraumMMJJVon, zeitraumMMJJBis);
             // Runs on the fresh view before it is cached, so every cached view has already had the
             // prior-year adjustment applied exactly once.
-            aueCD.doVorjahrAnpassen((byte)cbTypeOfKennzahlen.SelectedIndex, (byte)tabZeitraum.SelectedTabPageIndex, dataView1);
-            dataViewsDIC.Add(uniqueKeyId, dataView1);
+            aueCD.doVorjahrAnpassen((byte)cbTypeOfKennzahlen.SelectedIndex, (byte)tabZeitraum.SelectedTabPageIndex, dataView);
+            dataViewsDIC.Add(uniqueKeyId, dataView);
             /* style conditions nur bei erstem Aufruf, sonst wird die Methode immer wieder aufgerufen bei jedem
              * getDataViewForXtraTabPage Aufruf. Da drehn sich die StyleFormatConditions auf und es gibt Perfomance Probleme beim ShowHide der Tabpages (je mehr aufgerufen wurden)
              */
@@ -171,9 +171,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 // Format conditions are added to every grid view and are not tied to one data
                 // view, so building them once for the first cached view covers all later ones, as
                 // long as they share its column names.
-                doBuildStyleFormatConditions(dataView1);
+                doBuildStyleFormatConditions(dataView);
             }
-            return dataView1;
+            return dataView;
         }
 
         #endregion
@@ -395,15 +395,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         private void doCreateAlleDataViewsForTabZeitraumTabControl(XtraTabControl xtraTabControl) {
             // Fills the cache for every page of the period tab so later charting and switching
             // need no further loads.
-            foreach (DevExpress.XtraTab.XtraTabPage scrollPage in xtraTabControl.TabPages) {
-                getDataViewForXtraTabPage(scrollPage);
+            foreach (DevExpress.XtraTab.XtraTabPage tabPage in xtraTabControl.TabPages) {
+                getDataViewForXtraTabPage(tabPage);
             }
         }
 
         private String[] getAllePageBezeichnungenForTabZeitraumTabControl(XtraTabControl xtraTabControl) {
             ArrayList liste = new ArrayList();
-            foreach (DevExpress.XtraTab.XtraTabPage scrollPage in xtraTabControl.TabPages) {
-                liste.Add(scrollPage.Text);
+            foreach (DevExpress.XtraTab.XtraTabPage tabPage in xtraTabControl.TabPages) {
+                liste.Add(tabPage.Text);
             }
             return (String[])liste.ToArray(typeof(string));
         }
@@ -508,8 +508,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         private void pbDrucken_Click(object sender, EventArgs e) {
             // hole bezeichnung
             string titel = cbTypeOfKennzahlen.Text + " - " + tabDetails.SelectedTabPage.Text;
-            PrintPreviewForm printPreviewForm = new PrintPreviewForm(myGrid, getActiveZeitraumText(), titel, auswahlZeitraumApo.getDistincteApothekenAsApoIK());
-            printPreviewForm.Show();
+            new PrintPreviewForm(myGrid, getActiveZeitraumText(), titel, auswahlZeitraumApo.getDistincteApothekenAsApoIK()).Show();
         }
 
 
@@ -522,7 +521,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
         private De.BradeFen.CommonLib.Objects.ChartData getChartData(String titelKennzahl, String[] ausgewaehlteDatensaetze, bool isZeitraumvergleich) {
             String activeFieldName = this.getActiveFieldName();
-            De.BradeFen.CommonLib.Objects.ChartData chartData1 = new De.BradeFen.CommonLib.Objects.ChartData(cbTypeOfKennzahlen.Text + " - " + titelKennzahl + " - " + this.getActiveZeitraumText(), titelKennzahl);
+            De.BradeFen.CommonLib.Objects.ChartData chartData = new De.BradeFen.CommonLib.Objects.ChartData(cbTypeOfKennzahlen.Text + " - " + titelKennzahl + " - " + this.getActiveZeitraumText(), titelKennzahl);
             foreach (String gruppenName in ausgewaehlteDatensaetze) {
                 // Alle Eigenschaften für den ChartData TabpageText. Check auf Apo Eigenart
 
@@ -551,7 +550,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
                 if (isZeitraumvergleich) {
 
-                    String tmpJahr = "";
+                    String letztesJahr = "";
                     SeriesData serie = null;
                     DevExpress.XtraTab.XtraTabPage xtraTabPage = this.getXtraTabPageForTabPageText(gruppenName);
                     // Each new year starts a new series, so rows have to come in year order; an
@@ -569,19 +568,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                             wert = Convert.ToDouble(rowView[activeFieldName]?.ToString() ?? "");
                         } catch { }
                         // neue serie bei Jahr- änderung
-                        if (!jahr.Equals(tmpJahr)) {
+                        if (!jahr.Equals(letztesJahr)) {
                             // abgeschlossene Serie hinzu fügen - wenn vorhanden
                             if (serie != null) {
-                                chartData1.addSeriesData(serie);
+                                chartData.addSeriesData(serie);
                             }
                             serie = new SeriesData(jahr, isEchteGruppe, isHauptApo, isFilialApo, isGrabAndGo, isBenchmark);
                         }
                         serie.addPoint(zeitraum, wert);
-                        tmpJahr = jahr;
+                        letztesJahr = jahr;
                     }
                     // When the view has no rows, serie is still null here and a null series is
                     // added.
-                    chartData1.addSeriesData(serie);
+                    chartData.addSeriesData(serie);
 
                 } else {
                     SeriesData serie = new SeriesData(gruppenName, isEchteGruppe, isHauptApo, isFilialApo, isGrabAndGo, isBenchmark);
@@ -598,10 +597,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                         // starts with a space.
                         serie.addPoint(zeitraum + " " + jahr, wert);
                     }
-                    chartData1.addSeriesData(serie);
+                    chartData.addSeriesData(serie);
                 }
             }
-            return chartData1;
+            return chartData;
         }
 
         /// <summary>
