@@ -80,8 +80,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void fillApothekenListe()
         {
-            foreach (Apotheke apothekeDistincteApotheken in Apotheke.getDistincteApotheken())
-                this.cbApothekenListe.Items.Add(apothekeDistincteApotheken.ApoIK.ToString() + " - " + apothekeDistincteApotheken.ApoName);
+            foreach (Apotheke apotheke in Apotheke.getDistincteApotheken())
+                this.cbApothekenListe.Items.Add(apotheke.ApoIK.ToString() + " - " + apotheke.ApoName);
             // The first item is selected only when the list is not empty. Setting SelectedIndex 0
             // on an empty list is avoided.
             if (this.cbApothekenListe.Items.Count <= 0)
@@ -139,8 +139,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // The first nine characters of the item text are parsed as the IK. So every
                     // entry added in fillApothekenListe must begin with a nine-digit IK:
                     // "123456789 - Name" yields 123456789, and a shorter text throws.
-                    int id = Convert.ToInt32(this.cbApothekenListe.GetItemText(index).Substring(0, 9));
-                    apothekengruppe.addApothekenMitglied(id);
+                    int apoIK = Convert.ToInt32(this.cbApothekenListe.GetItemText(index).Substring(0, 9));
+                    apothekengruppe.addApothekenMitglied(apoIK);
                 }
             }
         }
