@@ -129,10 +129,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 foreach (string apoGruppenname in lbApothekengruppen.SelectedItems)
                 {
                     curGruppenName = apoGruppenname;
-                    Apothekengruppe _aktuellerAction = Apothekengruppe.getApothekengruppeByName(apoGruppenname);
-                    ApothekengruppeAnlegenBearbeitenForm apoGruppeEinfuegenForm =
-                            new ApothekengruppeAnlegenBearbeitenForm(_aktuellerAction);
-                    apoGruppeEinfuegenForm.ShowDialog(this);
+                    Apothekengruppe apoGruppe = Apothekengruppe.getApothekengruppeByName(apoGruppenname);
+                    new ApothekengruppeAnlegenBearbeitenForm(apoGruppe).ShowDialog(this);
                 }
             }
             catch (Exception ex)
