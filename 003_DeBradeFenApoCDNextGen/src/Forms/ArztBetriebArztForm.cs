@@ -118,11 +118,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
 			if (isCallFromArzt)
 			{
-				foreach (ArztBetrieb aoBetrieb in ArztBetrieb.getAllArztBetriebForArztNrAsObject(this.arztNr))
+				foreach (ArztBetrieb arztBetrieb in ArztBetrieb.getAllArztBetriebForArztNrAsObject(this.arztNr))
 				{
 					// Dictionary.Add throws on a duplicate key, so two stored links with the same
 					// BetriebsNr for one doctor make the dialog fail while loading.
-					verlinkteArztBetriebe.Add(aoBetrieb.BetriebsNr, aoBetrieb);
+					verlinkteArztBetriebe.Add(arztBetrieb.BetriebsNr, arztBetrieb);
 				}
 				foreach (Betriebsstaetten betrieb in Betriebsstaetten.getAllBetriebsstaettenAsObject())
 				{
@@ -144,10 +144,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				// In site mode the button opens the doctor editor, so its caption is switched
 				// here; the image is switched in the constructor.
 				this.btBetriebsstaetten.Text = "Ärzte- &bearbeitung";
-				foreach (ArztBetrieb aoArzt in ArztBetrieb.getAllArztBetriebForBetriebsNrAsObject(this.betriebsNr))
+				foreach (ArztBetrieb arztBetrieb in ArztBetrieb.getAllArztBetriebForBetriebsNrAsObject(this.betriebsNr))
 				{
 					// As above, a duplicate ArztNr among the links of this site throws.
-					verlinkteArztBetriebe.Add(aoArzt.ArztNr, aoArzt);
+					verlinkteArztBetriebe.Add(arztBetrieb.ArztNr, arztBetrieb);
 				}
 				foreach (Arzt arzt in Arzt.getAllArztAsObject())
 				{
@@ -213,8 +213,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				// type in this mode; in site mode they hold Arzt objects.
 				foreach (Betriebsstaetten betrieb in listAssigned.Items)
 				{
-					ArztBetrieb varztbetrieb = new ArztBetrieb(arztNr, betrieb.BetriebsNr, "");
-					varztbetrieb.DoInsertArztBetrieb();
+					new ArztBetrieb(arztNr, betrieb.BetriebsNr, "").DoInsertArztBetrieb();
 				}
 			}
 			else
@@ -224,8 +223,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 				ArztBetrieb.doDeleteAllArztBetriebByBetriebsNr(betriebsNr);
 				foreach (Arzt arzt in listAssigned.Items)
 				{
-					ArztBetrieb varztbetrieb = new ArztBetrieb(arzt.ArztNr, betriebsNr, "");
-					varztbetrieb.DoInsertArztBetrieb();
+					new ArztBetrieb(arzt.ArztNr, betriebsNr, "").DoInsertArztBetrieb();
 				}
 			}
 			this.Close();
