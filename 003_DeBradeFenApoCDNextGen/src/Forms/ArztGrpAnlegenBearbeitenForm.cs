@@ -129,8 +129,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			}
 			try
 			{
-				ArztGrp pstGrp = new ArztGrp(System.Convert.ToInt32(this.edGrNr.Text), this.edGruppenname.Text, this.edBemerkung.Text);
-				pstGrp.DoUpdateArztGrp();
+				new ArztGrp(System.Convert.ToInt32(this.edGrNr.Text), this.edGruppenname.Text, this.edBemerkung.Text).DoUpdateArztGrp();
 				// Only edit mode patches the focused grid row. In new mode GridView is never read.
 				if(this.modus == MODE_EDIT)
 				{
@@ -216,8 +215,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// once to reserve it. From here a real row exists, which is why a cancelled new dialog
 			// must delete it on closing.
 			this.edGrNr.Enabled = false;
-			ArztGrp grp = new ArztGrp(this.grNr, "", "");
-			grp.DoInsertArztGrp();
+			new ArztGrp(this.grNr, "", "").DoInsertArztGrp();
 			this.lNotValid = false;
 		}
 
