@@ -504,8 +504,8 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
             {
                 if (clArztGrpList.Items[i].CheckState == CheckState.Checked)
                 {
-                    ArztGrp objectType = (ArztGrp)clArztGrpList.Items[i].Value;
-                    alArztGrpAuswahl.Add(objectType);
+                    ArztGrp arztGrp = (ArztGrp)clArztGrpList.Items[i].Value;
+                    alArztGrpAuswahl.Add(arztGrp);
                 }
             }
         }
@@ -718,11 +718,10 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
         for (int i = 0; i < gvArztGrp.RowCount; i++)
         {
             bool alreadyInList = false;
-            // This local grNr hides the field of the same name inside this loop.
-            int grNr = (int)gvArztGrp.GetDataRow(i)["GrNr"];
+            int rowGrNr = (int)gvArztGrp.GetDataRow(i)["GrNr"];
             for (int j = 0; j < clArztGrpList.Items.Count; j++)
             {
-                if (((ArztGrp)clArztGrpList.Items[j].Value).GrNr == grNr)
+                if (((ArztGrp)clArztGrpList.Items[j].Value).GrNr == rowGrNr)
                 {
                     alreadyInList = true;
                     break;
@@ -730,10 +729,10 @@ public class ArztGrpVerwaltungsForm : global::DevExpress.XtraEditors.XtraForm
             }
             if (!alreadyInList)
             {
-                ArztGrpZuord[] arztGrpZuordForGrNr = ArztGrpZuord.getArztGrpZuordForGrNr(grNr);
+                ArztGrpZuord[] arztGrpZuordForGrNr = ArztGrpZuord.getArztGrpZuordForGrNr(rowGrNr);
                 if (arztGrpZuordForGrNr != null && arztGrpZuordForGrNr.Length != 0)
                 {
-                    int index = clArztGrpList.Items.Add(ArztGrp.getArztGrpForGrNr(grNr));
+                    int index = clArztGrpList.Items.Add(ArztGrp.getArztGrpForGrNr(rowGrNr));
                     clArztGrpList.Items[index].CheckState = CheckState.Checked;
                 }
                 else
