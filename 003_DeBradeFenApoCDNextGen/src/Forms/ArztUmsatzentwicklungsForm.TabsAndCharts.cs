@@ -280,15 +280,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         
         private void pbSpeichern_Click(object sender, System.EventArgs e)
         {
-            ExportXtraGridControlForm form = new ExportXtraGridControlForm(this.myGrid);
-            form.ShowDialog(this);
+            new ExportXtraGridControlForm(this.myGrid).ShowDialog(this);
         }
 
         private void pbDrucken_Click(object sender, System.EventArgs e)
         {
             string subTitle = this.cbTypeOfKennzahlen.Text + CRLF + this.tabMonat.SelectedTabPage.Text + " - " + this.tabDetails.SelectedTabPage.Text;
-            PrintPreviewForm form = new PrintPreviewForm(this.myGrid, this.tabZeitraum.SelectedTabPage.Text, subTitle, this.auswahlZeitraumApo.getDistincteApothekenAsApoIK());
-            form.Show();
+            new PrintPreviewForm(this.myGrid, this.tabZeitraum.SelectedTabPage.Text, subTitle, this.auswahlZeitraumApo.getDistincteApothekenAsApoIK()).Show();
         }
 
         private string getActiveFieldName()

@@ -213,7 +213,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       this.arBetriebsstaettenGrp = auswahlForm.ArBetriebsstaettenGrp;
 
       // Bei Betriebsstätten-Auswahl
-      if (menueTag == 530006)
+      if (menueTag == (int)ApoCDGUILib.Objects.MenueFunktion.MenueEnum.BetriebsstaettenUmsatzentwicklung)
       {
         this.Text = "Betriebsstätten-Umsatzentwicklung";
         this.helpProvider.SetHelpKeyword(this, "530006");
