@@ -89,20 +89,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         public ArztVerwaltungsForm(string arztNr, int modus) 
            : this()
         {
-            ArztAnlegenBearbeitenForm fAAB = new ArztAnlegenBearbeitenForm();
-            fAAB.modus = modus;
-            fAAB.GridView = gvArzt;
+            ArztAnlegenBearbeitenForm arztForm = new ArztAnlegenBearbeitenForm();
+            arztForm.modus = modus;
+            arztForm.GridView = gvArzt;
             
             try
             {
-                if (fAAB.SetUp(arztNr))
+                if (arztForm.SetUp(arztNr))
                 {
-                    fAAB.ShowDialog();
+                    arztForm.ShowDialog();
                 }
             }
             finally
             {
-                fAAB.Dispose();
+                arztForm.Dispose();
             }
         }
         
@@ -123,21 +123,21 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
 
-            ArztAnlegenBearbeitenForm fAAB = new ArztAnlegenBearbeitenForm();
+            ArztAnlegenBearbeitenForm arztForm = new ArztAnlegenBearbeitenForm();
             // The edit form is modeless and owned by this form, so it is closed in FormClosed
             // together with this form.
-            AddOwnedForm(fAAB);
+            AddOwnedForm(arztForm);
             DataRow drFocused = gvArzt.GetDataRow(gvArzt.FocusedRowHandle);
 
             try
             {
-                fAAB.modus = ArztAnlegenBearbeitenForm.MODE_EDIT;
-                fAAB.GridView = gvArzt;
+                arztForm.modus = ArztAnlegenBearbeitenForm.MODE_EDIT;
+                arztForm.GridView = gvArzt;
 
                 // Exceptions from SetUp or Show are ignored. The grid is refreshed either way.
-                if (fAAB.SetUp(drFocused["ArztNr"].ToString()))
+                if (arztForm.SetUp(drFocused["ArztNr"].ToString()))
                 {
-                    fAAB.Show();
+                    arztForm.Show();
                 }
             }
             catch
@@ -279,17 +279,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btNew_Click(object sender, System.EventArgs e)
         {
-            ArztAnlegenBearbeitenForm fAAB = new ArztAnlegenBearbeitenForm();
+            ArztAnlegenBearbeitenForm arztForm = new ArztAnlegenBearbeitenForm();
             try
             {
-                fAAB.modus = ArztAnlegenBearbeitenForm.MODE_NEW;
-                fAAB.GridView = gvArzt;
+                arztForm.modus = ArztAnlegenBearbeitenForm.MODE_NEW;
+                arztForm.GridView = gvArzt;
 
-                if (fAAB.SetUp(""))
+                if (arztForm.SetUp(""))
                 {
-                    if (fAAB.ShowDialog() == DialogResult.OK)
+                    if (arztForm.ShowDialog() == DialogResult.OK)
                     {
-                        Arzt arzt = Arzt.getArztForNr(fAAB.ArztNr);
+                        Arzt arzt = Arzt.getArztForNr(arztForm.ArztNr);
                         // The new doctor is added to the local table instead of reloading. The
                         // values come from Arzt.getArztForNr, so the row matches what was stored.
                         DataRow row = dv.Table.NewRow();
@@ -318,7 +318,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             finally
             {
-                fAAB.Dispose();
+                arztForm.Dispose();
             }
 
         }
@@ -377,77 +377,77 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             edName.Text.TrimEnd();
             // The input is split on commas into surname, first name and street. For example,
-            // "Meier,Anna,Haupt" gives nn "Meier", vn "Anna" and sn "Haupt". A leading comma skips
-            // the surname, so ",Anna" searches by first name only.
-            int nachname = edName.Text.IndexOf(','); // Position des Trennkommas nach dem ersten Text
-            int vorname = -1;
-            String nn, vn, sn;
-            String strConnection = "SELECT * FROM Arzt WHERE ";
+            // "Meier,Anna,Haupt" gives nachname "Meier", vorname "Anna" and strasse "Haupt". A
+            // leading comma skips the surname, so ",Anna" searches by first name only.
+            int firstComma = edName.Text.IndexOf(','); // Position des Trennkommas nach dem ersten Text
+            int secondComma = -1;
+            String nachname, vorname, strasse;
+            String sqlStm = "SELECT * FROM Arzt WHERE ";
             Boolean AndNeeded = false;
 
 
-            if (nachname >= 0)
+            if (firstComma >= 0)
             {
-                nn = edName.Text.Substring(0, nachname);
+                nachname = edName.Text.Substring(0, firstComma);
                 // This is -1 when there is no second comma, and then no street part is taken.
-                vorname = edName.Text.IndexOf(',', nachname + 1);   // Position des zweiten Trennkommas 
+                secondComma = edName.Text.IndexOf(',', firstComma + 1);   // Position des zweiten Trennkommas 
             }
             else
             {
-                nn = edName.Text;
+                nachname = edName.Text;
             }
 
-            // A trailing comma, as in "Meier,", leaves vn empty, so no first-name condition is
+            // A trailing comma, as in "Meier,", leaves vorname empty, so no first-name condition is
             // added.
-            if (nachname >= 0 && edName.Text.Length > nachname + 1)
+            if (firstComma >= 0 && edName.Text.Length > firstComma + 1)
             {
-                if (vorname >= 0)
+                if (secondComma >= 0)
                 {
-                    vn = edName.Text.Substring(nachname + 1, vorname - (nachname + 1));
+                    vorname = edName.Text.Substring(firstComma + 1, secondComma - (firstComma + 1));
                 }
                 else
                 {
-                    vn = edName.Text.Substring(nachname + 1, edName.Text.Length - (nachname + 1));
+                    vorname = edName.Text.Substring(firstComma + 1, edName.Text.Length - (firstComma + 1));
                 }
             }
             else
-                vn = "";
+                vorname = "";
 
             // Straße
-            if (vorname >= 0 && edName.Text.Length > vorname + 1)
+            if (secondComma >= 0 && edName.Text.Length > secondComma + 1)
             {
-                sn = edName.Text.Substring(vorname + 1, edName.Text.Length - (vorname + 1));
+                strasse = edName.Text.Substring(secondComma + 1, edName.Text.Length - (secondComma + 1));
             }
             else
-                sn = "";
+                strasse = "";
 
             // Each part becomes a prefix LIKE condition. Single quotes are doubled so that input
             // such as "O'Neil" stays inside the SQL string literal.
-            if (nn != "")
+            if (nachname != "")
             {
-                strConnection = strConnection + "Nachname LIKE '" + nn.Replace("'", "''") + "%'";
+                sqlStm = sqlStm + "Nachname LIKE '" + nachname.Replace("'", "''") + "%'";
                 AndNeeded = true;
                 // "%" am ENDE des Strings mit Textvergleich
             }
-            if (vn != "")
+            if (vorname != "")
             {
                 if (AndNeeded)
 
                 {
-                    strConnection += " And ";
+                    sqlStm += " And ";
                 }
-                strConnection = strConnection + "Vorname LIKE '" + vn.Replace("'", "''") + "%'";
+                sqlStm = sqlStm + "Vorname LIKE '" + vorname.Replace("'", "''") + "%'";
                 AndNeeded = true;
             }
 
-            if (sn != "")
+            if (strasse != "")
             {
                 if (AndNeeded)
 
                 {
-                    strConnection += " And ";
+                    sqlStm += " And ";
                 }
-                strConnection = strConnection + "Strasse LIKE '" + sn.Replace("'", "''") + "%'";
+                sqlStm = sqlStm + "Strasse LIKE '" + strasse.Replace("'", "''") + "%'";
                 AndNeeded = true;
             }
 
@@ -455,7 +455,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // is shown instead of running a WHERE clause with no condition.
             if (AndNeeded)
             {
-                strConnection += " Order By Nachname";
+                sqlStm += " Order By Nachname";
                 lbName.ForeColor = Color.ForestGreen;
                 lbArztNr.ForeColor = Color.Black;
                 lbGeburtstag.ForeColor = Color.Black;
@@ -468,7 +468,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
 
-            ExecuteSearch(strConnection);
+            ExecuteSearch(sqlStm);
         }
 
         private void btPrint_Click(object sender, System.EventArgs e)
@@ -488,8 +488,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // is shown again right after the preview opens.
                 setColumnsVisibility(false);
 
-                PrintPreviewForm PreView = new PrintPreviewForm(grArzt, Text, "", null);
-                PreView.Show();
+                new PrintPreviewForm(grArzt, Text, "", null).Show();
                 setColumnsVisibility(true);
             }
         }
@@ -501,8 +500,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            ExportXtraGridControlForm form = new ExportXtraGridControlForm(grArzt);
-            form.ShowDialog(this);
+            new ExportXtraGridControlForm(grArzt).ShowDialog(this);
         }
         private void btViewAll_Click(object sender, System.EventArgs e)
         {
@@ -668,10 +666,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // Only rows left visible after filtering are added, because RowCount follows the
             // filter.
-            for (int iGRV = 0; iGRV < gvArzt.RowCount; iGRV++)
+            for (int rowHandle = 0; rowHandle < gvArzt.RowCount; rowHandle++)
             {
                 bool isAlreadyInList = false;
-                string akArztNr = gvArzt.GetDataRow(iGRV)["ArztNr"].ToString();
+                string akArztNr = gvArzt.GetDataRow(rowHandle)["ArztNr"].ToString();
 
                 for (int i = 0; i < clArztList.Items.Count; i++)
                 {
@@ -711,19 +709,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void btArztGrpZuord_Click(object sender, System.EventArgs e)
         {
-            ArztGrpVerwaltungsForm fAGrV = new ArztGrpVerwaltungsForm();
+            ArztGrpVerwaltungsForm arztGrpForm = new ArztGrpVerwaltungsForm();
 
-            fAGrV.IsAuswahl = true;
+            arztGrpForm.IsAuswahl = true;
 
-            if (fAGrV.ShowDialog() == DialogResult.OK)
+            if (arztGrpForm.ShowDialog() == DialogResult.OK)
             {
-                List<ArztGrpZuord> gruppenArztListe = new List<ArztGrpZuord>(ArztGrpZuord.getArztGrpZuordForGrNr(fAGrV.GrNr));
+                List<ArztGrpZuord> gruppenArztListe = new List<ArztGrpZuord>(ArztGrpZuord.getArztGrpZuordForGrNr(arztGrpForm.GrNr));
 
-                foreach (ArztGrpZuord aGZ in gruppenArztListe)
+                foreach (ArztGrpZuord arztGrpZuord in gruppenArztListe)
                 {
                     {
                         bool isAlreadyInList = false;
-                        string akArztNr = aGZ.ArztNr;
+                        string akArztNr = arztGrpZuord.ArztNr;
 
                         for (int i = 0; i < clArztList.Items.Count; i++)
                         {
@@ -745,7 +743,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
             }
 
-            fAGrV.Dispose();
+            arztGrpForm.Dispose();
             setArztListButtons();
         }
 
