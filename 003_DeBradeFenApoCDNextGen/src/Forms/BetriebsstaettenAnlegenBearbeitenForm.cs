@@ -605,17 +605,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // After the assignment dialog closes, the list is reloaded from the database to show
             // its changes.
-            ArztBetriebArztForm arzt = new ArztBetriebArztForm(BetriebsNr, false);
-            arzt.ShowDialog();
-            arzt.Dispose();
+            ArztBetriebArztForm arztBetriebForm = new ArztBetriebArztForm(BetriebsNr, false);
+            arztBetriebForm.ShowDialog();
+            arztBetriebForm.Dispose();
             DisplayArzt();
         }
 
         private void btBetriebsstaettenGrpZuord_Click(object sender, EventArgs e)
         {
-            BetriebsstaettenGrpZuordForm betriebsstaettenGrp = new BetriebsstaettenGrpZuordForm(BetriebsNr);
-            betriebsstaettenGrp.ShowDialog();
-            betriebsstaettenGrp.Dispose();
+            BetriebsstaettenGrpZuordForm zuordForm = new BetriebsstaettenGrpZuordForm(BetriebsNr);
+            zuordForm.ShowDialog();
+            zuordForm.Dispose();
             DisplayBetriebsstaettenGrp();
         }
 
