@@ -824,8 +824,7 @@ WHERE
         private void grBetriebsstaetten_Enter(object sender, EventArgs e)
         {
             // Also wired to grArzt.Enter, so keyboard focus switches the copy target too.
-            GridControl activeGrid = (GridControl)sender;
-            this.activeGrid = activeGrid;
+            this.activeGrid = (GridControl)sender;
         }
 
         private void miCopyCellToClipboard_ItemClick(object sender, ItemClickEventArgs e)
