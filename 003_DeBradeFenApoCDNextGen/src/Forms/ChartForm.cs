@@ -229,13 +229,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         /// </summary>
         private void btnDruckenLinienChart_ItemClick(object sender, ItemClickEventArgs e) {
             this.Cursor = Cursors.WaitCursor;
-            PrintPreviewForm chartForm = new PrintPreviewForm(lineChart, chartData.TitelDesCharts, "");
+            PrintPreviewForm printPreviewForm = new PrintPreviewForm(lineChart, chartData.TitelDesCharts, "");
             // Scales the preview so the chart fits the width of one page.
-            chartForm.AutoFitToPagesWidth = 1;
+            printPreviewForm.AutoFitToPagesWidth = 1;
             if (Control.ModifierKeys == Keys.Control) {
-                chartForm.Show();
+                printPreviewForm.Show();
             } else {
-                chartForm.Show();
+                printPreviewForm.Show();
             }
             this.Cursor = Cursors.Default;
         }
@@ -270,9 +270,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
         private void btnDruckenBarChart_ItemClick(object sender, ItemClickEventArgs e) {
             this.Cursor = Cursors.WaitCursor;
-            PrintPreviewForm chartForm = new PrintPreviewForm(barChart, chartData.TitelDesCharts, "");
-            chartForm.AutoFitToPagesWidth = 1;
-            chartForm.Show();
+            PrintPreviewForm printPreviewForm = new PrintPreviewForm(barChart, chartData.TitelDesCharts, "");
+            printPreviewForm.AutoFitToPagesWidth = 1;
+            printPreviewForm.Show();
             this.Cursor = Cursors.Default;
         }
 
@@ -311,7 +311,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         /// Handles ceBarRotated. Rotated lays the bars horizontally by swapping the X and Y axes of
         /// the bar chart.
         /// </summary>
-        private void barCheckItem1_CheckedChanged(object sender, ItemClickEventArgs e) {
+        private void ceBarRotated_CheckedChanged(object sender, ItemClickEventArgs e) {
             if (isStarting) {
                 return;
             }
@@ -523,7 +523,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
             this.ceBarRotated.Caption = "Horizontale Balken Darstellung";
             this.ceBarRotated.Id = 8;
             this.ceBarRotated.Name = "ceBarRotated";
-            this.ceBarRotated.CheckedChanged += new ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
+            this.ceBarRotated.CheckedChanged += new ItemClickEventHandler(this.ceBarRotated_CheckedChanged);
             //
             // barPopupMenu
             //
