@@ -20,41 +20,41 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// This copies one manufacturer overview record into a new row and appends it. Numeric
         /// fields go through Tools.setNullOrValue, while the number and name are copied directly.
         /// </summary>
-        private static void setHerUeberRow(DataTable table, herUeberSatz aufschlaggruppeSatz)
+        private static void setHerUeberRow(DataTable table, herUeberSatz her)
         {
             DataRow row = table.NewRow();
 
-            row["AnbieterNr"] = aufschlaggruppeSatz.AnbieterNr;
-            row["Firmenname"] = aufschlaggruppeSatz.Firmenname;
+            row["AnbieterNr"] = her.AnbieterNr;
+            row["Firmenname"] = her.Firmenname;
 
-            row["Packungen"] = Tools.setNullOrValue(aufschlaggruppeSatz.Packungen);
-            row["PackungenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.PackungenAnteil);
+            row["Packungen"] = Tools.setNullOrValue(her.Packungen);
+            row["PackungenAnteil"] = Tools.setNullOrValue(her.PackungenAnteil);
 
-            row["Verordnungen"] = Tools.setNullOrValue(aufschlaggruppeSatz.Verordnungen);
-            row["VerordnungenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.VerordnungenAnteil);
+            row["Verordnungen"] = Tools.setNullOrValue(her.Verordnungen);
+            row["VerordnungenAnteil"] = Tools.setNullOrValue(her.VerordnungenAnteil);
 
-            row["ApoRabatt"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabatt);
-            row["ApoRabattAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabattAnteil);
-            row["ApoRabattSatz"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRabattSatz);
+            row["ApoRabatt"] = Tools.setNullOrValue(her.ApoRabatt);
+            row["ApoRabattAnteil"] = Tools.setNullOrValue(her.ApoRabattAnteil);
+            row["ApoRabattSatz"] = Tools.setNullOrValue(her.ApoRabattSatz);
 
-            row["ApoRohgewinn"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinn);
-            row["ApoRohgewinnPack"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinnPack);
-            row["ApoRohgewinnAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoRohgewinnAnteil);
+            row["ApoRohgewinn"] = Tools.setNullOrValue(her.ApoRohgewinn);
+            row["ApoRohgewinnPack"] = Tools.setNullOrValue(her.ApoRohgewinnPack);
+            row["ApoRohgewinnAnteil"] = Tools.setNullOrValue(her.ApoRohgewinnAnteil);
 
-            row["ApoEK"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEK);
-            row["ApoVK"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVK);
+            row["ApoEK"] = Tools.setNullOrValue(her.ApoEK);
+            row["ApoVK"] = Tools.setNullOrValue(her.ApoVK);
 
-            row["ApoEKSumme"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEKSumme);
-            row["ApoEKSummeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoEKSummeAnteil);
+            row["ApoEKSumme"] = Tools.setNullOrValue(her.ApoEKSumme);
+            row["ApoEKSummeAnteil"] = Tools.setNullOrValue(her.ApoEKSummeAnteil);
 
-            row["ApoVKSumme"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVKSumme);
-            row["ApoVKSummeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.ApoVKSummeAnteil);
+            row["ApoVKSumme"] = Tools.setNullOrValue(her.ApoVKSumme);
+            row["ApoVKSummeAnteil"] = Tools.setNullOrValue(her.ApoVKSummeAnteil);
 
-            row["Taxe"] = Tools.setNullOrValue(aufschlaggruppeSatz.Taxe);
-            row["TaxeAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAnteil);
+            row["Taxe"] = Tools.setNullOrValue(her.Taxe);
+            row["TaxeAnteil"] = Tools.setNullOrValue(her.TaxeAnteil);
 
-            row["TaxeAusgewiesen"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAusgewiesen);
-            row["TaxeAusgewiesenAnteil"] = Tools.setNullOrValue(aufschlaggruppeSatz.TaxeAusgewiesenAnteil);
+            row["TaxeAusgewiesen"] = Tools.setNullOrValue(her.TaxeAusgewiesen);
+            row["TaxeAusgewiesenAnteil"] = Tools.setNullOrValue(her.TaxeAusgewiesenAnteil);
 
             table.Rows.Add(row);
         }
@@ -194,13 +194,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                     dtHerDetail = getNewHerDetailTable();
 
-                    DataRow herUeberSatz = gvHerUeber.GetDataRow(gvHerUeber.FocusedRowHandle);
+                    DataRow anbieterRow = gvHerUeber.GetDataRow(gvHerUeber.FocusedRowHandle);
                     // If reading AnbieterNr fails, anbieterNr stays 0 and the filter below matches
                     // the entries whose AnbieterNr is 0.
                     int anbieterNr = 0;
                     try
                     {
-                        anbieterNr = (int)herUeberSatz["AnbieterNr"];
+                        anbieterNr = (int)anbieterRow["AnbieterNr"];
                     }
                     catch
                     {
@@ -273,7 +273,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // No new selection is allowed while a preparation is running.
             if (isAufbereitung) return;
 
-            HerstellerMedikamentenUmsatzForm owner = null;  //  alternativ kann auch die gleiche Form als Parameter (gefüllt) wieder übergeben werden ...
+            HerstellerMedikamentenUmsatzForm neueForm = null;  //  alternativ kann auch die gleiche Form als Parameter (gefüllt) wieder übergeben werden ...
             Boolean neuesFenster = false;
             // The doctor, site and fund selection keeps its own filter arrays, so they are copied
             // only on this path.
@@ -287,7 +287,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // A new window receives the selection and the dialog and starts empty. It
                     // loads its own data on its first activation.
-                    owner = new HerstellerMedikamentenUmsatzForm(auswahlFormArzt.getAuswahlZeitraumApo(), auswahlFormArzt, helpProvider.GetHelpKeyword(this));
+                    neueForm = new HerstellerMedikamentenUmsatzForm(auswahlFormArzt.getAuswahlZeitraumApo(), auswahlFormArzt, helpProvider.GetHelpKeyword(this));
                 }
                 else
                 {
@@ -308,7 +308,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 if (neuesFenster)
                 {
-                    owner = new HerstellerMedikamentenUmsatzForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm);
+                    neueForm = new HerstellerMedikamentenUmsatzForm(auswahlForm.getAuswahlZeitraumApo(), auswahlForm);
                 }
                 else
                 {
@@ -319,8 +319,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // isFirstActivated is still false, so the data is not prepared twice.
             if (neuesFenster)
             {
-                owner.cbOnlySprStB.Checked = cbOnlySprStB.Checked;
-                owner.Show();
+                neueForm.cbOnlySprStB.Checked = cbOnlySprStB.Checked;
+                neueForm.Show();
             }
             else
             {

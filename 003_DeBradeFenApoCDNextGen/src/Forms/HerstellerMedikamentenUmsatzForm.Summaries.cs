@@ -20,7 +20,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         /// </summary>
         private void gvHerUeber_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e) {
             
-            int TagCFO = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
+            int summaryTag = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
             GridView view = sender as GridView;
 
             if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
@@ -31,7 +31,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                     // Gross profit per pack over the whole footer, e.g. 1500 / 300 = 5. Relies on
                     // both column summaries already holding decimal totals; a zero pack count or
                     // missing summary throws and is swallowed, leaving the footer unset.
-                    if (TagCFO == 7) e.TotalValue = (decimal)view.Columns["ApoRohgewinn"].SummaryItem.SummaryValue / (decimal)view.Columns["Packungen"].SummaryItem.SummaryValue;
+                    if (summaryTag == 7) e.TotalValue = (decimal)view.Columns["ApoRohgewinn"].SummaryItem.SummaryValue / (decimal)view.Columns["Packungen"].SummaryItem.SummaryValue;
 
                 }
                 catch { }
@@ -44,7 +44,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         /// </summary>
         private void gvKumuAlle_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e) {
 
-            int TagCFO = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
+            int summaryTag = Convert.ToInt32((e.Item as GridSummaryItem).Tag);
             GridView view = sender as GridView;
 
             if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
@@ -54,7 +54,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
                 try
                 {
 
-                   switch (TagCFO)
+                   switch (summaryTag)
                     {
                         // Average computed from the column totals, not averaged row averages, so
                         // each row is weighted by its prescription count.
@@ -93,11 +93,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
 
         private void gvKumuAlle_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e) {
             if (e.Info == null) return;
-            decimal OutVal;
-            OutVal = 0;
+            decimal footerWert;
+            footerWert = 0;
             // The footer text may carry a percent sign; it is stripped before parsing so that
             // "-5,3%" counts as negative. Text that does not parse is drawn normally.
-            if (decimal.TryParse(Tools.StrTran(e.Info.DisplayText, "%", ""), out OutVal) && OutVal < 0)
+            if (decimal.TryParse(Tools.StrTran(e.Info.DisplayText, "%", ""), out footerWert) && footerWert < 0)
             {
                 e.Appearance.ForeColor = Color.Red;
                 // Drawing here and setting Handled stops the grid from drawing the cell again with
