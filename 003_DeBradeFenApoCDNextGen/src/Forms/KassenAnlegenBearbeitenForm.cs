@@ -100,17 +100,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     Tools.setControlsReadOnly(this.Controls);
                 }
                 btSave.Visible = (modus == MODE_EDIT);
-                var kassenIKForm = Kassen.getKasseForKassenIK(kassenIK);
-                edKassenIK.Text = Convert.ToString(kassenIKForm.KassenIK);
-                edKostentraegerIK.Text = Convert.ToString(kassenIKForm.KostentraegerIK);
-                edKassenArt.Text = Convert.ToString(kassenIKForm.KassenArt);
-                edKassenName.Text = kassenIKForm.KassenName;
-                edKurzBez.Text = kassenIKForm.KurzBez;
-                edStrasse.Text = kassenIKForm.Strasse;
-                edPlz.Text = kassenIKForm.Plz;
-                edOrt.Text = kassenIKForm.Ort;
-                edTelefon.Text = kassenIKForm.Telefon;
-                edFax.Text = kassenIKForm.Fax;
+                var kasse = Kassen.getKasseForKassenIK(kassenIK);
+                edKassenIK.Text = Convert.ToString(kasse.KassenIK);
+                edKostentraegerIK.Text = Convert.ToString(kasse.KostentraegerIK);
+                edKassenArt.Text = Convert.ToString(kasse.KassenArt);
+                edKassenName.Text = kasse.KassenName;
+                edKurzBez.Text = kasse.KurzBez;
+                edStrasse.Text = kasse.Strasse;
+                edPlz.Text = kasse.Plz;
+                edOrt.Text = kasse.Ort;
+                edTelefon.Text = kasse.Telefon;
+                edFax.Text = kasse.Fax;
             }
             else
             {
