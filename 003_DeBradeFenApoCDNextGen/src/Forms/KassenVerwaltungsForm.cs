@@ -476,13 +476,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// <returns></returns>
         private String GetSqlStmForKassennameAndOrt(List<SqlParameter> parameters)
         {
-            String sqlStm;
             edKassenName.Text.TrimEnd(null);
 
             int commaPos = edKassenName.Text.IndexOf(',');
             String kassenNameRaw;
             String ortRaw = "";
-            String kassenName = "";
+            String bedingung = "";
             bool andNeeded = false;
 
             if (commaPos >= 0)
@@ -498,7 +497,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             if (kassenNameRaw != "")
             {
-                kassenName = "KassenName LIKE @KassenName";
+                bedingung = "KassenName LIKE @KassenName";
                 // The name matches anywhere in the text. The town below matches only as a prefix.
                 parameters.Add(new SqlParameter("@KassenName", "%" + kassenNameRaw.Trim() + "%"));
                 andNeeded = true;
@@ -508,17 +507,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (andNeeded)
                 {
-                    kassenName += " AND ";
+                    bedingung += " AND ";
                 }
 
-                kassenName = kassenName + "Ort LIKE @Ort";
+                bedingung = bedingung + "Ort LIKE @Ort";
                 parameters.Add(new SqlParameter("@Ort", ortRaw.Trim() + "%"));
                 andNeeded = true;
             }
 
-            sqlStm = kassenName;
-
-            return sqlStm;
+            return bedingung;
         }
         /// <summary>
         /// print form
@@ -700,10 +697,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 bool isAlreadyChosen = false;
                 // Reads each visible row by index, so the current filter and sort decide which
                 // funds are added.
-                int KassenIK = (int)gvKassen.GetDataRow(i)[FieldKassenIK];
+                int zeilenKassenIK = (int)gvKassen.GetDataRow(i)[FieldKassenIK];
                 for (int j = 0; j < clKassenList.Items.Count; j++)
                 {
-                    if (((Kassen)this.clKassenList.Items[j].Value).KassenIK == KassenIK)
+                    if (((Kassen)this.clKassenList.Items[j].Value).KassenIK == zeilenKassenIK)
                     {
                         isAlreadyChosen = true;
                         break;
@@ -711,7 +708,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
                 if (!isAlreadyChosen)
                 {
-                    int itemAdded = clKassenList.Items.Add(Kassen.getKasseForKassenIKCached(KassenIK));
+                    int itemAdded = clKassenList.Items.Add(Kassen.getKasseForKassenIKCached(zeilenKassenIK));
                     clKassenList.Items[itemAdded].CheckState = CheckState.Checked;
                 }
             }
