@@ -120,16 +120,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             if (isKostentraeger)
             {
-                KassenAnlegenBearbeitenForm ffAKStamm = new KassenAnlegenBearbeitenForm();
-                ffAKStamm.modus = KassenAnlegenBearbeitenForm.MODE_VIEW;
+                KassenAnlegenBearbeitenForm kassenForm = new KassenAnlegenBearbeitenForm();
+                kassenForm.modus = KassenAnlegenBearbeitenForm.MODE_VIEW;
                 try
                 {
-                    ffAKStamm.SetUp(kostentraegerIK);
-                    ffAKStamm.ShowDialog();
+                    kassenForm.SetUp(kostentraegerIK);
+                    kassenForm.ShowDialog();
                 }
                 finally
                 {
-                    ffAKStamm.Dispose();
+                    kassenForm.Dispose();
                 }
             }
             Kassen kasse = Kassen.getKasseForKostentraegerIK(kostentraegerIK);
@@ -209,19 +209,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void edFilterValue_EditValueChanged(object sender, EventArgs e)
         {
             edFilterValue.Enabled = (cbFilter.SelectedIndex > 0);
-            int fVal;
+            int neuerFilterValue;
             try
             {
-                fVal = Convert.ToInt32(edFilterValue.Text);
+                neuerFilterValue = Convert.ToInt32(edFilterValue.Text);
             }
             catch
             {
-                fVal = 0;
+                neuerFilterValue = 0;
             }
             tiFilter.Enabled = false;
             if (isDaten)
-                tiFilter.Enabled = (filterValue != fVal) || (fVal > 0);
-            filterValue = fVal;
+                tiFilter.Enabled = (filterValue != neuerFilterValue) || (neuerFilterValue > 0);
+            filterValue = neuerFilterValue;
         }
 
         private void tiFilter_Tick(object sender, EventArgs e)
@@ -346,20 +346,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void miRezeptRechercheAll_ItemClick(object sender, ItemClickEventArgs e)
         {
-            List<string> lstK = new List<string>();
-            lstK.Add(kostentraegerIK.ToString());
-            RechercheForm ffRrcK = new RechercheForm();
-            ffRrcK.imageAnzeigeKostentraeger(auswahlZeitraumApo.getVonMonatJJJJMM(),
+            List<string> kostentraegerIKs = new List<string>();
+            kostentraegerIKs.Add(kostentraegerIK.ToString());
+            RechercheForm rechercheForm = new RechercheForm();
+            rechercheForm.imageAnzeigeKostentraeger(auswahlZeitraumApo.getVonMonatJJJJMM(),
                         auswahlZeitraumApo.getBisMonatJJJJMM(),
                         auswahlZeitraumApo.getDistincteApothekenAsApoIK(),
-                        lstK);
+                        kostentraegerIKs);
             // The setup call may already have closed the form, so it is only shown while it still
             // exists.
-            if (!ffRrcK.IsDisposed)
+            if (!rechercheForm.IsDisposed)
             {
-                ffRrcK.Show();
-                ffRrcK.BringToFront();
-                ffRrcK.LadeImage();
+                rechercheForm.Show();
+                rechercheForm.BringToFront();
+                rechercheForm.LadeImage();
             }
         }
 
