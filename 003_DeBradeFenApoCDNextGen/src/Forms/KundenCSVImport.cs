@@ -511,10 +511,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             // exists, and otherwise stays unchanged.
                             if (kassenIK.ToString().Trim().Length == 7)
                             {
-                                var test = "10" + kassenIK.ToString().Trim();
-                                if (Kassen.isKassenIKExists(Convert.ToInt32(test)))
+                                var neunstelligeKassenIK = "10" + kassenIK.ToString().Trim();
+                                if (Kassen.isKassenIKExists(Convert.ToInt32(neunstelligeKassenIK)))
                                 {
-                                    kassenIK = Convert.ToInt32(test);
+                                    kassenIK = Convert.ToInt32(neunstelligeKassenIK);
                                 }
                             }
 
@@ -627,8 +627,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             // duplicates.
                             if (!KundenGrpZuord.isGrNrKundenNrExists(intKundenGrp, lngKundenNr))
                             {
-                                KundenGrpZuord KundenGr1 = new KundenGrpZuord(intKundenGrp, lngKundenNr, "");
-                                KundenGr1.DoInsertKundenGrpZuord();
+                                KundenGrpZuord kundenGrpZuord = new KundenGrpZuord(intKundenGrp, lngKundenNr, "");
+                                kundenGrpZuord.DoInsertKundenGrpZuord();
                             }
                         }
 
