@@ -255,7 +255,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 int per = 0;
                 int count = 0;
-                int rows = lstKunden.Count;
+                int anzahlKunden = lstKunden.Count;
 
                 DateTime datum;
                 int gebAlter;
@@ -267,11 +267,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     count++;
                     // The percentage is recomputed each pass, but the bar is redrawn and messages
                     // pumped only when the whole-number percent changes. This gives at most about
-                    // 100 UI updates regardless of list size. rows is at least 1 here, because
-                    // fillGrids returns early unless isDaten was set by a non-empty list.
-                    if (per != (count * 100 / rows))
+                    // 100 UI updates regardless of list size. anzahlKunden is at least 1 here,
+                    // because fillGrids returns early unless isDaten was set by a non-empty list.
+                    if (per != (count * 100 / anzahlKunden))
                     {
-                        per = count * 100 / rows;
+                        per = count * 100 / anzahlKunden;
                         this.progressBar.Position = per;
                         this.progressBar.Refresh();
                         Application.DoEvents();
@@ -753,12 +753,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void getKundenCellValue(GridView gridView, CustomColumnDataEventArgs e)
         {
-            string Nr;
+            string versNr;
             int KassenNrVersAusweis;
             try
             {
                 DataRow row = gridView.GetDataRow(gridView.GetRowHandle(e.ListSourceRowIndex));
-                Nr = row["VersichertenNr"].ToString();
+                versNr = row["VersichertenNr"].ToString();
                 KassenNrVersAusweis = Convert.ToInt32(row["KassenNrVersAusweis"].ToString());
             }
             catch { return; }
@@ -769,45 +769,45 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (e.Column.FieldName == "TitelX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz)) e.Value = versKundeSatz.Titel;
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz)) e.Value = versKundeSatz.Titel;
                 }
                 else if (e.Column.FieldName == "VornameX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz)) e.Value = versKundeSatz.Vorname;
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz)) e.Value = versKundeSatz.Vorname;
                 }
                 else if (e.Column.FieldName == "NachnameX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz)) e.Value = versKundeSatz.Nachname;
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz)) e.Value = versKundeSatz.Nachname;
                 }
                 else if (e.Column.FieldName == "StrasseX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz)) e.Value = versKundeSatz.Strasse;
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz)) e.Value = versKundeSatz.Strasse;
                 }
                 else if (e.Column.FieldName == "PlzX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz)) e.Value = versKundeSatz.Plz;
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz)) e.Value = versKundeSatz.Plz;
                 }
                 else if (e.Column.FieldName == "OrtX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz)) e.Value = versKundeSatz.Ort;
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz)) e.Value = versKundeSatz.Ort;
                 }
                 else if (e.Column.FieldName == "GeburtstagX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz))
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz))
                     {
                         if (versKundeSatz.Geburtstag != DateTime.MinValue) e.Value = versKundeSatz.Geburtstag;
                     }
                 }
                 else if (e.Column.FieldName == "LastRezeptX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz))
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz))
                     {
                         if (versKundeSatz.LastRezept != DateTime.MinValue) e.Value = versKundeSatz.LastRezept;
                     }
                 }
                 else if (e.Column.FieldName == "IsHausApoModelX" && e.IsGetData)
                 {
-                    if (Kunden.versKundenCacheDIC.TryGetValue(Nr, out versKundeSatz)) e.Value = versKundeSatz.IsHausApoModel;
+                    if (Kunden.versKundenCacheDIC.TryGetValue(versNr, out versKundeSatz)) e.Value = versKundeSatz.IsHausApoModel;
                 }
             }
             catch (System.Exception ex) { System.Windows.Forms.MessageBox.Show(ex.ToString()); }
