@@ -848,7 +848,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // are turned into \par so each receipt entry shows on its own line. The start
                     // time is taken before the loop, the end time only here, after printing or
                     // cancelling.
-                    string SqlStmtProtokoll = @""
+                    string rtfProtokoll = @""
                         + @"{\rtf1\ansi\deff0"
                         + @"{\fonttbl"
                         + @"{\f0\fnil Arial;}"
@@ -877,7 +877,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         + @"\par"
                         + @"}";
 
-                    ProtocolForm dlgProtocol = new ProtocolForm("Zuzahlungsquittungsdruckprotokoll", SqlStmtProtokoll);
+                    ProtocolForm dlgProtocol = new ProtocolForm("Zuzahlungsquittungsdruckprotokoll", rtfProtokoll);
                     dlgProtocol.ShowDialog();
                     dlgProtocol.Dispose();
                 }
