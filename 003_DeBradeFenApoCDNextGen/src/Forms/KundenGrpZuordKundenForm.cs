@@ -121,9 +121,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (MessageBox.Show("Achtung, nicht gespeicherte Zuordnungen werden gelöscht !\r\n Weiter?", Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.OK)
                 return;
 
-            KundenGrpVerwaltungsForm kundenGrp = new KundenGrpVerwaltungsForm();
-            kundenGrp.ShowDialog();
-            kundenGrp.Dispose();
+            KundenGrpVerwaltungsForm grpVerwaltungsForm = new KundenGrpVerwaltungsForm();
+            grpVerwaltungsForm.ShowDialog();
+            grpVerwaltungsForm.Dispose();
             // Reload, because groups may have been added, renamed or removed in the management
             // dialog.
             fillGui();
