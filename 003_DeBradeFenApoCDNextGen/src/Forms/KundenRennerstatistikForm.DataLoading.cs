@@ -212,31 +212,31 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 zeitraum = Tools.getMonatsLangname(vonMonat) + " " + vonJahr.ToString() + " bis " + Tools.getMonatsLangname(bisMonat) + " " + bisJahr.ToString();
 
-                for (int i = vonJahr; i <= bisJahr; i++)
+                for (int jahr = vonJahr; jahr <= bisJahr; jahr++)
                 {
                     if (isAbbruch)
                         break;
 
                     // The start year begins at the start month and the end year stops at the end
                     // month; all years in between run January to December.
-                    if (i == vonJahr)
+                    if (jahr == vonJahr)
                         monatVon = vonMonat;
                     else
                         monatVon = 1;
-                    if (i < bisJahr)
+                    if (jahr < bisJahr)
                         monatBis = 12;
                     else
                         monatBis = bisMonat;
                     // A year without its APO catalog is skipped and adds no months to the progress
                     // bar.
-                    if (DBWork.isDatabaseCatalogExisting("APO" + i.ToString()))
+                    if (DBWork.isDatabaseCatalogExisting("APO" + jahr.ToString()))
                     {
                         // Only one connection is opened, to the catalog of the first existing
                         // year, and later years are queried over the same connection; the
                         // medication list is created once on it.
                         if (conn == null)
                         {
-                            conn = DBWork.getConnectionForCatalogAPO(i);
+                            conn = DBWork.getConnectionForCatalogAPO(jahr);
                             conn.Open();
                             MedikamentenlisteData.createMediList(conn);
                         }
@@ -248,10 +248,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                             // Encodes year and month as JJJJMM, e.g. 2024 and 3 give 202403, which
                             // is always positive and so shown as a status text.
-                            bgwFillDatenRenner.ReportProgress(i * 100 + mon);
+                            bgwFillDatenRenner.ReportProgress(jahr * 100 + mon);
                             // One month per call; isDaten becomes true as soon as any month
                             // returns data.
-                            if (MedikamentenlisteData.fillMediList(conn, i, mon, mon, apIKInWhere, "", arztNrAuswahl, betriebsNrAuswahl, kostentraegerIKAuswahl))
+                            if (MedikamentenlisteData.fillMediList(conn, jahr, mon, mon, apIKInWhere, "", arztNrAuswahl, betriebsNrAuswahl, kostentraegerIKAuswahl))
                             {
                                 isDaten = true;
                             }

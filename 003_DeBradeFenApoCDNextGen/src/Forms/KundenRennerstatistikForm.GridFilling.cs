@@ -194,14 +194,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           {
             if (kundenGrpZuordDatenDIC.ContainsKey(versKundeSatz.KundenNr.ToString() + " " + GrNr.ToString()))
             {
-              GrpGrpAuswertSatz tmpGrpGrpAuswertSatz;
-              if (grpGrpDatenDIC.TryGetValue(GrNr, out tmpGrpGrpAuswertSatz))
+              GrpGrpAuswertSatz grpGrpAuswertSatz;
+              if (grpGrpDatenDIC.TryGetValue(GrNr, out grpGrpAuswertSatz))
               {
-                tmpGrpGrpAuswertSatz.Rohgewinn += patAuswertSatz.Rohgewinn;
-                tmpGrpGrpAuswertSatz.Taxe += patAuswertSatz.Taxe;
-                tmpGrpGrpAuswertSatz.Zuzahlung += patAuswertSatz.Zuzahlung;
-                tmpGrpGrpAuswertSatz.Packungsanzahl += patAuswertSatz.Packungsanzahl;
-                tmpGrpGrpAuswertSatz.Rezeptanzahl += patAuswertSatz.Rezeptanzahl;
+                grpGrpAuswertSatz.Rohgewinn += patAuswertSatz.Rohgewinn;
+                grpGrpAuswertSatz.Taxe += patAuswertSatz.Taxe;
+                grpGrpAuswertSatz.Zuzahlung += patAuswertSatz.Zuzahlung;
+                grpGrpAuswertSatz.Packungsanzahl += patAuswertSatz.Packungsanzahl;
+                grpGrpAuswertSatz.Rezeptanzahl += patAuswertSatz.Rezeptanzahl;
               }
               else
               {
