@@ -173,7 +173,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       KundenAnlegenBearbeitenForm bearbeitenForm = new KundenAnlegenBearbeitenForm()
       {
-        modus = 2,
+        modus = KundenAnlegenBearbeitenForm.MODE_EDIT,
         GridView = viewKunden
       };
       try
@@ -465,7 +465,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
       // Only customer numbers from 10000 upward are read or written here. A focus on no row
       // returns 0 and is skipped.
-      if (aktSelKundenNr >= 10000)
+      if (aktSelKundenNr >= Kunden.STANDARDKUNDEN_GRENZE)
       {
         Kunden kunde = Kunden.getKundenForNr(aktSelKundenNr);
         kunde.IsBeihilfeberechtigt = isBeihilfeberechtigt;
@@ -493,7 +493,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       DataRow selectedRow = viewKunden.GetDataRow(viewKunden.FocusedRowHandle);
       int selectedKundenNr = GetSelectedKundenNrFromViewKunden();
 
-      if (selectedKundenNr >= 10000 && selectedRow != null)
+      if (selectedKundenNr >= Kunden.STANDARDKUNDEN_GRENZE && selectedRow != null)
       {
         Kunden kunde = Kunden.getKundenForNr(selectedKundenNr);
         selectedRow["IsBeihilfeberechtigt"] = kunde.IsBeihilfeberechtigt;
@@ -851,10 +851,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         try
         {
           DataRow dataRow = viewKunden.GetDataRow(viewKunden.GetRowHandle(e.ListSourceRowIndex));
-          int result;
-          int.TryParse(dataRow["Sex"].ToString(), out result);
+          int sex;
+          int.TryParse(dataRow["Sex"].ToString(), out sex);
           string titel = dataRow["Titel"].ToString().Trim();
-          e.Value = Tools.getAnrede(result, titel);
+          e.Value = Tools.getAnrede(sex, titel);
         }
         catch
         {
@@ -1151,14 +1151,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
       // Every insurance number of the customer, current or not, is passed to the prescription
       // search.
-      VersichertenNr[] allVersNrForKundenNrAsObject = VersichertenNr.getAllVersNrForKundenNrAsObject(KundenNr);
-      List<VersNrKassenNrVersAusweis> andAusweisNrSList = new List<VersNrKassenNrVersAusweis>();
-      if (allVersNrForKundenNrAsObject != null && allVersNrForKundenNrAsObject.Length != 0)
+      VersichertenNr[] versichertenNrn = VersichertenNr.getAllVersNrForKundenNrAsObject(KundenNr);
+      List<VersNrKassenNrVersAusweis> versNrListe = new List<VersNrKassenNrVersAusweis>();
+      if (versichertenNrn != null && versichertenNrn.Length != 0)
       {
-        foreach (VersichertenNr versichertenNr in allVersNrForKundenNrAsObject)
-          andAusweisNrSList.Add(new VersNrKassenNrVersAusweis(versichertenNr.VersNr, versichertenNr.KassenIK));
+        foreach (VersichertenNr versichertenNr in versichertenNrn)
+          versNrListe.Add(new VersNrKassenNrVersAusweis(versichertenNr.VersNr, versichertenNr.KassenIK));
       }
-      if (andAusweisNrSList.Count == 0)
+      if (versNrListe.Count == 0)
       {
         MessageBox.Show("Keine Versicherungszuordnung vorhanden.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
       }
@@ -1175,7 +1175,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           AuswahlZeitraumApo zeitraumApo = zeitraumApoForm.getAuswahlZeitraumApo();
                     zeitraumApoForm.Dispose();
           RechercheForm rechercheForm = new RechercheForm(false);
-          rechercheForm.imageAnzeigeVersicherte(zeitraumApo.getVonMonatJJJJMM(), zeitraumApo.getBisMonatJJJJMM(), zeitraumApo.getDistincteApothekenAsApoIK(), andAusweisNrSList, false, false);
+          rechercheForm.imageAnzeigeVersicherte(zeitraumApo.getVonMonatJJJJMM(), zeitraumApo.getBisMonatJJJJMM(), zeitraumApo.getDistincteApothekenAsApoIK(), versNrListe, false, false);
           // The search form may dispose itself while loading, and then it is not shown.
           if (rechercheForm.IsDisposed)
             return;
@@ -1266,7 +1266,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       }
     }
 
-    private void simpleButton1_Click_1(object sender, EventArgs e)
+    private void btDelHIMIDB_Click(object sender, EventArgs e)
     {
       // Drops all five PFLHIMI tables after confirmation. The button is only visible on
       // development systems.
@@ -1375,10 +1375,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       object sender,
       RowCellStyleEventArgs e)
     {
-      GridView viewKunden = this.viewKunden;
       DataRow dataRow = viewKunden.GetDataRow(e.RowHandle);
 
-      Color beige = Color.LightPink;
+      Color hervorhebungsFarbe = Color.LightPink;
       // Nothing is coloured unless the highlight box is ticked. Empty strings and DBNull count as
       // missing.
       if (dataRow == null || !cbColorEmptyCells.Checked) return;
@@ -1386,32 +1385,32 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         && (dataRow["Vorname"] == DBNull.Value 
           || (string) dataRow["Vorname"] == ""))
       {
-        e.Appearance.BackColor = beige;
+        e.Appearance.BackColor = hervorhebungsFarbe;
       }
       if (e.Column == this.gcStrasse 
         && (dataRow["Strasse"] == DBNull.Value 
           || (string) dataRow["Strasse"] == ""))
       {
-        e.Appearance.BackColor = beige;
+        e.Appearance.BackColor = hervorhebungsFarbe;
       }
       if (e.Column == this.gcPLZ 
         && (dataRow["PLZ"] == DBNull.Value 
           || (string) dataRow["PLZ"] == ""))
       {
-        e.Appearance.BackColor = beige;
+        e.Appearance.BackColor = hervorhebungsFarbe;
       }
       if (e.Column == this.gcOrt 
         && (dataRow["Ort"] == DBNull.Value 
           || (string) dataRow["Ort"] == ""))
       {
-        e.Appearance.BackColor = beige;
+        e.Appearance.BackColor = hervorhebungsFarbe;
       }
       // A missing birthday is DBNull or DateTime.MinValue.
       if (e.Column != this.gcGeburtstag 
         || dataRow["Geburtstag"] != DBNull.Value 
         && (DateTime) dataRow["Geburtstag"] != DateTime.MinValue)
         return;
-      e.Appearance.BackColor = beige;
+      e.Appearance.BackColor = hervorhebungsFarbe;
     }
 
     private void cbColorEmptyCells_CheckedChanged(object sender, EventArgs e)
@@ -1500,8 +1499,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       {
         // Cuts the last 8 characters, " löschen", so "Genehmigungen älter als 1 Jahr löschen"
         // becomes "Genehmigungen älter als 1 Jahr" for the second half of the question.
-        string Text = selectedItem.Beschreibung.Substring(0, selectedItem.Beschreibung.Length - 8);
-        if (YesNoMessageBox.ShowBox(this, "Wollen Sie alle Anhänge der " + selectedItem.Beschreibung + "? Danach sind diese nicht mehr herstellbar. Nach Bestätigung werden alle Anhänge der " + Text + " in regelmäßigen Abständen gelöscht.", "Anhänge der Genehmigungen löschen") == DialogResult.Yes)
+        string beschreibungOhneLoeschen = selectedItem.Beschreibung.Substring(0, selectedItem.Beschreibung.Length - 8);
+        if (YesNoMessageBox.ShowBox(this, "Wollen Sie alle Anhänge der " + selectedItem.Beschreibung + "? Danach sind diese nicht mehr herstellbar. Nach Bestätigung werden alle Anhänge der " + beschreibungOhneLoeschen + " in regelmäßigen Abständen gelöscht.", "Anhänge der Genehmigungen löschen") == DialogResult.Yes)
           GenehmigungenLoeschenHelper.SavingAblaufZeitraumGenehmigungLoeschen(selectedItem, this);
         else
           this.cbGehnLoeschen.SelectedValue = (object) GlobalKonfiguration.ablaufZeitraumGenehmigungLoeschenInH;
@@ -1865,7 +1864,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       this.btDelHIMIDB.TabIndex = 70;
       this.btDelHIMIDB.Text = "Del HIMIDB";
       this.btDelHIMIDB.Visible = false;
-      this.btDelHIMIDB.Click += new System.EventHandler(this.simpleButton1_Click_1);
+      this.btDelHIMIDB.Click += new System.EventHandler(this.btDelHIMIDB_Click);
       this.btAnlage2.AllowFocus = false;
       this.btAnlage2.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
       this.btAnlage2.Appearance.Options.UseFont = true;
