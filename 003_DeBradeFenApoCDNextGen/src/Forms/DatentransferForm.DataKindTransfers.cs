@@ -458,12 +458,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             LOGGER.info(this, "Erzeuge Ärzte-Kumulierungen ...");
             String apoIK_S = apoIK + "";
 
-            Dictionary<string, List<Rezeptdatensatz>> dict = new Dictionary<string, List<Rezeptdatensatz>>();
+            Dictionary<string, List<Rezeptdatensatz>> rezepteJeArzt = new Dictionary<string, List<Rezeptdatensatz>>();
             List<Rezeptdatensatz> rezeptdatensatzList = new List<Rezeptdatensatz>();
             foreach (Rezeptdatensatz rezeptdatensatz in rezeptdaten.getRezeptdatensaetzeAsList())
             {
                 // die Rezeptdatensaetze nach Betriebsstaettennummer +  Arztnummer gruppieren und in eine Liste aufnehmen
-                if (dict.TryGetValue(rezeptdatensatz.ArztNr + "+" + rezeptdatensatz.BetriebsstaettenNr, out rezeptdatensatzList))
+                if (rezepteJeArzt.TryGetValue(rezeptdatensatz.ArztNr + "+" + rezeptdatensatz.BetriebsstaettenNr, out rezeptdatensatzList))
                 {
                     rezeptdatensatzList.Add(rezeptdatensatz);
                 }
@@ -471,12 +471,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     rezeptdatensatzList = new List<Rezeptdatensatz>();
                     rezeptdatensatzList.Add(rezeptdatensatz);
-                    dict.Add(rezeptdatensatz.ArztNr + "+" + rezeptdatensatz.BetriebsstaettenNr, rezeptdatensatzList);
+                    rezepteJeArzt.Add(rezeptdatensatz.ArztNr + "+" + rezeptdatensatz.BetriebsstaettenNr, rezeptdatensatzList);
                 }
             }
 
             bool checkForExisting = false;
-            foreach (KeyValuePair<string, List<Rezeptdatensatz>> kvp in dict)
+            foreach (KeyValuePair<string, List<Rezeptdatensatz>> kvp in rezepteJeArzt)
             {
                 /// hier soll jetzt die kumulierung stattfinden
                 ArztKumulierung kum = new ArztKumulierung(apoIK_S + "-" + kvp.Key, jjjjmm);
@@ -516,12 +516,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             LOGGER.info(this, "Erzeuge Betriebsstätten-Kumulierungen ...");
             String apoIK_S = apoIK + "";
 
-            Dictionary<string, List<Rezeptdatensatz>> dict = new Dictionary<string, List<Rezeptdatensatz>>();
+            Dictionary<string, List<Rezeptdatensatz>> rezepteJeBetriebsstaette = new Dictionary<string, List<Rezeptdatensatz>>();
             List<Rezeptdatensatz> rezeptdatensatzList = new List<Rezeptdatensatz>();
             foreach (Rezeptdatensatz rezeptdatensatz in rezeptdaten.getRezeptdatensaetzeAsList())
             {
                 // die Rezeptdatensaetze nach Betriebsstaettennummer gruppieren und in eine Liste aufnehmen
-                if (dict.TryGetValue(rezeptdatensatz.BetriebsstaettenNr, out rezeptdatensatzList))
+                if (rezepteJeBetriebsstaette.TryGetValue(rezeptdatensatz.BetriebsstaettenNr, out rezeptdatensatzList))
                 {
                     rezeptdatensatzList.Add(rezeptdatensatz);
                 }
@@ -529,12 +529,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     rezeptdatensatzList = new List<Rezeptdatensatz>();
                     rezeptdatensatzList.Add(rezeptdatensatz);
-                    dict.Add(rezeptdatensatz.BetriebsstaettenNr, rezeptdatensatzList);
+                    rezepteJeBetriebsstaette.Add(rezeptdatensatz.BetriebsstaettenNr, rezeptdatensatzList);
                 }
             }
 
             bool checkForExisting = false;
-            foreach (KeyValuePair<string, List<Rezeptdatensatz>> kvp in dict)
+            foreach (KeyValuePair<string, List<Rezeptdatensatz>> kvp in rezepteJeBetriebsstaette)
             {
                 /// hier soll jetzt die kumulierung stattfinden
                 BetriebsstaettenKumulierung kum = new BetriebsstaettenKumulierung(apoIK_S + "-" + kvp.Key, jjjjmm);
@@ -573,12 +573,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             LOGGER.info(this, "Erzeuge Kostenträger-Kumulierungen ...");
             String apoIK_S = apoIK + "";
 
-            Dictionary<string, List<Rezeptdatensatz>> dict = new Dictionary<string, List<Rezeptdatensatz>>();
+            Dictionary<string, List<Rezeptdatensatz>> rezepteJeKostentraeger = new Dictionary<string, List<Rezeptdatensatz>>();
             List<Rezeptdatensatz> rezeptdatensatzList = new List<Rezeptdatensatz>();
             foreach (Rezeptdatensatz rezeptdatensatz in rezeptdaten.getRezeptdatensaetzeAsList())
             {
                 // die Rezeptdatensaetze nach KostentraegerIK gruppieren und in eine Liste aufnehmen
-                if (dict.TryGetValue(rezeptdatensatz.KostentraegerIK.ToString(), out rezeptdatensatzList))
+                if (rezepteJeKostentraeger.TryGetValue(rezeptdatensatz.KostentraegerIK.ToString(), out rezeptdatensatzList))
                 {
                     rezeptdatensatzList.Add(rezeptdatensatz);
                 }
@@ -586,12 +586,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     rezeptdatensatzList = new List<Rezeptdatensatz>();
                     rezeptdatensatzList.Add(rezeptdatensatz);
-                    dict.Add(rezeptdatensatz.KostentraegerIK.ToString(), rezeptdatensatzList);
+                    rezepteJeKostentraeger.Add(rezeptdatensatz.KostentraegerIK.ToString(), rezeptdatensatzList);
                 }
             }
 
             bool checkForExisting = false;
-            foreach (KeyValuePair<string, List<Rezeptdatensatz>> kvp in dict)
+            foreach (KeyValuePair<string, List<Rezeptdatensatz>> kvp in rezepteJeKostentraeger)
             {
                 /// hier soll jetzt die kumulierung stattfinden
                 KostentraegerKumulierung kum = new KostentraegerKumulierung(apoIK_S + "-" + kvp.Key, jjjjmm);

@@ -531,16 +531,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (System.IO.File.Exists(strInfo462file))
             {
                 int intRemoteProductVersion = Convert.ToInt32(System.IO.File.ReadAllLines(strInfo462file)[0].Trim().Substring(0, 5));
-                String tmpRemoteProductVersion = String.Format("{0:00000}", intRemoteProductVersion);
+                String paddedRemoteProductVersion = String.Format("{0:00000}", intRemoteProductVersion);
 
                 String remoteProductVersion = "";
                 if (intRemoteProductVersion <= 9999)
                 {
-                    remoteProductVersion = tmpRemoteProductVersion[1].ToString() + "." + tmpRemoteProductVersion[2].ToString() + "." + tmpRemoteProductVersion[3].ToString() + "." + tmpRemoteProductVersion[4].ToString();
+                    remoteProductVersion = paddedRemoteProductVersion[1].ToString() + "." + paddedRemoteProductVersion[2].ToString() + "." + paddedRemoteProductVersion[3].ToString() + "." + paddedRemoteProductVersion[4].ToString();
                 }
                 else
                 {
-                    remoteProductVersion = tmpRemoteProductVersion[0].ToString() + tmpRemoteProductVersion[1].ToString() + "." + tmpRemoteProductVersion[2].ToString() + "." + tmpRemoteProductVersion[3].ToString() + "." + tmpRemoteProductVersion[4].ToString();
+                    remoteProductVersion = paddedRemoteProductVersion[0].ToString() + paddedRemoteProductVersion[1].ToString() + "." + paddedRemoteProductVersion[2].ToString() + "." + paddedRemoteProductVersion[3].ToString() + "." + paddedRemoteProductVersion[4].ToString();
                 }
 
                 int localProductVersion = Convert.ToInt32(System.Windows.Forms.Application.ProductVersion.Replace(".", ""));
