@@ -683,10 +683,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 return;
             }
             DisplayPflKasse();
-            int KundenNrBackup = 0;
+            int vorhandeneKundenNr = 0;
             // Unlike health insurance, any existing pair is refused, even one on this customer,
             // and there is no take-over offer.
-            if (PflVersichertenNr.isPflVersNrKassenIKExists(edPflVersNr.Text, Convert.ToInt32(edPflKassenIK.Text), ref KundenNrBackup))
+            if (PflVersichertenNr.isPflVersNrKassenIKExists(edPflVersNr.Text, Convert.ToInt32(edPflKassenIK.Text), ref vorhandeneKundenNr))
             {
                 MessageBox.Show("Kombination aus Pflegeversichertennummer und Pflegekasse ist bereits vorhanden.", messageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 edPflKassenIK.Focus();
