@@ -236,13 +236,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void gvKumuAlle_CustomDrawFooterCell(object sender, DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventArgs e)
         {
             if (e.Info == null) return;
-            decimal resultValueTemp;
-            resultValueTemp = 0;
+            decimal footerWert;
+            footerWert = 0;
             // Parsing uses the current culture, so the display text must use the same decimal
             // separator for negative values to be found.
-            if (decimal.TryParse(CommonLib.Tools.StrTran(e.Info.DisplayText, "%", ""), out resultValueTemp))
+            if (decimal.TryParse(CommonLib.Tools.StrTran(e.Info.DisplayText, "%", ""), out footerWert))
             {
-                if (resultValueTemp < 0)
+                if (footerWert < 0)
                 {
                     e.Appearance.ForeColor = System.Drawing.Color.Red;
                     e.Painter.DrawObject(e.Info);

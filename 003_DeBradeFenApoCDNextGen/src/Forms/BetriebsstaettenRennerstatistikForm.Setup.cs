@@ -234,7 +234,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // The empty string passed here is also passed the same way when the doctor data object
             // is created below.
-            BetriebsstaettenRennerstatistikClientData betriebsstartenClientData = new BetriebsstaettenRennerstatistikClientData(auswahlZeitraumApo.getDistincteApotheken(), "");
+            BetriebsstaettenRennerstatistikClientData betriebsstaettenClientData = new BetriebsstaettenRennerstatistikClientData(auswahlZeitraumApo.getDistincteApotheken(), "");
 
             
             // Betriebsstaetten - Daten für den aktuellen Monat / Jahr
@@ -242,7 +242,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             Tools.setStatusBar(statusBar, barStaticItem1, "Betriebsstättendaten werden aufbereitet");
             // Fills the period totals through the ref fields; this form never resets them itself.
             betriebsstaettenAuswertSatzDIC = 
-                betriebsstartenClientData.getBetriebsstaettenAuswertSatzDictionary(0,
+                betriebsstaettenClientData.getBetriebsstaettenAuswertSatzDictionary(0,
                                                                          auswahlZeitraumApo.getVonMonatJJJJMM(),
                                                                          auswahlZeitraumApo.getBisMonatJJJJMM(),
                                                                          ref umsatzGesamt,
@@ -279,7 +279,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // into the running dictionary. The previous-year totals are passed here by ref as
                 // well as to the next call.
                 kumuBetriebsstaettenAuswertSatzDIC = 
-                 betriebsstartenClientData.getAktJahrKumuBetriebsstaettenAuswertSatzDictionary(kumuBetriebsstaettenAuswertSatzDIC,
+                 betriebsstaettenClientData.getAktJahrKumuBetriebsstaettenAuswertSatzDictionary(kumuBetriebsstaettenAuswertSatzDIC,
                                                                           0,
                                                                           jahrMonat,
                                                                           jahrMonat,
@@ -302,7 +302,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // just before, so the order current year first, then previous year, must hold
                 // within each pass.
                 kumuBetriebsstaettenAuswertSatzDIC = 
-                 betriebsstartenClientData.getVorjahrKumuBetriebsstaettenAuswertSatzDictionary(kumuBetriebsstaettenAuswertSatzDIC,
+                 betriebsstaettenClientData.getVorjahrKumuBetriebsstaettenAuswertSatzDictionary(kumuBetriebsstaettenAuswertSatzDIC,
                                                                           0,
                                                                           jahrMonatVJ,
                                                                           jahrMonatVJ,
