@@ -46,12 +46,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             e.PopupGallery.ShowGroupCaption = true;
             e.PopupGallery.AllowHoverImages = false;
 
-            foreach (GalleryItemGroup i in e.PopupGallery.Groups)
-                foreach (GalleryItem g in i.Items)
+            foreach (GalleryItemGroup itemGroup in e.PopupGallery.Groups)
+                foreach (GalleryItem item in itemGroup.Items)
                 {
                     // The hover images are copied into the normal images, because hover images are
                     // switched off in the popup gallery.
-                    g.Image = g.HoverImage;
+                    item.Image = item.HoverImage;
                 }
 
             //Specify columns and their size

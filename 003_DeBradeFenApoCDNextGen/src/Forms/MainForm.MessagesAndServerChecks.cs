@@ -105,17 +105,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           long maxMitteilungsId = Nachricht.GetMaxMitteilungsId();
           MainForm.LOGGER.info(this, "Abruf aller Mitteilungen deren Id > " + maxMitteilungsId.ToString());
           WSMitteilungssystem wsMitteilungssystem = new WSMitteilungssystem();
-          MitteilungsResult ofCurrentMitteilungenGreaterThanId = wsMitteilungssystem.getAllCurrentMitteilungenGreaterThanId(maxMitteilungsId, true, null);
+          MitteilungsResult mitteilungsResult = wsMitteilungssystem.getAllCurrentMitteilungenGreaterThanId(maxMitteilungsId, true, null);
           MainForm.LOGGER.info(this, "Abruf der Mitteilungen aus dem RZ done.");
           if (wsMitteilungssystem.IsErfolgreich)
           {
-            MainForm.LOGGER.info(this, "Verarbeite die " + ofCurrentMitteilungenGreaterThanId.ListOfMitteilungen.Count.ToString() + " erhaltenen Mitteilungen.");
+            MainForm.LOGGER.info(this, "Verarbeite die " + mitteilungsResult.ListOfMitteilungen.Count.ToString() + " erhaltenen Mitteilungen.");
             HeartBeat.BeatForAbrufNachrichten();
-            if (ofCurrentMitteilungenGreaterThanId.hasMitteilungen())
+            if (mitteilungsResult.hasMitteilungen())
             {
-              foreach (Mitteilung listOfMitteilung in ofCurrentMitteilungenGreaterThanId.ListOfMitteilungen)
+              foreach (Mitteilung mitteilung in mitteilungsResult.ListOfMitteilungen)
               {
-                Nachricht nachricht = new Nachricht(listOfMitteilung);
+                Nachricht nachricht = new Nachricht(mitteilung);
                 // The message is stored before the mailbox is told about it, so the mailbox never
                 // shows one that is missing from the database.
                 nachricht.insert();
@@ -135,9 +135,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
               }
             }
             HeartBeat.BeatForAbrufNachrichten();
-            if (ofCurrentMitteilungenGreaterThanId.hasDeletedMitteilungsIds())
+            if (mitteilungsResult.hasDeletedMitteilungsIds())
             {
-              foreach (MitteilungsId deletedMitteilungsId in ofCurrentMitteilungenGreaterThanId.ListOfDeletedMitteilungsIds)
+              foreach (MitteilungsId deletedMitteilungsId in mitteilungsResult.ListOfDeletedMitteilungsIds)
               {
                 // Copied into a local so that each posted delegate captures its own id.
                 MitteilungsId mitteilungsId = deletedMitteilungsId;
@@ -248,11 +248,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       bool showPinnwandnachrichten = true;
       bool showFixierteMitteilungen = true;
       List<Nachricht> nachrichtenData = Nachricht.GetNachrichten(showSofortnachrichten, showPinnwandnachrichten, showFixierteMitteilungen);
-      List<Nachricht> collection = NachrichtenHelper.DecryptingNachrichten(this, nachrichtenData);
-      MainForm.LOGGER.info(this, "Anzahl ungelesene Sofortnachrichten: " + collection.Count.ToString());
+      List<Nachricht> entschluesselteNachrichten = NachrichtenHelper.DecryptingNachrichten(this, nachrichtenData);
+      MainForm.LOGGER.info(this, "Anzahl ungelesene Sofortnachrichten: " + entschluesselteNachrichten.Count.ToString());
       // Errors are handled per message, so one that cannot be shown does not stop the rest. A
       // message that fails is not marked and will be shown again on the next round.
-      foreach (Nachricht nachricht in collection)
+      foreach (Nachricht nachricht in entschluesselteNachrichten)
       {
         try
         {
@@ -441,8 +441,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       {
         Log.getInstance().info(this, "##### Prüfe, ob Aktualisierung der Indices Url/Security notwendig ist. #####");
         WSIdService wsIdService = new WSIdService();
-        IndicesOfUrlSecurity ofUrlSecurity = wsIdService.receiveIndicesOfUrlSecurity(true, this);
-        if (!wsIdService.IsErfolgreich || ofUrlSecurity == null)
+        IndicesOfUrlSecurity indicesOfUrlSecurity = wsIdService.receiveIndicesOfUrlSecurity(true, this);
+        if (!wsIdService.IsErfolgreich || indicesOfUrlSecurity == null)
         {
           Log.getInstance().info(this, "##### Die WS-Abfrage der Indices Url/Security kann zur Zeit NICHT durchgeführt werden. #####");
         }
@@ -450,9 +450,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
           // A value of -1 in either index means the server has no values to give out, so the
           // current settings are kept.
-          if (ofUrlSecurity.indexOfSecurity != -1 && ofUrlSecurity.indexOfUrl != -1)
+          if (indicesOfUrlSecurity.indexOfSecurity != -1 && indicesOfUrlSecurity.indexOfUrl != -1)
           {
-            if (ofUrlSecurity.indexOfUrl == GlobalKonfiguration.apoinfodienstServerIndex && ofUrlSecurity.indexOfSecurity == GlobalKonfiguration.indexOfSecurityProtocolType)
+            if (indicesOfUrlSecurity.indexOfUrl == GlobalKonfiguration.apoinfodienstServerIndex && indicesOfUrlSecurity.indexOfSecurity == GlobalKonfiguration.indexOfSecurityProtocolType)
             {
               Log.getInstance().info(this, "##### Aktualisierung der Indices Url/Security NICHT notwendig bzw. keine Änderungen - alles aktuell. #####");
             }
@@ -466,9 +466,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
               int protocolTypeIndex = GlobalKonfiguration.indexOfSecurityProtocolType;
               try
               {
-                Log.getInstance().info(this, "##### Teste die neuen Indices Url/Security ... #####\n" + ofUrlSecurity.ToString());
-                GlobalKonfiguration.apoinfodienstServerIndex = ofUrlSecurity.indexOfUrl;
-                GlobalKonfiguration.indexOfSecurityProtocolType = ofUrlSecurity.indexOfSecurity;
+                Log.getInstance().info(this, "##### Teste die neuen Indices Url/Security ... #####\n" + indicesOfUrlSecurity.ToString());
+                GlobalKonfiguration.apoinfodienstServerIndex = indicesOfUrlSecurity.indexOfUrl;
+                GlobalKonfiguration.indexOfSecurityProtocolType = indicesOfUrlSecurity.indexOfSecurity;
                 wsIdService.sendOnlineCredentials(true, this);
                 if (wsIdService.IsErfolgreich)
                 {

@@ -28,13 +28,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     private DevExpress.XtraEditors.XtraScrollableControl getXtraScrollableControl4TabControl(
       XtraTabControl tabControl)
     {
-      DevExpress.XtraEditors.XtraScrollableControl tabPage = this.getXtraScrollableControl4TabPage(tabControl.SelectedTabPage);
+      DevExpress.XtraEditors.XtraScrollableControl scrollControl = this.getXtraScrollableControl4TabPage(tabControl.SelectedTabPage);
       // When the selected main page has no scrollable control directly (the statistics page holds
       // its own nested tab control), the selected page of tabControlStatistiken is used instead.
       // This can still return null.
-      if (tabPage == null)
-        tabPage = this.getXtraScrollableControl4TabPage(this.tabControlStatistiken.SelectedTabPage);
-      return tabPage;
+      if (scrollControl == null)
+        scrollControl = this.getXtraScrollableControl4TabPage(this.tabControlStatistiken.SelectedTabPage);
+      return scrollControl;
     }
 
     private void renderMenuepunkte(XtraTabControl tabControl)
