@@ -336,7 +336,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             else if (!isDaten)
                 MessageBox.Show("Keine Daten vorhanden.", Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
-        private void bgwFillDaten0_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        private void bgwFillDatenRenner_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             SqlConnection conn = null;
             isDaten = false;

@@ -91,14 +91,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             SqlCommand cmd = con.CreateCommand();
             SqlDataReader rd = null;
 
-            string strWhere = "";
-            string strWhereArztNRBetriebsNRKostent = "";
-            string strWhereKostent = "";
+            string whereKostentraeger = "";
+            string whereArzt = "";
+            string whereBetriebsstaetten = "";
 
             // Fills the three WHERE fragments from the selected doctors, sites and payers. Each
             // fragment is added to the SQL text as is, so each one has to start with its own AND.
             Tools.getWhereAddForArztNrBetriebsNrKostentraegerIK(arArzt, arArztGrp, arBetriebsstaetten,
-                arBetriebsstaettenGrp, arKassen, ref strWhereArztNRBetriebsNRKostent, ref strWhereKostent, ref strWhere, false);
+                arBetriebsstaettenGrp, arKassen, ref whereArzt, ref whereBetriebsstaetten, ref whereKostentraeger, false);
 
             try
             {
@@ -147,9 +147,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     "   RZPT.JJMM BETWEEN @VonJJMM AND @BisJJMM\n" +
                     "   AND RZPT.ApoIK in (" + apoIKs + ")\n" +
 
-                   strWhereArztNRBetriebsNRKostent +
-                   strWhereKostent +
-                   strWhere +
+                   whereArzt +
+                   whereBetriebsstaetten +
+                   whereKostentraeger +
 
                     "   AND POS.IsAuswertungsRelevant = 1\n" +
                     "   AND POS.IsPackungsStatistikRelevant = 1";

@@ -165,15 +165,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		{
             MedikamentenRennerstatistikClientData data = new MedikamentenRennerstatistikClientData();
 
-            string whereAddForArztNrBetriebsNrKostentraegerIK_Liste = "";
-            string whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD = "";
-            string whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD_UMSATZ = "";
+            string whereAddArzt = "";
+            string whereAddBetriebsstaetten = "";
+            string whereAddKostentraeger = "";
 
             // This builds the three filter clauses from the selected doctors, sites and insurers
             // once. They are then reused for every month and both years.
             Tools.getWhereAddForArztNrBetriebsNrKostentraegerIK(arArzt, arArztGrp, arBetriebsstaetten, arBetriebsstaettenGrp, arKassen, 
-                out whereAddForArztNrBetriebsNrKostentraegerIK_Liste, out whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD,
-                out whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD_UMSATZ);
+                out whereAddArzt, out whereAddBetriebsstaetten,
+                out whereAddKostentraeger);
 
             if (kumuAuswertSatzDIC != null)
             {
@@ -222,8 +222,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             conn.Open();
                         }
 
-                        kumuAuswertSatzDIC = data.getAktJahrKumuAuswertSatzDictionary(conn, bisJahr, i, i, apothekeSelectIN, whereAddForArztNrBetriebsNrKostentraegerIK_Liste, 
-                            whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD, whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD_UMSATZ, 
+                        kumuAuswertSatzDIC = data.getAktJahrKumuAuswertSatzDictionary(conn, bisJahr, i, i, apothekeSelectIN, whereAddArzt, 
+                            whereAddBetriebsstaetten, whereAddKostentraeger, 
                             kumuAuswertSatzDIC, 
                                 ref kumuUmsatzGesamt, ref kumuPackungsanzahlGesamt, ref kumuRezeptanzahlGesamt,
                                 ref kumuVerordnungenGesamt, ref kumuRohgewinnNettoGesamt, ref kumuUmsatzSprGesamt, ref kumuRezeptanzahlSprGesamt,
@@ -235,9 +235,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (DBWork.isDatabaseCatalogExisting("APO" + (bisJahr - 1).ToString()))
                         {
                             kumuAuswertSatzDIC = data.getVorjahrKumuAuswertSatzDictionary(conn, (bisJahr - 1), i, i, apothekeSelectIN,
-                                                                                          whereAddForArztNrBetriebsNrKostentraegerIK_Liste, 
-                                                                                          whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD, 
-                                                                                          whereAddForArztNrBetriebsNrKostentraegerIK_List_AbgabeBD_UMSATZ,
+                                                                                          whereAddArzt, 
+                                                                                          whereAddBetriebsstaetten, 
+                                                                                          whereAddKostentraeger,
                                                                                           kumuAuswertSatzDIC,
                                                                                           ref kumuUmsatz_VGesamt, ref kumuPackungsanzahl_VGesamt, ref kumuRezeptanzahl_VGesamt,
 			                                                                              ref kumuVerordnungen_VGesamt, ref kumuRohgewinnNetto_VGesamt, ref kumuUmsatzSpr_VGesamt,

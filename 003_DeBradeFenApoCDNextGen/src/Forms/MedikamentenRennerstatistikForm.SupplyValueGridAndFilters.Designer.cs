@@ -312,7 +312,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			this.helpProvider.HelpNamespace = "";
 			this.bgwFillDatenRenner.WorkerReportsProgress = true;
 			this.bgwFillDatenRenner.WorkerSupportsCancellation = true;
-			this.bgwFillDatenRenner.DoWork += new global::System.ComponentModel.DoWorkEventHandler(this.bgwFillDaten0_DoWork);
+			this.bgwFillDatenRenner.DoWork += new global::System.ComponentModel.DoWorkEventHandler(this.bgwFillDatenRenner_DoWork);
 			this.bgwFillDatenRenner.RunWorkerCompleted += new global::System.ComponentModel.RunWorkerCompletedEventHandler(this.bgwFillDatenRenner_RunWorkerCompleted);
 			this.bgwFillDatenRenner.ProgressChanged += new global::System.ComponentModel.ProgressChangedEventHandler(this.bgwFillDatenRenner_ProgressChanged);
 			this.grZeitraum.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
