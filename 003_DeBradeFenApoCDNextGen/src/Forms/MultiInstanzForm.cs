@@ -40,8 +40,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             // The table is rebuilt from all stored instances on every call, so the grid shows the
             // current state after each change.
-            MultiInstanceData mi = new MultiInstanceData(MultiInstance.getAlle());
-            this.grid.DataSource = mi.getDataTable();
+            this.grid.DataSource = new MultiInstanceData(MultiInstance.getAlle()).getDataTable();
             // The handler ignores its arguments, so passing nulls here sets the button state for
             // whichever row is focused after rebinding.
             this.view_FocusedRowChanged(null, null);
