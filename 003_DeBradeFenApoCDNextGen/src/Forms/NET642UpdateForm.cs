@@ -82,11 +82,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btnErinnern_Click(object sender, EventArgs e)
         {
-            DateTime now = DateTime.Now;
             // The date is stored as a tick count string; for example, clicking on the 3rd at 10:00
             // stores the ticks for the 10th at 10:00 local time.
-            DateTime dateTime = now.AddDays(7.0);
-            GlobalKonfiguration.lastNET462UpdateInTicks = dateTime.Ticks.ToString();
+            GlobalKonfiguration.lastNET462UpdateInTicks = DateTime.Now.AddDays(7.0).Ticks.ToString();
             this.Close();
         }
 
