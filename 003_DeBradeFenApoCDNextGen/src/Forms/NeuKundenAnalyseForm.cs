@@ -215,7 +215,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             // Each month gets its own query (monatVon equals monatBis), so the bar can advance and
             // the user can abort between months.
-            for (int jjjj = monVon; jjjj <= monBis; jjjj++)
+            for (int monat = monVon; monat <= monBis; monat++)
             {
               if (isAbbruch)
                 break;
@@ -223,8 +223,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
               // A positive progress value carries YYYYMM for the status text, e.g. 2023 * 100 + 5
               // = 202305. A value of -1 advances the bar one step, and the bar's maximum is the
               // number of months.
-              bgwFillDaten0.ReportProgress(jahr * 100 + jjjj);
-              if (fillAnalyseDaten(con, jahr, jjjj, jjjj, apoIKs))
+              bgwFillDaten0.ReportProgress(jahr * 100 + monat);
+              if (fillAnalyseDaten(con, jahr, monat, monat, apoIKs))
                 isDaten = true;
               bgwFillDaten0.ReportProgress(-1);
             }
@@ -283,7 +283,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         progressBar.Visible = true;
         progressBar.Position = 0;
         progressBar.Properties.Maximum = 100;
-        bool isGo = false;
+        bool ignoreSatz = false;
         int Prozent = 0;
         int counter = 0;
         foreach (AnalyseSatz analyseSatz in analyseDatenDIC.Values)
@@ -302,22 +302,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             switch (cbFilter.SelectedIndex)
             {
               case 0:
-                isGo = false;
+                ignoreSatz = false;
                 break;
               case 1:
-                isGo = analyseSatz.GesamtBrutto < filterValue;
+                ignoreSatz = analyseSatz.GesamtBrutto < filterValue;
                 break;
               case 2:
-                isGo = analyseSatz.Packungsanzahl < filterValue;
+                ignoreSatz = analyseSatz.Packungsanzahl < filterValue;
                 break;
               case 3:
-                isGo = analyseSatz.Rezeptanzahl < filterValue;
+                ignoreSatz = analyseSatz.Rezeptanzahl < filterValue;
                 break;
               default:
-                isGo = false;
+                ignoreSatz = false;
                 break;
             }
-            if (isGo)
+            if (ignoreSatz)
               continue;
           }
 
@@ -329,16 +329,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           switch (cbFilterKunden.SelectedIndex)
           {
             case 0:
-              isGo = false;
+              ignoreSatz = false;
               break;
             case 1:
-              isGo = versKundeSatz == null;
+              ignoreSatz = versKundeSatz == null;
               break;
             case 2:
-              isGo = versKundeSatz != null;
+              ignoreSatz = versKundeSatz != null;
               break;
           }
-          if (isGo)
+          if (ignoreSatz)
             continue;
 
           if (cbNoPseudo.Checked && pseudoVersichertenNrDIC.ContainsKey(versNr))
@@ -530,7 +530,7 @@ WHERE
         AnalyseSatz analyseSatz;
         // This set holds the prescriptions already seen, keyed by JJMM and PIC. It is built fresh
         // for each call, and each call covers one month.
-        Dictionary<String, Int32> packungenDIC = new Dictionary<String, Int32>();
+        Dictionary<String, Int32> gezaehlteRezepteDIC = new Dictionary<String, Int32>();
         long PIC;
         short jjmm;
         string versicherungsnummer;
@@ -576,12 +576,12 @@ WHERE
           // back several times. Only its first row adds to Rezeptanzahl and to GesamtBrutto,
           // because GesamtBrutto is a value of the prescription, not of the position. Later rows
           // of the same prescription add zero brutto and zero count.
-          String packungenKeyS = jjmm.ToString() + " " + PIC.ToString();
-          int anz = 0;
-          if (!packungenDIC.ContainsKey(packungenKeyS))
+          String rezeptKey = jjmm.ToString() + " " + PIC.ToString();
+          int rezeptanzahl = 0;
+          if (!gezaehlteRezepteDIC.ContainsKey(rezeptKey))
           {
-            anz = 1;
-            packungenDIC.Add(packungenKeyS, 1);
+            rezeptanzahl = 1;
+            gezaehlteRezepteDIC.Add(rezeptKey, 1);
           }
           else
             gesamtBrutto = 0;
@@ -603,13 +603,13 @@ WHERE
               analyseSatz.AbgabedatumMin = abgabeDatum;
             if (abgabeDatum > analyseSatz.AbgabedatumMax)
               analyseSatz.AbgabedatumMax = abgabeDatum;
-            analyseSatz.Rezeptanzahl += anz;
+            analyseSatz.Rezeptanzahl += rezeptanzahl;
           }
           else
           {
             // A new person starts with this row's date as both the earliest and the latest
             // dispensing date.
-            analyseSatz = new AnalyseSatz(versicherungsnummer, ikVersAusweis, geburtstag, gesamtBrutto, apoRohgewinn, packungsanzahl, abgabeDatum, abgabeDatum, anz);
+            analyseSatz = new AnalyseSatz(versicherungsnummer, ikVersAusweis, geburtstag, gesamtBrutto, apoRohgewinn, packungsanzahl, abgabeDatum, abgabeDatum, rezeptanzahl);
             analyseDatenDIC.Add(versNr, analyseSatz);
           }
         }
