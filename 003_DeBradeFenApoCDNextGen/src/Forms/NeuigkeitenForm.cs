@@ -50,12 +50,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         /// Öffnet die Neuigkeiten
         /// </summary>
         public void openNeuigkeiten() {
-            Assembly _assembly;
-
-            _assembly = Assembly.GetExecutingAssembly();
             // The resource name combines the project's default namespace with the folder; renaming
             // either makes this return null and LoadFile fails.
-            stream = _assembly.GetManifestResourceStream("Apotheken_CD_Next_Generation.Resources." + "Neuigkeiten.rtf");
+            stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("Apotheken_CD_Next_Generation.Resources." + "Neuigkeiten.rtf");
             try {
                 // Set before loading so the text cannot be edited even if loading fails.
                 neuigkeitenRichTextBox.ReadOnly = true;
@@ -83,10 +80,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms {
         /// <param name="e"></param>
         private void Drucken_Click(object sender, EventArgs e) {
             RichTextBoxLink printLink;
-            PrintingSystem printingSystem1;
 
-            printingSystem1 = new PrintingSystem();
-            printLink = new RichTextBoxLink(printingSystem1);
+            printLink = new RichTextBoxLink(new PrintingSystem());
             printLink.RichTextBox = neuigkeitenRichTextBox;
             
             // Only Ctrl held alone opens the preview; Ctrl combined with Shift or Alt fails the
