@@ -330,7 +330,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 Tools.setControlsEnable(panelSouth, false, lControlsToIgnore);
                 this.ActiveControl = this.bar;
 
-                DatenbankenUpdate tmpDatenbankenUpdate = new DatenbankenUpdate();
+                DatenbankenUpdate datenbankenUpdate = new DatenbankenUpdate();
 
                 // STRG-Taste gedrückt - erzwinge Überschreiben der Datenbanken
                 bool isForce = Control.ModifierKeys == Keys.Control;
@@ -339,30 +339,30 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // the local copy already matches.
                 if (isForce)
                 {
-                    if (ceATC.Checked) { tmpDatenbankenUpdate.addDatabase(ceATC.Tag.ToString(), 0);}
-                    if (ceHersteller.Checked) { tmpDatenbankenUpdate.addDatabase(ceHersteller.Tag.ToString(), 0); }
-                    if (ceHiMi.Checked) { tmpDatenbankenUpdate.addDatabase(ceHiMi.Tag.ToString(), 0); }
-                    if (ceKassen.Checked) { tmpDatenbankenUpdate.addDatabase(ceKassen.Tag.ToString(), 0); }
-                    if (ceImporte.Checked) { tmpDatenbankenUpdate.addDatabase(ceImporte.Tag.ToString(), 0); }
+                    if (ceATC.Checked) { datenbankenUpdate.addDatabase(ceATC.Tag.ToString(), 0);}
+                    if (ceHersteller.Checked) { datenbankenUpdate.addDatabase(ceHersteller.Tag.ToString(), 0); }
+                    if (ceHiMi.Checked) { datenbankenUpdate.addDatabase(ceHiMi.Tag.ToString(), 0); }
+                    if (ceKassen.Checked) { datenbankenUpdate.addDatabase(ceKassen.Tag.ToString(), 0); }
+                    if (ceImporte.Checked) { datenbankenUpdate.addDatabase(ceImporte.Tag.ToString(), 0); }
                 }
                 else
                 {
-                    if (ceATC.Checked) { tmpDatenbankenUpdate.addDatabase(ceATC.Tag.ToString()); }
-                    if (ceHersteller.Checked) { tmpDatenbankenUpdate.addDatabase(ceHersteller.Tag.ToString()); }
-                    if (ceHiMi.Checked) { tmpDatenbankenUpdate.addDatabase(ceHiMi.Tag.ToString()); }
-                    if (ceKassen.Checked) { tmpDatenbankenUpdate.addDatabase(ceKassen.Tag.ToString()); }
-                    if (ceImporte.Checked) { tmpDatenbankenUpdate.addDatabase(ceImporte.Tag.ToString()); }
+                    if (ceATC.Checked) { datenbankenUpdate.addDatabase(ceATC.Tag.ToString()); }
+                    if (ceHersteller.Checked) { datenbankenUpdate.addDatabase(ceHersteller.Tag.ToString()); }
+                    if (ceHiMi.Checked) { datenbankenUpdate.addDatabase(ceHiMi.Tag.ToString()); }
+                    if (ceKassen.Checked) { datenbankenUpdate.addDatabase(ceKassen.Tag.ToString()); }
+                    if (ceImporte.Checked) { datenbankenUpdate.addDatabase(ceImporte.Tag.ToString()); }
                 }
 
                  // kein Datenbankupdate gewählt
-                if (tmpDatenbankenUpdate.getDicOfDatabases().Count == 0)
+                if (datenbankenUpdate.getDicOfDatabases().Count == 0)
                 {
                     CancelMessageBox.ShowBox(this, 
                         "Sie haben KEINE Datenbank zur Aktualisierung ausgewählt!", "Hinweis");
                     return;
                 }
 
-                doDatenbankenUpdate(tmpDatenbankenUpdate,isForce);
+                doDatenbankenUpdate(datenbankenUpdate,isForce);
 
                 // The time is stored as DateTime.Now.Ticks (100 ns units), not milliseconds,
                 // despite the field name. It is written even when the server aborted or the
@@ -420,11 +420,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             LoadData cmdMiscDataFileLoader = new LoadData(fullPathName);
             cmdMiscDataFileLoader.IsForce = isForce;
-            foreach (DatenbankDataType tmpDatenbankUpate in arrayOfDatenbankDataType)
+            foreach (DatenbankDataType datenbankUpdate in arrayOfDatenbankDataType)
             {
                 // fullPathName already ends with a backslash, so this produces a doubled
                 // separator. Path.GetFullPath in pruefePfadImVerzeichnis collapses it.
-                String outputFilename = fullPathName + "\\" + tmpDatenbankUpate.Dateiname;
+                String outputFilename = fullPathName + "\\" + datenbankUpdate.Dateiname;
                 // The server-supplied Dateiname is checked before any delete or write. The
                 // InvalidDataException ends the whole loop, and btnAktualisierungStarten_Click
                 // shows it to the user.
@@ -438,16 +438,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
                 // Only databases the server marks as newer, or as required, carry Base64 data. The
                 // others get only the "Bestand ist aktuell" label.
-                if (tmpDatenbankUpate.isNewerOrIsUpdateRequired)
+                if (datenbankUpdate.isNewerOrIsUpdateRequired)
                 {
-                    byte[] bytes = Convert.FromBase64String(tmpDatenbankUpate.DataAsBase64);
+                    byte[] bytes = Convert.FromBase64String(datenbankUpdate.DataAsBase64);
                     File.WriteAllBytes(outputFilename, bytes);
                 }
 
                 // ATC Daten
-                if (tmpDatenbankUpate.Datenbankname.Equals(ceATC.Tag.ToString()))
+                if (datenbankUpdate.Datenbankname.Equals(ceATC.Tag.ToString()))
                 {
-                    if (tmpDatenbankUpate.isNewerOrIsUpdateRequired)
+                    if (datenbankUpdate.isNewerOrIsUpdateRequired)
                     {
                         setLogAndStatus("Aktualisiere ATC-Datenbank ...");
                         if (cmdMiscDataFileLoader.loadATC())
@@ -470,9 +470,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                 }
                 // Hersteller Daten
-                if (tmpDatenbankUpate.Datenbankname.Equals(ceHersteller.Tag.ToString()))
+                if (datenbankUpdate.Datenbankname.Equals(ceHersteller.Tag.ToString()))
                 {
-                    if (tmpDatenbankUpate.isNewerOrIsUpdateRequired)
+                    if (datenbankUpdate.isNewerOrIsUpdateRequired)
                     {
                         setLogAndStatus("Aktualisiere Hersteller-Datenbank ...");
                         if (cmdMiscDataFileLoader.loadHersteller())
@@ -495,9 +495,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
 
                 // HiMi Daten
-                if (tmpDatenbankUpate.Datenbankname.Equals(ceHiMi.Tag.ToString()))
+                if (datenbankUpdate.Datenbankname.Equals(ceHiMi.Tag.ToString()))
                 {
-                    if (tmpDatenbankUpate.isNewerOrIsUpdateRequired)
+                    if (datenbankUpdate.isNewerOrIsUpdateRequired)
                     {
                         setLogAndStatus("Aktualisiere Hilfsmittel-Datenbank - dies kann mehrere Minuten dauern ...");
                         if (cmdMiscDataFileLoader.loadHiMiDaten())
@@ -520,9 +520,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 }
 
                 // Kassen ab 2022
-                if (tmpDatenbankUpate.Datenbankname.Equals(ceKassen.Tag.ToString()))
+                if (datenbankUpdate.Datenbankname.Equals(ceKassen.Tag.ToString()))
                 {
-                    if (tmpDatenbankUpate.isNewerOrIsUpdateRequired)
+                    if (datenbankUpdate.isNewerOrIsUpdateRequired)
                     {
                         setLogAndStatus("Aktualisiere Kassen-Datenbank 2022 ...");
                         if (cmdMiscDataFileLoader.loadKassen())
@@ -544,9 +544,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     }
                 }
 
-                if (tmpDatenbankUpate.Datenbankname.Equals(ceImporte.Tag.ToString()))
+                if (datenbankUpdate.Datenbankname.Equals(ceImporte.Tag.ToString()))
                 {
-                    if (tmpDatenbankUpate.isNewerOrIsUpdateRequired)
+                    if (datenbankUpdate.isNewerOrIsUpdateRequired)
                     {
                         setLogAndStatus("Aktualisiere Import-Datenbank ...");
                         if (cmdMiscDataFileLoader.loadImporte(this))
