@@ -31,7 +31,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     {
         public static PDFAbrechnungForm pdfAbrechnungForm;
 
-        private Dictionary<ApoId, List<PDFAbrechnung>> dic = new Dictionary<ApoId, List<PDFAbrechnung>>();
+        private Dictionary<ApoId, List<PDFAbrechnung>> abrechnungenDIC = new Dictionary<ApoId, List<PDFAbrechnung>>();
         private List<ApoId> listOfApoIds = new List<ApoId>();
         private MenueFunktion gewaehlteMenueFunktion;
         private bool isInit;
@@ -106,9 +106,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             List<PDFAbrechnung> listOfPDFAbrechnungen = new List<PDFAbrechnung>();
             // If the key is missing, TryGetValue sets the list to null, overwriting the empty list
             // created above.
-            dic.TryGetValue(apoId, out listOfPDFAbrechnungen);
-            MonatsAbrData mAbrData = new MonatsAbrData(listOfPDFAbrechnungen);
-            grid.DataSource = mAbrData.getDataTable();
+            abrechnungenDIC.TryGetValue(apoId, out listOfPDFAbrechnungen);
+            grid.DataSource = new MonatsAbrData(listOfPDFAbrechnungen).getDataTable();
             // One shared panel with the grid is moved onto whichever tab is selected, so each tab
             // page does not need its own grid.
             panelPageCenter.Parent = tab.SelectedTabPage;
@@ -161,7 +160,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         private void ErmittleDaten()
         {
             listOfApoIds.Clear();
-            dic.Clear();
+            abrechnungenDIC.Clear();
 
             //Datenbankabruf der Apotheken
             foreach (Apotheke apo in Apotheke.getDistincteApotheken())
@@ -256,11 +255,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
             // The entry for this pharmacy is replaced as a whole, so refreshing after a save or
             // retrieval rebuilds the month list with the currently selected window.
-            if (dic.ContainsKey(apoId))
+            if (abrechnungenDIC.ContainsKey(apoId))
             {
-                dic.Remove(apoId);
+                abrechnungenDIC.Remove(apoId);
             }
-            dic.Add(apoId, abrechnungen);
+            abrechnungenDIC.Add(apoId, abrechnungen);
         }
 
         /// <summary>
@@ -709,10 +708,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 try
                 {
                     PDFAbrechnung pdfAbrechnung = PDFAbrechnung.getPDFAbrechnungFromDB(apoIK, jjjjmm);
-                    Control cnt = new PDFForm(Tools.getJahrPlusMonatAsTextForJJJJMM(jjjjmm), pdfAbrechnung.GetPDFByteData());
-                    cnt.Show();
+                    Control pdfForm = new PDFForm(Tools.getJahrPlusMonatAsTextForJJJJMM(jjjjmm), pdfAbrechnung.GetPDFByteData());
+                    pdfForm.Show();
                     Application.DoEvents();
-                    cnt.BringToFront();
+                    pdfForm.BringToFront();
                 }
                 catch (Exception ex)
                 {
