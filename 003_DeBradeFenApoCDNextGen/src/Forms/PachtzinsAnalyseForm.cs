@@ -1362,8 +1362,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 		private void CM_DetailPositionChanged(object sender, EventArgs e)
 		{
 			// Save and print are enabled only when the active grid has rows.
-			GridView gvDetail = activeGrid.Views[0] as GridView;
-			if (gvDetail.RowCount == 0)
+			GridView activeView = activeGrid.Views[0] as GridView;
+			if (activeView.RowCount == 0)
 			{
 				btSpeichern.Enabled = false;
 				btDrucken.Enabled = false;
@@ -1402,9 +1402,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
 		private void gvAlle_EndSorting(object sender, EventArgs e)
 		{
-			GridView gv = (activeGrid.Views[0] as GridView);
 			// After a sort, focus jumps to the first row of the active grid.
-			gv.FocusedRowHandle = 0;
+			(activeGrid.Views[0] as GridView).FocusedRowHandle = 0;
 		}
 		#endregion private Events
 
