@@ -403,7 +403,7 @@ public class PasswortForm : XtraForm
         labPasswortEingeben.Top = labPasswortEingeben.Top + OFFSET_TOP_FOR_MULTI_INSTANCES;
         label3.Top = label3.Top + OFFSET_TOP_FOR_MULTI_INSTANCES;
         tbPasswort.Top = tbPasswort.Top + OFFSET_TOP_FOR_MULTI_INSTANCES;
-        cePasswortAnzeigen.Top = cePasswortAnzeigen.Top + 48;
+        cePasswortAnzeigen.Top = cePasswortAnzeigen.Top + OFFSET_TOP_FOR_MULTI_INSTANCES;
         btnStart.Top = btnStart.Top + OFFSET_TOP_FOR_MULTI_INSTANCES;
         btnHilfe.Top = btnHilfe.Top + OFFSET_TOP_FOR_MULTI_INSTANCES;
         btnAbbruch.Top = btnAbbruch.Top + OFFSET_TOP_FOR_MULTI_INSTANCES;
