@@ -112,18 +112,18 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (!btEdit.Enabled)
                 return;
             DataRow dr = browView1.GetDataRow(browView1.FocusedRowHandle);
-            PflKassenAnlegenBearbeitenForm auf = new PflKassenAnlegenBearbeitenForm();
+            PflKassenAnlegenBearbeitenForm anlegenBearbeitenForm = new PflKassenAnlegenBearbeitenForm();
             try
             {
-                auf.modus = PflKassenAnlegenBearbeitenForm.MODE_EDIT;
-                auf.IsPflege = IsPflege;
-                auf.GridView = browView1;
-                auf.SetUp(Convert.ToInt32(dr[FieldKassenIK].ToString()));
-                auf.ShowDialog();
+                anlegenBearbeitenForm.modus = PflKassenAnlegenBearbeitenForm.MODE_EDIT;
+                anlegenBearbeitenForm.IsPflege = IsPflege;
+                anlegenBearbeitenForm.GridView = browView1;
+                anlegenBearbeitenForm.SetUp(Convert.ToInt32(dr[FieldKassenIK].ToString()));
+                anlegenBearbeitenForm.ShowDialog();
             }
             finally
             {
-                auf.Dispose();
+                anlegenBearbeitenForm.Dispose();
             }
             browView1.RefreshData();
         }
@@ -172,8 +172,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (parameters != null && parameters.Length > 0)
                     adapter.SelectCommand.Parameters.AddRange(parameters);
                 adapter.Fill(ds, tableKassen);
-                DataViewManager dvm = new DataViewManager(ds);
-                dv = dvm.CreateDataView(ds.Tables[tableKassen]);
+                dv = new DataViewManager(ds).CreateDataView(ds.Tables[tableKassen]);
                 brow.DataSource = dv;
                 // Each search binds a new view and takes its own CurrencyManager. PositionChanged
                 // is hooked on that manager, and the direct call syncs the buttons to the first
@@ -219,16 +218,16 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
         private void btNew_Click(object sender, System.EventArgs e)
         {
-            PflKassenAnlegenBearbeitenForm auf = new PflKassenAnlegenBearbeitenForm();
+            PflKassenAnlegenBearbeitenForm anlegenBearbeitenForm = new PflKassenAnlegenBearbeitenForm();
             try
             {
-                auf.modus = PflKassenAnlegenBearbeitenForm.MODE_NEW;
-                auf.IsPflege = IsPflege;
-                auf.GridView = browView1;
-                auf.SetUp(0);
-                if (auf.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                anlegenBearbeitenForm.modus = PflKassenAnlegenBearbeitenForm.MODE_NEW;
+                anlegenBearbeitenForm.IsPflege = IsPflege;
+                anlegenBearbeitenForm.GridView = browView1;
+                anlegenBearbeitenForm.SetUp(0);
+                if (anlegenBearbeitenForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    PflegeKassen kasse = PflegeKassen.getPflegeKasseForIK(auf.KassenIK);
+                    PflegeKassen kasse = PflegeKassen.getPflegeKasseForIK(anlegenBearbeitenForm.KassenIK);
                     // The values are in the column order of the table returned by SELECT *. If a
                     // column is added or moved in the table, this array has to change with it.
                     dv.Table.Rows.Add(new object[] { kasse.KassenIK, kasse.KassenArt
@@ -243,7 +242,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             finally
             {
-                auf.Dispose();
+                anlegenBearbeitenForm.Dispose();
             }
         }
         private void btDel_Click(object sender, System.EventArgs e)
@@ -263,8 +262,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         
         private void fKassen_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            System.Windows.Forms.Keys key = e.KeyCode;
-            switch (key)
+            switch (e.KeyCode)
             {
                 // In selection mode Return picks the focused fund. Otherwise it opens that fund
                 // for editing.
@@ -289,7 +287,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private void edKassenName_EditValueChanged(object sender, System.EventArgs e)
         {
-            string str = edKassenName.Text.TrimEnd();
             int stPos = edKassenName.Text.IndexOf(',');
             String first;
             String second = "";
