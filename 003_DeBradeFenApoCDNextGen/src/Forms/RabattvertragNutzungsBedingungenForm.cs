@@ -63,14 +63,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            DevExpress.XtraPrintingLinks.RichTextBoxLink richTextBoxLink1 = new DevExpress.XtraPrintingLinks.RichTextBoxLink(new DevExpress.XtraPrinting.PrintingSystem());
-            richTextBoxLink1.RichTextBox = this.reText;
+            DevExpress.XtraPrintingLinks.RichTextBoxLink richTextBoxLink = new DevExpress.XtraPrintingLinks.RichTextBoxLink(new DevExpress.XtraPrinting.PrintingSystem());
+            richTextBoxLink.RichTextBox = this.reText;
             // Only Ctrl held alone opens a preview. Any other modifier state, Ctrl+Shift included,
             // prints straight to the configured printer.
             if (ModifierKeys == Keys.Control)
-                richTextBoxLink1.ShowPreview();
+                richTextBoxLink.ShowPreview();
             else
-                richTextBoxLink1.Print(ApoCDRegistry.druckerNameSonstige);
+                richTextBoxLink.Print(ApoCDRegistry.druckerNameSonstige);
         }
 
     }
