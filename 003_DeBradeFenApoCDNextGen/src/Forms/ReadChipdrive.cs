@@ -101,15 +101,15 @@ public class ReadChipdrive : XtraForm
 
         // With no pipe in the text there is one field. Unless it equals "MESS_CHIPCARD", the
         // result is null.
-        string[] lArr = kVK.Split('|');
+        string[] felder = kVK.Split('|');
         int i = 0;
         bool isOk = false;
-        foreach (string lStr in lArr)
+        foreach (string feld in felder)
         {
             i++;
             if (i == 1)
             {
-                isOk = lStr == "MESS_CHIPCARD";
+                isOk = feld == "MESS_CHIPCARD";
             }
             if (isOk)
             {
@@ -122,7 +122,7 @@ public class ReadChipdrive : XtraForm
                     case 4:
                         // A non-numeric or empty field 4 throws here. The exception is not caught
                         // in this method.
-                        kostentraegerIK = Convert.ToInt32(lStr);
+                        kostentraegerIK = Convert.ToInt32(feld);
                         // IKs below nine digits get a leading 1. For example, 5432101 becomes
                         // 105432101. A value that already has nine digits or more is kept
                         // unchanged.
@@ -132,38 +132,38 @@ public class ReadChipdrive : XtraForm
                         }
                         continue;
                     case 5:
-                        versichertenKartenNr = lStr;
+                        versichertenKartenNr = feld;
                         continue;
                     case 6:
-                        versichertenNr = lStr;
+                        versichertenNr = feld;
                         continue;
                     case 9:
-                        titel = lStr;
+                        titel = feld;
                         continue;
                     case 10:
-                        nachname = lStr;
+                        nachname = feld;
                         continue;
 
                     case 11:
-                        vorname = lStr;
+                        vorname = feld;
                         continue;
                     case 12:
-                        strasse = lStr;
+                        strasse = feld;
                         continue;
                     case 13:
-                        land = lStr;
+                        land = feld;
                         continue;
                     case 14:
-                        plz = lStr;
+                        plz = feld;
                         continue;
                     case 15:
-                        ort = lStr;
+                        ort = feld;
                         continue;
                     case 16:
-                        geburtstag = Tools.SToD(lStr);
+                        geburtstag = Tools.SToD(feld);
                         continue;
                     case 17:
-                        gueltigVon = Tools.SToD(lStr);
+                        gueltigVon = Tools.SToD(feld);
                         // Tools.SToD returns 29.12.1899 for a placeholder date. That value is
                         // mapped to DateTime.MinValue, so callers test for MinValue only.
                         if (gueltigVon == DateTime.ParseExact("18991229 00:00", "yyyyMMdd HH:mm", null)) //Dummyjahr
@@ -172,7 +172,7 @@ public class ReadChipdrive : XtraForm
                         }
                         continue;
                     case 18:
-                        gueltigBis = Tools.SToD(lStr);
+                        gueltigBis = Tools.SToD(feld);
                         if (gueltigBis == DateTime.ParseExact("18991229 00:00", "yyyyMMdd HH:mm", null)) //Dummyjahr
                         {
                             gueltigBis = DateTime.MinValue;
@@ -180,7 +180,7 @@ public class ReadChipdrive : XtraForm
                         continue;
                     // "W" maps to 1 and "M" to 2. Any other value leaves sex at 0.
                     case 19:
-                        switch (lStr)
+                        switch (feld)
                         {
                             case "W":
                                 sex = 1;
