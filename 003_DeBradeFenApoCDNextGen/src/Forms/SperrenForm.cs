@@ -44,7 +44,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// Set only by the quit prompt in FormClosing. FormClosed reads it to decide whether to end
         /// the application.
         /// </summary>
-        private DialogResult dr;
+        private DialogResult schliessenAntwort;
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panelCenter;
@@ -291,9 +291,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     // The result is stored in a field so that FormClosed can end the application
                     // after the form has closed.
-                    this.dr = YesNoMessageBox.ShowBox(this, "Soll apokompass geschlossen werden?", "apokompass schließen", "Eingaben die nicht gespeichert wurden, könnten verloren gehen.", "apokompass schließen", "Abbruch");
+                    this.schliessenAntwort = YesNoMessageBox.ShowBox(this, "Soll apokompass geschlossen werden?", "apokompass schließen", "Eingaben die nicht gespeichert wurden, könnten verloren gehen.", "apokompass schließen", "Abbruch");
 
-                    if (this.dr == DialogResult.Yes)
+                    if (this.schliessenAntwort == DialogResult.Yes)
                     {
                         e.Cancel = false;
                     } 
@@ -309,7 +309,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         #region SperrenForm_FormClosed
         private void SperrenForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (this.dr == DialogResult.Yes)
+            if (this.schliessenAntwort == DialogResult.Yes)
             {
                 // Exit is followed by ExitThread so that this thread's message loop ends too.
                 System.Windows.Forms.Application.Exit();
