@@ -231,28 +231,28 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             string apoName = "";
 
 
-            ApothekenSatz aS;
+            ApothekenSatz apothekenSatz;
             // Pharmacy data is looked up once per number and kept for the life of the form. If no
             // record is found, the name stays empty and nothing is stored, so the next call looks
             // it up again.
-            if (!apothekenDatenDIC.TryGetValue(apoIK, out aS))
+            if (!apothekenDatenDIC.TryGetValue(apoIK, out apothekenSatz))
             {
                 Apotheke apo = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
                 if (apo != null)
                 {
-                    aS = new ApothekenSatz(apo.ApoIK, apo.ApoName, apo.Strasse, apo.Plz, apo.Ort);
+                    apothekenSatz = new ApothekenSatz(apo.ApoIK, apo.ApoName, apo.Strasse, apo.Plz, apo.Ort);
 
-                    apothekenDatenDIC.Add(apoIK, aS);
+                    apothekenDatenDIC.Add(apoIK, apothekenSatz);
                     apoName = apo.ApoName;
                 }
                 else
                 {
-                    aS = null;
+                    apothekenSatz = null;
                 }
             }
             else
             {
-                apoName = aS.ApoName;
+                apoName = apothekenSatz.ApoName;
             }
 
 
@@ -264,11 +264,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // so all three must change together.
                 string keyS = apoIK.ToString() + " " + jJJJMM.ToString();
 
-                List<UebersichtDetailSatz> value;
+                List<UebersichtDetailSatz> detailSaetze;
                 
-                if (!uebersichtDetailDIC.TryGetValue(keyS, out value))
+                if (!uebersichtDetailDIC.TryGetValue(keyS, out detailSaetze))
                 {
-                    value = new List<UebersichtDetailSatz>();
+                    detailSaetze = new List<UebersichtDetailSatz>();
                                        
                     // Row 0 of DatenUebersichtCSV is the summary row and the last row is also
                     // skipped, so only rows 1 to Length-2 become group rows; a response with fewer
@@ -281,13 +281,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // count, item 2 the gross price in cents, so 12345 becomes 123.45. A
                         // missing item makes int.Parse throw, and the catch below then drops the
                         // whole response, including the summary.
-                        value.Add(new UebersichtDetailSatz(apoIK, apoName, extractItem(line, 0), int.Parse(extractItem(line, 1)), 0, Convert.ToDouble(extractItem(line, 2)) / 100, 0));
+                        detailSaetze.Add(new UebersichtDetailSatz(apoIK, apoName, extractItem(line, 0), int.Parse(extractItem(line, 1)), 0, Convert.ToDouble(extractItem(line, 2)) / 100, 0));
                     }
                     // The detail entry is added before the summary is parsed, so a bad summary row
                     // leaves a detail entry with no summary entry for the same key; getWsObject
                     // then treats the key as cached and never asks again until the cache is
                     // cleared.
-                    uebersichtDetailDIC.Add(keyS, value);
+                    uebersichtDetailDIC.Add(keyS, detailSaetze);
                 }
                 #endregion
 
@@ -320,31 +320,31 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             double sumPack = 0;
             double sumTaxe = 0;
 
-            List<UebersichtDetailSatz> uebersichtDetailSatz;
+            List<UebersichtDetailSatz> uebersichtDetailSaetze;
             
             // Detail rows and the summary row are looked up on their own, so a key present in only
             // one dictionary still adds the other table's row.
-            if (uebersichtDetailDIC.TryGetValue(keyS, out uebersichtDetailSatz))
+            if (uebersichtDetailDIC.TryGetValue(keyS, out uebersichtDetailSaetze))
             {                   
-                foreach (UebersichtDetailSatz dS in uebersichtDetailSatz)
+                foreach (UebersichtDetailSatz detailSatz in uebersichtDetailSaetze)
                 {
-                    sumPack += dS.Packungen;
-                    sumTaxe += dS.Einzeltaxe_brutto;
+                    sumPack += detailSatz.Packungen;
+                    sumTaxe += detailSatz.Einzeltaxe_brutto;
                 }
 
                 // The totals must be finished in the first loop before any share is computed,
                 // which is why the list is walked twice.
-                foreach (UebersichtDetailSatz dS in uebersichtDetailSatz)
+                foreach (UebersichtDetailSatz detailSatz in uebersichtDetailSaetze)
                 {
                     // Shares are percentages of the pharmacy-month totals. With packs 30 and 10,
                     // sumPack is 40 and the shares are 75 and 25. sumPack is a double, so an
                     // all-zero month gives NaN instead of throwing.
-                    dS.PackungenAnteil = (dS.Packungen / sumPack) * 100;
-                    dS.Einzeltaxe_bruttoAnteil = (dS.Einzeltaxe_brutto / sumTaxe) * 100;
+                    detailSatz.PackungenAnteil = (detailSatz.Packungen / sumPack) * 100;
+                    detailSatz.Einzeltaxe_bruttoAnteil = (detailSatz.Einzeltaxe_brutto / sumTaxe) * 100;
 
                     
 
-                    setUbersichtDetailRow(dtUebersichtDetail, dS.ApoIK, dS.ApoName, dS.Gruppenbezeichnung, dS.Packungen, dS.Einzeltaxe_brutto, dS.PackungenAnteil, dS.Einzeltaxe_bruttoAnteil);
+                    setUbersichtDetailRow(dtUebersichtDetail, detailSatz.ApoIK, detailSatz.ApoName, detailSatz.Gruppenbezeichnung, detailSatz.Packungen, detailSatz.Einzeltaxe_brutto, detailSatz.PackungenAnteil, detailSatz.Einzeltaxe_bruttoAnteil);
                 }
             }
 
@@ -359,7 +359,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private DataTable getNewUebersichtTable()
         {
-            var res = new DataTable
+            return new DataTable
             {
                 Columns =
                 {
@@ -370,15 +370,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     { "Gesamtumsatz_brutto", typeof(double) }
                 }
             };
-
-
-            return res;
         }
 
 
         private DataTable getNewUebersichtDetailTable()
         {
-            var res = new DataTable
+            return new DataTable
             {
                 Columns =
                 {
@@ -391,8 +388,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     { "Einzeltaxe_bruttoAnteil", typeof(double) }
                 }
             };
-
-            return res;
         }
 
 
