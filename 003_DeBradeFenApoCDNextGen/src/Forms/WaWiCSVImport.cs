@@ -268,9 +268,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // dtMin below, after the existing-customer check. The parse depends on the current
             // culture, so a dd.MM.yyyy string is assumed.
             dtGebDatum = Convert.ToDateTime("01.01.1900");
-            string strTemp = "Geburtsdatum <" + GetPart(parts, idxGEBURT) + "> bei Kunde <" + strVorname + " " + strName +
+            string meldung = "Geburtsdatum <" + GetPart(parts, idxGEBURT) + "> bei Kunde <" + strVorname + " " + strName +
                                           "> ist nicht vorhanden oder ungültig. Versichertennummer <" + strVersNr + ">\r\n";
-            GetInnerTextBox(memoEdit1).AppendText(strTemp);
+            GetInnerTextBox(memoEdit1).AppendText(meldung);
           }
           try
           {
@@ -332,8 +332,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
 
             mode = MODE_UPDATE;
-            string strTemp = "Kundennummer <" + iKdnNr + "> bereits vorhanden. Versichertennummer <" + strVersNr + ">\r\n";
-            GetInnerTextBox(memoEdit1).AppendText(strTemp);
+            string meldung = "Kundennummer <" + iKdnNr + "> bereits vorhanden. Versichertennummer <" + strVersNr + ">\r\n";
+            GetInnerTextBox(memoEdit1).AppendText(meldung);
           }
           else
           {
@@ -407,8 +407,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // inserted with that IK.
             if (Kassen.getKasseForKassenIKCached(iKassenIK) == null)
             {
-              string strTemp = "Kassen-IK <" + iKassenIK + "> bei Kundennummer <" + iKdnNr + "> ist nicht vorhanden. Versichertennummer <" + strVersNr + ">\r\n";
-              GetInnerTextBox(memoEdit1).AppendText(strTemp);
+              string meldung = "Kassen-IK <" + iKassenIK + "> bei Kundennummer <" + iKdnNr + "> ist nicht vorhanden. Versichertennummer <" + strVersNr + ">\r\n";
+              GetInnerTextBox(memoEdit1).AppendText(meldung);
             }
 
             vnr = new VersichertenNr(iKdnNr, strVersNr, iKassenIK, dtVersGelBis, SqlDateTime.MaxValue.Value.Date, false);
@@ -635,8 +635,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // imported nor as failed. The final summary still counts them as lines.
             if (iArztNr == 0)
             {
-              string strTemp = "Arztnummer ist nicht ermittelbar.\r\n";
-              GetInnerTextBox(memoEdit1).AppendText(strTemp);
+              string meldung = "Arztnummer ist nicht ermittelbar.\r\n";
+              GetInnerTextBox(memoEdit1).AppendText(meldung);
               continue;
             }
 
@@ -714,8 +714,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
               catch
               {
                 dtGebDatum = Convert.ToDateTime("01.01.1900");
-                string strTemp = "Geburtsdatum <" + parts[idxGEBURT] + "> bei Arzt <" + strVorname + " " + strName + "> ist nicht vorhanden oder ungültig.\r\n";
-                GetInnerTextBox(memoEdit1).AppendText(strTemp);
+                string meldung = "Geburtsdatum <" + parts[idxGEBURT] + "> bei Arzt <" + strVorname + " " + strName + "> ist nicht vorhanden oder ungültig.\r\n";
+                GetInnerTextBox(memoEdit1).AppendText(meldung);
               }
             }
             else
@@ -749,8 +749,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 dtAngelegtAm = arzt.AngelegtAm;
               }
               mode = MODE_UPDATE;
-              string strTemp = "Arztnummer <" + iArztNr.ToString() + "> bereits vorhanden.\r\n";
-              GetInnerTextBox(memoEdit1).AppendText(strTemp);
+              string meldung = "Arztnummer <" + iArztNr.ToString() + "> bereits vorhanden.\r\n";
+              GetInnerTextBox(memoEdit1).AppendText(meldung);
             }
             else
             {
