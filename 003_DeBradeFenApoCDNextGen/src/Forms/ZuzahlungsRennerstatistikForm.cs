@@ -39,7 +39,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
     private int zuzahlungAb;
     private bool isAbbruch, isKunde;
     private int kundenNr;
-    private CurrencyManager CMAlle, CMNeue, CMStamm;
+    private CurrencyManager CMAlle, CMKundenstamm, CMKeinKundenstamm;
     private Dictionary<string, string> rezeptAnzahlDIC = new Dictionary<string, string>();
     private Dictionary<string, ZuzahlungsSatz> zuzahlungsDatenDIC = new Dictionary<string, ZuzahlungsSatz>();
     private Dictionary<string, VersKundeSatz> kundenDatenDIC = new Dictionary<string, VersKundeSatz>();
@@ -465,10 +465,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
           // table.
           this.CMAlle = (CurrencyManager)this.grAlle.BindingContext[this.dtAlleKunden];
           this.CMAlle.PositionChanged += new EventHandler(this.CM_PositionChanged);
-          this.CMNeue = (CurrencyManager)this.grAlle.BindingContext[this.dtKundenstamm];
-          this.CMNeue.PositionChanged += new EventHandler(this.CM_PositionChanged);
-          this.CMStamm = (CurrencyManager)this.grAlle.BindingContext[this.dtKeinKundenstamm];
-          this.CMStamm.PositionChanged += new EventHandler(this.CM_PositionChanged);
+          this.CMKundenstamm = (CurrencyManager)this.grAlle.BindingContext[this.dtKundenstamm];
+          this.CMKundenstamm.PositionChanged += new EventHandler(this.CM_PositionChanged);
+          this.CMKeinKundenstamm = (CurrencyManager)this.grAlle.BindingContext[this.dtKeinKundenstamm];
+          this.CMKeinKundenstamm.PositionChanged += new EventHandler(this.CM_PositionChanged);
           CommonLib.Tools.setControlsEnable(this.paBottom, true, this.lControlsToIgnore);
           // Brings the buttons in line with the newly bound data.
           this.CM_PositionChanged(null, null);
