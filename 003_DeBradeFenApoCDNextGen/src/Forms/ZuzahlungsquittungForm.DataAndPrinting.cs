@@ -685,12 +685,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void PrintFiktiveZuzahlungsListGgfAufzahlungMitZusatzdaten(FormularTexte formularTexte, string kundenAnschrift, bool isPrintAufzahlung)
         {
-            ZuzahlungFiktivAufzahlungZusatzdatenReport zuzahlungFiktivAufzahlungZusatzdatenReport1 = new ZuzahlungFiktivAufzahlungZusatzdatenReport();
-            zuzahlungFiktivAufzahlungZusatzdatenReport1.Name = Tools.StrTran(this.edNachname.Text.Trim().Replace("-", "") + "_" + this.edVorname.Text.Trim().Replace("-", "") + "_" + this.edVersNr.Text.Trim() + "_FiktiveZuzahlung", " ", "");
-            zuzahlungFiktivAufzahlungZusatzdatenReport1.DS_Pos = this.ds_Pos;
-            zuzahlungFiktivAufzahlungZusatzdatenReport1.DS_Zusatzdaten = this.ds_Zusatzdaten;
-            zuzahlungFiktivAufzahlungZusatzdatenReport1.Berichtstitel = "Auflistung der theoretischen Zuzahlungsbeträge bei Gebührenbefreiung";
-            ZuzahlungFiktivAufzahlungZusatzdatenReport zuzahlungFiktivAufzahlungZusatzdatenReport = zuzahlungFiktivAufzahlungZusatzdatenReport1;
+            ZuzahlungFiktivAufzahlungZusatzdatenReport zuzahlungFiktivAufzahlungZusatzdatenReport = new ZuzahlungFiktivAufzahlungZusatzdatenReport();
+            zuzahlungFiktivAufzahlungZusatzdatenReport.Name = Tools.StrTran(this.edNachname.Text.Trim().Replace("-", "") + "_" + this.edVorname.Text.Trim().Replace("-", "") + "_" + this.edVersNr.Text.Trim() + "_FiktiveZuzahlung", " ", "");
+            zuzahlungFiktivAufzahlungZusatzdatenReport.DS_Pos = this.ds_Pos;
+            zuzahlungFiktivAufzahlungZusatzdatenReport.DS_Zusatzdaten = this.ds_Zusatzdaten;
+            zuzahlungFiktivAufzahlungZusatzdatenReport.Berichtstitel = "Auflistung der theoretischen Zuzahlungsbeträge bei Gebührenbefreiung";
             this.SetReportFelder(zuzahlungFiktivAufzahlungZusatzdatenReport, formularTexte, kundenAnschrift);
             this.SetKopfUndFussTextUndLogo(zuzahlungFiktivAufzahlungZusatzdatenReport, formularTexte);
             try

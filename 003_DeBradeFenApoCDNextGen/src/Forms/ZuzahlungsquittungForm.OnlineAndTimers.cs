@@ -428,7 +428,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void SetWindowWidth()
         {
-            //Short PR: 1144 Pixel weil rechte Seite sonst abgeschnitten wird
+            //1144 Pixel weil rechte Seite sonst abgeschnitten wird
             if (Screen.PrimaryScreen.Bounds.Width >= 1144 && ceOnline.Checked)
                 this.Width = 1144;
         }
@@ -477,7 +477,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             this.edKassenIK.Text = kVKSatz.KostentraegerIK.ToString();
             this.doDisplayKasse(kVKSatz.KostentraegerIK);
 
-            //Short PR: 2109 noch auf dem Starter die Daten holen
+            //noch auf dem Starter die Daten holen
             if (btnDatenErmitteln.Enabled)
                 this.btnDatenErmitteln_Click(null, null);
             isChipCardAction = false;

@@ -599,8 +599,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // exists; with several pharmacies the user has to choose.
                 if (apotheken.Length == 1)
                 {
-                    int apoIk = apotheken[0].ApoIK;
-                    GlobalKonfiguration.EinwilligungserklaerungApoIKs = apoIk.ToString();
+                    GlobalKonfiguration.EinwilligungserklaerungApoIKs = apotheken[0].ApoIK.ToString();
                 } 
             }
 

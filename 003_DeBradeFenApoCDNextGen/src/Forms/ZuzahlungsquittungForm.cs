@@ -400,11 +400,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 			// With the online function (600009) the online box starts checked. It is hidden when
 			// the local function (300003) is missing or not allowed, because the user could not
 			// switch to it anyway.
-			if (gewaehlteMenueFunktion.FuncNr == 600009)
+			if (gewaehlteMenueFunktion.FuncNr == (int)MenueFunktion.MenueEnum.Onlinezuzahlungsquittung)
 			{
 				ceOnline.Checked = true;
-				MenueFunktion menueOnlineZuzahlungsQuittung = MenueContainer.getInstance().getMenueFunktionForFuncNr(300003);
-				if (menueOnlineZuzahlungsQuittung == null || !menueOnlineZuzahlungsQuittung.ZugriffsrechtsInfo.IsExecutingAllowed)
+				MenueFunktion menueLokaleZuzahlungsQuittung = MenueContainer.getInstance().getMenueFunktionForFuncNr((int)MenueFunktion.MenueEnum.Zuzahlungsquittungerstellen);
+				if (menueLokaleZuzahlungsQuittung == null || !menueLokaleZuzahlungsQuittung.ZugriffsrechtsInfo.IsExecutingAllowed)
 				{
 					ceOnline.Visible = false;
 				}
@@ -412,10 +412,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
 			// With the local function the box is hidden when the online function is missing or not
 			// allowed. It then stays unchecked.
-			if (gewaehlteMenueFunktion.FuncNr == 300003)
+			if (gewaehlteMenueFunktion.FuncNr == (int)MenueFunktion.MenueEnum.Zuzahlungsquittungerstellen)
 			{
-				MenueFunktion menueLokaleZuzahlungsQuittung = MenueContainer.getInstance().getMenueFunktionForFuncNr(600009);
-				if (menueLokaleZuzahlungsQuittung == null || !menueLokaleZuzahlungsQuittung.ZugriffsrechtsInfo.IsExecutingAllowed)
+				MenueFunktion menueOnlineZuzahlungsQuittung = MenueContainer.getInstance().getMenueFunktionForFuncNr((int)MenueFunktion.MenueEnum.Onlinezuzahlungsquittung);
+				if (menueOnlineZuzahlungsQuittung == null || !menueOnlineZuzahlungsQuittung.ZugriffsrechtsInfo.IsExecutingAllowed)
 				{
 					ceOnline.Visible = false;
 				}
