@@ -401,10 +401,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
             // it, the conversion throws. Example: "Offen: 12" with -1 becomes "Offen: 11".
             int pos = page.Text.IndexOf(':');
 
-            string s1 = page.Text.Substring(0, pos + 1).Trim();
-            int    s2 = Convert.ToInt32(page.Text.Substring(pos + 1).Trim()) + value;
+            string beschriftung = page.Text.Substring(0, pos + 1).Trim();
+            int    anzahl       = Convert.ToInt32(page.Text.Substring(pos + 1).Trim()) + value;
 
-            page.Text = s1 + " " + s2.ToString();
+            page.Text = beschriftung + " " + anzahl.ToString();
         }
 
         private void setzeStatusAufOffen(DevExpress.XtraGrid.Views.Grid.GridView gridView, JJMMPic jjmmPic)
