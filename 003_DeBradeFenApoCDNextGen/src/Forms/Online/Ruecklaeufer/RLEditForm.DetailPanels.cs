@@ -40,21 +40,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
         {
           labStatusText2.ForeColor = Color.Red;
           btnZO.Text = "Rezept zuordnen";
-          SimpleButton btnZo1 = btnZO;
-          SimpleButton btnZo2 = btnZO;
-          Image image = Properties.Resources.HakenLightGreen16x16;
-          Image image1;
-          image1 = btnZo2.Image = image;
-          btnZo1.Image = image1;
+          btnZO.Image = Properties.Resources.HakenLightGreen16x16;
           btnZO.Tag = "zuordnen";
           btnZuordnenSR.Text = "Rezept zuordnen";
-          SimpleButton btnZuordnenSr = btnZuordnenSR;
-          SimpleButton btnZo = btnZO;
-          Image image2 = Properties.Resources.HakenLightGreen16x16;
-          Image image3 = image2;
-          btnZo.Image = image2;
-          Image image4 = image3;
-          btnZuordnenSr.Image = image4;
+          btnZuordnenSR.Image = btnZO.Image = Properties.Resources.HakenLightGreen16x16;
           btnZuordnenSR.Tag = "zuordnen";
           labAutoHard.Text = "";
           btnImage.Visible = false;
@@ -82,24 +71,13 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online.Ruecklaeufer
           {
             labAutoHard.Text = "Manuell zugeordnet";
             btnZO.Text = "Rezept Zuordnung aufheben";
-            SimpleButton btnZo1 = btnZO;
-            SimpleButton btnZo2 = btnZO;
-            Image image = Properties.Resources.DeMarkieren24x24;
-            Image image1;
-            image1 = btnZo2.Image = image;
-            btnZo1.Image = image1;
+            btnZO.Image = Properties.Resources.DeMarkieren24x24;
             // The Tag value "aufheben" or "zuordnen" is what tells the button handlers which
             // action to perform.
             btnZO.Tag = "aufheben";
             btnZO.Visible = true;
             btnZuordnenSR.Text = "Rezept Zuordnung aufheben";
-            SimpleButton btnZuordnenSr = btnZuordnenSR;
-            SimpleButton btnZo = btnZO;
-            Image image2 = Properties.Resources.DeMarkieren24x24;
-            Image image3 = image2;
-            btnZo.Image = image2;
-            Image image4 = image3;
-            btnZuordnenSr.Image = image4;
+            btnZuordnenSR.Image = btnZO.Image = Properties.Resources.DeMarkieren24x24;
             btnZuordnenSR.Tag = "aufheben";
             btnZuordnenSR.Visible = true;
           }
