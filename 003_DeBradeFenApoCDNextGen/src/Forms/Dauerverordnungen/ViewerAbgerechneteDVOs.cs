@@ -282,8 +282,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Dauerverordnungen {
 		}
 
 		private DataRow GetActiveDataRow() {
-			int rh = this.view.FocusedRowHandle;
-			return this.view.GetDataRow(rh);
+			return this.view.GetDataRow(this.view.FocusedRowHandle);
 		}
 
 		private void View_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e) {
