@@ -250,8 +250,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.Online
         private DataRow GetActiveDataRow()
         {
             // Returns null when no data row is focused, and callers then do nothing.
-            DataRow rowView = view.GetDataRow(view.FocusedRowHandle);
-            return rowView;
+            return view.GetDataRow(view.FocusedRowHandle);
         }
 
         private void view_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
