@@ -169,8 +169,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             try
             {
                 DataView dv = (DataView)view.DataSource;
-                int count = dv.Count - 1;
-                view.FocusedRowHandle = count;
+                view.FocusedRowHandle = dv.Count - 1;
                 grid.Focus();
             }
             catch (Exception ex)
