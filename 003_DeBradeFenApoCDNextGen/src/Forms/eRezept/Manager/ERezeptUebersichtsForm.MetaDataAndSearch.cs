@@ -1022,8 +1022,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Manager
         private Point GetAbsoluteControlPosition(Control control)
         {
             Point screenPoint = control.PointToScreen(Point.Empty);
-            Point clientPoint = this.PointToClient(screenPoint);
-            return clientPoint;
+            return this.PointToClient(screenPoint);
         }
 
         /// <summary>
