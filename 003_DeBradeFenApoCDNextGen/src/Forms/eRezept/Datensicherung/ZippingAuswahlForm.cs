@@ -14,10 +14,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
         {
             InitializeComponent();
 
-            var text = Resources.ERezeptDatensicherungZipInfo;
             // The resource text is loaded as RTF, so it must be valid RTF in the system's default
             // code page.
-            var textStream = new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(text));
+            var textStream = new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(Resources.ERezeptDatensicherungZipInfo));
             this.rtfTextBox.LoadFile(textStream, RichTextBoxStreamType.RichText);
         }
     }
