@@ -216,9 +216,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
           }
           else
           {
-            List<ApoIKPeriode> apoIkPeriodeList = this.selectedApoIKsPerioden;
-            ApoIKPeriode apoIkPeriode = new ApoIKPeriode(ppok.ApoIK, periode, ppok.ApoName);
-            apoIkPeriodeList.Add(apoIkPeriode);
+            this.selectedApoIKsPerioden.Add(new ApoIKPeriode(ppok.ApoIK, periode, ppok.ApoName));
           }
         }
       }
