@@ -155,20 +155,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         {
             // Mode 2 opens the customer form for editing. The dialog is shown only if SetUp
             // succeeds and is disposed in either case.
-            KundenAnlegenBearbeitenForm form1 = new KundenAnlegenBearbeitenForm {
+            KundenAnlegenBearbeitenForm kundenForm = new KundenAnlegenBearbeitenForm {
                 modus = 2
             };
             try
             {
-                if (form1.SetUp(this.kundenNr))
+                if (kundenForm.SetUp(this.kundenNr))
                 {
-                    form1.ShowDialog();
+                    kundenForm.ShowDialog();
                     return;
                 }
             }
             finally
             {
-                form1.Dispose();
+                kundenForm.Dispose();
             }
         }
 
