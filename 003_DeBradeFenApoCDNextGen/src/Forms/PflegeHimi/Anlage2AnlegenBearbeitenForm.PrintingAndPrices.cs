@@ -156,7 +156,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // Mode 2 opens the customer form for editing. The dialog is shown only if SetUp
             // succeeds and is disposed in either case.
             KundenAnlegenBearbeitenForm kundenForm = new KundenAnlegenBearbeitenForm {
-                modus = 2
+                modus = KundenAnlegenBearbeitenForm.MODE_EDIT
             };
             try
             {
