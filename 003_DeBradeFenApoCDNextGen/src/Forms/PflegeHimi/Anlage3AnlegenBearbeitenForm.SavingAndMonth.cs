@@ -631,7 +631,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 
         private void btKundenEdit_Click(object sender, EventArgs e)
         {
-            KundenAnlegenBearbeitenForm kae = new KundenAnlegenBearbeitenForm() {modus = 2};
+            KundenAnlegenBearbeitenForm kae = new KundenAnlegenBearbeitenForm() {modus = KundenAnlegenBearbeitenForm.MODE_EDIT};
             try
             {
                 if (kae.SetUp(kundenNr))
