@@ -220,7 +220,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
         {
             // The service is asked for both states, but the PDF object is always built with state
             // 312.
-            int[] zustaende = new int[2] { 312, 318 };
+            int[] zustaende = new int[2] { Zustand.ABGERECHNET, 318 };
             int periodeJJJJMM = ((Periode)cbPeriode.SelectedItem).JJJJMM;
             wsResponseContainer<AKP_PDFsAbrufenResponse> wsResponseContainer = null;
             try
@@ -251,7 +251,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
                     // generic handler, which logs it.
                     int seitenanzahl = wsResponseContainer.DienstObject.Pdf[0].Seitenanzahl;
                     string pdfDataAsBase = wsResponseContainer.DienstObject.Pdf[0].PdfDataAsBase64;
-                    new PDF(apothekenIK, periodeJJJJMM, new Zustand(312), pdfDataAsBase, seitenanzahl).show();
+                    new PDF(apothekenIK, periodeJJJJMM, new Zustand(Zustand.ABGERECHNET), pdfDataAsBase, seitenanzahl).show();
                 }
                 else if (!wsResponseContainer.DienstInfoMessage.UserInterfaceMessage.Equals(""))
                 {
