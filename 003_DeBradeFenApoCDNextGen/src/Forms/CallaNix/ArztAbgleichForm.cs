@@ -672,96 +672,96 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 }
                 
                 if( currentFlatRezept.muster16Id != originalFlatRezept.muster16Id ) {
-                    currentFlatRezept.stateMuster16Id = 60;
+                    currentFlatRezept.stateMuster16Id = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.gesamtZuzahlung != originalFlatRezept.gesamtZuzahlung ) {
-                    currentFlatRezept.stateGesamtZuzahlung = 60;
+                    currentFlatRezept.stateGesamtZuzahlung = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.gesamtBrutto != originalFlatRezept.gesamtBrutto ) {
-                    currentFlatRezept.stateGesamtBrutto = 60;
+                    currentFlatRezept.stateGesamtBrutto = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
 
                 // Reset on every adhoc read, so the flag reflects only this comparison and not an
                 // earlier one.
                 isPZNEdited = false;
                 if( currentFlatRezept.pzn1 != originalFlatRezept.pzn1 ) {
-                    currentFlatRezept.statePZN1 = 60;
+                    currentFlatRezept.statePZN1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if( currentFlatRezept.pzn2 != originalFlatRezept.pzn2 ) {
-                    currentFlatRezept.statePZN2 = 60;
+                    currentFlatRezept.statePZN2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if( currentFlatRezept.pzn3 != originalFlatRezept.pzn3 ) {
-                    currentFlatRezept.statePZN3 = 60;
+                    currentFlatRezept.statePZN3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if( currentFlatRezept.pzn4 != originalFlatRezept.pzn4 ) {
-                    currentFlatRezept.statePZN4 = 60;
+                    currentFlatRezept.statePZN4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if( currentFlatRezept.pzn5 != originalFlatRezept.pzn5 ) {
-                    currentFlatRezept.statePZN5 = 60;
+                    currentFlatRezept.statePZN5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if( currentFlatRezept.pzn6 != originalFlatRezept.pzn6 ) {
-                    currentFlatRezept.statePZN6 = 60;
+                    currentFlatRezept.statePZN6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if( currentFlatRezept.pzn7 != originalFlatRezept.pzn7 ) {
-                    currentFlatRezept.statePZN7 = 60;
+                    currentFlatRezept.statePZN7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
 
                 if( currentFlatRezept.faktor1 != originalFlatRezept.faktor1 ) {
-                    currentFlatRezept.stateFaktor1 = 60;
+                    currentFlatRezept.stateFaktor1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.faktor2 != originalFlatRezept.faktor2 ) {
-                    currentFlatRezept.stateFaktor2 = 60;
+                    currentFlatRezept.stateFaktor2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.faktor3 != originalFlatRezept.faktor3 ) {
-                    currentFlatRezept.stateFaktor3 = 60;
+                    currentFlatRezept.stateFaktor3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.faktor4 != originalFlatRezept.faktor4 ) {
-                    currentFlatRezept.stateFaktor4 = 60;
+                    currentFlatRezept.stateFaktor4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.faktor5 != originalFlatRezept.faktor5 ) {
-                    currentFlatRezept.stateFaktor5 = 60;
+                    currentFlatRezept.stateFaktor5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.faktor6 != originalFlatRezept.faktor6 ) {
-                    currentFlatRezept.stateFaktor6 = 60;
+                    currentFlatRezept.stateFaktor6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.faktor7 != originalFlatRezept.faktor7 ) {
-                    currentFlatRezept.stateFaktor7 = 60;
+                    currentFlatRezept.stateFaktor7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
 
                 if( currentFlatRezept.taxe1 != originalFlatRezept.taxe1 ) {
-                    currentFlatRezept.stateTaxe1 = 60;
+                    currentFlatRezept.stateTaxe1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.taxe2 != originalFlatRezept.taxe2 ) {
-                    currentFlatRezept.stateTaxe2 = 60;
+                    currentFlatRezept.stateTaxe2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.taxe3 != originalFlatRezept.taxe3 ) {
-                    currentFlatRezept.stateTaxe3 = 60;
+                    currentFlatRezept.stateTaxe3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.taxe4 != originalFlatRezept.taxe4 ) {
-                    currentFlatRezept.stateTaxe4 = 60;
+                    currentFlatRezept.stateTaxe4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.taxe5 != originalFlatRezept.taxe5 ) {
-                    currentFlatRezept.stateTaxe5 = 60;
+                    currentFlatRezept.stateTaxe5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.taxe6 != originalFlatRezept.taxe6 ) {
-                    currentFlatRezept.stateTaxe6 = 60;
+                    currentFlatRezept.stateTaxe6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.taxe7 != originalFlatRezept.taxe7 ) {
-                    currentFlatRezept.stateTaxe7 = 60;
+                    currentFlatRezept.stateTaxe7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
 
                 if( currentFlatRezept.isGebuehrenfrei != originalFlatRezept.isGebuehrenfrei ) {
-                    currentFlatRezept.stateGebuehrenfrei = 60;
+                    currentFlatRezept.stateGebuehrenfrei = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if( currentFlatRezept.isGebuehrenpflichtig != originalFlatRezept.isGebuehrenpflichtig ) {
-                    currentFlatRezept.stateGebuehrenpflichtig = 60;
+                    currentFlatRezept.stateGebuehrenpflichtig = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
 
             }
@@ -805,7 +805,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     currentRezept.getImageCallaNix().setMuster16Id( currentRezept.muster16Id );
                     // This path always counts as an edit of the number, so its state is set to 60
                     // without comparing against the original.
-                    currentRezept.stateMuster16Id = 60;
+                    currentRezept.stateMuster16Id = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 
                     currentRezept.isUseFiveRXDataForPosition = true;
 
