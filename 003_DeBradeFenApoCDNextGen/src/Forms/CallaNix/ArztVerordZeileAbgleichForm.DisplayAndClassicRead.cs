@@ -599,17 +599,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 if (currentFlatRezept.muster16Id !=
                     original.muster16Id)
                 {
-                    currentFlatRezept.stateMuster16Id = 60;
+                    currentFlatRezept.stateMuster16Id = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.gesamtZuzahlung !=
                     original.gesamtZuzahlung)
                 {
-                    currentFlatRezept.stateGesamtZuzahlung = 60;
+                    currentFlatRezept.stateGesamtZuzahlung = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.gesamtBrutto !=
                     original.gesamtBrutto)
                 {
-                    currentFlatRezept.stateGesamtBrutto = 60;
+                    currentFlatRezept.stateGesamtBrutto = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
 
                 // isPZNEdited is reset before the PZN comparisons, so after this block it is true
@@ -619,124 +619,124 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 if (currentFlatRezept.pzn1 !=
                     original.pzn1)
                 {
-                    currentFlatRezept.statePZN1 = 60;
+                    currentFlatRezept.statePZN1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if (currentFlatRezept.pzn2 !=
                     original.pzn2)
                 {
-                    currentFlatRezept.statePZN2 = 60;
+                    currentFlatRezept.statePZN2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if (currentFlatRezept.pzn3 !=
                     original.pzn3)
                 {
-                    currentFlatRezept.statePZN3 = 60;
+                    currentFlatRezept.statePZN3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if (currentFlatRezept.pzn4 !=
                     original.pzn4)
                 {
-                    currentFlatRezept.statePZN4 = 60;
+                    currentFlatRezept.statePZN4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if (currentFlatRezept.pzn5 !=
                     original.pzn5)
                 {
-                    currentFlatRezept.statePZN5 = 60;
+                    currentFlatRezept.statePZN5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if (currentFlatRezept.pzn6 !=
                     original.pzn6)
                 {
-                    currentFlatRezept.statePZN6 = 60;
+                    currentFlatRezept.statePZN6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if (currentFlatRezept.pzn7 !=
                     original.pzn7)
                 {
-                    currentFlatRezept.statePZN7 = 60;
+                    currentFlatRezept.statePZN7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                     isPZNEdited = true;
                 }
                 if (currentFlatRezept.faktor1 !=
                     original.faktor1)
                 {
-                    currentFlatRezept.stateFaktor1 = 60;
+                    currentFlatRezept.stateFaktor1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.faktor2 !=
                     original.faktor2)
                 {
-                    currentFlatRezept.stateFaktor2 = 60;
+                    currentFlatRezept.stateFaktor2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.faktor3 !=
                     original.faktor3)
                 {
-                    currentFlatRezept.stateFaktor3 = 60;
+                    currentFlatRezept.stateFaktor3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.faktor4 !=
                     original.faktor4)
                 {
-                    currentFlatRezept.stateFaktor4 = 60;
+                    currentFlatRezept.stateFaktor4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.faktor5 !=
                     original.faktor5)
                 {
-                    currentFlatRezept.stateFaktor5 = 60;
+                    currentFlatRezept.stateFaktor5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.faktor6 !=
                     original.faktor6)
                 {
-                    currentFlatRezept.stateFaktor6 = 60;
+                    currentFlatRezept.stateFaktor6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.faktor7 !=
                     original.faktor7)
                 {
-                    currentFlatRezept.stateFaktor7 = 60;
+                    currentFlatRezept.stateFaktor7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.taxe1 !=
                     original.taxe1)
                 {
-                    currentFlatRezept.stateTaxe1 = 60;
+                    currentFlatRezept.stateTaxe1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.taxe2 !=
                     original.taxe2)
                 {
-                    currentFlatRezept.stateTaxe2 = 60;
+                    currentFlatRezept.stateTaxe2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.taxe3 !=
                     original.taxe3)
                 {
-                    currentFlatRezept.stateTaxe3 = 60;
+                    currentFlatRezept.stateTaxe3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.taxe4 !=
                     original.taxe4)
                 {
-                    currentFlatRezept.stateTaxe4 = 60;
+                    currentFlatRezept.stateTaxe4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.taxe5 !=
                     original.taxe5)
                 {
-                    currentFlatRezept.stateTaxe5 = 60;
+                    currentFlatRezept.stateTaxe5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.taxe6 !=
                     original.taxe6)
                 {
-                    currentFlatRezept.stateTaxe6 = 60;
+                    currentFlatRezept.stateTaxe6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.taxe7 !=
                     original.taxe7)
                 {
-                    currentFlatRezept.stateTaxe7 = 60;
+                    currentFlatRezept.stateTaxe7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.isGebuehrenfrei !=
                     original.isGebuehrenfrei)
                 {
-                    currentFlatRezept.stateGebuehrenfrei = 60;
+                    currentFlatRezept.stateGebuehrenfrei = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.isGebuehrenpflichtig !=
                     original.isGebuehrenpflichtig)
                 {
-                    currentFlatRezept.stateGebuehrenpflichtig = 60;
+                    currentFlatRezept.stateGebuehrenpflichtig = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
 
                 // isAbgabedatumEdited is reset here and set only when the date really changed to a
@@ -750,20 +750,20 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                     !currentFlatRezept.abgabeDatum.Equals(""))
                 {
                     isAbgabedatumEdited = true;
-                    currentFlatRezept.stateAbgabeDatum = 60;
+                    currentFlatRezept.stateAbgabeDatum = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 if (currentFlatRezept.ausstellungsDatum !=
                     original.ausstellungsDatum &&
                     !original.ausstellungsDatum.Equals(DATUM_DEFAULT) &&
                     !currentFlatRezept.ausstellungsDatum.Equals(""))
                 {
-                    currentFlatRezept.stateAusstellungsDatum = 60;
+                    currentFlatRezept.stateAusstellungsDatum = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
                 // kassenIK is not read from any editor in this method, so this flag depends on
                 // changes made to the FlatRezept elsewhere.
                 if (currentFlatRezept.kassenIK != original.kassenIK)
                 {
-                    currentFlatRezept.stateKassenIK = 60;
+                    currentFlatRezept.stateKassenIK = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 }
             }
         }

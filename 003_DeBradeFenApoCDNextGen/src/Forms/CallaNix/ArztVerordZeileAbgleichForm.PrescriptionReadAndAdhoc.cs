@@ -433,145 +433,145 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			}
 			if (currentFlatRezept.muster16Id != flatRezept.muster16Id)
 			{
-				currentFlatRezept.stateMuster16Id = 60;
+				currentFlatRezept.stateMuster16Id = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.gesamtZuzahlung != flatRezept.gesamtZuzahlung)
 			{
-				currentFlatRezept.stateGesamtZuzahlung = 60;
+				currentFlatRezept.stateGesamtZuzahlung = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.gesamtBrutto != flatRezept.gesamtBrutto)
 			{
-				currentFlatRezept.stateGesamtBrutto = 60;
+				currentFlatRezept.stateGesamtBrutto = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.wasStatus6789Changed(flatRezept.status6789))
 			{
-				currentFlatRezept.stateStatus6789 = 60;
+				currentFlatRezept.stateStatus6789 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isBegruendungsplichtig != flatRezept.isBegruendungsplichtig)
 			{
-				currentFlatRezept.stateBegruendungsplichtig = 60;
+				currentFlatRezept.stateBegruendungsplichtig = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			// Reset before comparing so that only product numbers that differ in this run count as
 			// edited.
 			isPZNEdited = false;
 			if (currentFlatRezept.pzn1 != flatRezept.pzn1)
 			{
-				currentFlatRezept.statePZN1 = 60;
+				currentFlatRezept.statePZN1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 				isPZNEdited = true;
 			}
 			if (currentFlatRezept.pzn2 != flatRezept.pzn2)
 			{
-				currentFlatRezept.statePZN2 = 60;
+				currentFlatRezept.statePZN2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 				isPZNEdited = true;
 			}
 			if (currentFlatRezept.pzn3 != flatRezept.pzn3)
 			{
-				currentFlatRezept.statePZN3 = 60;
+				currentFlatRezept.statePZN3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 				isPZNEdited = true;
 			}
 			if (currentFlatRezept.pzn4 != flatRezept.pzn4)
 			{
-				currentFlatRezept.statePZN4 = 60;
+				currentFlatRezept.statePZN4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 				isPZNEdited = true;
 			}
 			if (currentFlatRezept.pzn5 != flatRezept.pzn5)
 			{
-				currentFlatRezept.statePZN5 = 60;
+				currentFlatRezept.statePZN5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 				isPZNEdited = true;
 			}
 			if (currentFlatRezept.pzn6 != flatRezept.pzn6)
 			{
-				currentFlatRezept.statePZN6 = 60;
+				currentFlatRezept.statePZN6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 				isPZNEdited = true;
 			}
 			if (currentFlatRezept.pzn7 != flatRezept.pzn7)
 			{
-				currentFlatRezept.statePZN7 = 60;
+				currentFlatRezept.statePZN7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 				isPZNEdited = true;
 			}
 			if (currentFlatRezept.faktor1 != flatRezept.faktor1)
 			{
-				currentFlatRezept.stateFaktor1 = 60;
+				currentFlatRezept.stateFaktor1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.faktor2 != flatRezept.faktor2)
 			{
-				currentFlatRezept.stateFaktor2 = 60;
+				currentFlatRezept.stateFaktor2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.faktor3 != flatRezept.faktor3)
 			{
-				currentFlatRezept.stateFaktor3 = 60;
+				currentFlatRezept.stateFaktor3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.faktor4 != flatRezept.faktor4)
 			{
-				currentFlatRezept.stateFaktor4 = 60;
+				currentFlatRezept.stateFaktor4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.faktor5 != flatRezept.faktor5)
 			{
-				currentFlatRezept.stateFaktor5 = 60;
+				currentFlatRezept.stateFaktor5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.faktor6 != flatRezept.faktor6)
 			{
-				currentFlatRezept.stateFaktor6 = 60;
+				currentFlatRezept.stateFaktor6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.faktor7 != flatRezept.faktor7)
 			{
-				currentFlatRezept.stateFaktor7 = 60;
+				currentFlatRezept.stateFaktor7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.taxe1 != flatRezept.taxe1)
 			{
-				currentFlatRezept.stateTaxe1 = 60;
+				currentFlatRezept.stateTaxe1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.taxe2 != flatRezept.taxe2)
 			{
-				currentFlatRezept.stateTaxe2 = 60;
+				currentFlatRezept.stateTaxe2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.taxe3 != flatRezept.taxe3)
 			{
-				currentFlatRezept.stateTaxe3 = 60;
+				currentFlatRezept.stateTaxe3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.taxe4 != flatRezept.taxe4)
 			{
-				currentFlatRezept.stateTaxe4 = 60;
+				currentFlatRezept.stateTaxe4 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.taxe5 != flatRezept.taxe5)
 			{
-				currentFlatRezept.stateTaxe5 = 60;
+				currentFlatRezept.stateTaxe5 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.taxe6 != flatRezept.taxe6)
 			{
-				currentFlatRezept.stateTaxe6 = 60;
+				currentFlatRezept.stateTaxe6 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.taxe7 != flatRezept.taxe7)
 			{
-				currentFlatRezept.stateTaxe7 = 60;
+				currentFlatRezept.stateTaxe7 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isGebuehrenfrei != flatRezept.isGebuehrenfrei)
 			{
-				currentFlatRezept.stateGebuehrenfrei = 60;
+				currentFlatRezept.stateGebuehrenfrei = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isGebuehrenpflichtig != flatRezept.isGebuehrenpflichtig)
 			{
-				currentFlatRezept.stateGebuehrenpflichtig = 60;
+				currentFlatRezept.stateGebuehrenpflichtig = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isNoctu != flatRezept.isNoctu)
 			{
-				currentFlatRezept.stateNoctu = 60;
+				currentFlatRezept.stateNoctu = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isArbeitsunfall != flatRezept.isArbeitsunfall)
 			{
-				currentFlatRezept.stateArbeitsunfall = 60;
+				currentFlatRezept.stateArbeitsunfall = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isAutIdem1 != flatRezept.isAutIdem1)
 			{
-				currentFlatRezept.stateAutIdem1 = 60;
+				currentFlatRezept.stateAutIdem1 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isAutIdem2 != flatRezept.isAutIdem2)
 			{
-				currentFlatRezept.stateAutIdem2 = 60;
+				currentFlatRezept.stateAutIdem2 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.isAutIdem3 != flatRezept.isAutIdem3)
 			{
-				currentFlatRezept.stateAutIdem3 = 60;
+				currentFlatRezept.stateAutIdem3 = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			isAbgabedatumEdited = false;
 			// A date counts as changed only if the original was not the placeholder and the new
@@ -579,15 +579,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			if (currentFlatRezept.abgabeDatum != flatRezept.abgabeDatum && !flatRezept.abgabeDatum.Equals(DATUM_DEFAULT) && !currentFlatRezept.abgabeDatum.Equals(""))
 			{
 				isAbgabedatumEdited = true;
-				currentFlatRezept.stateAbgabeDatum = 60;
+				currentFlatRezept.stateAbgabeDatum = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.ausstellungsDatum != flatRezept.ausstellungsDatum && !flatRezept.ausstellungsDatum.Equals(DATUM_DEFAULT) && !currentFlatRezept.ausstellungsDatum.Equals(""))
 			{
-				currentFlatRezept.stateAusstellungsDatum = 60;
+				currentFlatRezept.stateAusstellungsDatum = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 			if (currentFlatRezept.geburtsDatum != flatRezept.geburtsDatum && !flatRezept.geburtsDatum.Equals(DATUM_DEFAULT) && !currentFlatRezept.geburtsDatum.Equals(""))
 			{
-				currentFlatRezept.stateGeburtsDatum = 60;
+				currentFlatRezept.stateGeburtsDatum = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
 			}
 		}
         /// <summary>

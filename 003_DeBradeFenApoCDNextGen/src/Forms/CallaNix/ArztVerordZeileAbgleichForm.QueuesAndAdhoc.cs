@@ -394,7 +394,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
                 isAfterAdHoc = false;
                 isM16IdEdited = true;
                 currentFlatRezept.getImageCallaNix().setMuster16Id(currentFlatRezept.muster16Id);
-                currentFlatRezept.stateMuster16Id = 60;
+                currentFlatRezept.stateMuster16Id = (int)FlatRezept.UPDATE_ADHOC_COLOR.YELLOW;
                 currentFlatRezept.isUseFiveRXDataForPosition = true;
                 if (currentFlatRezept.muster16Id > 0)
                 {
