@@ -439,9 +439,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PKVManager
 			// that casts SelectedItem to PrivatePublicOnlineKey must only run when SelectedIndex
 			// is at least 1, or the cast throws.
 			cbPPOKs.Items.Add("Apothekenauswahl ...");
-			foreach (De.BradeFen.CommonLib.Objects.PrivatePublicOnlineKey listOfBerechtigtePPOK in listOfBerechtigtePPOKs)
+			foreach (De.BradeFen.CommonLib.Objects.PrivatePublicOnlineKey berechtigterPPOK in listOfBerechtigtePPOKs)
 			{
-				cbPPOKs.Items.Add(listOfBerechtigtePPOK);
+				cbPPOKs.Items.Add(berechtigterPPOK);
 			}
 			// With exactly one allowed pharmacy it is preselected and the selection page is
 			// skipped. With zero or several, the user must choose on the selection page first.
