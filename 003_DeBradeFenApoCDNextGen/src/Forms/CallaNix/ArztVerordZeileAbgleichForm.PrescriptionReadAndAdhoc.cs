@@ -405,11 +405,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				return;
 			}
 			FlatRezept flatRezept = null;
-			foreach (FlatRezept listOfOriginalFlatRezept in listOfOriginalFlatRezepten)
+			foreach (FlatRezept originalFlatRezept in listOfOriginalFlatRezepten)
 			{
-				if (listOfOriginalFlatRezept.imageId == currentFlatRezept.imageId)
+				if (originalFlatRezept.imageId == currentFlatRezept.imageId)
 				{
-					flatRezept = listOfOriginalFlatRezept;
+					flatRezept = originalFlatRezept;
 					break;
 				}
 			}
