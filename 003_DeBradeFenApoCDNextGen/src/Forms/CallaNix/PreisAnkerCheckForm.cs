@@ -273,9 +273,9 @@ public class PreisAnkerCheckForm : XtraForm
 
 	private void ShowPreisankerResultsInGUI(List<Preisanker> listOfPreisankerResults)
 	{
-		foreach (Preisanker listOfPreisankerResult in listOfPreisankerResults)
+		foreach (Preisanker preisankerResult in listOfPreisankerResults)
 		{
-			SetPrüfungsErgebisForPosition(listOfPreisankerResult.abgabePosition, listOfPreisankerResult.isPreisankerUberschritten, listOfPreisankerResult.pruefergebnisAsText);
+			SetPrüfungsErgebisForPosition(preisankerResult.abgabePosition, preisankerResult.isPreisankerUberschritten, preisankerResult.pruefergebnisAsText);
 		}
 	}
 
