@@ -601,11 +601,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         /// <param name="m16DataResponse"></param>
         private void doUpdateAuftraege(M16DataResponse m16DataResponse)
         {
-            foreach (ListOfM16DataType m16DataType1 in m16DataResponse.getListOfM16DataTypes())
+            foreach (ListOfM16DataType m16DataType in m16DataResponse.getListOfM16DataTypes())
             {
-                if (m16DataType1.AuftraegeDataBase64ZipXML != null && m16DataType1.AuftraegeDataBase64ZipXML.Length > 0)
+                if (m16DataType.AuftraegeDataBase64ZipXML != null && m16DataType.AuftraegeDataBase64ZipXML.Length > 0)
                 {
-                    XML2Entity<VerarbeitungsAuftrag> xmlVerarbeitungsAuftrag = new XML2Entity<VerarbeitungsAuftrag>(m16DataType1.AuftraegeDataBase64ZipXML);
+                    XML2Entity<VerarbeitungsAuftrag> xmlVerarbeitungsAuftrag = new XML2Entity<VerarbeitungsAuftrag>(m16DataType.AuftraegeDataBase64ZipXML);
                     var listOfVerarbeitungsAuffraege = xmlVerarbeitungsAuftrag.getListOfTypes();
                     foreach (VerarbeitungsAuftrag verarbeitungsAuftrag in listOfVerarbeitungsAuffraege)
                     {
