@@ -725,12 +725,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
                 // follow the progress in the grid.
                 viewFiles.FocusedRowHandle = 0;
 
-                for (int i2 = 0; i2 < this.viewFiles.RowCount; i2++)
+                for (int rowHandle = 0; rowHandle < this.viewFiles.RowCount; rowHandle++)
                 {
-                    DataRow row = viewFiles.GetDataRow(i2);
+                    DataRow row = viewFiles.GetDataRow(rowHandle);
 
-                    viewFiles.FocusedRowHandle = i2;
-                    viewFiles.MakeRowVisible(i2, false);
+                    viewFiles.FocusedRowHandle = rowHandle;
+                    viewFiles.MakeRowVisible(rowHandle, false);
 
                     long fileId = Convert.ToInt32(row["FileId"].ToString());
                     AkteFile akteFile = akteFilesView.getAkteFileForFileId(fileId);
@@ -811,10 +811,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.apoarchiv
 
             try
             {
-                AkteBezeichnungen szl = (AkteBezeichnungen)cbAkteBezeichnung.SelectedItem;
-                if (szl != null)
+                AkteBezeichnungen akteBezeichnung = (AkteBezeichnungen)cbAkteBezeichnung.SelectedItem;
+                if (akteBezeichnung != null)
                 {
-                    szl.delete();
+                    akteBezeichnung.delete();
                     this.cbAkteBezeichnung.Properties.Items.RemoveAt(this.cbAkteBezeichnung.SelectedIndex);
                     // After a delete the first remaining entry is selected. When the list becomes
                     // empty, the text falls back to "Keine Bezeichnung", the same default that new
