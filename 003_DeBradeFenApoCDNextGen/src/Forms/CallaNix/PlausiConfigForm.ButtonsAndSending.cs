@@ -163,7 +163,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         }
 
         /// <summary>
-        /// Punkt 7: In der View braucht es die Reiter für B und C nicht mehr. Der Bereich kann aber bestehen bleiben.
+        /// In der View braucht es die Reiter für B und C nicht mehr. Der Bereich kann aber bestehen bleiben.
         /// Man braucht aber eine Radio-Button, wie nachfolgend:
         ///    (•) Arztverordnungszeilenabgleich (B + C)
         ///    ( ) Nur Arztverordnungszeilenabgleich B
