@@ -386,7 +386,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
                 using (var fneff = new ZurKenntnisGenommenForm(74, "Aktuellen Speicherort festlegen", false))
                     fneff.ShowDialog(this);
 
-                // CS2: Wenn der Aktuelle Speicherort noch nicht festgelegt ist und während der Abfrage der Anwender "Abbrechen" anwählt, wird die "E-Rezept Beauftragung" beendet!
+                // Wenn der Aktuelle Speicherort noch nicht festgelegt ist und während der Abfrage der Anwender "Abbrechen" anwählt, wird die "E-Rezept Beauftragung" beendet!
                 if (SetPathOfERezeptDatensicherung() == false)
                     return false;
 
