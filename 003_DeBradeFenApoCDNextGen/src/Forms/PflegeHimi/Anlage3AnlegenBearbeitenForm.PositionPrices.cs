@@ -120,12 +120,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         // this pharmacy.
         if (apoIK != ApoKonfig.getApoIK())
           ApoKonfig.initialisiereApoIK(apoIK);
-        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, 0);
-        if (apothekenForApoIkDatTyp != null)
+        ApothekenExtraDaten extraDaten = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, 0);
+        if (extraDaten != null)
         {
           // The phone number comes from the extra data, else from the configuration. If neither
           // has one, the address edit dialog is opened.
-          if (string.IsNullOrEmpty(apothekenForApoIkDatTyp.Telefon) || string.IsNullOrWhiteSpace(apothekenForApoIkDatTyp.Telefon))
+          if (string.IsNullOrEmpty(extraDaten.Telefon) || string.IsNullOrWhiteSpace(extraDaten.Telefon))
           {
             if (string.IsNullOrEmpty(ApoKonfig.p105ApothekenTelefonnummer))
               this.ApothekenAdresseBearbeiten();
@@ -133,15 +133,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
               this.telefonNrDerApotheke = ApoKonfig.p105ApothekenTelefonnummer;
           }
           else
-            this.telefonNrDerApotheke = apothekenForApoIkDatTyp.Telefon;
+            this.telefonNrDerApotheke = extraDaten.Telefon;
           // With every part empty the string is ",, ", 3 characters long, so the length check
           // above 3 rejects an address made only of separators.
-          string anschrift = (apothekenForApoIkDatTyp.Strasse + ", " + apothekenForApoIkDatTyp.PLZ + " " + apothekenForApoIkDatTyp.Ort).Trim() + ", " + this.telefonNrDerApotheke.Trim();
+          string anschrift = (extraDaten.Strasse + ", " + extraDaten.PLZ + " " + extraDaten.Ort).Trim() + ", " + this.telefonNrDerApotheke.Trim();
           if (anschrift.Length > 3)
             return anschrift;
         }
-        Apotheke forApoIk = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
-        if (forApoIk != null)
+        Apotheke apotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
+        if (apotheke != null)
         {
           // With no phone number configured, the user is asked for one. On OK it is saved to the
           // configuration, so the prompt appears only until a number is stored.
@@ -169,7 +169,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             }
           }
           // The same 3-character rule applies as for the extra data record.
-          string anschrift = (forApoIk.Strasse + ", " + forApoIk.Plz + " " + forApoIk.Ort).Trim() + ", " + ApoKonfig.p105ApothekenTelefonnummer.Trim();
+          string anschrift = (apotheke.Strasse + ", " + apotheke.Plz + " " + apotheke.Ort).Trim() + ", " + ApoKonfig.p105ApothekenTelefonnummer.Trim();
           if (anschrift.Length > 3)
             return anschrift;
         }
@@ -191,12 +191,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
         return false;
       try
       {
-        ApothekenExtraDaten apothekenForApoIkDatTyp = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, 0);
-        if (apothekenForApoIkDatTyp != null)
-          return !string.IsNullOrEmpty(apothekenForApoIkDatTyp.Strasse) || !string.IsNullOrEmpty(apothekenForApoIkDatTyp.PLZ) || !string.IsNullOrEmpty(apothekenForApoIkDatTyp.Ort);
-        Apotheke forApoIk = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
-        if (forApoIk != null)
-          return !string.IsNullOrEmpty(forApoIk.Strasse) || !string.IsNullOrEmpty(forApoIk.Plz) || !string.IsNullOrEmpty(forApoIk.Ort);
+        ApothekenExtraDaten extraDaten = ApothekenExtraDaten.getApothekenExtraDatenForApoIKDatTyp(apoIK, 0);
+        if (extraDaten != null)
+          return !string.IsNullOrEmpty(extraDaten.Strasse) || !string.IsNullOrEmpty(extraDaten.PLZ) || !string.IsNullOrEmpty(extraDaten.Ort);
+        Apotheke apotheke = Apotheke.getAktuellestenApothekenDatensatzForApoIK(apoIK);
+        if (apotheke != null)
+          return !string.IsNullOrEmpty(apotheke.Strasse) || !string.IsNullOrEmpty(apotheke.Plz) || !string.IsNullOrEmpty(apotheke.Ort);
       }
       catch (Exception ex)
       {
@@ -219,10 +219,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     /// </summary>
     private void setKassenDaten(int pflKassenIK, string pflVersNr)
     {
-      Kassen forKassenIk = Kassen.getKasseForKassenIKCached(pflKassenIK);
+      Kassen kasse = Kassen.getKasseForKassenIKCached(pflKassenIK);
       this.teKassenIK.Text = pflKassenIK.ToString();
       this.teVersNr.Text = pflVersNr;
-      if (forKassenIk == null)
+      if (kasse == null)
       {
         this.teKassenname.BackColor = Color.Red;
         this.teKassenname.Text = "Krankenkasse ist nicht angelegt";
@@ -231,9 +231,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
       else
       {
         this.teKassenname.BackColor = Color.White;
-        this.teKassenname.Text = forKassenIk.KassenName;
+        this.teKassenname.Text = kasse.KassenName;
         // The comma before the phone number is added only when a phone number exists.
-        this.teKassenAnschrift.Text = forKassenIk.Strasse + ", " + forKassenIk.Plz + " " + forKassenIk.Ort + (string.IsNullOrEmpty(forKassenIk.Telefon) ? "" : ", ") + forKassenIk.Telefon;
+        this.teKassenAnschrift.Text = kasse.Strasse + ", " + kasse.Plz + " " + kasse.Ort + (string.IsNullOrEmpty(kasse.Telefon) ? "" : ", ") + kasse.Telefon;
       }
     }
 
