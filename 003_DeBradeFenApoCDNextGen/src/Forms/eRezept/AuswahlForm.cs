@@ -202,9 +202,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept
       // The list is rebuilt on every OK press, so a close that was cancelled earlier leaves no
       // stale pairs behind.
       this.selectedApoIKsPerioden.Clear();
-      List<PrivatePublicOnlineKey> apoiKsForSelectedApoIk = this.GetPPOKsForSelectedApoIK();
+      List<PrivatePublicOnlineKey> selectedPPOKs = this.GetPPOKsForSelectedApoIK();
       List<Periode> periodenForTa7Datensicherung = this.GetListOfPeriodenForTA7Datensicherung();
-      foreach (PrivatePublicOnlineKey ppok in apoiKsForSelectedApoIk)
+      foreach (PrivatePublicOnlineKey ppok in selectedPPOKs)
       {
         foreach (Periode periode in periodenForTa7Datensicherung)
         {
