@@ -51,7 +51,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
                 string artikelNr = pflNummerLabel?.Text ?? "";
                 // Only row 12 gets the three PG51 article-number fields appended to its label
                 // number. The combined string becomes the article number sent for that row.
-                if (i == 12)
+                if (i == MAX_ANZAHL_PG_ARTIKEL)
                 {
                     artikelNr = artikelNr + edArtNrPG51St1.Text + edArtNrPG51St2.Text + edArtNrPG51St3.Text;
                 }
