@@ -229,7 +229,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
             // Convert.ToInt32 turns the string Tag into the id, so the Tag values in
             // InitializeComponent must stay numeric.
             int zustand_id = Convert.ToInt32(((DevExpress.XtraEditors.SimpleButton)sender).Tag);
-            this.doPdfAbrufen(zustand_id, zustand_id == 304);
+            this.doPdfAbrufen(zustand_id, zustand_id == Zustand.FAX_AN_RZ_DRUCKEN);
         }
 
         /// <summary>
@@ -243,12 +243,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms.ApokorrekturPlus
             int[] akp_PdfsAbrufenZustaende;
             // Letters to insurers are fetched together with state 301 in one request; the fax kind
             // asks for its own state only.
-            if (zustand_id == 302)
+            if (zustand_id == Zustand.BRIEF_AN_KASSE_DRUCKEN)
             {
                 akp_PdfsAbrufenZustaende = new int[]
                 {
                     zustand_id,
-                    301
+                    Zustand.BRIEF_AN_KASSE_GEDRUCKT
                 };
             }
             else
