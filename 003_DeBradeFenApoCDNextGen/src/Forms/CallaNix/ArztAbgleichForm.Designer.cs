@@ -556,7 +556,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.btnSchliessen.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnSchliessen.Location = new System.Drawing.Point(-100, -100);
             this.btnSchliessen.Name = "btnSchliessen";
-            this.btnSchliessen.Size = new System.Drawing.Size(GC_VERMERK_HEIGHT, 23);
+            this.btnSchliessen.Size = new System.Drawing.Size(75, 23);
             this.btnSchliessen.TabIndex = 217;
             this.btnSchliessen.Text = "Schließen";
             // 
