@@ -11,7 +11,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             #region KLASSISCH
             // btnSchliessen
             // 
-            this.btnSchliessen.Size = new System.Drawing.Size(GC_VERMERK_HEIGHT, 23);
+            this.btnSchliessen.Size = new System.Drawing.Size(75, 23);
             this.btnSchliessen.TabIndex = 217;
             this.btnSchliessen.Text = "Schließen";
             // 

@@ -587,7 +587,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.btnKundenakteGeprueft.Location = new System.Drawing.Point(8, 113);
             this.btnKundenakteGeprueft.Name = "btnKundenakteGeprueft";
             this.btnKundenakteGeprueft.Size = new System.Drawing.Size(203, 37);
-            this.btnKundenakteGeprueft.TabIndex = WIDTH_GC_OPTION_ZURUECK_AUF_UNGEPRUEFT;
+            this.btnKundenakteGeprueft.TabIndex = 218;
             this.btnKundenakteGeprueft.Tag = "OFF";
             this.btnKundenakteGeprueft.ToolTip = "Anlegen/Verwalten einer Kundenakte";
             this.btnKundenakteGeprueft.Visible = false;

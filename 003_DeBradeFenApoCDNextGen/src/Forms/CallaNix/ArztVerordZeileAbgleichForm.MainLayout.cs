@@ -786,7 +786,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.btnAddVermerk.Location = new System.Drawing.Point(958, 380);
             this.btnAddVermerk.Name = "btnAddVermerk";
             this.btnAddVermerk.Size = new System.Drawing.Size(33, 37);
-            this.btnAddVermerk.TabIndex = WIDTH_GC_OPTION_ZURUECK_AUF_UNGEPRUEFT;
+            this.btnAddVermerk.TabIndex = 218;
             this.btnAddVermerk.ToolTip = "Vermerk zum Rezept hinzufügen.";
             this.btnAddVermerk.Click += new System.EventHandler(this.btnAddVermerk_Click);
             // 

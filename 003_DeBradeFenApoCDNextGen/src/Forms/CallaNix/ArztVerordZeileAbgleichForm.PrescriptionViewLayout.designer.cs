@@ -345,7 +345,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             btn500.Location = new Point(129, 25);
             btn500.Name = "btn500";
             btn500.Size = new Size(36, 28);
-            btn500.TabIndex = WIDTH_GC_OPTION_ZURUECK_AUF_UNGEPRUEFT;
+            btn500.TabIndex = 218;
             btn500.Click += new EventHandler(btn500_Click);
             // 
             // btnKundenAkteUngeprueft
