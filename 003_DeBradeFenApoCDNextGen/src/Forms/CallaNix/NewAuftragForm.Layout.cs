@@ -799,7 +799,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             btnEnde.Appearance.Options.UseFont = true;
             btnEnde.Location = new System.Drawing.Point(318, 11);
             btnEnde.Name = "btnEnde";
-            btnEnde.Size = new System.Drawing.Size(DEFAULT_ANZAHL_REZEPTE, 40);
+            btnEnde.Size = new System.Drawing.Size(35, 40);
             btnEnde.TabIndex = 41;
             btnEnde.Text = ">|";
             btnEnde.Click += new System.EventHandler(btnEnde_Click);
@@ -810,7 +810,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             btnAnfang.Appearance.Options.UseFont = true;
             btnAnfang.Location = new System.Drawing.Point(14, 11);
             btnAnfang.Name = "btnAnfang";
-            btnAnfang.Size = new System.Drawing.Size(DEFAULT_ANZAHL_REZEPTE, 40);
+            btnAnfang.Size = new System.Drawing.Size(35, 40);
             btnAnfang.TabIndex = 40;
             btnAnfang.Text = "|<";
             btnAnfang.Click += new System.EventHandler(btnAnfang_Click);
