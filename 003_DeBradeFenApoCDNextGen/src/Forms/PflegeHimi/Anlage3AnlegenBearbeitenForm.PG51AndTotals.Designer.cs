@@ -109,7 +109,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // 
             // labelControl6
             // 
-            this.labelControl6.Location = new System.Drawing.Point(MAX_ANZAHL_PG_ARTIKEL, 384);
+            this.labelControl6.Location = new System.Drawing.Point(12, 384);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(159, 13);
             this.labelControl6.TabIndex = 50;
@@ -202,7 +202,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // 
             this.edMenge12.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.edMenge12.EditValue = "0";
-            this.edMenge12.Location = new System.Drawing.Point(568, MAX_ANZAHL_PG_ARTIKEL);
+            this.edMenge12.Location = new System.Drawing.Point(568, 12);
             this.edMenge12.Name = "edMenge12";
             this.edMenge12.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.edMenge12.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -343,7 +343,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // 
             this.edAnzahlAntrag12.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.edAnzahlAntrag12.EditValue = "0";
-            this.edAnzahlAntrag12.Location = new System.Drawing.Point(368, MAX_ANZAHL_PG_ARTIKEL);
+            this.edAnzahlAntrag12.Location = new System.Drawing.Point(368, 12);
             this.edAnzahlAntrag12.Name = "edAnzahlAntrag12";
             this.edAnzahlAntrag12.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.edAnzahlAntrag12.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -358,7 +358,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             "5"});
             this.edAnzahlAntrag12.Properties.MaxLength = 8;
             this.edAnzahlAntrag12.Size = new System.Drawing.Size(93, 20);
-            this.edAnzahlAntrag12.TabIndex = MAX_ANZAHL_PG_ARTIKEL;
+            this.edAnzahlAntrag12.TabIndex = 12;
             this.edAnzahlAntrag12.Tag = "12";
             this.edAnzahlAntrag12.EditValueChanged += new System.EventHandler(this.edAnzahlAntrag0_EditValueChanged);
             this.edAnzahlAntrag12.ParseEditValue += new DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler(this.edAnzahlAntrag0_ParseEditValue);
@@ -367,7 +367,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // 
             this.edAnzahlGenehmigt12.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.edAnzahlGenehmigt12.EditValue = "0";
-            this.edAnzahlGenehmigt12.Location = new System.Drawing.Point(468, MAX_ANZAHL_PG_ARTIKEL);
+            this.edAnzahlGenehmigt12.Location = new System.Drawing.Point(468, 12);
             this.edAnzahlGenehmigt12.Name = "edAnzahlGenehmigt12";
             this.edAnzahlGenehmigt12.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.edAnzahlGenehmigt12.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -590,7 +590,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // 
             this.labZuLeistendeZahlungVers.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
             this.labZuLeistendeZahlungVers.Appearance.Options.UseFont = true;
-            this.labZuLeistendeZahlungVers.Location = new System.Drawing.Point(MAX_ANZAHL_PG_ARTIKEL, 473);
+            this.labZuLeistendeZahlungVers.Location = new System.Drawing.Point(12, 473);
             this.labZuLeistendeZahlungVers.Name = "labZuLeistendeZahlungVers";
             this.labZuLeistendeZahlungVers.Size = new System.Drawing.Size(241, 16);
             this.labZuLeistendeZahlungVers.TabIndex = 82;
@@ -598,7 +598,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             // 
             // labelControl41
             // 
-            this.labelControl41.Location = new System.Drawing.Point(MAX_ANZAHL_PG_ARTIKEL, 367);
+            this.labelControl41.Location = new System.Drawing.Point(12, 367);
             this.labelControl41.Name = "labelControl41";
             this.labelControl41.Size = new System.Drawing.Size(218, 13);
             this.labelControl41.TabIndex = 80;

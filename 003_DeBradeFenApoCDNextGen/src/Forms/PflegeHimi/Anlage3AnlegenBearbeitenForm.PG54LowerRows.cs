@@ -131,7 +131,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
 			this.labPreisGesamt001.Location = new Point(669, 4);
 			this.labPreisGesamt001.Name = "labPreisGesamt001";
 			this.labPreisGesamt001.Size = new Size(99, 13);
-			this.labPreisGesamt001.TabIndex = MAX_ANZAHL_PG_ARTIKEL;
+			this.labPreisGesamt001.TabIndex = 12;
 			this.labPreisGesamt001.Text = "*Gesamtpreis (€)";
 			this.labVerkaufspreis.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
 			this.labVerkaufspreis.Appearance.Options.UseFont = true;
