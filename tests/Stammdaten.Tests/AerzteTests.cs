@@ -15,7 +15,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void ADoctorIsCreatedFoundEditedAssignedToAGroupAndDeleted()
         {
-            ArztGrp gruppe = new ArztGrp(ArztGrp.getNewGrNr(), "T20-Arztgruppe", "");
+            ArztGrp gruppe = new ArztGrp(ArztGrp.getNewGrNr(), "Stamm-Arztgruppe", "");
             gruppe.DoInsertArztGrp();
             try
             {
@@ -25,7 +25,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f =>
                         {
                             Tippe(f.edArztNr, "T20A1", Bediener.Feld<TextEdit>(f, "edTitel"));
-                            Bediener.Feld<TextEdit>(f, "edNachname").Text = "T20-Arzt";
+                            Bediener.Feld<TextEdit>(f, "edNachname").Text = "Stamm-Arzt";
                             Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
                         },
                         f =>
@@ -35,13 +35,13 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         },
                         f =>
                         {
-                            Assert.Equal("T20-Arztgruppe", Bediener.Feld<ListBoxControl>(f, "lbArztGrp").GetItemText(0));
+                            Assert.Equal("Stamm-Arztgruppe", Bediener.Feld<ListBoxControl>(f, "lbArztGrp").GetItemText(0));
                             Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
                         });
                     Schritte<ArztGrpZuordArztForm>(b, f =>
                     {
                         ListBoxControl verfuegbar = f.Controls.OfType<ListBoxControl>().First();
-                        verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "T20-Arztgruppe");
+                        verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "Stamm-Arztgruppe");
                         Klicke(f.Controls.OfType<Button>().Single(k => k.Text == ">"));
                         Klicke(f.Controls.OfType<SimpleButton>().Single(k => k.Text == "Speichern"));
                     });
@@ -49,7 +49,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")),
                         f =>
                         {
-                            Bediener.Feld<TextEdit>(f, "edName").Text = "T20-Arzt";
+                            Bediener.Feld<TextEdit>(f, "edName").Text = "Stamm-Arzt";
                             Assert.Equal(1, Bediener.Feld<GridView>(f, "gvArzt").RowCount);
                             Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
                         },
@@ -62,7 +62,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                             Assert.Empty(ArztGrpZuord.getAllArztGrpZuordForArztNrAsObject("T20A1"));
                             f.Close();
                         });
-                    using (Hauptfenster h = new Hauptfenster("T20-Arzt", 200002))
+                    using (Hauptfenster h = new Hauptfenster("Stamm-Arzt", 200002))
                     {
                         h.Oeffne(200002);
                     }
@@ -87,11 +87,11 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     Schritte<ArztAnlegenBearbeitenForm>(b, f =>
                     {
                         Tippe(f.edArztNr, "T20A4", Bediener.Feld<TextEdit>(f, "edTitel"));
-                        Bediener.Feld<TextEdit>(f, "edNachname").Text = "T20-Plz";
+                        Bediener.Feld<TextEdit>(f, "edNachname").Text = "Stamm-Plz";
                         Tippe(Bediener.Feld<TextEdit>(f, "edPlz"), "01067", Bediener.Feld<TextEdit>(f, "edOrt"));
                         Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
                     });
-                    using (Hauptfenster h = new Hauptfenster("T20-Arzt", 200002))
+                    using (Hauptfenster h = new Hauptfenster("Stamm-Arzt", 200002))
                     {
                         h.Oeffne(200002);
                     }
