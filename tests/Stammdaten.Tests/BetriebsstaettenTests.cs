@@ -18,10 +18,10 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void ASiteIsCreatedWithAGroupAndADoctorFoundEditedAndDeleted()
         {
-            BetriebsstaettenGrp gruppe = new BetriebsstaettenGrp(BetriebsstaettenGrp.getNewGrNr(), "T20-Betriebsgruppe", "");
+            BetriebsstaettenGrp gruppe = new BetriebsstaettenGrp(BetriebsstaettenGrp.getNewGrNr(), "Stamm-Betriebsgruppe", "");
             gruppe.DoInsertBetriebsstaettenGrp();
             DateTime leer = SqlDateTime.MinValue.Value;
-            new Arzt("T20A3", 0, "", "", "T20-Betriebsarzt", "", "", "", "", "", "", leer, "", "", "", "", "", leer, 0, leer, 0).doInsertArzt();
+            new Arzt("T20A3", 0, "", "", "Stamm-Betriebsarzt", "", "", "", "", "", "", leer, "", "", "", "", "", leer, 0, leer, 0).doInsertArzt();
             try
             {
                 Lauf(b =>
@@ -30,17 +30,17 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f =>
                         {
                             Tippe(f.edBetriebsNr, NR, Bediener.Feld<TextEdit>(f, "edBezeichnung"));
-                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "T20-Praxis";
+                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "Stamm-Praxis";
                             Klicke(Bediener.Feld<SimpleButton>(f, "btBetriebsstaettenGrpZuord"));
                         },
                         f =>
                         {
-                            Assert.Equal("T20-Betriebsgruppe", Bediener.Feld<ListBoxControl>(f, "lbBetriebsstaettenGrp").GetItemText(0));
+                            Assert.Equal("Stamm-Betriebsgruppe", Bediener.Feld<ListBoxControl>(f, "lbBetriebsstaettenGrp").GetItemText(0));
                             Klicke(Bediener.Feld<SimpleButton>(f, "btArztBetrieb"));
                         },
                         f =>
                         {
-                            Assert.Contains("T20-Betriebsarzt", Bediener.Feld<ListBoxControl>(f, "lbArzt").GetItemText(0));
+                            Assert.Contains("Stamm-Betriebsarzt", Bediener.Feld<ListBoxControl>(f, "lbArzt").GetItemText(0));
                             Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
                         },
                         f =>
@@ -51,7 +51,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     Schritte<BetriebsstaettenGrpZuordForm>(b, f =>
                     {
                         ListBoxControl verfuegbar = f.Controls.OfType<ListBoxControl>().First();
-                        verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "T20-Betriebsgruppe");
+                        verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "Stamm-Betriebsgruppe");
                         Klicke(f.Controls.OfType<System.Windows.Forms.Button>().Single(k => k.Text == ">"));
                         Klicke(f.Controls.OfType<SimpleButton>().Single(k => k.Text == "Speichern"));
                     });
@@ -59,7 +59,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f =>
                         {
                             ListBoxControl verfuegbar = Bediener.Feld<ListBoxControl>(f, "listAvailable");
-                            verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i).Contains("T20-Betriebsarzt"));
+                            verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i).Contains("Stamm-Betriebsarzt"));
                         },
                         f =>
                         {
@@ -70,7 +70,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")),
                         f =>
                         {
-                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "T20-Pra";
+                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "Stamm-Pra";
                             Assert.Equal(1, Bediener.Feld<GridView>(f, "gvBetriebsstaetten").RowCount);
                             Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
                         },
@@ -85,7 +85,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                             Assert.Empty(BetriebsstaettenGrpZuord.getAllBetriebsstaettenGrpZuordForBetriebsNrAsObject(NR));
                             f.Close();
                         });
-                    using (Hauptfenster h = new Hauptfenster("T20-Betrieb", 200004))
+                    using (Hauptfenster h = new Hauptfenster("Stamm-Betrieb", 200004))
                     {
                         h.Oeffne(200004);
                     }
@@ -105,7 +105,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public void ANewSiteWithATakenNumberClosedWithoutSavingKeepsTheExistingSite()
         {
             DateTime leer = SqlDateTime.MinValue.Value;
-            new Betriebsstaetten(NR, "T20-Bestand", "", "", "", "", "", "", "", leer, 0, leer, 0).doInsertBetriebsstaetten();
+            new Betriebsstaetten(NR, "Stamm-Bestand", "", "", "", "", "", "", "", leer, 0, leer, 0).doInsertBetriebsstaetten();
             try
             {
                 Lauf(b =>
@@ -117,7 +117,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         Assert.Contains("MessageBox: Datensatz ist bereits vorhanden.", b.Gesehen);
                         f.Close();
                     });
-                    using (Hauptfenster h = new Hauptfenster("T20-Betrieb", 200004))
+                    using (Hauptfenster h = new Hauptfenster("Stamm-Betrieb", 200004))
                     {
                         h.Oeffne(200004);
                     }
