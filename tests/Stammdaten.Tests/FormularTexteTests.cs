@@ -25,25 +25,25 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f =>
                         {
                             textNr = Convert.ToInt32(f.edTextNr.Text);
-                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "T20-Quittung";
+                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "Stamm-Quittung";
                             Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
                         },
                         f =>
                         {
-                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "T20-Quittung neu";
+                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "Stamm-Quittung neu";
                             Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
                         });
                     Schritte<FormularTexteVerwaltungsForm>(b,
                         f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")),
                         f =>
                         {
-                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "T20-Quit";
+                            Bediener.Feld<TextEdit>(f, "edBezeichnung").Text = "Stamm-Quit";
                             Assert.Equal(1, Bediener.Feld<GridView>(f, "gridView").RowCount);
                             Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
                         },
                         f =>
                         {
-                            Assert.Equal("T20-Quittung neu", FormularTexte.getFormularTexteForTextNr(textNr).Bezeichnung);
+                            Assert.Equal("Stamm-Quittung neu", FormularTexte.getFormularTexteForTextNr(textNr).Bezeichnung);
                             Klicke(Bediener.Feld<SimpleButton>(f, "btDel"));
                             Assert.Null(FormularTexte.getFormularTexteForTextNr(textNr));
                             f.Close();
@@ -53,7 +53,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         Bediener.Feld<XtraTabControl>(f, "mainTab").SelectedTabPage = Bediener.Feld<XtraTabPage>(f, "pageEinwilligungserklaerungZuzahlungsquittung");
                         Klicke(Bediener.Feld<SimpleButton>(f, "btEditLayout"));
                     });
-                    using (Hauptfenster h = new Hauptfenster("T20-Formulare", 100001))
+                    using (Hauptfenster h = new Hauptfenster("Stamm-Formulare", 100001))
                     {
                         // Die Seite der Zuzahlungsquittung sehen nur Mitglieder einer Administrator-Gruppe.
                         Benutzergruppe.getAlleBenutzerGruppen(false).First(g => g.IsAdministrator).addBenutzer(h.Benutzer.Benutzer);
