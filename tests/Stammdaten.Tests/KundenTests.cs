@@ -27,9 +27,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void ACustomerIsCreatedWithInsurersAndGroupFoundEditedListedOnTheBirthdayAndDeleted()
         {
-            new Kassen(KASSE, KASSE, 1, "T20-Krankenkasse", "T20", "", "", "Kassel", "", "", 0, 2601, true).DoInsertKassen();
-            new Kassen(PFLEGEKASSE, PFLEGEKASSE, 200, "T20-Pflegekasse", "T20P", "", "", "Kassel", "", "", 0, 2601, true).DoInsertKassen();
-            KundenGrp gruppe = new KundenGrp(KundenGrp.getNewGrNr(), "T20-Kundengruppe", "");
+            new Kassen(KASSE, KASSE, 1, "Stamm-Krankenkasse", "Stamm", "", "", "Kassel", "", "", 0, 2601, true).DoInsertKassen();
+            new Kassen(PFLEGEKASSE, PFLEGEKASSE, 200, "Stamm-Pflegekasse", "StammP", "", "", "Kassel", "", "", 0, 2601, true).DoInsertKassen();
+            KundenGrp gruppe = new KundenGrp(KundenGrp.getNewGrNr(), "Stamm-Kundengruppe", "");
             gruppe.DoInsertKundenGrp();
             DateTime geburtstag = new DateTime(1952, DateTime.Today.Month, DateTime.Today.Day);
             int nr = 0;
@@ -42,7 +42,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         {
                             nr = Convert.ToInt32(f.edKundenNr.Text);
                             Tippe(f.edKundenNr, f.edKundenNr.Text, Bediener.Feld<TextEdit>(f, "edNachname"));
-                            Bediener.Feld<TextEdit>(f, "edNachname").Text = "T20-Kunde";
+                            Bediener.Feld<TextEdit>(f, "edNachname").Text = "Stamm-Kunde";
                             Bediener.Feld<TextEdit>(f, "edVorname").Text = "Anna";
                             Bediener.Feld<DateEdit>(f, "edGeburtstag").DateTime = geburtstag;
 
@@ -61,7 +61,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
 
                             reiter.SelectedTabPage = Bediener.Feld<XtraTabPage>(f, "tpStamm");
                             Klicke(Bediener.Feld<SimpleButton>(f, "btKundenGrpZuord"));
-                            Assert.Equal("T20-Kundengruppe", Bediener.Feld<ListBoxControl>(f, "lbKundenGrp").GetItemText(0));
+                            Assert.Equal("Stamm-Kundengruppe", Bediener.Feld<ListBoxControl>(f, "lbKundenGrp").GetItemText(0));
                             Klicke(Bediener.Feld<SimpleButton>(f, "btSave"));
                         },
                         f =>
@@ -75,25 +75,25 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     Schritte<KassenVerwaltungsForm>(b,
                         f =>
                         {
-                            SucheKasse(f, "T20-Krankenkasse");
+                            SucheKasse(f, "Stamm-Krankenkasse");
                             Klicke(Bediener.Feld<SimpleButton>(f, "btAuswahl"));
                         },
                         f =>
                         {
-                            SucheKasse(f, "T20-Pflegekasse");
+                            SucheKasse(f, "Stamm-Pflegekasse");
                             Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
                         },
                         f => Klicke(Bediener.Feld<SimpleButton>(f, "btAuswahl")));
                     Schritte<KassenAnlegenBearbeitenForm>(b, f =>
                     {
-                        Assert.Equal("T20-Pflegekasse", Bediener.Feld<TextEdit>(f, "edKassenName").Text);
+                        Assert.Equal("Stamm-Pflegekasse", Bediener.Feld<TextEdit>(f, "edKassenName").Text);
                         f.Close();
                     });
                     Schritte<KundenGrpZuordKundenForm>(b,
                         f =>
                         {
                             ListBoxControl verfuegbar = Bediener.Feld<ListBoxControl>(f, "listAvailable");
-                            verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "T20-Kundengruppe");
+                            verfuegbar.SelectedIndex = Enumerable.Range(0, verfuegbar.ItemCount).Single(i => verfuegbar.GetItemText(i) == "Stamm-Kundengruppe");
                         },
                         f =>
                         {
@@ -112,7 +112,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f => Klicke(Bediener.Feld<SimpleButton>(f, "btNew")),
                         f =>
                         {
-                            Bediener.Feld<TextEdit>(f, "edName").Text = "T20-Kunde";
+                            Bediener.Feld<TextEdit>(f, "edName").Text = "Stamm-Kunde";
                             GridView kunden = Bediener.Feld<GridView>(f, "viewKunden");
                             Warte(() => !Bediener.Feld<Timer>(f, "tiSearch").Enabled);
                             Assert.Equal(1, kunden.RowCount);
@@ -122,7 +122,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         f =>
                         {
                             Kunden kunde = Kunden.getKundenForNr(nr);
-                            Assert.Equal(new[] { "T20-Kunde", "Anna", "Teststraße 1" }, new[] { kunde.Nachname, kunde.Vorname, kunde.Strasse });
+                            Assert.Equal(new[] { "Stamm-Kunde", "Anna", "Teststraße 1" }, new[] { kunde.Nachname, kunde.Vorname, kunde.Strasse });
                             Assert.Equal(geburtstag, kunde.Geburtstag);
                             Assert.Equal(KASSE, VersichertenNr.getAktuelleVersNr(nr).KassenIK);
                             Assert.Equal(PFLEGEKASSE, PflVersichertenNr.getAktuellePflVersNr(nr).PflKassenIK);
@@ -137,7 +137,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                             Assert.Empty(KundenGrpZuord.getAllKundenGrpZuordForKundenNrAsObject(nr));
                             f.Close();
                         });
-                    using (Hauptfenster h = new Hauptfenster("T20-Kunden", 200006))
+                    using (Hauptfenster h = new Hauptfenster("Stamm-Kunden", 200006))
                     {
                         h.Oeffne(200006);
                     }
