@@ -74,7 +74,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T21-Bestand", 200008))
+                using (Hauptfenster h = new Hauptfenster("Daten-Bestand", 200008))
                 {
                     string[] vorher = null;
                     string[] nachher = null;
@@ -102,12 +102,12 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void BackupFileHoldsTheCatalog()
         {
-            string verzeichnis = Path.Combine(Path.GetTempPath(), "T21-Sicherung-" + Guid.NewGuid().ToString("N"));
+            string verzeichnis = Path.Combine(Path.GetTempPath(), "Daten-Sicherung-" + Guid.NewGuid().ToString("N"));
             try
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = new Hauptfenster("T21-Sicherung", 200010))
+                    using (Hauptfenster h = new Hauptfenster("Daten-Sicherung", 200010))
                     {
                         Schritte<DatensicherungForm>(b, f =>
                         {
@@ -141,7 +141,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Lauf(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T21-Medi", 300002))
+                using (Hauptfenster h = new Hauptfenster("Daten-Medi", 300002))
                 {
                     WaehleZeitraum(b);
                     WaehleKunde(b);
@@ -154,7 +154,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     Klick(Bediener.Feld<BarButtonItem>(form, "miPrintAllKunden"));
                     PrintPreviewForm vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Last();
                     DataTable bericht = Bediener.Feld<DataTable>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "dtMedikamentenliste");
-                    Assert.Equal(new[] { "T21-Mittel", "T21-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
+                    Assert.Equal(new[] { "Daten-Mittel", "Daten-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
 
                     // "Angezeigte Tabelle drucken" druckt die Spalten, die das Fenster dafür sichtbar lässt,
                     // und zeigt danach die Spalten des Fensters wieder in ihrer Reihenfolge.
@@ -176,7 +176,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     Klick(Bediener.Feld<BarButtonItem>(form, "miPrintSelectedKunden"));
                     vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Last();
                     bericht = Bediener.Feld<DataTable>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "dtMedikamentenliste");
-                    Assert.Equal(new[] { "T21-Mittel", "T21-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
+                    Assert.Equal(new[] { "Daten-Mittel", "Daten-Mittel" }, bericht.Rows.Cast<DataRow>().Select(r => r["Kurzname"]));
                     Assert.Equal("", Bediener.Feld<string>(Bediener.Feld<MedikamentenlisteReport>(vorschau, "report"), "kundenanschrift"));
                     form.Close();
                 }
@@ -188,7 +188,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T21-Keine", 300002))
+                using (Hauptfenster h = new Hauptfenster("Daten-Keine", 300002))
                 {
                     Schritte<AuswahlZeitraumApoForm>(b, f =>
                     {
@@ -207,7 +207,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T21-Quittung", 300003))
+                using (Hauptfenster h = new Hauptfenster("Daten-Quittung", 300003))
                 {
                     WaehleZeitraum(b);
                     ZuzahlungsquittungForm form = Offen<ZuzahlungsquittungForm>(b, () => h.Oeffne(300003));
@@ -223,14 +223,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void SeriesRunMakesTheReceiptOfEachCustomerOfTheGroup()
         {
-            KundenGrp gruppe = new KundenGrp(KundenGrp.getNewGrNr(), "T21-Gruppe", "");
+            KundenGrp gruppe = new KundenGrp(KundenGrp.getNewGrNr(), "Daten-Gruppe", "");
             gruppe.DoInsertKundenGrp();
             new KundenGrpZuord(gruppe.GrNr, Testdaten.KUNDEN_NR, "").DoInsertKundenGrpZuord();
             try
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = new Hauptfenster("T21-Serie", 300004, 300003))
+                    using (Hauptfenster h = new Hauptfenster("Daten-Serie", 300004, 300003))
                     {
                         ZuzahlungsquittungForm quittung = null;
                         WaehleZeitraum(b);
@@ -242,13 +242,13 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         Schritte<KundenGrpVerwaltungsForm>(b, f =>
                         {
                             GridView gruppen = Bediener.Feld<GridView>(f, "gvKundenGrp");
-                            gruppen.FocusedRowHandle = Enumerable.Range(0, gruppen.RowCount).Single(i => gruppen.GetDataRow(i)["Gruppenname"].ToString() == "T21-Gruppe");
+                            gruppen.FocusedRowHandle = Enumerable.Range(0, gruppen.RowCount).Single(i => gruppen.GetDataRow(i)["Gruppenname"].ToString() == "Daten-Gruppe");
                             Klick(f, "btZuzahlquittung");
                         });
                         h.Oeffne(300004);
 
                         Assert.Equal(1, quittung.CountPrint);
-                        Assert.Equal("T21-Nachname\tT21-Vorname\t" + Testdaten.VERS_NR + "\t" + 15m.ToString("C") + "\r\n", quittung.ProtocolPrint);
+                        Assert.Equal("Daten-Nachname\tDaten-Vorname\t" + Testdaten.VERS_NR + "\t" + 15m.ToString("C") + "\r\n", quittung.ProtocolPrint);
                         Assert.Contains("ProtocolForm", b.Gesehen);
                     }
                 });
@@ -267,14 +267,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             new RezeptAvpDaten(true, 0, new[]
             {
                 "ApoIK;VersichertenNr;TA1LfdNr;LfdNr;PZN;Kurzname;Ausstellungsdatum;Abgabedatum;ZuzahlungBerechnet",
-                Testdaten.IK + ";" + Testdaten.VERS_NR + ";1;1;" + Testdaten.PZN + ";T21-Mittel;01.10.2026;02.10.2026;10,00",
-                Testdaten.IK + ";" + Testdaten.VERS_NR + ";2;1;" + Testdaten.PZN + ";T21-Mittel;01.10.2026;05.10.2026;5,00"
+                Testdaten.IK + ";" + Testdaten.VERS_NR + ";1;1;" + Testdaten.PZN + ";Daten-Mittel;01.10.2026;02.10.2026;10,00",
+                Testdaten.IK + ";" + Testdaten.VERS_NR + ";2;1;" + Testdaten.PZN + ";Daten-Mittel;01.10.2026;05.10.2026;5,00"
             }).InsertIntoDB();
             try
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = new Hauptfenster("T21-AvP", 300006))
+                    using (Hauptfenster h = new Hauptfenster("Daten-AvP", 300006))
                     {
                         WaehleZeitraum(b);
                         ZuzahlungsquittungFormAvpDaten form = Offen<ZuzahlungsquittungFormAvpDaten>(b, () => h.Oeffne(300006));
@@ -298,7 +298,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T21-Recherche", 400001))
+                using (Hauptfenster h = new Hauptfenster("Daten-Recherche", 400001))
                 {
                     RechercheForm form = Offen<RechercheForm>(b, () => h.Oeffne(400001));
                     Feld<TextEdit>(form, "teVon").Text = "202610";
@@ -320,11 +320,11 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 // Ein Memo zum Rezept, wie es die Korrektur eines Rezeptes anlegt.
                 Schritte<RezeptMemoForm>(b, f =>
                 {
-                    f.setKommentar("T21-Kommentar");
+                    f.setKommentar("Daten-Kommentar");
                     Klick(f, "Speichern");
                 });
                 new RezeptMemoForm(Testdaten.PIC, 2610, Testdaten.IK, "Apokorrektur").ShowDialog();
-                using (Hauptfenster h = new Hauptfenster("T21-Memo", 400002))
+                using (Hauptfenster h = new Hauptfenster("Daten-Memo", 400002))
                 {
                     string gezeigt = null;
                     bool isVorschau = false;
@@ -332,7 +332,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     {
                         GridView view = Bediener.Feld<GridView>(f, "view");
                         view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["Pic"]) == Testdaten.PIC);
-                        Bediener.Feld<MemoEdit>(f, "meKommentar").Text = "T21-geändert";
+                        Bediener.Feld<MemoEdit>(f, "meKommentar").Text = "Daten-geändert";
                         Klick(f, "Speichern");
                         view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["Pic"]) == Testdaten.PIC);
                         gezeigt = Bediener.Feld<MemoEdit>(f, "meKommentar").Text;
@@ -340,7 +340,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                         isVorschau = Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "PrintPreviewFormEx");
                     });
                     h.Oeffne(400002);
-                    Assert.Equal("T21-geändert", gezeigt);
+                    Assert.Equal("Daten-geändert", gezeigt);
                     Assert.True(isVorschau);
                 }
             });
@@ -351,18 +351,18 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T21-Hochpreis", 400004))
+                using (Hauptfenster h = new Hauptfenster("Daten-Hochpreis", 400004))
                 {
                     WaehleZeitraum(b);
                     HPUebersichtsForm form = Offen<HPUebersichtsForm>(b, () => h.Oeffne(400004));
                     GridView view = Bediener.Feld<GridView>(form, "viewHochpreisAll");
                     view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt64(view.GetDataRow(i)["PZN"]) == Testdaten.PZN);
                     DataRow summe = view.GetDataRow(view.FocusedRowHandle);
-                    Assert.Equal(new object[] { "T21-Mittel", 2, 3000m }, new[] { summe["Kurzname"], summe["Abgaben"], summe["Summe"] });
+                    Assert.Equal(new object[] { "Daten-Mittel", 2, 3000m }, new[] { summe["Kurzname"], summe["Abgaben"], summe["Summe"] });
 
                     DataTable abgaben = (DataTable)Bediener.Feld<DevExpress.XtraGrid.GridControl>(form, "gridDetail").DataSource;
                     DataRow abgabe = abgaben.Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["PIC"]) == Testdaten.PIC);
-                    Assert.Equal(new object[] { "T21-Vorname", "T21-Nachname", new DateTime(2026, 10, 2), Testdaten.PZN, "T21-Mittel", 1800m, 300m },
+                    Assert.Equal(new object[] { "Daten-Vorname", "Daten-Nachname", new DateTime(2026, 10, 2), Testdaten.PZN, "Daten-Mittel", 1800m, 300m },
                         new[] { "Vorname", "Nachname", "Abgabedatum", "PZN", "Kurzname", "TaxeAusgewiesen", "Rohgewinn" }.Select(s => abgabe[s]));
                     form.Close();
                 }

@@ -13,7 +13,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
     internal sealed class Testdaten : IDisposable
     {
         internal const int IK = 301210001;
-        internal const string APO_NAME = "T21-Apotheke";
+        internal const string APO_NAME = "Daten-Apotheke";
         internal const string VERS_NR = "T21000001";
         internal const long PZN = 30121001;
         internal const int PIC = 301210011;
@@ -27,11 +27,11 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 DBWork.CreateDatabase("APO2026", "");
             }
-            new Apotheke(IK, 202610, "T21-Inhaber", "", "", APO_NAME, "Weg 1", "12345", "Ort", "", 0, true, 0, false, false, false, false, false, false, "").InsertApotheke();
+            new Apotheke(IK, 202610, "Daten-Inhaber", "", "", APO_NAME, "Weg 1", "12345", "Ort", "", 0, true, 0, false, false, false, false, false, false, "").InsertApotheke();
             Apothekengruppe.createNewUserApothekengruppeInDerDatenbank(APO_NAME, "Einzelapotheke", true, IK).addApothekenMitglied(IK);
             Datenbank.Sql(DBWork.getConnectionForCatalogARZNEI(), "INSERT INTO Arzneidaten (PZN, Gueltig, UnGueltig, Kurzname, Menge, Einheit, Form, Rezeptpflicht) "
-                + "VALUES (@pzn, 20000101, 20991231, 'T21-Mittel', '100', 'ST', 'TAB', 1)", "@pzn", PZN);
-            Kunde = new Kunden(KUNDEN_NR, 1, "", "T21-Vorname", "T21-Nachname", "Weg 2", "12345", "Ort", "", "", "", new DateTime(1950, 1, 1),
+                + "VALUES (@pzn, 20000101, 20991231, 'Daten-Mittel', '100', 'ST', 'TAB', 1)", "@pzn", PZN);
+            Kunde = new Kunden(KUNDEN_NR, 1, "", "Daten-Vorname", "Daten-Nachname", "Weg 2", "12345", "Ort", "", "", "", new DateTime(1950, 1, 1),
                 "", "", "", "", DateTime.MinValue, true, DateTime.Now, 0, DateTime.MinValue, 0, 0, false, 0, false, false);
             Kunde.doInsertKunden();
             new VersichertenNr(Kunde.KundenNr, VERS_NR, 101575519, DateTime.MinValue, DateTime.MinValue, true).doInsertVersichertenNr();
