@@ -59,7 +59,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 b.Eingabe<WaitingFormDialog>(f => false);
                 b.Eingabe<T>(f => false);
                 eingaben?.Invoke(b);
-                using (Hauptfenster h = new Hauptfenster("T22-Statistik", funcNr))
+                using (Hauptfenster h = new Hauptfenster("Statistik-Benutzer", funcNr))
                 {
                     h.Oeffne(funcNr);
                     T form = pruefe == null ? null : Application.OpenForms.OfType<T>().SingleOrDefault();
@@ -106,8 +106,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         }
 
         [Theory]
-        [InlineData(510001, BEIDE, "T22-Arzt Zwei", 210.50)]
-        [InlineData(530001, BEIDE, "T22-Praxis", 320.24)]
+        [InlineData(510001, BEIDE, "Statistik-Arzt Zwei", 210.50)]
+        [InlineData(530001, BEIDE, "Statistik-Praxis", 320.24)]
         [InlineData(520001, NORD, "", 230.24)]
         public void AmpvGrossProfitSumsTheTaxOfTheChosenPrescriptions(int funcNr, string apotheken, string eintrag, double taxe)
         {
@@ -141,9 +141,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
 
         // 550003 (ATC-Renner) öffnet dasselbe Fenster mit derselben Abfrage wie 520002.
         [Theory]
-        [InlineData(510002, BEIDE, "T22-Arzt Zwei", 90.00)]
-        [InlineData(530002, BEIDE, "T22-Praxis", 175.99)]
-        [InlineData(540001, BEIDE, "T22-Betriebskrankenkasse", 175.99)]
+        [InlineData(510002, BEIDE, "Statistik-Arzt Zwei", 90.00)]
+        [InlineData(530002, BEIDE, "Statistik-Praxis", 175.99)]
+        [InlineData(540001, BEIDE, "Statistik-Betriebskrankenkasse", 175.99)]
         [InlineData(520002, NORD, "", 85.99)]
         public void AtcAnalysisSumsTheTurnoverOfAnAtcGroup(int funcNr, string apotheken, string eintrag, double umsatz)
         {
@@ -152,9 +152,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
 
         // 550005 (Hersteller-Renner) öffnet dasselbe Fenster mit derselben Abfrage wie 520003.
         [Theory]
-        [InlineData(510003, BEIDE, "T22-Arzt Zwei", 90.00)]
-        [InlineData(530003, BEIDE, "T22-Praxis", 175.99)]
-        [InlineData(540002, BEIDE, "T22-Betriebskrankenkasse", 175.99)]
+        [InlineData(510003, BEIDE, "Statistik-Arzt Zwei", 90.00)]
+        [InlineData(530003, BEIDE, "Statistik-Praxis", 175.99)]
+        [InlineData(540002, BEIDE, "Statistik-Betriebskrankenkasse", 175.99)]
         [InlineData(520003, NORD, "", 85.99)]
         public void ManufacturerOverviewSumsTheTurnoverOfAManufacturer(int funcNr, string apotheken, string eintrag, double taxe)
         {
@@ -162,9 +162,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         }
 
         [Theory]
-        [InlineData(510004, BEIDE, "T22-Arzt Zwei", 90.00)]
-        [InlineData(530004, BEIDE, "T22-Praxis", 175.99)]
-        [InlineData(540003, BEIDE, "T22-Betriebskrankenkasse", 175.99)]
+        [InlineData(510004, BEIDE, "Statistik-Arzt Zwei", 90.00)]
+        [InlineData(530004, BEIDE, "Statistik-Praxis", 175.99)]
+        [InlineData(540003, BEIDE, "Statistik-Betriebskrankenkasse", 175.99)]
         [InlineData(550008, NORD, "", 85.99)]
         public void DrugOverviewSumsTheTurnoverOfADrug(int funcNr, string apotheken, string eintrag, double taxe)
         {
@@ -190,8 +190,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
 
         // Umsatzentwicklung (Rezepte ohne Sprechstundenbedarf) je Monat: im Mai 2018 hat Arzt Zwei 2 + 3 Packungen, die Praxis 1 + 2 + 3.
         [Theory]
-        [InlineData(510006, "T22-Arzt Zwei", 5)]
-        [InlineData(530006, "T22-Praxis", 6)]
+        [InlineData(510006, "Statistik-Arzt Zwei", 5)]
+        [InlineData(530006, "Statistik-Praxis", 6)]
         public void TurnoverDevelopmentCountsThePacksPerMonth(int funcNr, string eintrag, int packungen)
         {
             Statistik<ArztUmsatzentwicklungsForm>(funcNr, BEIDE, eintrag, f => Assert.Equal(packungen, Wert(f, "myGrid", "Periode = 201805", "Packungen")));
@@ -319,7 +319,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public void ChartOfADoctorShowsHisPacksPerMonth()
         {
             ChartData daten = null;
-            Statistik<ArztUmsatzentwicklungsForm>(510006, BEIDE, "T22-Arzt Zwei", f =>
+            Statistik<ArztUmsatzentwicklungsForm>(510006, BEIDE, "Statistik-Arzt Zwei", f =>
             {
                 Klick(Feld<PictureBox>(f, "pbChart"));
                 using (ChartForm chart = Application.OpenForms.OfType<ChartForm>().Single())
@@ -346,7 +346,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void GridExportWritesTheSiteRennerAsCsv()
         {
-            string datei = Path.Combine(Path.GetTempPath(), "T22-Export.csv");
+            string datei = Path.Combine(Path.GetTempPath(), "Statistik-Export.csv");
             File.Delete(datei);
             Statistik<BetriebsstaettenRennerstatistikForm>(550004, BEIDE, "", f => Rufe(f, typeof(BetriebsstaettenRennerstatistikForm), "btSpeichern_Click", null, EventArgs.Empty), b =>
             {
@@ -358,7 +358,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 });
                 SpeichereUnter(b, datei);
             });
-            Assert.Contains("220000101;T22-Praxis;320.24;5;", File.ReadAllText(datei));
+            Assert.Contains("220000101;Statistik-Praxis;320.24;5;", File.ReadAllText(datei));
             File.Delete(datei);
         }
     }

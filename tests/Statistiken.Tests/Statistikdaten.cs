@@ -19,8 +19,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
     {
         internal const int IK_NORD = 302200010;
         internal const int IK_SUED = 302200020;
-        internal const string NORD = "T22-Apotheke Nord";
-        internal const string SUED = "T22-Apotheke Süd";
+        internal const string NORD = "Statistik-Apotheke Nord";
+        internal const string SUED = "Statistik-Apotheke Süd";
         internal const int MONAT = 201805;
         internal const int VORJAHR = 201705;
         internal const int KASSE = 102200001;
@@ -30,22 +30,22 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         internal const string VERSICHERTER = "T220000001";
 
         // PZN; Gültig; UnGültig; Kurzname; Menge; Einheit; Form; N; ATC; Anbieter; GH-EK; ApoEK; AMPV SGB/AMG; Rx; AM; bed. Erst.; Hilfsmittel; Packungsstatistik
-        private const string ARZNEI = "22000011;20000101;99991231;T22-Schmerzmittel;20;St;TAB;N1;N02BA01;22001;2800;3000;1;1;2;2;0;0;1\n"
-                                      + "22000012;20000101;99991231;T22-Salbe;50;g;SAL;N2;D07AC01;22002;3800;4000;1;1;0;2;0;0;1\n"
-                                      + "22000013;20000101;99991231;T22-Verband;1;St;VER;;;22002;1400;1500;0;0;0;0;0;1;1\n";
+        private const string ARZNEI = "22000011;20000101;99991231;Statistik-Schmerzmittel;20;St;TAB;N1;N02BA01;22001;2800;3000;1;1;2;2;0;0;1\n"
+                                      + "22000012;20000101;99991231;Statistik-Salbe;50;g;SAL;N2;D07AC01;22002;3800;4000;1;1;0;2;0;0;1\n"
+                                      + "22000013;20000101;99991231;Statistik-Verband;1;St;VER;;;22002;1400;1500;0;0;0;0;0;1;1\n";
 
         public Statistikdaten()
         {
             Leeren();
-            Datenbank.Sql(DBWork.getConnectionForCatalogARZNEI(), "INSERT INTO Hersteller (AnbieterNr, HerstellerNr, Firmenname, HerstellerName1) VALUES (22001, 22001, 'T22-Pharma', 'T22-Pharma'), (22002, 22002, 'T22-Generika', 'T22-Generika')");
+            Datenbank.Sql(DBWork.getConnectionForCatalogARZNEI(), "INSERT INTO Hersteller (AnbieterNr, HerstellerNr, Firmenname, HerstellerName1) VALUES (22001, 22001, 'Statistik-Pharma', 'Statistik-Pharma'), (22002, 22002, 'Statistik-Generika', 'Statistik-Generika')");
             using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
             {
                 con.Open();
-                Datenbank.Sql(con, "INSERT INTO Kassen (KassenIK, KostentraegerIK, KassenArt, KurzBez, KassenName, IsValid) VALUES (@ik, @ik, 1, 'T22-BKK', 'T22-Betriebskrankenkasse', 1)", "@ik", KASSE);
-                Datenbank.Sql(con, "INSERT INTO Arzt (ArztNr, Vorname, Nachname) VALUES (@a1, 'Anna', 'T22-Arzt Eins'), (@a2, 'Bernd', 'T22-Arzt Zwei')", "@a1", ARZT_1, "@a2", ARZT_2);
-                Datenbank.Sql(con, "INSERT INTO Betriebsstaetten (BetriebsNr, Bezeichnung) VALUES (@bs, 'T22-Praxis')", "@bs", PRAXIS);
+                Datenbank.Sql(con, "INSERT INTO Kassen (KassenIK, KostentraegerIK, KassenArt, KurzBez, KassenName, IsValid) VALUES (@ik, @ik, 1, 'Statistik-BKK', 'Statistik-Betriebskrankenkasse', 1)", "@ik", KASSE);
+                Datenbank.Sql(con, "INSERT INTO Arzt (ArztNr, Vorname, Nachname) VALUES (@a1, 'Anna', 'Statistik-Arzt Eins'), (@a2, 'Bernd', 'Statistik-Arzt Zwei')", "@a1", ARZT_1, "@a2", ARZT_2);
+                Datenbank.Sql(con, "INSERT INTO Betriebsstaetten (BetriebsNr, Bezeichnung) VALUES (@bs, 'Statistik-Praxis')", "@bs", PRAXIS);
                 Datenbank.Sql(con, "INSERT INTO ArztBetrieb (ArztNr, BetriebsNr) VALUES (@a1, @bs), (@a2, @bs)", "@a1", ARZT_1, "@a2", ARZT_2, "@bs", PRAXIS);
-                Datenbank.Sql(con, "INSERT INTO Kunden (KundenNr, Vorname, Nachname, IsAmLeben) VALUES (220001, 'Karl', 'T22-Kunde', 1)");
+                Datenbank.Sql(con, "INSERT INTO Kunden (KundenNr, Vorname, Nachname, IsAmLeben) VALUES (220001, 'Karl', 'Statistik-Kunde', 1)");
                 Datenbank.Sql(con, "INSERT INTO VersichertenNr (VersNr, KassenIK, KundenNr, IsAktuell) VALUES (@vers, @ik, 220001, 1)", "@vers", VERSICHERTER, "@ik", KASSE);
             }
             Arzneimitteldaten arznei = new Arzneimitteldaten(MONAT, 20180501, Encoding.Default.GetBytes(ARZNEI));
@@ -84,7 +84,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Kumuliere(rezeptdaten, positionsdaten, arznei, r => r.KostentraegerIK.ToString(), k => new KostentraegerKumulierung(apoIK + "-" + k, jjjjmm));
             Kumulierung.checkViews(false);
             // Nord ist Hauptapotheke, Süd ihre Filiale.
-            new Apotheke(apoIK, jjjjmm, "", "", "", name, "Hauptstraße 22", "22222", "T22-Stadt", "", 0, apoIK == IK_NORD, IK_NORD, apoIK == IK_SUED, false, false, false,
+            new Apotheke(apoIK, jjjjmm, "", "", "", name, "Hauptstraße 22", "22222", "Statistik-Stadt", "", 0, apoIK == IK_NORD, IK_NORD, apoIK == IK_SUED, false, false, false,
                 false, false, "").InsertApotheke();
             if (!Apothekengruppe.isPseudoGruppeExisting(apoIK))
             {
@@ -161,9 +161,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 {
                     Datenbank.Sql(con, "DELETE FROM " + tabelle + " WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
                 }
-                Datenbank.Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoGrNr IN (SELECT ApoGrNr FROM Apothekengruppe WHERE ApoGruppenname LIKE 'T22-%')");
+                Datenbank.Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoGrNr IN (SELECT ApoGrNr FROM Apothekengruppe WHERE ApoGruppenname LIKE 'Statistik-%')");
                 Datenbank.Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
-                Datenbank.Sql(con, "DELETE FROM Apothekengruppe WHERE ApoGruppenname LIKE 'T22-%' OR PseudoApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
+                Datenbank.Sql(con, "DELETE FROM Apothekengruppe WHERE ApoGruppenname LIKE 'Statistik-%' OR PseudoApoIK IN (@nord, @sued)", "@nord", IK_NORD, "@sued", IK_SUED);
                 Datenbank.Sql(con, "DELETE FROM Kassen WHERE KassenIK = @ik", "@ik", KASSE);
                 Datenbank.Sql(con, "DELETE FROM ArztBetrieb WHERE BetriebsNr = @bs", "@bs", PRAXIS);
                 Datenbank.Sql(con, "DELETE FROM Arzt WHERE ArztNr IN (@a1, @a2)", "@a1", ARZT_1, "@a2", ARZT_2);
