@@ -40,7 +40,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T23-Einstellung", 100001))
+                using (Hauptfenster h = new Hauptfenster("Konfig-Einstellung", 100001))
                 {
                     b.Eingabe<AllgEinstellungenForm>(f =>
                     {
@@ -64,11 +64,11 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void NewGroupGetsOnlyTheTickedRightAndItsUserIsRefusedElsewhere()
         {
-            const string GRUPPE = "T23-Gruppe";
-            const string BENUTZER = "T23-Neu";
+            const string GRUPPE = "Konfig-Gruppe";
+            const string BENUTZER = "Konfig-Neu";
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T23-Verwalter", 100002))
+                using (Hauptfenster h = new Hauptfenster("Konfig-Verwalter", 100002))
                 {
                     Benutzergruppe.getAlleBenutzerGruppen(false).First(g => g.IsAdministrator).addBenutzer(h.Benutzer.Benutzer);
                     b.Eingabe<BenutzergruppeAnlegenBearbeitenForm>(g =>
@@ -80,8 +80,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     b.Eingabe<BenutzerAnlegenBearbeitenForm>(u =>
                     {
                         Bediener.Feld<TextEdit>(u, "teBenutzerName").Text = BENUTZER;
-                        Bediener.Feld<TextEdit>(u, "tePasswort").Text = "Richtig-23";
-                        Bediener.Feld<TextEdit>(u, "teWiederholung").Text = "Richtig-23";
+                        Bediener.Feld<TextEdit>(u, "tePasswort").Text = "Richtig-Konfig";
+                        Bediener.Feld<TextEdit>(u, "teWiederholung").Text = "Richtig-Konfig";
                         Bediener.Feld<CheckedListBoxControl>(u, "clbBenutzergruppen").Items.Cast<CheckedListBoxItem>()
                             .First(i => ((Benutzergruppe)i.Value).BenutzerGrpName == GRUPPE).CheckState = CheckState.Checked;
                         Klick(Bediener.Feld<SimpleButton>(u, "btnSpeichern"));
@@ -140,21 +140,21 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T23-Sperre", 100004))
+                using (Hauptfenster h = new Hauptfenster("Konfig-Sperre", 100004))
                 {
                     b.Eingabe<SperrenForm>(f =>
                     {
-                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Falsch-23";
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Falsch-Konfig";
                         Klick(Bediener.Feld<SimpleButton>(f, "btnEntsperren"));
-                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Richtig-T23-Sperre";
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Richtig-Konfig-Sperre";
                         Klick(Bediener.Feld<SimpleButton>(f, "btnEntsperren"));
                         return true;
                     });
                     // Gesperrt wird von einer Karteikarte mit Kacheln aus.
                     Bediener.Feld<XtraTabControl>(h.Form, "tabControlMain").SelectedTabPage = Bediener.Feld<XtraTabPage>(h.Form, "tabPageEinstellungen");
                     h.Oeffne(100004);
-                    Assert.Contains("MeldungsDialog: Das eingegebene Passwort für den Benutzer: 'T23-Sperre' ist FALSCH !!!", b.Gesehen);
-                    Assert.Equal("T23-Sperre", Konfiguration.getBenutzer().BenutzerName);
+                    Assert.Contains("MeldungsDialog: Das eingegebene Passwort für den Benutzer: 'Konfig-Sperre' ist FALSCH !!!", b.Gesehen);
+                    Assert.Equal("Konfig-Sperre", Konfiguration.getBenutzer().BenutzerName);
                     LoescheMenueDaten(h.Benutzer.Benutzer);
                 }
             });
@@ -169,23 +169,23 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T23-Wechsel", 100003, 200002))
-                using (TestBenutzer zweiter = new TestBenutzer("T23-Zweiter", "Richtig-T23-Zweiter", 100003))
+                using (Hauptfenster h = new Hauptfenster("Konfig-Wechsel", 100003, 200002))
+                using (TestBenutzer zweiter = new TestBenutzer("Konfig-Zweiter", "Richtig-Konfig-Zweiter", 100003))
                 {
                     b.Eingabe<BenutzerWechselnForm>(f =>
                     {
-                        Bediener.Feld<ComboBoxEdit>(f, "cbBenutzerName").SelectedItem = "T23-Zweiter";
-                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Falsch-23";
+                        Bediener.Feld<ComboBoxEdit>(f, "cbBenutzerName").SelectedItem = "Konfig-Zweiter";
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Falsch-Konfig";
                         Klick(Bediener.Feld<SimpleButton>(f, "btnWechseln"));
-                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Richtig-T23-Zweiter";
+                        Bediener.Feld<TextEdit>(f, "tePasswort").Text = "Richtig-Konfig-Zweiter";
                         Klick(Bediener.Feld<SimpleButton>(f, "btnWechseln"));
                         return true;
                     });
                     try
                     {
                         h.Oeffne(100003);
-                        Assert.Contains("MeldungsDialog: Das eingegebene Passwort für den Benutzer: 'T23-Zweiter' ist FALSCH !!!", b.Gesehen);
-                        Assert.Equal("T23-Zweiter", Konfiguration.getBenutzer().BenutzerName);
+                        Assert.Contains("MeldungsDialog: Das eingegebene Passwort für den Benutzer: 'Konfig-Zweiter' ist FALSCH !!!", b.Gesehen);
+                        Assert.Equal("Konfig-Zweiter", Konfiguration.getBenutzer().BenutzerName);
                         h.Oeffne(200002);
                         Assert.Contains("MeldungsDialog: Sie besitzen KEINE Zugriffsrechte für diesen Menüpunkt!!!", b.Gesehen);
                     }
@@ -203,7 +203,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T23-Favorit", 100001))
+                using (Hauptfenster h = new Hauptfenster("Konfig-Favorit", 100001))
                 {
                     try
                     {
@@ -230,7 +230,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void LinksAreHandedToTheDesktopOpener()
         {
-            string verzeichnis = Path.Combine(Path.GetTempPath(), "T23-Oeffner-" + Guid.NewGuid().ToString("N"));
+            string verzeichnis = Path.Combine(Path.GetTempPath(), "Konfig-Oeffner-" + Guid.NewGuid().ToString("N"));
             string adressen = Path.Combine(verzeichnis, "adressen.txt");
             Directory.CreateDirectory(verzeichnis);
             File.WriteAllText(Path.Combine(verzeichnis, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + adressen + "'\n");
@@ -241,7 +241,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = new Hauptfenster("T23-Link", 800012, 800002))
+                    using (Hauptfenster h = new Hauptfenster("Konfig-Link", 800012, 800002))
                     {
                         h.Oeffne(800002);
                         h.Oeffne(800012);
@@ -272,21 +272,21 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 DBWork.CreateDatabase("APO2091", "");
             }
-            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName, IsDummy) VALUES (@ik, @monat, 'T23-Apotheke', 0)",
+            Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(), "INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName, IsDummy) VALUES (@ik, @monat, 'Konfig-Apotheke', 0)",
                 "@ik", IK, "@monat", JJJJMM);
-            new ApoPlanerdaten(IK, JJJJMM, Encoding.Default.GetBytes("T23-Summe\r\n"), Encoding.Default.GetBytes("T23-Position 1\r\nT23-Position 2\r\n"), false).saveInDB();
+            new ApoPlanerdaten(IK, JJJJMM, Encoding.Default.GetBytes("Konfig-Summe\r\n"), Encoding.Default.GetBytes("Konfig-Position 1\r\nKonfig-Position 2\r\n"), false).saveInDB();
             try
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = new Hauptfenster("T23-ApoPlaner", 700001))
+                    using (Hauptfenster h = new Hauptfenster("Konfig-ApoPlaner", 700001))
                     {
                         h.Oeffne(700001);
                         ApoPlanerForm form = ApoPlanerForm.apoPlanerForm;
                         ComboBoxEdit cbMonat = Bediener.Feld<ComboBoxEdit>(form, "cbMonat");
                         cbMonat.SelectedItem = cbMonat.Properties.Items.Cast<Periode>().First(p => p.JJJJMM == JJJJMM);
                         Klick(Bediener.Feld<PanelControl>(form, "panelOben").Controls.OfType<SimpleButton>().First(s => s.Text == "Anzeigen"));
-                        Assert.Equal(new[] { "T23-Apotheke Summen T23-Summe", "T23-Apotheke Positionen T23-Position 1", "T23-Apotheke Positionen T23-Position 2" },
+                        Assert.Equal(new[] { "Konfig-Apotheke Summen Konfig-Summe", "Konfig-Apotheke Positionen Konfig-Position 1", "Konfig-Apotheke Positionen Konfig-Position 2" },
                             ((DataTable)Bediener.Feld<GridControl>(form, "grid").DataSource).Rows.Cast<DataRow>()
                             .Where(r => Convert.ToInt32(r["ApoIK"]) == IK).Select(r => r["Apotheke"] + " " + r["Art"] + " " + r["Zeile"]));
                         form.Close();
@@ -310,17 +310,17 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public void MailboxListsAStoredMessage()
         {
             const long ID = 923000023;
-            Nachricht nachricht = new Nachricht(new Mitteilung { id = ID, apoIK = 302300023, title = "T23-Titel", anzeigename = "T23-Nachricht.rtf", messageTyp = 3 });
+            Nachricht nachricht = new Nachricht(new Mitteilung { id = ID, apoIK = 302300023, title = "Konfig-Titel", anzeigename = "Konfig-Nachricht.rtf", messageTyp = 3 });
             nachricht.insert();
-            nachricht.saveData(Convert.ToBase64String(Encoding.UTF8.GetBytes("{\\rtf1 T23}")), null);
+            nachricht.saveData(Convert.ToBase64String(Encoding.UTF8.GetBytes("{\\rtf1 Konfig}")), null);
             try
             {
                 Bediener.Run(b =>
                 {
-                    using (Hauptfenster h = new Hauptfenster("T23-Postfach", 900004))
+                    using (Hauptfenster h = new Hauptfenster("Konfig-Postfach", 900004))
                     {
                         PostfachForm postfach = Offen<PostfachForm>(b, () => h.Oeffne(900004));
-                        Assert.Equal(new[] { "T23-Nachricht.rtf" }, ((DataTable)Bediener.Feld<GridControl>(postfach, "gridPostfach").DataSource).Rows.Cast<DataRow>()
+                        Assert.Equal(new[] { "Konfig-Nachricht.rtf" }, ((DataTable)Bediener.Feld<GridControl>(postfach, "gridPostfach").DataSource).Rows.Cast<DataRow>()
                             .Where(r => Convert.ToInt64(r["MitteilungsId"]) == ID).Select(r => r["Anzeigename"]));
                         postfach.Close();
                         LoescheMenueDaten(h.Benutzer.Benutzer);
@@ -342,7 +342,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T23-Online", 400003, 100006))
+                using (Hauptfenster h = new Hauptfenster("Konfig-Online", 400003, 100006))
                 {
                     h.Oeffne(400003);
                     h.Oeffne(100006);
@@ -362,7 +362,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Run(b =>
             {
-                using (Hauptfenster h = new Hauptfenster("T35-Hauptfenster"))
+                using (Hauptfenster h = new Hauptfenster("Konfig-Hauptfenster"))
                 {
                     b.Eingabe<InputBox>(f =>
                     {
