@@ -27,13 +27,13 @@ namespace De.BradeFen.ApoCDNextGen.Tests
     {
         private const int APO_IK = 302400024;
         private static readonly int MONAT = DateTime.Now.AddMonths(-2).Year * 100 + DateTime.Now.AddMonths(-2).Month;
-        private readonly string ordner = Path.Combine(Path.GetTempPath(), "T24-" + Guid.NewGuid().ToString("N"));
+        private readonly string ordner = Path.Combine(Path.GetTempPath(), "Himi-" + Guid.NewGuid().ToString("N"));
 
         public GespeicherteAbrechnungenTests()
         {
             Dispose();
             Directory.CreateDirectory(ordner);
-            Datenbank.Wert("INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName) VALUES (@ik, 202601, 'T24-Apotheke')", "@ik", APO_IK);
+            Datenbank.Wert("INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName) VALUES (@ik, 202601, 'Himi-Apotheke')", "@ik", APO_IK);
         }
 
         public void Dispose()
@@ -99,7 +99,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     offeneListe().Close();
                     return true;
                 });
-                using (Hauptfenster h = new Hauptfenster("T24-Abrechnung", funcNr))
+                using (Hauptfenster h = new Hauptfenster("Himi-Abrechnung", funcNr))
                 {
                     // Die Einstellung des Benutzers, wie das Fenster sie liest (die Anmeldung lädt sie).
                     Konfiguration.isPDFsOpenWithExternViewer = isExternerViewer;
@@ -113,7 +113,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void StoredMonthlyBillingIsListedAndSavedByteForByte()
         {
-            byte[] pdf = Pdf("T24 Monatsabrechnung");
+            byte[] pdf = Pdf("Monatsabrechnung");
             Speichere("PDFAbrechnung", pdf);
             string ziel = Path.Combine(ordner, "Abrechnung.pdf");
             ZeigeGespeichertenMonat<PDFAbrechnungForm>(600001, false, () => PDFAbrechnungForm.pdfAbrechnungForm, (b, f) =>
@@ -127,7 +127,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void StoredCareBillingIsListedAndShown()
         {
-            byte[] pdf = Pdf("T24 Pflegeabrechnung");
+            byte[] pdf = Pdf("Pflegeabrechnung");
             Speichere("PflegeAbrechnung", pdf);
             byte[] gezeigt = null;
             ZeigeGespeichertenMonat<AbrufPflegeAbrechnungForm>(700008, false, () => AbrufPflegeAbrechnungForm.abrufPflegeAbrechnungForm,
@@ -138,7 +138,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void StoredSettledPaymentsBillingIsListedAndOpenedFromTheTemporaryFile()
         {
-            byte[] pdf = Pdf("T24 verrechnete Zahlungen");
+            byte[] pdf = Pdf("Verrechnete Zahlungen");
             Speichere("VerrechneteZahlungenAbrechnung", pdf);
             // Ein xdg-open, das nur festhält, was es öffnen soll.
             string geoeffnet = Path.Combine(ordner, "geoeffnet.txt");
