@@ -25,7 +25,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public ImportierteRezepteTests()
         {
             Aufraeumen();
-            Datenbank.Wert("INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName) VALUES (@ik, 202601, 'T24-Recherche')", "@ik", APO_IK);
+            Datenbank.Wert("INSERT INTO Apotheken (ApoIK, AbrechnungsMonatJJJJMM, ApoName) VALUES (@ik, 202601, 'Himi-Recherche')", "@ik", APO_IK);
             // Übernommen wie aus der AvP-Datenbank: die Sicht ersetzt eine aus einer CSV-Datei übernommene Tabelle.
             if (!DBWork.isViewExistingInCatalog(SICHT, katalog))
             {
@@ -38,8 +38,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     DBWork.doDropTable(katalog, SICHT);
                 }
                 DBWork.executeSQLScript("CREATE VIEW " + SICHT + " AS SELECT " + APO_IK + " AS ApoIK, 'T24V000001' AS VersichertenNr, 1 AS TA1LfdNr, 1 AS LfdNr, "
-                    + "24000023 AS PZN, 'T24-A' AS Kurzname, CONVERT(datetime, '2026-01-02') AS Ausstellungsdatum, CONVERT(datetime, '2026-01-05') AS Abgabedatum, "
-                    + "5.0 AS ZuzahlungBerechnet UNION ALL SELECT " + APO_IK + ", 'T24V000002', 2, 1, 24000024, 'T24-B', CONVERT(datetime, '2026-02-01'), "
+                    + "24000023 AS PZN, 'Himi-A' AS Kurzname, CONVERT(datetime, '2026-01-02') AS Ausstellungsdatum, CONVERT(datetime, '2026-01-05') AS Abgabedatum, "
+                    + "5.0 AS ZuzahlungBerechnet UNION ALL SELECT " + APO_IK + ", 'T24V000002', 2, 1, 24000024, 'Himi-B', CONVERT(datetime, '2026-02-01'), "
                     + "CONVERT(datetime, '2026-02-03'), 5.0", katalog);
                 isSichtAngelegt = true;
             }
@@ -86,7 +86,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     f.Close();
                     return true;
                 });
-                using (Hauptfenster h = new Hauptfenster("T24-Recherche", 700007))
+                using (Hauptfenster h = new Hauptfenster("Himi-Recherche", 700007))
                 {
                     h.Oeffne(700007);
                     Bedienung.Warte(() => !Application.OpenForms.OfType<RechercheForm>().Any());
