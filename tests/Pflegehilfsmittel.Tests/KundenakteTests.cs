@@ -30,7 +30,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public KundenakteTests()
         {
             Dispose();
-            Datenbank.Wert("INSERT INTO Kunden (KundenNr, Vorname, Nachname, IsAmLeben) VALUES (@kunde, 'Karl', 'T24-Akte', 1)", "@kunde", KUNDEN_NR);
+            Datenbank.Wert("INSERT INTO Kunden (KundenNr, Vorname, Nachname, IsAmLeben) VALUES (@kunde, 'Karl', 'Himi-Akte', 1)", "@kunde", KUNDEN_NR);
             Datenbank.Wert("INSERT INTO VersichertenNr (VersNr, KassenIK, KundenNr, IsAktuell) VALUES ('" + EGK + "', 102400044, @kunde, 1)", "@kunde", KUNDEN_NR);
         }
 
@@ -50,19 +50,19 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         private void Speichere(byte[] inhalt)
         {
             string jetzt = Tools.getApoarchivDateTimeAsString(DateTime.Now);
-            new AkteAdresse(AKTE_ID, EGK, "Karl", "T24-Akte", "", "", "", "", "", "", 1).save();
+            new AkteAdresse(AKTE_ID, EGK, "Karl", "Himi-Akte", "", "", "", "", "", "", 1).save();
             AkteFile datei = new AkteFile(FILE_ID, AKTE_ID, APO_IK, "", false, inhalt.Length, Convert.ToBase64String(inhalt), "Befund.txt", "/tmp", jetzt, jetzt,
                 "", "hash", "N", 0) { schemaName = Tools.GetSchemaNameForApoarchiv(), storingDate = jetzt, lastChangeDate = jetzt };
             datei.insert();
             new AkteData(AKTE_ID, FILE_ID, APO_IK, inhalt.Length, inhalt, DateTime.Now).insert(datei.schemaName, schluessel);
-            new Akte { akteId = AKTE_ID, apoik = APO_IK, typeOfAkte = 1, egk = EGK, bezeichnung = "T24-Befunde", anmerkung = "", anzahlFiles = 1,
+            new Akte { akteId = AKTE_ID, apoik = APO_IK, typeOfAkte = 1, egk = EGK, bezeichnung = "Himi-Befunde", anmerkung = "", anzahlFiles = 1,
                 createDate = jetzt, lastChangeDate = jetzt, lastAction = "N", aesKey = schluessel }.insert();
         }
 
         [Fact]
         public void CustomerFileStopsAtTheKeyCheckAndBehindItAStoredDocumentIsListedAgain()
         {
-            byte[] inhalt = System.Text.Encoding.UTF8.GetBytes("T24 Befund der Kundenakte");
+            byte[] inhalt = System.Text.Encoding.UTF8.GetBytes("Befund der Kundenakte");
             DataRow[] akten = null;
             Bediener.Run(b =>
             {
@@ -80,7 +80,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     f.Close();
                     return true;
                 });
-                using (Hauptfenster h = new Hauptfenster("T24-Akte", 200006, 300005))
+                using (Hauptfenster h = new Hauptfenster("Himi-Akte", 200006, 300005))
                 {
                     h.Oeffne(200006);
                     // Hinter der Prüfung: die Akte speichert die Datei, die Übersicht der Kundenakten listet sie.
@@ -92,7 +92,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 }
                 Assert.Contains("MeldungsDialog: Sie besitzen keine Zugriffberechtigung!", b.Gesehen);
             });
-            Assert.Equal("T24-Befunde/1/" + EGK, akten.Select(r => r["Bezeichnung"] + "/" + r["AnzahlFiles"] + "/" + r["EGK"]).Single());
+            Assert.Equal("Himi-Befunde/1/" + EGK, akten.Select(r => r["Bezeichnung"] + "/" + r["AnzahlFiles"] + "/" + r["EGK"]).Single());
             AkteFile gelesen = AkteFile.GetFilesForAktenId(AKTE_ID, false).Single();
             Assert.Equal("Befund.txt", gelesen.dateiName);
             Assert.Equal(Convert.ToBase64String(inhalt), AkteData.GetAkteData(AKTE_ID, FILE_ID, gelesen.schemaName, schluessel).getDataBase64());
