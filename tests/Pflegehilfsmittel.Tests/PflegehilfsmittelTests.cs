@@ -38,7 +38,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Assert.True(HIMIAntragKopf.checkTables());
             Assert.True(HIMIAntragKopf.AlterPFLHIMIDatenbank());
             Stamm("INSERT INTO Kunden (KundenNr, Vorname, Nachname, Strasse, Plz, Ort, Geburtstag, IsAmLeben) "
-                  + "VALUES (@kunde, 'Erna', 'T24-Pflege', 'Weg 24', '24024', 'Pflegedorf', '1940-02-24', 1)");
+                  + "VALUES (@kunde, 'Erna', 'Himi-Pflege', 'Weg 24', '24024', 'Pflegedorf', '1940-02-24', 1)");
             Stamm("INSERT INTO PflVersichertenNr (PflVersNr, PflKassenIK, KundenNr, PflDatum_Ab, PflDatum_Bis, IsAktuell) "
                   + "VALUES ('" + VERS_NR + "', " + PFLEGEKASSE + ", @kunde, '2024-01-01', '2099-12-31', 1)");
         }
@@ -74,9 +74,9 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             string guid = Guid.NewGuid().ToString();
             Assert.True(HIMIAntragKopf.doInsertAntragKopfAntragNr(antragNr, 1, guid, KUNDEN_NR));
             Assert.True(new HIMIAntragKopf(antragNr, 1, 1, lieferDatum, KUNDEN_NR, VERS_NR, PFLEGEKASSE, false, lieferDatum, versorgungsMonat,
-                new DateTime(2025, 1, 2), new DateTime(2099, 12, 31), lieferDatum, 1, DateTime.MinValue, 0, true, false, 1, 0, 1, "T24-Pflegekasse",
-                "Kassenweg 24", "Erna T24-Pflege, Weg 24, 24024 Pflegedorf", lieferDatum, 302400003, "T24-Apotheke", "Markt 24", "angelegt", "", guid,
-                "Erna", "T24-Pflege", typeOfAnlage, "GK-T24", "Markt 24, 24024 Pflegedorf", abrechnungsStatus, 0, "", 0).DoUpdateAntragKopf());
+                new DateTime(2025, 1, 2), new DateTime(2099, 12, 31), lieferDatum, 1, DateTime.MinValue, 0, true, false, 1, 0, 1, "Himi-Pflegekasse",
+                "Kassenweg 24", "Erna Himi-Pflege, Weg 24, 24024 Pflegedorf", lieferDatum, 302400003, "Himi-Apotheke", "Markt 24", "angelegt", "", guid,
+                "Erna", "Himi-Pflege", typeOfAnlage, "GK-T24", "Markt 24, 24024 Pflegedorf", abrechnungsStatus, 0, "", 0).DoUpdateAntragKopf());
             Assert.True(new HIMIAntragPos(antragNr, 1, lieferDatum, "54.99.01.0001", "54.99.01.0001", 2, 100, 2, 100, 2, 100, 0, 12.5, "Stck.", false)
                 .DoInsertAntragPos());
         }
@@ -130,7 +130,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     f.Close();
                     return true;
                 });
-                using (Hauptfenster h = new Hauptfenster("T24-Pflege", 700003))
+                using (Hauptfenster h = new Hauptfenster("Himi-Pflege", 700003))
                 {
                     // Was die Funktion 700003 nach der Versionsprüfung öffnet.
                     using (KundenVerwaltungsForm form = new KundenVerwaltungsForm(true))
@@ -148,7 +148,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             HIMIAnlage2Report anlage2 = new HIMIAnlage2Report(new PflegeUtils());
             anlage2.Setup(ANLAGE_2, 1, "25,00 €", 0, "25,00 €", 0, false, false, false, 0, 0, new DateTime(1940, 2, 24));
             Assert.Equal(VERS_NR, Bediener.Feld<XRLabel>(anlage2, "lbVersNr").Text);
-            Assert.Equal("T24-Pflegekasse", Bediener.Feld<XRLabel>(anlage2, "lbKassenName").Text);
+            Assert.Equal("Himi-Pflegekasse", Bediener.Feld<XRLabel>(anlage2, "lbKassenName").Text);
             Assert.StartsWith("2 Stck.", Zelle(anlage2, "lbAnzahl1"));
 
             // Die Daten der Anlage 3 aus der Datenbank, wie das Programm sie zum erneuten Senden liest
@@ -159,7 +159,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             HIMIAnlage3Report anlage3 = new HIMIAnlage3Report();
             anlage3.Setup(daten);
             Assert.Equal(VERS_NR, Bediener.Feld<XRLabel>(anlage3, "lbVersNr").Text);
-            Assert.Equal(PFLEGEKASSE + " T24-Pflegekasse", Bediener.Feld<XRLabel>(anlage3, "labKassenIKundKassenName").Text);
+            Assert.Equal(PFLEGEKASSE + " Himi-Pflegekasse", Bediener.Feld<XRLabel>(anlage3, "labKassenIKundKassenName").Text);
             Assert.Equal("2", Zelle(anlage3, "lbAnzahl1"));
         }
 
