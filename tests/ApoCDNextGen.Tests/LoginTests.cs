@@ -13,8 +13,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
     [Collection("DB")]
     public class LoginTests : IDisposable
     {
-        private const string NAME = "T15-Login";
-        private const string PASSWORT = "Richtig-15";
+        private const string NAME = "Start-Login";
+        private const string PASSWORT = "Richtig-Start";
         private const long PIC = 15000000015;
         private readonly TestBenutzer benutzer = new TestBenutzer(NAME, PASSWORT);
 
@@ -59,7 +59,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             {
                 using (PasswortForm form = new PasswortForm())
                 {
-                    Anmelden(form, "Falsch-15");
+                    Anmelden(form, "Falsch-Start");
                     Assert.False(IsPasswortRichtig(form));
                     Assert.Equal("", Bediener.Feld<TextBox>(form, "tbPasswort").Text);
                     Assert.Contains("MeldungsDialog: Das eingegebene Passwort für den Benutzer: '" + NAME + "' ist FALSCH !!!", bediener.Gesehen);
