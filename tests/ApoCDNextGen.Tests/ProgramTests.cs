@@ -47,8 +47,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Assert.DoesNotContain("Kommandozeilen Parametern", protokoll);
             Assert.DoesNotContain("Programm wurde korrekt beendet", protokoll);
 
-            string[] aufruf = { "T15-Export", "Falsch-15", "600001", "301000015", "202401", Path.GetTempPath() };
-            using (new TestBenutzer("T15-Export", "Richtig-15", 600001))
+            string[] aufruf = { "Start-Export", "Falsch-Start", "600001", "301000015", "202401", Path.GetTempPath() };
+            using (new TestBenutzer("Start-Export", "Richtig-Start", 600001))
             {
                 setKommandozeileErlaubt(false);
                 Assert.Equal(-1, Main(out protokoll, aufruf));
@@ -60,7 +60,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                     Assert.Equal(-1, Main(out protokoll, aufruf));
                     Assert.Contains("UNGÜLTIGE Anmeldeinformationen", protokoll);
 
-                    aufruf[1] = "Richtig-15";
+                    aufruf[1] = "Richtig-Start";
                     Assert.Equal(-1, Main(out protokoll, aufruf));
                     Assert.DoesNotContain("UNGÜLTIGE", protokoll);
                     Assert.Contains("Beginne mit dem Abruf der Monatsabrechnung", protokoll);
@@ -77,7 +77,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void UnknownFunctionNumberIsRefusedForTheCommandLineAndTheWindow()
         {
-            using (TestBenutzer benutzer = new TestBenutzer("T15-Funktion", "Richtig-15", 600001))
+            using (TestBenutzer benutzer = new TestBenutzer("Start-Funktion", "Richtig-Start", 600001))
             {
                 Konfiguration.getInstance(benutzer.Benutzer);
                 string datei = Log.getInstance().getLogPathDateiName();
@@ -85,7 +85,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 Type typ = programm.GetType("De.BradeFen.ApoCDNextGen.RemoteParamManager");
                 Func<string, string, bool> rufe = (nr, methode) => (bool)typ.GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(Activator.CreateInstance(typ, BindingFlags.NonPublic | BindingFlags.Instance, null,
-                        new object[] { new[] { "T15-Funktion", "Richtig-15", nr, "301000015", "202401", Path.GetTempPath() } }, null), null);
+                        new object[] { new[] { "Start-Funktion", "Richtig-Start", nr, "301000015", "202401", Path.GetTempPath() } }, null), null);
 
                 Assert.False(rufe("123456", "Execute"));
                 Assert.False(rufe("123456", "IsRunWithGUI"));
