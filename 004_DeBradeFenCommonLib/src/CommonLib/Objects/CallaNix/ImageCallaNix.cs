@@ -327,12 +327,12 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
 
         #region Datenbank
 
-        private static byte[] ver(byte[] daten, byte[] aesKey)
+        private static byte[] verschluesselt(byte[] daten, byte[] aesKey)
         {
             return daten == null || daten.Length == 0 || aesKey == null || aesKey.Length == 0 ? daten : new Cipher().verschluesselByteDataMitAES256(daten, aesKey);
         }
 
-        private static byte[] ent(byte[] daten, byte[] aesKey)
+        private static byte[] entschluesselt(byte[] daten, byte[] aesKey)
         {
             return daten == null || daten.Length == 0 || aesKey == null || aesKey.Length == 0 ? daten : new Cipher().entschluesselByteDataMitAES256(daten, aesKey);
         }
@@ -340,11 +340,11 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
         private static ImageCallaNix ausZeile(SqlDataReader r, byte[] aesKey)
         {
             return new ImageCallaNix(r.GetInt64(0), Tools.getIntField(r, "AuftragsId"), Tools.getIntField(r, "Muster16Id"),
-                ent(r.IsDBNull(3) ? null : (byte[])r.GetValue(3), aesKey), ent(r.IsDBNull(4) ? null : (byte[])r.GetValue(4), aesKey),
+                entschluesselt(r.IsDBNull(3) ? null : (byte[])r.GetValue(3), aesKey), entschluesselt(r.IsDBNull(4) ? null : (byte[])r.GetValue(4), aesKey),
                 Tools.getDateTimeField(r, "CreateDate"), Tools.getInt16Field(r, "TypeOfRecog"), Tools.getInt16Field(r, "CheckState"),
                 Tools.getStringField(r, "Bemerkung"), Tools.getBooleanField(r, "IsSendToRZ"), Tools.getStringField(r, "PlausiText"),
                 Tools.getInt16Field(r, "PlausiState"), Tools.getBooleanField(r, "IsFiveRxDataAvailable"), Tools.getIntField(r, "Fkz"),
-                Tools.getBooleanField(r, "IsArchived"), ent(r.IsDBNull(15) ? null : (byte[])r.GetValue(15), aesKey), Tools.getIntField(r, "HasBackDatum"),
+                Tools.getBooleanField(r, "IsArchived"), entschluesselt(r.IsDBNull(15) ? null : (byte[])r.GetValue(15), aesKey), Tools.getIntField(r, "HasBackDatum"),
                 Tools.getIntField(r, "HasBackSignatur"), Tools.getStringField(r, "Vorname"), Tools.getStringField(r, "Nachname"),
                 Tools.getDateTimeField(r, "Geburtsdatum"))
             {
@@ -388,10 +388,10 @@ namespace De.BradeFen.CommonLib.Objects.CallaNix
         {
             CallanixSql.Ausfuehren("INSERT INTO Images (" + SPALTEN + ") VALUES ("
                                    + string.Join(", ", SPALTEN.Split(',').Select(s => "@" + s.Trim())) + ")",
-                "@ImageId", ImageId, "@AuftragsId", auftragsId, "@Muster16Id", muster16Id, "@TiffImage", binaer(ver(tiffImage, aesKey)),
-                "@JpgImage", binaer(ver(jpgImage, aesKey)), "@CreateDate", createDate, "@TypeOfRecog", typeOfRecog, "@CheckState", CheckState,
+                "@ImageId", ImageId, "@AuftragsId", auftragsId, "@Muster16Id", muster16Id, "@TiffImage", binaer(verschluesselt(tiffImage, aesKey)),
+                "@JpgImage", binaer(verschluesselt(jpgImage, aesKey)), "@CreateDate", createDate, "@TypeOfRecog", typeOfRecog, "@CheckState", CheckState,
                 "@Bemerkung", Bemerkung, "@IsSendToRZ", isSendToRZ, "@PlausiText", plausiText, "@PlausiState", plausiState,
-                "@IsFiveRxDataAvailable", IsFiveRxDataAvailable, "@Fkz", fkz, "@IsArchived", isArchived, "@JpgBackside", binaer(ver(jpgBackside, aesKey)),
+                "@IsFiveRxDataAvailable", IsFiveRxDataAvailable, "@Fkz", fkz, "@IsArchived", isArchived, "@JpgBackside", binaer(verschluesselt(jpgBackside, aesKey)),
                 "@HasBackDatum", hasBackDatum, "@HasBackSignatur", hasBackSignatur, "@Vorname", Vorname, "@Nachname", Nachname,
                 "@Geburtsdatum", Tools.setNullOrValue(Geburtsdatum), "@IsUngesichtet", IsUngesichtet);
         }
