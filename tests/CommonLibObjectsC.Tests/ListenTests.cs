@@ -56,18 +56,18 @@ namespace De.BradeFen.CommonLib.Objects.C.Tests
         public void ZuzahlungsquittungNimmtPositionenMitZuzahlungOderAufzahlungUndSummiertJeRezept()
         {
             rezepte();
-            using (SqlConnection tmp = DBWork.getConnectionForCatalogAPO(2092))
+            using (SqlConnection medi = DBWork.getConnectionForCatalogAPO(2092))
             using (SqlConnection pos = DBWork.getConnectionForCatalogAPO(2092))
             {
-                tmp.Open();
+                medi.Open();
                 pos.Open();
-                ZuzahlungsquittungData.createMediList(tmp);
+                ZuzahlungsquittungData.createMediList(medi);
                 ZuzahlungsquittungData.createQuittungen_Pos(pos);
                 ZuzahlungsquittungData.createQuittungen_Ueber(pos);
-                Assert.False(ZuzahlungsquittungData.fillMediList(tmp, 2092, 1, 12, 20920101, 20921231, IK.ToString(), "", "", ""));
-                Assert.True(ZuzahlungsquittungData.fillMediList(tmp, 2092, 1, 12, 20920101, 20920331, IK.ToString(), "'Z1'", "", ""));
+                Assert.False(ZuzahlungsquittungData.fillMediList(medi, 2092, 1, 12, 20920101, 20921231, IK.ToString(), "", "", ""));
+                Assert.True(ZuzahlungsquittungData.fillMediList(medi, 2092, 1, 12, 20920101, 20920331, IK.ToString(), "'Z1'", "", ""));
                 int kassenIK = 0;
-                ZuzahlungsquittungData.fillQuittungen_Pos(tmp, pos, ref kassenIK,
+                ZuzahlungsquittungData.fillQuittungen_Pos(medi, pos, ref kassenIK,
                     new List<Aufzahlung> { new Aufzahlung { JJMM = 9203, PIC = 11, Position = 2, AufzahlungEUR = 1.5m } }, new List<FiktiveZuzahlung>());
                 ZuzahlungsquittungData.fillQuittungen_Ueber(pos);
                 DataSet ds = null;
