@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using De.BradeFen.ApoCDGUILib.Objects;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.CommonLib;
 using De.BradeFen.DBCoreLib;
@@ -57,7 +58,7 @@ namespace De.BradeFen.ApoCDNextGen
                 // Seven parameters with 600001 take the GUI path, where IsRunWithGUI refuses and
                 // the program exits after login. Exactly two parameters are rejected, and zero,
                 // one or three to five open the GUI.
-                if (args != null && args.Length == 6 && args[2].Equals(Convert.ToString(600001)))
+                if (args != null && args.Length == MIN_ANZAHL_PARAMETER && args[2].Equals(Convert.ToString((int)MenueFunktion.MenueEnum.PDFAbrechnung)))
                 {
                     RunApokompassForAbrechungsdatenExport(LOGGER, args);
                 }
