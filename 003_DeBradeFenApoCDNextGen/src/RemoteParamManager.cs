@@ -40,28 +40,28 @@ namespace De.BradeFen.ApoCDNextGen
             {
                 // The match is on the exact string, so "0600001" or " 600001" is rejected.
                 string funcNrStr = arrayOfParams[2];
-                if (funcNrStr.Equals(Convert.ToString(600001)))
+                if (funcNrStr.Equals(Convert.ToString((int)MenueFunktion.MenueEnum.PDFAbrechnung)))
                 {
-                    menueFunktion = 600001;
-                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG(600001));
+                    menueFunktion = (int)MenueFunktion.MenueEnum.PDFAbrechnung;
+                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG((int)MenueFunktion.MenueEnum.PDFAbrechnung));
                     return true;
                 }
-                if (funcNrStr.Equals(Convert.ToString(400001)))
+                if (funcNrStr.Equals(Convert.ToString((int)MenueFunktion.MenueEnum.Rezeptrecherche)))
                 {
-                    menueFunktion = 400001;
-                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG(400001));
+                    menueFunktion = (int)MenueFunktion.MenueEnum.Rezeptrecherche;
+                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG((int)MenueFunktion.MenueEnum.Rezeptrecherche));
                     return true;
                 }
-                if (funcNrStr.Equals(Convert.ToString(600007)))
+                if (funcNrStr.Equals(Convert.ToString((int)MenueFunktion.MenueEnum.Onlinerezeptrecherche)))
                 {
-                    menueFunktion = 600007;
-                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG(600007));
+                    menueFunktion = (int)MenueFunktion.MenueEnum.Onlinerezeptrecherche;
+                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG((int)MenueFunktion.MenueEnum.Onlinerezeptrecherche));
                     return true;
                 }
-                if (funcNrStr.Equals(Convert.ToString(900003)))
+                if (funcNrStr.Equals(Convert.ToString((int)MenueFunktion.MenueEnum.ERezeptManager)))
                 {
-                    menueFunktion = 900003;
-                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG(900003));
+                    menueFunktion = (int)MenueFunktion.MenueEnum.ERezeptManager;
+                    menuepunkt = new Menuepunkt(MenueContainer.getInstance().getMenueFunktionForTAG((int)MenueFunktion.MenueEnum.ERezeptManager));
                     return true;
                 }
                 // 200000 is accepted without a menu entry, so GetMenuepunkt returns null for it.
@@ -101,7 +101,7 @@ namespace De.BradeFen.ApoCDNextGen
             // five numeric strings.
             int funktionsnummer = Convert.ToInt32(funcNrStr);
             // Abruf Monatsabrechung...
-            if (funktionsnummer == 600001)
+            if (funktionsnummer == (int)MenueFunktion.MenueEnum.PDFAbrechnung)
             {
                 return ExecuteAbrufDerMonatsAbrechnung();
             }
@@ -127,7 +127,7 @@ namespace De.BradeFen.ApoCDNextGen
             // 600001 runs headless, so the GUI must not start. Every other valid number opens it.
             int funktionsnummer = Convert.ToInt32(funcNrStr);
             // Abruf Monatsabrechung...
-            if (funktionsnummer == 600001)
+            if (funktionsnummer == (int)MenueFunktion.MenueEnum.PDFAbrechnung)
             {
                 // GUI NICHT laden...
                 return false;
@@ -144,7 +144,7 @@ namespace De.BradeFen.ApoCDNextGen
         private bool ExecuteAbrufDerMonatsAbrechnung()
         {
             // Prüfe Zugriffsrechte für den Menüpunkt...
-            MenueFunktion mf = MenueContainer.getInstance().getMenueFunktionForTAG(600001);
+            MenueFunktion mf = MenueContainer.getInstance().getMenueFunktionForTAG((int)MenueFunktion.MenueEnum.PDFAbrechnung);
 
             // Menu rights are checked before the ApoIK is parsed, so a user without rights gets
             // this message whatever the IK.
