@@ -24,9 +24,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForString(textString, SHA512);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         /// <summary> Convert the Content of file to a SHA-512 hashed Value</summary>
@@ -34,9 +32,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForFile(filename, SHA512);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         /// <summary> Convert m byte[] to a SHA-512 hashed Value</summary>
@@ -44,9 +40,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForByteArray(messageData, SHA512);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         /// <summary> Converts any String to its SHA-224 hashed value </summary>
@@ -54,9 +48,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForString(textString, SHA224);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         /// <summary> Converts any String to its MD5 hashed value </summary>
@@ -64,9 +56,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForString(textString, MD5);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         /// <summary> Hashing the File with SHA-1</summary>
@@ -74,9 +64,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForFile(filename, SHA1);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         /// <summary> Hashing the File with SHA-224</summary>
@@ -84,9 +72,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForFile(filename, SHA224);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         private byte[] getHashCodeForFile(String filename, string algorithm)
@@ -126,9 +112,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForByteArray(messageData, SHA1);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         /// <summary> Hashing m byte array with SHA-224</summary>
@@ -136,9 +120,7 @@ namespace De.BradeFen.CryptoLib
         {
             byte[] hashBytes = getHashCodeForByteArray(messageData, SHA224);
 
-            String hexString = getHexaDecimalFormatDesHashcodes(hashBytes);
-
-            return hexString;
+            return getHexaDecimalFormatDesHashcodes(hashBytes);
         }
 
         private byte[] getHashCodeForByteArray(byte[] messageData, string algorithm)
