@@ -30,9 +30,7 @@ namespace De.BradeFen.CryptoLib
         {
             CipherKeyGenerator generator = GeneratorUtilities.GetKeyGenerator("AES256");
 
-            byte[] keyBytes = generator.GenerateKey();
-
-            return keyBytes;
+            return generator.GenerateKey();
         }
 
         public byte[] verschluesselByteDataMitAES256(
