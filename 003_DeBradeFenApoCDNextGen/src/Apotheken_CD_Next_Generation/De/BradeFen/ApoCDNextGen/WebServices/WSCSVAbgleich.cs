@@ -158,8 +158,7 @@ namespace Apotheken_CD_Next_Generation.De.BradeFen.ApoCDNextGen.WebServices
                                 }
                                 else
                                 {
-                                    List<RezeptCore> listOfRezeptCore = new XML2Entity<RezeptCore>(response.DienstObject.ListOfEntities).getListOfTypes();
-                                    result.ListOfRezeptCore = listOfRezeptCore;
+                                    result.ListOfRezeptCore = new XML2Entity<RezeptCore>(response.DienstObject.ListOfEntities).getListOfTypes();
                                 }
                                 // Success depends only on the entity list being present. The CSV
                                 // drug data below is copied independently and may arrive without
@@ -267,8 +266,7 @@ namespace Apotheken_CD_Next_Generation.De.BradeFen.ApoCDNextGen.WebServices
                             }
                             else
                             {
-                                List<FiveRxDiffData> listOfFiveRx = new XML2Entity<FiveRxDiffData>(response.DienstObject.ListOfEntities).getListOfTypes();
-                                result.ListOfFiveRxDiffData = listOfFiveRx;
+                                result.ListOfFiveRxDiffData = new XML2Entity<FiveRxDiffData>(response.DienstObject.ListOfEntities).getListOfTypes();
                             }
                             IsErfolgreich = true;
                         }
