@@ -55,20 +55,17 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     //Einlesen der Datensätze Tabelle 1
                     if (dienstResponse.DienstObject.ListOfDataTabelle1 != null)
                     {
-                        XML2Entity<AuswertungsDatensatz> xml2EntityAuswertungsdaten = new XML2Entity<AuswertungsDatensatz>(dienstResponse.DienstObject.ListOfDataTabelle1);
-                        objNvvFaktorAnalyseResult.ListOfAuswertungsDatensaetze = xml2EntityAuswertungsdaten.getListOfTypes();
+                        objNvvFaktorAnalyseResult.ListOfAuswertungsDatensaetze = new XML2Entity<AuswertungsDatensatz>(dienstResponse.DienstObject.ListOfDataTabelle1).getListOfTypes();
                     }
                     //Einlesen der Datensätze Tabelle 2
                     if (dienstResponse.DienstObject.ListOfDataTabelle2 != null)
                     {
-                        XML2Entity<KostentraegerAuswertungsDatensatz> xml2EntityKostentraegerAuswertungsdaten = new XML2Entity<KostentraegerAuswertungsDatensatz>(dienstResponse.DienstObject.ListOfDataTabelle2);
-                        objNvvFaktorAnalyseResult.ListOfKostentraegerAuswertungsDatensaetze = xml2EntityKostentraegerAuswertungsdaten.getListOfTypes();
+                        objNvvFaktorAnalyseResult.ListOfKostentraegerAuswertungsDatensaetze = new XML2Entity<KostentraegerAuswertungsDatensatz>(dienstResponse.DienstObject.ListOfDataTabelle2).getListOfTypes();
                     }
                     //Einlesen der Medikamenten Tabelle 3
                     if (dienstResponse.DienstObject.ListOfDataTabelle3 != null)
                     {
-                        XML2Entity<Medikament> xml2EntityMedikament = new XML2Entity<Medikament>(dienstResponse.DienstObject.ListOfDataTabelle3);
-                        objNvvFaktorAnalyseResult.ListOfMedikamente = xml2EntityMedikament.getListOfTypes();
+                        objNvvFaktorAnalyseResult.ListOfMedikamente = new XML2Entity<Medikament>(dienstResponse.DienstObject.ListOfDataTabelle3).getListOfTypes();
                     }
                     //Arzneimitteldaten übernehmen
                     if (dienstResponse.DienstObject.CsvArzneidaten != null)
