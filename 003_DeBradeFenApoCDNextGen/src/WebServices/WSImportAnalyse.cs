@@ -68,14 +68,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     // IsErfolgreich is already true but the result stays empty.
                     if (respWrap.DienstObject.ListOfMandanten != null && respWrap.DienstObject.ListOfImportKassenDaten != null && respWrap.DienstObject.ListOfImportPznDaten != null && respWrap.DienstObject.ListOfPznAustauschGrp != null)
                     {
-                        XML2Entity<Mandant> xml2Mandant = new XML2Entity<Mandant>(respWrap.DienstObject.ListOfMandanten);
-                        importAnalyseResult.ListOfMandanten = xml2Mandant.getListOfTypes();
-                        XML2Entity<ImportKassenDaten> xml2ImportKassenDaten = new XML2Entity<ImportKassenDaten>(respWrap.DienstObject.ListOfImportKassenDaten);
-                        importAnalyseResult.ListOfImportKassenDaten = xml2ImportKassenDaten.getListOfTypes();
-                        XML2Entity<ImportPznDaten> xml2ImportPznnDaten = new XML2Entity<ImportPznDaten>(respWrap.DienstObject.ListOfImportPznDaten);
-                        importAnalyseResult.ListOfImportPznDaten = xml2ImportPznnDaten.getListOfTypes();
-                        XML2Entity<PznAustausch> xml2ListOfPznAustausch = new XML2Entity<PznAustausch>(respWrap.DienstObject.ListOfPznAustauschGrp);
-                        importAnalyseResult.ListOfPznAustausch = xml2ListOfPznAustausch.getListOfTypes();
+                        importAnalyseResult.ListOfMandanten = new XML2Entity<Mandant>(respWrap.DienstObject.ListOfMandanten).getListOfTypes();
+                        importAnalyseResult.ListOfImportKassenDaten = new XML2Entity<ImportKassenDaten>(respWrap.DienstObject.ListOfImportKassenDaten).getListOfTypes();
+                        importAnalyseResult.ListOfImportPznDaten = new XML2Entity<ImportPznDaten>(respWrap.DienstObject.ListOfImportPznDaten).getListOfTypes();
+                        importAnalyseResult.ListOfPznAustausch = new XML2Entity<PznAustausch>(respWrap.DienstObject.ListOfPznAustauschGrp).getListOfTypes();
                     }
                 }
                 else
