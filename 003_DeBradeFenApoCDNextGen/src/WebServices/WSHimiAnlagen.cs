@@ -83,8 +83,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             wsResponseContainer<P105SendDataResponse> dto = null;
             try
             {
-                wsP105SendDataResponse wsP105SendDataResponse = new wsP105SendDataResponse();
-                dto = wsP105SendDataResponse.dienstAbfragen(apoIK, listOfAntraege, listOfAntragPositionen);
+                dto = new wsP105SendDataResponse().dienstAbfragen(apoIK, listOfAntraege, listOfAntragPositionen);
 
                 // Aborts and service messages only log; the data stays and is sent again on a
                 // later run while still within the 30 days.
