@@ -59,8 +59,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
 
             wsResponseContainer<RabattvertragNutzungResponse> container = null;
             try {
-                wsRabattvertragNutzungResponse wsApothekenAbrechnung = new wsRabattvertragNutzungResponse();
-                container = wsApothekenAbrechnung.dienstAbfragen(apothekenIK, MODE_SEND, hasRabattvertragsNutzungConfirmed, isSilent);//Parameter übergeben
+                container = new wsRabattvertragNutzungResponse().dienstAbfragen(apothekenIK, MODE_SEND, hasRabattvertragsNutzungConfirmed, isSilent);//Parameter übergeben
 
 				if(container.IsAborted) {
 					string AbortMessage = container.RequestInfoMessage.AbortMessage;
