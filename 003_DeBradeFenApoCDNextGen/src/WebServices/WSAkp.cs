@@ -65,10 +65,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
       try
       {
-        wsAKP_AufErledigtSetzenResponse dienstAbfrage = new wsAKP_AufErledigtSetzenResponse();
         // The fetch call passes true and no list; the send call passes false together with the
         // list of completed cases.
-        dienstResponse = dienstAbfrage.dienstAbfragen(apoIK, jjmm, WSAkp.MODUS_GetAKPVorgaenge, true, null);
+        dienstResponse = new wsAKP_AufErledigtSetzenResponse().dienstAbfragen(apoIK, jjmm, WSAkp.MODUS_GetAKPVorgaenge, true, null);
 
         if (dienstResponse.IsAborted)
         {
@@ -181,8 +180,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
       try
       {
-        wsAKP_AufErledigtSetzenResponse dienstAbfrage = new wsAKP_AufErledigtSetzenResponse();
-        dienstResponse = dienstAbfrage.dienstAbfragen(apoIK, jjmm, WSAkp.MODUS_SendErledigteAKPVorgaenge, false, listOfAKPerledigtData);
+        dienstResponse = new wsAKP_AufErledigtSetzenResponse().dienstAbfragen(apoIK, jjmm, WSAkp.MODUS_SendErledigteAKPVorgaenge, false, listOfAKPerledigtData);
 
         if (dienstResponse.IsAborted)
         {
