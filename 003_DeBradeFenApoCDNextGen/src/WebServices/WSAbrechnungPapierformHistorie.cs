@@ -34,8 +34,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
       wsResponseContainer<AbrechnungPapierformHistorieResponse> dienstResponse = null;
       try
       {
-        var dienstAbfrage = new wsAbrechnungPapierformHistorieResponse();
-        dienstResponse = dienstAbfrage.dienstAbfragenAbrechnungPapierformHistorieAbrufen(apothekenIk);
+        dienstResponse = new wsAbrechnungPapierformHistorieResponse().dienstAbfragenAbrechnungPapierformHistorieAbrufen(apothekenIk);
         if (dienstResponse.IsAborted)
         {
           var cAbortMessage = dienstResponse.RequestInfoMessage.AbortMessage;
@@ -72,8 +71,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
           // A missing payload still counts as success and returns the empty list.
           if (dienstResponse.DienstObject.ListOfAbrechnungPapierformHistorieDataBase64Zip != null)
           {
-            var x2e = new XML2Entity<AbrechnungPapierformHistorie>(dienstResponse.DienstObject.ListOfAbrechnungPapierformHistorieDataBase64Zip);
-            listOfResponse = x2e.getListOfTypes();
+            listOfResponse = new XML2Entity<AbrechnungPapierformHistorie>(dienstResponse.DienstObject.ListOfAbrechnungPapierformHistorieDataBase64Zip).getListOfTypes();
           }
 
           IsErfolgreich = true;
@@ -153,9 +151,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
       try
       {
-        var dienstAbfrage = new wsAbrechnungPapierformHistorieResponse();
-
-        dienstResponse = dienstAbfrage.dienstAbfragenAbrechnungPapierformHistorieHinzufuegen(apothekenIk, listOfDatensatzAbrechnungPapierformHistorie);
+        dienstResponse = new wsAbrechnungPapierformHistorieResponse().dienstAbfragenAbrechnungPapierformHistorieHinzufuegen(apothekenIk, listOfDatensatzAbrechnungPapierformHistorie);
 
         if (dienstResponse.IsAborted)
         {
