@@ -84,8 +84,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     if (response.DienstObject.ListOfQLifeAuswertungenBase64Zip != null)
                     {
-                        XML2Entity<MedCheckAuswertung> xml2entity = new XML2Entity<MedCheckAuswertung>(response.DienstObject.ListOfQLifeAuswertungenBase64Zip);
-                        ListOfMedCheckAuswertung = xml2entity.getListOfTypes();
+                        ListOfMedCheckAuswertung = new XML2Entity<MedCheckAuswertung>(response.DienstObject.ListOfQLifeAuswertungenBase64Zip).getListOfTypes();
 
                         // getListOfTypes may yield null, which is then returned as is. The count
                         // check keeps IsErfolgreich false for both null and empty.
@@ -221,14 +220,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         response.DienstObject.ListOfMedikamentdatenKumuliertBase64Zip != null &&
                         response.DienstObject.ListOfImageInfosBase64Zip != null)
                     {
-                        XML2Entity<Versichertendaten> xml2EntityVers = new XML2Entity<Versichertendaten>(response.DienstObject.ListOfVersichertendatenBase64Zip);
-                        result.ListOfVersichertendaten = xml2EntityVers.getListOfTypes();
+                        result.ListOfVersichertendaten = new XML2Entity<Versichertendaten>(response.DienstObject.ListOfVersichertendatenBase64Zip).getListOfTypes();
 
-                        XML2Entity<MedikamentdatenKumuliert> xml2EntityMediKumu = new XML2Entity<MedikamentdatenKumuliert>(response.DienstObject.ListOfMedikamentdatenKumuliertBase64Zip);
-                        result.ListOfMedikamentdatenKumuliert = xml2EntityMediKumu.getListOfTypes();
+                        result.ListOfMedikamentdatenKumuliert = new XML2Entity<MedikamentdatenKumuliert>(response.DienstObject.ListOfMedikamentdatenKumuliertBase64Zip).getListOfTypes();
                         
-                        XML2Entity<ImageAccess> xml2EntityImageAccess = new XML2Entity<ImageAccess>(response.DienstObject.ListOfImageInfosBase64Zip);
-                        result.ListOfImageAccess = xml2EntityImageAccess.getListOfTypes();
+                        result.ListOfImageAccess = new XML2Entity<ImageAccess>(response.DienstObject.ListOfImageInfosBase64Zip).getListOfTypes();
 
                         result.HasData = true;
                         IsErfolgreich = true;
