@@ -64,8 +64,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     {
                         if (response.DienstObject.ListOfMitteilungenBase64 != null)
                         {
-                            XML2Entity<Mitteilung> xml2entity = new XML2Entity<Mitteilung>(response.DienstObject.ListOfMitteilungenBase64);
-                            List<Mitteilung> listOfMitteilungen = xml2entity.getListOfTypes();
+                            List<Mitteilung> listOfMitteilungen = new XML2Entity<Mitteilung>(response.DienstObject.ListOfMitteilungenBase64).getListOfTypes();
 
                             // Zero or several notices for one ID are treated as no result, and no
                             // key is stored.
@@ -172,13 +171,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     {
                         if (response.DienstObject.ListOfMitteilungenBase64 != null)
                         {
-                            XML2Entity<Mitteilung> xml2entity = new XML2Entity<Mitteilung>(response.DienstObject.ListOfMitteilungenBase64);
-                            mitteilungsResult.ListOfMitteilungen = xml2entity.getListOfTypes();
+                            mitteilungsResult.ListOfMitteilungen = new XML2Entity<Mitteilung>(response.DienstObject.ListOfMitteilungenBase64).getListOfTypes();
                         }
                         if (response.DienstObject.ListOfDeletedMitteilungsIdsBase64 != null)
                         {
-                            XML2Entity<MitteilungsId> xml2entity = new XML2Entity<MitteilungsId>(response.DienstObject.ListOfDeletedMitteilungsIdsBase64);
-                            mitteilungsResult.ListOfDeletedMitteilungsIds = xml2entity.getListOfTypes();
+                            mitteilungsResult.ListOfDeletedMitteilungsIds = new XML2Entity<MitteilungsId>(response.DienstObject.ListOfDeletedMitteilungsIdsBase64).getListOfTypes();
                         }
 
                         // Success is set even when both lists were absent. In that case
