@@ -72,8 +72,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     if (response.DienstObject.ListOfSyncDataBase64 != null)
                     {
-                        XML2Entity<SyncData> xml2Entity = new XML2Entity<SyncData>(response.DienstObject.ListOfSyncDataBase64);
-                        receiveListOfSyncData = xml2Entity.getListOfTypes();
+                        receiveListOfSyncData = new XML2Entity<SyncData>(response.DienstObject.ListOfSyncDataBase64).getListOfTypes();
                     }
                     isErfolgreich = true;
                 }
