@@ -47,7 +47,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
             Log.getInstance().info(this, "TA7 E-Rezeptdatensicherung 'Datenabrufen' für Apo-IK: " + apothekenIK + ", JJMM: " + jjmm + ", GUID: " + guid + ", currentPage: " + currentPage);
             
-            var wsTA7Datenexport = new TA7Result();
+            var ta7Result = new TA7Result();
 
             wsResponseContainer<TA7DatenexportResponse> wsResponse = null;
 
@@ -90,30 +90,29 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         Log.getInstance().info(this, "TA7 Daten zur Datensicherung 'Datenabrufen' erhalten für Apo-IK: " + apothekenIK + ", JJMM: " + jjmm + ", GUID: " + guid + ", currentPage: " + currentPage);
                         // The payload is a Base64-encoded zip that is converted into TA7ExportDTO
                         // entities.
-                        var xml2Entity = new XML2Entity<TA7ExportDTO>(wsResponse.DienstObject.ListOfTA7ExportDataBase64Zip);
-                        wsTA7Datenexport.ListOfTA7ExportDTOs = xml2Entity.getListOfTypes();
+                        ta7Result.ListOfTA7ExportDTOs = new XML2Entity<TA7ExportDTO>(wsResponse.DienstObject.ListOfTA7ExportDataBase64Zip).getListOfTypes();
                     }
 
-                    wsTA7Datenexport.Guid = wsResponse.DienstObject.GUID;
-                    wsTA7Datenexport.IsFinished = wsResponse.DienstObject.IsFinished;
+                    ta7Result.Guid = wsResponse.DienstObject.GUID;
+                    ta7Result.IsFinished = wsResponse.DienstObject.IsFinished;
                     // CurrentPage receives the server's next page, so the caller can pass the
                     // result back unchanged on the next call.
-                    wsTA7Datenexport.CurrentPage = wsResponse.DienstObject.NextPage;
-                    wsTA7Datenexport.Warteschlangenposition = wsResponse.DienstObject.WarteschlangenNr;
-                    wsTA7Datenexport.WartezeitInSekunden = wsResponse.DienstObject.WartezeitInSekunden;
+                    ta7Result.CurrentPage = wsResponse.DienstObject.NextPage;
+                    ta7Result.Warteschlangenposition = wsResponse.DienstObject.WarteschlangenNr;
+                    ta7Result.WartezeitInSekunden = wsResponse.DienstObject.WartezeitInSekunden;
 
 
                     // This assumes ListOfTA7ExportDTOs is initialised by TA7Result when no payload
                     // arrived; otherwise the count check would throw and be reported as an
                     // exception.
-                    if(wsTA7Datenexport.ListOfTA7ExportDTOs.Count > 0)
+                    if(ta7Result.ListOfTA7ExportDTOs.Count > 0)
                         Log.getInstance().info(this, "TA7 E-Rezeptdatensicherung 'Datenabrufen' ERFOLGREICH mit Daten für Apo-IK: " + apothekenIK + ", JJMM: " + jjmm + ", GUID: " + guid + ", currentPage: " + currentPage);
-                    else if(wsTA7Datenexport.IsFinished)
+                    else if(ta7Result.IsFinished)
                         Log.getInstance().info(this, "TA7 E-Rezeptdatensicherung 'Datenabrufen' ERFOLGREICH FINISHED für Apo-IK: " + apothekenIK + ", JJMM: " + jjmm + ", GUID: " + guid + ", currentPage: " + currentPage);
                     else
                         Log.getInstance().info(this, "TA7 E-Rezeptdatensicherung 'Datenabrufen' ERFOLGREICH in WARTESCHLANGE für Apo-IK: " + apothekenIK + ", JJMM: " + jjmm + ", GUID: " + guid + ", currentPage: " + currentPage
-                                                    + ", Warteschlangenposition: " + wsTA7Datenexport.Warteschlangenposition 
-                                                    + " WartezeitInSekunden: " + wsTA7Datenexport.WartezeitInSekunden);
+                                                    + ", Warteschlangenposition: " + ta7Result.Warteschlangenposition 
+                                                    + " WartezeitInSekunden: " + ta7Result.WartezeitInSekunden);
                     IsErfolgreich = true;
                 }
                 else
@@ -126,10 +125,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                     // Auch im Fehlerfall muss die GUID gespeichert werden, da sie für die Bestätigung benötigt wird
                     // Wenn WS-Objekt eine leere GUID liefert, dann sollte es nicht überschrieben werden
-                    wsTA7Datenexport.Guid = guid;
+                    ta7Result.Guid = guid;
                     if (wsResponse.DienstObject.GUID.Length > 0)
                     {
-                        wsTA7Datenexport.Guid = wsResponse.DienstObject.GUID;
+                        ta7Result.Guid = wsResponse.DienstObject.GUID;
                     }
 
                     if (!isSilent)
@@ -184,7 +183,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
             // The caller loops until IsFinished, reusing Guid and CurrentPage; each call transfers
             // at most one page of up to 1,000 records.
-            return wsTA7Datenexport;
+            return ta7Result;
         }
         /// <summary>
         /// Props: isSilent --> true, sonst false,  Owner = null
