@@ -66,24 +66,24 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 // caller gets the months fetched by earlier passes.
                 if (responseConteiner.IsAborted)
                 {
-                    string title = responseConteiner.RequestInfoMessage.AbortMessage;
-                    string interaction = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
+                    string abortMessage = responseConteiner.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
                     // Request-level texts take precedence. Each empty or null one falls back to
                     // the service-level text, so the dialog shows whatever the backend supplied.
-                    if ((title == null) || (title.Equals("")))
+                    if ((abortMessage == null) || (abortMessage.Equals("")))
                     {
-                        title = responseConteiner.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseConteiner.DienstInfoMessage.AbortMessage;
                     }
 
-                    if ((interaction == null) || (interaction.Equals("")))
+                    if ((userInterfaceMessage == null) || (userInterfaceMessage.Equals("")))
                     {
-                        interaction = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
                     }
 
                     // The wait cursor is reset before every dialog, so the modal box never shows a
                     // busy cursor.
                     Cursor.Current = Cursors.Default;
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", title, interaction), "Abruf der Statistikdaten M16 \u0026 E-Rezepte");
+                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Abruf der Statistikdaten M16 \u0026 E-Rezepte");
 
                     // This exception is used only as a jump to the end of the method. It is never
                     // seen outside this method.
@@ -101,8 +101,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     {
                         // The payload is the DTO list as Base64-encoded zipped XML. XML2Entity
                         // turns it back into typed objects.
-                        XML2Entity<StatistikDTO> tm = new XML2Entity<StatistikDTO>(responseConteiner.DienstObject.ListOfStatistikDTOsDataBase64Zip);
-                        result.AddRange(tm.getListOfTypes());
+                        result.AddRange(new XML2Entity<StatistikDTO>(responseConteiner.DienstObject.ListOfStatistikDTOsDataBase64Zip).getListOfTypes());
 
                         IsErfolgreich = true;
 
@@ -154,11 +153,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
                 throw te;
             }
-            catch (SignaturUngueltigException axc)
+            catch (SignaturUngueltigException ex)
             {
                 Cursor.Current = Cursors.Default;
-                CancelMessageBox.ShowBox(owner, axc.Message, "Fehler");
-                throw axc;
+                CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                throw ex;
             }
             catch (Exception e)
             {
@@ -208,20 +207,20 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseConteiner.IsAborted)
                 {
-                    string title = responseConteiner.RequestInfoMessage.AbortMessage;
-                    string interaction = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
-                    if ((title == null) || (title.Equals("")))
+                    string abortMessage = responseConteiner.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || (abortMessage.Equals("")))
                     {
-                        title = responseConteiner.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseConteiner.DienstInfoMessage.AbortMessage;
                     }
 
-                    if ((interaction == null) || (interaction.Equals("")))
+                    if ((userInterfaceMessage == null) || (userInterfaceMessage.Equals("")))
                     {
-                        interaction = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
                     }
 
                     Cursor.Current = Cursors.Default;
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", title, interaction), "Abruf der Cockpitdaten M16 \u0026 E-Rezepte");
+                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Abruf der Cockpitdaten M16 \u0026 E-Rezepte");
 
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
@@ -268,11 +267,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
                 throw te;
             }
-            catch (SignaturUngueltigException axc)
+            catch (SignaturUngueltigException ex)
             {
                 Cursor.Current = Cursors.Default;
-                CancelMessageBox.ShowBox(owner, axc.Message, "Fehler");
-                throw axc;
+                CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                throw ex;
             }
             catch (Exception e)
             {
@@ -323,20 +322,20 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseConteiner.IsAborted)
                 {
-                    string title = responseConteiner.RequestInfoMessage.AbortMessage;
-                    string interaction = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
-                    if ((title == null) || (title.Equals("")))
+                    string abortMessage = responseConteiner.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || (abortMessage.Equals("")))
                     {
-                        title = responseConteiner.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseConteiner.DienstInfoMessage.AbortMessage;
                     }
 
-                    if ((interaction == null) || (interaction.Equals("")))
+                    if ((userInterfaceMessage == null) || (userInterfaceMessage.Equals("")))
                     {
-                        interaction = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
                     }
 
                     Cursor.Current = Cursors.Default;
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", title, interaction), "Abruf der Hochpreiser");
+                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Abruf der Hochpreiser");
 
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
@@ -345,10 +344,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     if (responseConteiner.DienstObject.ListOfHochpreiserDTOsDataBase64Zip != null)
                     {
-                        XML2Entity<HochpreiserResultDTO> tm = new XML2Entity<HochpreiserResultDTO>(responseConteiner.DienstObject.ListOfHochpreiserDTOsDataBase64Zip);
                         // Only the first entry is returned. An empty list throws and is reported
                         // through the general catch, which returns null.
-                        List<HochpreiserResultDTO> resuktList = tm.getListOfTypes();
+                        List<HochpreiserResultDTO> hochpreiserListe = new XML2Entity<HochpreiserResultDTO>(responseConteiner.DienstObject.ListOfHochpreiserDTOsDataBase64Zip).getListOfTypes();
 
                         // The month is taken from the backend response, not computed locally.
                         aktuellerAbrechnungsmonatJJMM = responseConteiner.DienstObject.aktuellerAbrechnungsmonat;
@@ -356,7 +354,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         IsErfolgreich = true;
 
                         Cursor.Current = Cursors.Default;
-                        return resuktList[0];
+                        return hochpreiserListe[0];
                     }
                 }
                 else
@@ -382,11 +380,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
                 throw te;
             }
-            catch (SignaturUngueltigException axc)
+            catch (SignaturUngueltigException ex)
             {
                 // This handler does not touch the cursor before showing the dialog.
-                CancelMessageBox.ShowBox(owner, axc.Message, "Fehler");
-                throw axc;
+                CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                throw ex;
             }
             catch (Exception e)
             {
@@ -434,22 +432,22 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 if (responseConteiner.IsAborted)
                 {
-                    string title = responseConteiner.RequestInfoMessage.AbortMessage;
-                    string interaction = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
-                    if ((title == null) || (title.Equals("")))
+                    string abortMessage = responseConteiner.RequestInfoMessage.AbortMessage;
+                    string userInterfaceMessage = responseConteiner.RequestInfoMessage.UserInterfaceMessage;
+                    if ((abortMessage == null) || (abortMessage.Equals("")))
                     {
-                        title = responseConteiner.DienstInfoMessage.AbortMessage;
+                        abortMessage = responseConteiner.DienstInfoMessage.AbortMessage;
                     }
 
-                    if ((interaction == null) || (interaction.Equals("")))
+                    if ((userInterfaceMessage == null) || (userInterfaceMessage.Equals("")))
                     {
-                        interaction = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
+                        userInterfaceMessage = responseConteiner.DienstInfoMessage.UserInterfaceMessage;
                     }
 
                     // Only parentControl's cursor is reset here, which matches where the wait
                     // cursor was set. Cursor.Current is not used in this overload.
                     parentControl.Cursor = Cursors.Default;
-                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", title, interaction), "Abruf der Hochpreiser");
+                    CancelMessageBox.ShowBox(owner, string.Format("{0} \n{1}", abortMessage, userInterfaceMessage), "Abruf der Hochpreiser");
 
                     throw new wsUserException("Abbruch durch den Anwender!");
                 }
@@ -458,13 +456,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 {
                     if (responseConteiner.DienstObject.ListOfHochpreiserDTOsDataBase64Zip != null)
                     {
-                        XML2Entity<HochpreiserResultDTO> tm = new XML2Entity<HochpreiserResultDTO>(responseConteiner.DienstObject.ListOfHochpreiserDTOsDataBase64Zip);
-                        List<HochpreiserResultDTO> resuktList = tm.getListOfTypes();
+                        List<HochpreiserResultDTO> hochpreiserListe = new XML2Entity<HochpreiserResultDTO>(responseConteiner.DienstObject.ListOfHochpreiserDTOsDataBase64Zip).getListOfTypes();
 
                         IsErfolgreich = true;
 
                         parentControl.Cursor = Cursors.Default;
-                        return resuktList[0];
+                        return hochpreiserListe[0];
                     }
                 }
                 else
@@ -490,11 +487,11 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 CancelMessageBox.ShowBox(owner, "Die maximale Anfragedauer wurde überschritten!\n\nWiederholen Sie ggf. die Anfrage in einigen Minuten.", "Hinweis");
                 throw te;
             }
-            catch (SignaturUngueltigException axc)
+            catch (SignaturUngueltigException ex)
             {
                 parentControl.Cursor = Cursors.Default;
-                CancelMessageBox.ShowBox(owner, axc.Message, "Fehler");
-                throw axc;
+                CancelMessageBox.ShowBox(owner, ex.Message, "Fehler");
+                throw ex;
             }
             catch (Exception e)
             {
