@@ -28,7 +28,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
             this.IsErfolgreich = false;
             this.IsWartungsMessage = false;
 
-            List<MultiImageResponse> objects = new List<MultiImageResponse>();
+            List<MultiImageResponse> listOfMultiImageResponses = new List<MultiImageResponse>();
 
             wsResponseContainer<MultiImagetransferResponse> dresponse = null;
             try {
@@ -58,8 +58,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
                         // A null payload leaves the list empty and IsErfolgreich false, without
                         // any message box.
                         if (dresponse.DienstObject.listOfMultiImagesResponseAsBase64 != null) {
-                            objects = new XML2Entity<MultiImageResponse>(dresponse.DienstObject.listOfMultiImagesResponseAsBase64).getListOfTypes();
-                            foreach (MultiImageResponse multiImageResponse in objects) {
+                            listOfMultiImageResponses = new XML2Entity<MultiImageResponse>(dresponse.DienstObject.listOfMultiImagesResponseAsBase64).getListOfTypes();
+                            foreach (MultiImageResponse multiImageResponse in listOfMultiImageResponses) {
                                 try {
                                     // E-prescriptions carry metadata instead of image bytes, so
                                     // they go to the metadata cache rather than the TIFF store.
@@ -134,7 +134,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices {
                 throw e;
             }
 
-            return objects;
+            return listOfMultiImageResponses;
         }
 
         /// <summary>
