@@ -180,10 +180,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
             // Held in a variable so the finally block can dispose it on every path, including the
             // early returns.
-            wsPDFAbrechnungResponse pdfAbrechnung = new wsPDFAbrechnungResponse();
+            wsPDFAbrechnungResponse wsdienst = new wsPDFAbrechnungResponse();
             try
             {
-                wsresponse = pdfAbrechnung.AbrufDerMonatAbrechnung(apoIKs, monate, isSilent, MODUS_MONATS_ABRECHNUNG);
+                wsresponse = wsdienst.AbrufDerMonatAbrechnung(apoIKs, monate, isSilent, MODUS_MONATS_ABRECHNUNG);
                 if (wsresponse.IsAborted)
                 {
                     string abortMessage = wsresponse.RequestInfoMessage.AbortMessage;
@@ -310,7 +310,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             {
                 // Runs after every return inside the try as well, so the service object is always
                 // disposed.
-                pdfAbrechnung.Dispose();
+                wsdienst.Dispose();
             }
             return pdfabrechnung;
         }
@@ -530,12 +530,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             int[] apoIKs = new int[1] { apoIK };
             int[] monate = new int[1] { jjjjmm };
 
-            wsPDFAbrechnungResponse pdfAbrechnung = new wsPDFAbrechnungResponse();
+            wsPDFAbrechnungResponse wsdienst = new wsPDFAbrechnungResponse();
             try
             {
                 // Long-term prescription billing uses the same service call in its own mode; an
                 // abort returns null directly and sets no flag.
-                wsresponse = pdfAbrechnung.AbrufDerMonatAbrechnung(apoIKs, monate, isSilent, MODUS_DAUERVERORDNUNGEN_ABRUFEN);
+                wsresponse = wsdienst.AbrufDerMonatAbrechnung(apoIKs, monate, isSilent, MODUS_DAUERVERORDNUNGEN_ABRUFEN);
                 if (wsresponse.IsAborted)
                 {
                     string abortMessage = wsresponse.RequestInfoMessage.AbortMessage;
@@ -628,7 +628,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             finally
             {
                 // Disposes the service object on every path, including the early returns above.
-                pdfAbrechnung.Dispose();
+                wsdienst.Dispose();
             }
             return pdfDauerverordnung;
         }
