@@ -433,27 +433,27 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         /// </summary>
         private void AddMetaDataToCache(ImageDataResponse dienstObject)
         {
-            var meldungenCache = ERezeptMetaDataCache.getInstance();
+            var metaDataCache = ERezeptMetaDataCache.getInstance();
             if (!string.IsNullOrEmpty(dienstObject.ListOfMeldungenBase64Zip))
             {
                 var listOfMeldungen =
                     new XML2Entity<Meldungen>(dienstObject.ListOfMeldungenBase64Zip)
                     .getListOfTypes();
-                meldungenCache.AddMeldungen(listOfMeldungen);
+                metaDataCache.AddMeldungen(listOfMeldungen);
             }
 
             if (!string.IsNullOrEmpty(dienstObject.ListOfHtmlEAbgabedatenBase64Zip))
             {
                 var listOfHTMLAbgabeDraten = new XML2Entity<HtmlEAbgabedaten>(dienstObject.ListOfHtmlEAbgabedatenBase64Zip)
                             .getListOfTypes();
-                meldungenCache.AddHtmlEAbgabedaten(listOfHTMLAbgabeDraten);
+                metaDataCache.AddHtmlEAbgabedaten(listOfHTMLAbgabeDraten);
             }
 
             if (!string.IsNullOrEmpty(dienstObject.ListOfHtmlEVerordnungBase64Zip))
             {
                 var listOfEVerordnungen = new XML2Entity<HtmlEVerordnung>(dienstObject.ListOfHtmlEVerordnungBase64Zip)
                     .getListOfTypes();
-                meldungenCache.AddHtmlEVerordnungen(listOfEVerordnungen);
+                metaDataCache.AddHtmlEVerordnungen(listOfEVerordnungen);
             }
 
             // This mapping links ERezeptIds to pic and month, which the
@@ -462,7 +462,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             {
                 var listOfPicJJMMEab = new XML2Entity<ERezeptIdToPicJJMM>(dienstObject.ListOfERezeptIdToPicNrJJMMBase64Zip)
                             .getListOfTypes();
-                meldungenCache.AddPicJJMMApoIK(listOfPicJJMMEab);
+                metaDataCache.AddPicJJMMApoIK(listOfPicJJMMEab);
             }
         }
     }
