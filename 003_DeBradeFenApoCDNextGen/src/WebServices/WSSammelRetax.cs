@@ -243,15 +243,14 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     // return null and IsErfolgreich keeps its reset value.
                     if (response.DienstObject.ListOfSammelRetaxDataBase64Zip != null)
                     {
-                        XML2Entity<SammelRetax> xmlSR = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip);
-                        List<SammelRetax> lvSR = xmlSR.getListOfTypes();
-                        if (lvSR.Count == 1)
+                        List<SammelRetax> listOfSammelRetax = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip).getListOfTypes();
+                        if (listOfSammelRetax.Count == 1)
                         {
                             // IsErfolgreich is only set when exactly one entry came back. It is
                             // taken from HasXMLResponseData and is not set to true
                             // unconditionally.
                             IsErfolgreich = response.DienstObject.InformationMessage.HasXMLResponseData;                          
-                            return lvSR[0];
+                            return listOfSammelRetax[0];
                         }
                     }
                     
@@ -340,13 +339,12 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     IsErfolgreich = true;
                     if (response.DienstObject.ListOfSammelRetaxDataBase64Zip != null)
                     {
-                        XML2Entity<SammelRetax> xmlSR = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip);
-                        List<SammelRetax> lvSR = xmlSR.getListOfTypes();
+                        List<SammelRetax> listOfSammelRetax = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip).getListOfTypes();
                         // Zero matches, or more than one, both give null. Callers cannot tell them
                         // apart from an error without looking at the flags.
-                        if (lvSR.Count == 1)
+                        if (listOfSammelRetax.Count == 1)
                         {
-                            return lvSR[0];
+                            return listOfSammelRetax[0];
                         }
                     }
                 }
@@ -406,7 +404,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             // into one list. The list is returned even if the loop stopped early, so a partial
             // result is possible.
             InitialisiereStatus();
-            List<SammelRetax> lvSR = new List<SammelRetax>();
+            List<SammelRetax> listOfSammelRetax = new List<SammelRetax>();
 
             // With more than one IK, all dialogs are suppressed and a single splash covers the
             // whole run. An empty array gives a silent-off run that returns an empty list.
@@ -443,9 +441,8 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                         IsErfolgreich = true;
                         if (response.DienstObject.ListOfSammelRetaxDataBase64Zip != null)
                         {
-                            XML2Entity<SammelRetax> xmlSR = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip);
                             // Results for each IK are appended in the order the IKs are given.
-                            lvSR.AddRange(xmlSR.getListOfTypes());                      
+                            listOfSammelRetax.AddRange(new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip).getListOfTypes());                      
                         }
                     }
                     else
@@ -524,7 +521,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             {
                 try { Splash.Fadeout(); } catch (Exception ex) { }
             }
-            return lvSR;
+            return listOfSammelRetax;
         }
 
 
@@ -567,11 +564,10 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     IsErfolgreich = true;
                     if (response.DienstObject.ListOfSammelRetaxDataBase64Zip != null)
                     {
-                        XML2Entity<SammelRetax> xmlSR = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip);
-                        List<SammelRetax> lvSR = xmlSR.getListOfTypes();
-                        if (lvSR.Count == 1)
+                        List<SammelRetax> listOfSammelRetax = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip).getListOfTypes();
+                        if (listOfSammelRetax.Count == 1)
                         {
-                            return lvSR[0];
+                            return listOfSammelRetax[0];
                         }
                     }
                 }
@@ -656,8 +652,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     // Missing data leaves the list empty, and the call still counts as successful.
                     if (response.DienstObject.ListOfSammelRetaxDataBase64Zip != null)
                     {
-                        XML2Entity<SammelRetax> xmlSR = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip);
-                        retVal = xmlSR.getListOfTypes();                      
+                        retVal = new XML2Entity<SammelRetax>(response.DienstObject.ListOfSammelRetaxDataBase64Zip).getListOfTypes();                      
                     }
                     IsErfolgreich = true;
                 }
