@@ -70,8 +70,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     && responseContainer.DienstInfoMessage.AbortMessage.Equals(""))
                 {
                     IsErfolgreich = responseContainer.DienstObject.IsDeleteSuccessful;
-                    string returnMessage = responseContainer.DienstObject.InfoText;
-                    return returnMessage;
+                    return responseContainer.DienstObject.InfoText;
                 }
 
                 // This point is reached only when the service sent a notice or abort text. The
@@ -227,8 +226,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                     && responseContainer.DienstInfoMessage.AbortMessage.Equals(""))
                 {
                     IsErfolgreich = responseContainer.DienstObject.IsAngenommen;
-                    string returnMessage = responseContainer.DienstObject.InfoText;
-                    return returnMessage;
+                    return responseContainer.DienstObject.InfoText;
                 }
 
                 IsWartungsMessage = true;
