@@ -281,13 +281,13 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 ERezeptCore.Delete(apoIk, jjmm);
                 ERezeptCore.BulkInsertToDatabase(listOfERezeptCore, jjjj);
 
-                foreach (var ereze in listOfERezeptCore)
+                foreach (var eRezeptCore in listOfERezeptCore)
                 {
-                    if (ereze.listOfMeldungen != null)
+                    if (eRezeptCore.listOfMeldungen != null)
                     {
                         // Dictionary.Add throws on a repeated eRezeptId that has messages; that
                         // ends in the general catch after the core rows were already written.
-                        dictListOfMeldungen.Add(ereze.eRezeptId, ereze.listOfMeldungen);
+                        dictListOfMeldungen.Add(eRezeptCore.eRezeptId, eRezeptCore.listOfMeldungen);
                     }
                 }
 
@@ -377,8 +377,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
                 int jjjjmm = Convert.ToInt32(jjjjmmdd) / 100;
                 int jjjj = jjjjmm / 100;
 
-                var helper = new ArzneidatenHelper();
-                helper.VerarbeiteCsvArzneiData(csvArzneidaten, jjjj, jjjjmm);
+                new ArzneidatenHelper().VerarbeiteCsvArzneiData(csvArzneidaten, jjjj, jjjjmm);
             }
             catch (Exception ex)
             {
