@@ -395,7 +395,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             // A failure is only logged; the prescription is still processed by the caller.
             try
             {
-                ImageCallaNix.Update(flatRezept.imageId, 555);
+                ImageCallaNix.Update(flatRezept.imageId, ImageCallaNix.FKZ_BTM);
             }
             catch (Exception ex)
             {
@@ -448,9 +448,9 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
                 // Deleting before inserting replaces any row already written for this
                 // prescription.
-                FlatRezeptSQL tmpFRSql = new FlatRezeptSQL(fr, auftrag, apoName);
-                tmpFRSql.delete();
-                tmpFRSql.insert();
+                FlatRezeptSQL flatRezeptSql = new FlatRezeptSQL(fr, auftrag, apoName);
+                flatRezeptSql.delete();
+                flatRezeptSql.insert();
 
                 return true;
             }
