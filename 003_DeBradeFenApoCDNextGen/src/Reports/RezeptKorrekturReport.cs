@@ -57,31 +57,29 @@ namespace De.BradeFen.ApoCDNextGen.Reports
     /// </summary>
     private Bitmap reSizeImage(Bitmap img, int factor)
     {
-      Bitmap images = null;
+      Bitmap bitmap = null;
 
       try
       {
-        int get_pix_factor;
+        int rand;
         // A positive factor adds factor * 10 pixels to width and height, so factor 3 gives
         // 644x410. Zero or a negative factor adds 1.
         if (factor > 0)
         {
-          get_pix_factor = factor * 10;
+          rand = factor * 10;
         }
         else
         {
-          get_pix_factor = 1;
+          rand = 1;
         }
 
-        Bitmap srcImg = img;
+        int desWidth = this.pictureBox1.Width + rand;
+        int desHeight = this.pictureBox1.Height + rand;
 
-        int desWidth = this.pictureBox1.Width + get_pix_factor;
-        int desHeight = this.pictureBox1.Height + get_pix_factor;
-
-        images = new Bitmap(desWidth, desHeight);
-        using (Graphics gpu = Graphics.FromImage(images))
+        bitmap = new Bitmap(desWidth, desHeight);
+        using (Graphics graphics = Graphics.FromImage(bitmap))
         {
-          gpu.DrawImage(srcImg, 0, 0, desWidth, desHeight);
+          graphics.DrawImage(img, 0, 0, desWidth, desHeight);
         }
       }
       catch (Exception ex)
@@ -89,7 +87,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
         Log.getInstance().error(this, "Exception bei RezeptKorrekturReport.reSizeImage()", ex);
       }
 
-      return images;
+      return bitmap;
     }
 
 
