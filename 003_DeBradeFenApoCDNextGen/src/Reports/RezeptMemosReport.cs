@@ -97,10 +97,9 @@ namespace De.BradeFen.ApoCDNextGen.Reports {
                 }
                 int width = pictureBox1.Width + buffer;
                 int height = pictureBox1.Height + buffer;
-                Bitmap bmp = img;
                 res = new Bitmap(width, height);
                 using (Graphics g = Graphics.FromImage(res)) {
-                    g.DrawImage(bmp, 0, 0, width, height);
+                    g.DrawImage(img, 0, 0, width, height);
                 }
             } catch (Exception ex) {
                 Log.getInstance().error(this, "Exception bei RezeptMemosReport.reSizeImage()", ex);
