@@ -135,10 +135,9 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 }
                 int width = imageContainer.Width + extensionFactor;
                 int height = imageContainer.Height + extensionFactor;
-                System.Drawing.Bitmap sourceImage = imageAsBitmap;
                 destImage = new System.Drawing.Bitmap(width, height);
                 using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(destImage)) {
-                    g.DrawImage(sourceImage, 0, 0, width, height);
+                    g.DrawImage(imageAsBitmap, 0, 0, width, height);
                 }
 
             } catch (Exception e) {
