@@ -218,19 +218,19 @@ namespace De.BradeFen.ApoCDNextGen.Reports
             // The position query hands back its connection through ref conn, and this report
             // closes and disposes it right after reading the positions.
             if (conn != null) { conn.Close();conn.Dispose(); }
-            XRTable taTemp = this.taPG54;
+            XRTable printTable = this.taPG54;
             // All 11 slots are blanked before filling, so slots without a delivered position print
             // empty instead of showing their designer placeholder text. Slots 0 to 9 are looked up
             // in taPG54 and slot 10 in taPG51. A row name missing from its table is skipped
             // silently.
             for (int i = 0; i <= 10; i++)
             {
-                if (i == 10) taTemp = this.taPG51;
+                if (i == 10) printTable = this.taPG51;
 
                 // The rows are found by their Name, not by their position in the table. The
                 // designer order of taPG54 (…5, 9, 8, 6, 7) therefore does not matter, but
                 // renaming a row would break the lookup.
-                XRTableRow zeile = (XRTableRow)taTemp.Controls["ArtRow" + i];
+                XRTableRow zeile = (XRTableRow)printTable.Controls["ArtRow" + i];
                 if (zeile != null)
                 {
                     XRTableCell lbAnzahl   = zeile.FindControl( "lbAnzahl"  + i, true ) as XRTableCell;
@@ -249,22 +249,22 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 // slot, the later one overwrites the earlier one's quantity and total.
                 for (int i = 0; i <= 10; i++)
                 {
-                    String artTemp;
+                    String artikelNr;
                     if (i == 10)
                     {
-                        taTemp = this.taPG51;
+                        printTable = this.taPG51;
                         // The PG 51 comparison uses only the first 10 characters of the article
                         // number, so variants sharing that prefix all land in ArtRow10. Substring
                         // throws if ArtikelNr is shorter than 10 characters. PG 54 numbers are
                         // only trimmed and must match in full.
-                        artTemp = pos.ArtikelNr.Substring(0, 10);
+                        artikelNr = pos.ArtikelNr.Substring(0, 10);
                     }
                     else
                     {
-                        taTemp = this.taPG54;
-                        artTemp = pos.ArtikelNr.Trim();
+                        printTable = this.taPG54;
+                        artikelNr = pos.ArtikelNr.Trim();
                     }
-                    XRTableRow zeile = (XRTableRow)taTemp.Controls["ArtRow" + i];
+                    XRTableRow zeile = (XRTableRow)printTable.Controls["ArtRow" + i];
                     XRTableCell lbAnzahl = null;
                     XRTableCell lbGesPreis = null;
                     if ( zeile != null )
@@ -276,7 +276,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                     // Anlage2AnlegenBearbeitenForm.arArtikelNr. That array must stay in the same
                     // index order as the ArtRow0..ArtRow10 names, and entry 10 must be the PG 51
                     // article. A position that matches no slot is left off the printout.
-                    if ( Anlage2AnlegenBearbeitenForm.arArtikelNr[i] == artTemp )
+                    if ( Anlage2AnlegenBearbeitenForm.arArtikelNr[i] == artikelNr )
                     {
                         Boolean isBrutto = false;
                         // isBrutto is always false here. The total depends on the special-rule
