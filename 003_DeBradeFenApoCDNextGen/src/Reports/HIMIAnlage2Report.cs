@@ -189,9 +189,8 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 // Insert failures are passed on to the caller, so no form is printed with a
                 // barcode that has no online record. The PG 51 co-payment is stored in cents,
                 // e.g. 1.234 € becomes 123; the value is rounded to the nearest cent.
-                var updateAnlage2 = new Antrag(id, 2, antragKopf, 
-                    isBefreitPG51, isBeihilfeberechtigt, zahlbetragBeihilfePG51InCent, zahlbetragBeihilfePG54InCent, (int)Math.Round(eigenanteilPatientPG51 * 100, MidpointRounding.AwayFromZero), geburtsdatum);
-                updateAnlage2.insert();
+                new Antrag(id, 2, antragKopf, 
+                    isBefreitPG51, isBeihilfeberechtigt, zahlbetragBeihilfePG51InCent, zahlbetragBeihilfePG54InCent, (int)Math.Round(eigenanteilPatientPG51 * 100, MidpointRounding.AwayFromZero), geburtsdatum).insert();
 
             } catch  { throw; }
 
@@ -262,7 +261,7 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 
             // zuerst Anzahl- und Preisfelder der Tabellen PG54 und PG51 leeren
 
-            XRTable ct = taPG54; // ControlTable
+            XRTable printTable = taPG54;
             // The first pass clears quantity and price cells of all 11 slots: slots 0-9 live in
             // taPG54, slot 10 in taPG51, so only positions found later show values instead of the
             // designer placeholders.
@@ -270,12 +269,12 @@ namespace De.BradeFen.ApoCDNextGen.Reports
             {
                 if (i == 10)
                 {
-                    ct = taPG51; // ControlTable
+                    printTable = taPG51;
                 }
                 // Rows are looked up by the name "ArtRow" + index, not by their visual order, so
                 // taPG54 may list ArtRow9 before ArtRow8; renaming a row or cell breaks the lookup
                 // silently because null rows and cells are skipped.
-                XRTableRow artRow = (XRTableRow)ct.Controls["ArtRow" + i];
+                XRTableRow artRow = (XRTableRow)printTable.Controls["ArtRow" + i];
                 if (artRow != null)
                 {
                     XRTableCell zelleAnzahl = artRow.FindControl("lbAnzahl" + i, true) as XRTableCell;
@@ -305,12 +304,12 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                 {
                     if (i == 10)
                     {
-                        ct = taPG51; // ControlTable 
+                        printTable = taPG51;
                     } else
                     {
-                        ct = taPG54;
+                        printTable = taPG54;
                     }
-                    XRTableRow artRow = (XRTableRow)ct.Controls["ArtRow" + i];
+                    XRTableRow artRow = (XRTableRow)printTable.Controls["ArtRow" + i];
 
                     // wenn eine Artikelnummer gef. wurde, Felder aktualisieren
                     XRTableCell zelleAnzahl = null;
