@@ -126,26 +126,26 @@ namespace De.BradeFen.ApoCDNextGen.Reports
 			// Rows are copied into the designer table, so its primary key and second unique
 			// constraint apply. A duplicate of Jahr, Monat, PZN, Stelle and TA1LfdNr, or of PIC,
 			// JJMM and Stelle, throws a ConstraintException here.
-			foreach (DataRow d1_Pos in DS_Pos.Tables[0].Rows)
+			foreach (DataRow dr in DS_Pos.Tables[0].Rows)
 			{
 				DataRow newRow = dtMedikamentenliste.NewRow();
-				newRow["JJMM"] = d1_Pos["JJMM"];
-				newRow["Monat"] = d1_Pos["Monat"];
-				newRow["Jahr"] = d1_Pos["Jahr"];
-				newRow["TA1LfdNr"] = d1_Pos["TA1LfdNr"];
-				newRow["Stelle"] = d1_Pos["Stelle"];
-				newRow["PZN"] = d1_Pos["PZN"];
-				newRow["Kurzname"] = d1_Pos["Kurzname"];
-				newRow["Form"] = d1_Pos["Form"];
-				newRow["Menge"] = d1_Pos["Menge"];
-				newRow["Einheit"] = d1_Pos["Einheit"];
-				newRow["Rezeptpflicht"] = d1_Pos["Rezeptpflicht"];
-				newRow["Packungen"] = d1_Pos["Packungen"];
-				newRow["AufzahlungEUR"] = d1_Pos["AufzahlungEUR"];
-				newRow["TaxeAusgewiesen"] = d1_Pos["TaxeAusgewiesen"];
-				newRow["ZuzahlungBerechnet"] = d1_Pos["ZuzahlungBerechnet"];
-				newRow["Ausstellungsdatum"] = d1_Pos["Ausstellungsdatum"];
-				newRow["colPIC"] = d1_Pos["PIC"];
+				newRow["JJMM"] = dr["JJMM"];
+				newRow["Monat"] = dr["Monat"];
+				newRow["Jahr"] = dr["Jahr"];
+				newRow["TA1LfdNr"] = dr["TA1LfdNr"];
+				newRow["Stelle"] = dr["Stelle"];
+				newRow["PZN"] = dr["PZN"];
+				newRow["Kurzname"] = dr["Kurzname"];
+				newRow["Form"] = dr["Form"];
+				newRow["Menge"] = dr["Menge"];
+				newRow["Einheit"] = dr["Einheit"];
+				newRow["Rezeptpflicht"] = dr["Rezeptpflicht"];
+				newRow["Packungen"] = dr["Packungen"];
+				newRow["AufzahlungEUR"] = dr["AufzahlungEUR"];
+				newRow["TaxeAusgewiesen"] = dr["TaxeAusgewiesen"];
+				newRow["ZuzahlungBerechnet"] = dr["ZuzahlungBerechnet"];
+				newRow["Ausstellungsdatum"] = dr["Ausstellungsdatum"];
+				newRow["colPIC"] = dr["PIC"];
 				dtMedikamentenliste.Rows.Add(newRow);
 			}
 			DataSource = dtMedikamentenliste;
