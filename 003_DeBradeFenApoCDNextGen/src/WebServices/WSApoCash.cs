@@ -48,8 +48,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
             // before it is serialized to zipped, Base64-encoded XML.
             List<Abschlagsauftrag> listOfAbschlagsauftraege = new List<Abschlagsauftrag>();
             listOfAbschlagsauftraege.Add(abschlagsauftrag);
-            Entity2XML<Abschlagsauftrag> entity2XML = new Entity2XML<Abschlagsauftrag>(listOfAbschlagsauftraege);
-            string base64ListeAbschlagsauftragXML = entity2XML.getBase64ZipXML();
+            string base64ListeAbschlagsauftragXML = new Entity2XML<Abschlagsauftrag>(listOfAbschlagsauftraege).getBase64ZipXML();
 
             return sendeAuftrag(abschlagsauftrag.apoIK, MODE_SEND_ABSCHLAG_AENDERN, 
                                 base64ListeAbschlagsauftragXML, eMailAdresse, isSilent, owner);
@@ -61,8 +60,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         {
             List<Vorabauftrag> listOfVorabauftraege = new List<Vorabauftrag>();
             listOfVorabauftraege.Add(vorabauftrag);
-            Entity2XML<Vorabauftrag> entity2XML = new Entity2XML<Vorabauftrag>(listOfVorabauftraege);
-            string base64ListeVorabauftragXML = entity2XML.getBase64ZipXML();
+            string base64ListeVorabauftragXML = new Entity2XML<Vorabauftrag>(listOfVorabauftraege).getBase64ZipXML();
 
             return sendeAuftrag(vorabauftrag.apoIK, MODE_SEND_VORABZAHLUNG, 
                                 base64ListeVorabauftragXML, eMailAdresse, isSilent, owner);
@@ -74,8 +72,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         {
             List<SonderzahlungsauftragV2> listOfSonderzahlungsauftraege = new List<SonderzahlungsauftragV2>();
             listOfSonderzahlungsauftraege.Add(sonderzahlungsauftragV2);
-            Entity2XML<SonderzahlungsauftragV2> entity2XML = new Entity2XML<SonderzahlungsauftragV2>(listOfSonderzahlungsauftraege);
-            string base64ListeSonderzahlungsauftragXML = entity2XML.getBase64ZipXML();
+            string base64ListeSonderzahlungsauftragXML = new Entity2XML<SonderzahlungsauftragV2>(listOfSonderzahlungsauftraege).getBase64ZipXML();
 
             // The fee-free instalment flag selects the service mode: V3 when fee-free instalments
             // exist, V2 otherwise. The payload is the same SonderzahlungsauftragV2 XML in both
@@ -92,8 +89,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
         {
             List<Deleteauftrag> listOfDeleteauftraege = new List<Deleteauftrag>();
             listOfDeleteauftraege.Add(deleteauftrag);
-            Entity2XML<Deleteauftrag> entity2XML = new Entity2XML<Deleteauftrag>(listOfDeleteauftraege);
-            string base64ListeDeleteauftragXML = entity2XML.getBase64ZipXML();
+            string base64ListeDeleteauftragXML = new Entity2XML<Deleteauftrag>(listOfDeleteauftraege).getBase64ZipXML();
 
 
 
@@ -406,8 +402,7 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
 
             try
             {
-                wsApoCashCheckBusinessDayResponse wsApoCash = new wsApoCashCheckBusinessDayResponse();
-                wsResponseContainerSendData = wsApoCash.dienstAbfragen(apoIK, checkDatumDDpMMpYYYY, isSilent);
+                wsResponseContainerSendData = new wsApoCashCheckBusinessDayResponse().dienstAbfragen(apoIK, checkDatumDDpMMpYYYY, isSilent);
 
                 //Wenn der Anwender die Abfrage abgebrochen hat                
                 if (wsResponseContainerSendData.IsAborted)
