@@ -25,11 +25,11 @@ namespace Apotheken_CD_Next_Generation.De.BradeFen.ApoCDNextGen.WebServices
             InitialisiereStatus();
             List<Herstellerrabatt> alleHerstellerrabatte = new List<Herstellerrabatt>();
             List<HerstellerrabatteKumuliert> summierteHerstellerrabatte = new List<HerstellerrabatteKumuliert>();
-            List<HerstellerrabattNachBetrStKumulDTO> dto = new List<HerstellerrabattNachBetrStKumulDTO>();
+            List<HerstellerrabattNachBetrStKumulDTO> herstellerrabatteNachBetriebsstaetten = new List<HerstellerrabattNachBetrStKumulDTO>();
 
             // The result is built up front with empty lists. It is returned on every path that
             // does not rethrow, so callers test IsErfolgreich rather than null.
-            ResultOfHerstellerrabattData result = new ResultOfHerstellerrabattData(apothekenIK, jjjjmm, alleHerstellerrabatte, summierteHerstellerrabatte, dto);
+            ResultOfHerstellerrabattData result = new ResultOfHerstellerrabattData(apothekenIK, jjjjmm, alleHerstellerrabatte, summierteHerstellerrabatte, herstellerrabatteNachBetriebsstaetten);
             wsResponseContainer<HerstellerrabattAbrufResponse> response = null;
             try
             {
