@@ -537,7 +537,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
             this.edVersorgungsMonat.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.edVersorgungsMonat.Properties.MaxLength = 2;
             this.edVersorgungsMonat.Properties.MaxValue = new decimal(new int[] {
-            MAX_ANZAHL_PG_ARTIKEL,
+            12,
             0,
             0,
             0});
