@@ -283,9 +283,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 						"PZN"
 					}, dtAlternativen);
 					this.maxMglEinsparung = default(decimal);
-					// The lowest ApoEK starts at the value of SUMMENIK, so the minimum only moves
+					// The lowest ApoEK starts at 999999999, so the minimum only moves
 					// when a price is below that starting value.
-					this.niedrigsterApoEK = new decimal(SUMMENIK);
+					this.niedrigsterApoEK = new decimal(999999999);
 					foreach (DataRow alternativeRow in dtAlDetail.Rows)
 					{
 						if (alternativeRow["Einsparung"] != DBNull.Value)
