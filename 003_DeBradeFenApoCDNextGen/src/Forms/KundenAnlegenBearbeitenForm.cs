@@ -391,7 +391,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             paraVersNr = versKundeNeuSatz.VersichertenNr;
             paraKostentraegerIK = versKundeNeuSatz.KostentraegerIK;
 
-            if (SetUp(MODE_NONE))
+            if (SetUp(0))
             {
                 edKundenNr_Leave(null, null);
                 if (lockNew)
