@@ -790,7 +790,7 @@ public class ReadChipdrive : XtraForm
         this.labelControl15.Name = "labelControl15";
         this.labelControl15.Size = new System.Drawing.Size(32, 13);
         this.labelControl15.TabIndex = 41;
-        this.labelControl15.Text = CCDO_ZUSATZ;
+        this.labelControl15.Text = "Zusatz";
         // 
         // btReadCard
         // 
