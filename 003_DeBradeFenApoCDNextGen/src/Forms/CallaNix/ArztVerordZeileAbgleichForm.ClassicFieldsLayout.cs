@@ -119,7 +119,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.txtArztNr.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtArztNr.Properties.EditFormat.FormatString = "d";
             this.txtArztNr.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtArztNr.Properties.Mask.EditMask = MASK_PZN_DEFAULT;
+            this.txtArztNr.Properties.Mask.EditMask = "##########;";
             this.txtArztNr.Properties.Mask.MaskType = MaskType.Numeric;
             this.txtArztNr.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtArztNr.Properties.MaxLength = 10;
@@ -141,7 +141,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.txtBtrStNr.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtBtrStNr.Properties.EditFormat.FormatString = "d";
             this.txtBtrStNr.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtBtrStNr.Properties.Mask.EditMask = MASK_PZN_DEFAULT;
+            this.txtBtrStNr.Properties.Mask.EditMask = "##########;";
             this.txtBtrStNr.Properties.Mask.MaskType = MaskType.Numeric;
             this.txtBtrStNr.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtBtrStNr.Properties.MaxLength = 10;
@@ -181,7 +181,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.txtApoIK.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtApoIK.Properties.EditFormat.FormatString = "d";
             this.txtApoIK.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtApoIK.Properties.Mask.EditMask = MASK_PZN_DEFAULT;
+            this.txtApoIK.Properties.Mask.EditMask = "##########;";
             this.txtApoIK.Properties.Mask.MaskType = MaskType.Numeric;
             this.txtApoIK.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtApoIK.Properties.MaxLength = 10;

@@ -358,7 +358,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.txtMuster16Id.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtMuster16Id.Properties.EditFormat.FormatString = "d";
             this.txtMuster16Id.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtMuster16Id.Properties.Mask.EditMask = MASK_PZN_DEFAULT;
+            this.txtMuster16Id.Properties.Mask.EditMask = "##########;";
             this.txtMuster16Id.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtMuster16Id.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtMuster16Id.Properties.MaxLength = 10;
