@@ -702,7 +702,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.teMuster16Id.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.teMuster16Id.Properties.EditFormat.FormatString = "d";
             this.teMuster16Id.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.teMuster16Id.Properties.Mask.EditMask = MASK_PZN_DEFAULT;
+            this.teMuster16Id.Properties.Mask.EditMask = "##########;";
             this.teMuster16Id.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.teMuster16Id.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.teMuster16Id.Properties.MaxLength = 10;

@@ -23,7 +23,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             this.teM16IdOhneFiveRx.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.teM16IdOhneFiveRx.Properties.EditFormat.FormatString = "d";
             this.teM16IdOhneFiveRx.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.teM16IdOhneFiveRx.Properties.Mask.EditMask = De.BradeFen.ApoCDNextGen.Forms.CallaNix.ArztAbgleichForm.MASK_PZN_DEFAULT;
+            this.teM16IdOhneFiveRx.Properties.Mask.EditMask = "##########;";
             this.teM16IdOhneFiveRx.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.teM16IdOhneFiveRx.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.teM16IdOhneFiveRx.Properties.MaxLength = 10;
