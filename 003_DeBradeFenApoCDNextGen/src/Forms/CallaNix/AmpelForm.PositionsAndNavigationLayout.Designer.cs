@@ -272,7 +272,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 			teM16.Properties.Appearance.Options.UseForeColor = true;
 			teM16.Properties.DisplayFormat.FormatString = "d";
 			teM16.Properties.DisplayFormat.FormatType = FormatType.Numeric;
-			teM16.Properties.Mask.EditMask = MASK_PZN;
+			teM16.Properties.Mask.EditMask = "##########;";
 			teM16.Properties.Mask.MaskType = MaskType.Numeric;
 			teM16.Properties.Mask.UseMaskAsDisplayFormat = true;
 			teM16.Properties.MaxLength = 10;
