@@ -7,7 +7,7 @@ using De.BradeFen.CryptoLib.CredentialDBParser;
 using De.BradeFen.DBCoreLib;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class AvPDatenTests

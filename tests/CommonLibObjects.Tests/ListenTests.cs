@@ -6,7 +6,7 @@ using De.BradeFen.CommonLib.Objects.Online.DTOs;
 using De.BradeFen.DBCoreLib;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class ListenTests

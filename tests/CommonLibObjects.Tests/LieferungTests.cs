@@ -4,7 +4,7 @@ using System.Text;
 using De.BradeFen.DBCoreLib;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class LieferungTests

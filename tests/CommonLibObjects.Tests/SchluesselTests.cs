@@ -3,7 +3,7 @@ using De.BradeFen.CommonLib.Exceptions;
 using De.BradeFen.WebServiceLib;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class SchluesselTests

@@ -3,7 +3,7 @@ using System.Data;
 using System.Text;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class KumulierungTests

@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using De.BradeFen.DBCoreLib;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class RennerstatistikTests

@@ -5,7 +5,7 @@ using System.Linq;
 using De.BradeFen.CommonLib.Objects.CallaNix;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class RezeptNrResourceTests

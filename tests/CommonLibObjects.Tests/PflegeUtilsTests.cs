@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using De.BradeFen.CommonLib.Objects.P105;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     public class PflegeUtilsTests
     {

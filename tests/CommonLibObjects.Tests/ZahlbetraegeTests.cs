@@ -4,7 +4,7 @@ using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.DBCoreLib;
 using Xunit;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     [Collection("DB")]
     public class ZahlbetraegeTests

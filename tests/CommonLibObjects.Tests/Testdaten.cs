@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using De.BradeFen.DBCoreLib;
 
-namespace De.BradeFen.CommonLib.Objects.C.Tests
+namespace De.BradeFen.CommonLib.Objects.Tests
 {
     /// <summary>
     /// Rezepte und Positionen im Jahreskatalog (Beträge in Cent) für die Statistiktests; jede
