@@ -243,7 +243,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.eRezept.Datensicherung
             if (!IsRegistierteApotheke())
                 return;
 
-            // CS1: Wenn der aktuelle Speicherort noch nicht festgelegt worden ist, ist die Bezauftragung nicht möglich
+            // Wenn der aktuelle Speicherort noch nicht festgelegt worden ist, ist die Bezauftragung nicht möglich
             if (!IsSpeicherortFestgelegt())
                 return;
 
