@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -10,6 +11,7 @@ using De.BradeFen.ApoCDNextGen.Forms.ImportAnalyse;
 using De.BradeFen.CommonLib.Objects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Xunit;
 using static De.BradeFen.ApoCDNextGen.Tests.Bedienung;
@@ -207,6 +209,22 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         public void ImportAnalysisCountsThePacksOfTheMainPharmacyAndItsBranch()
         {
             Statistik<ImportAnalyseForm>(520004, NORD, "", f => Assert.Equal(6, Wert(f, "grImportAbr", "KostentraegerIK = " + Statistikdaten.KASSE, "Packungen")));
+        }
+
+        // Ein negatives neues Guthaben färbt die Zeile rot, auch wenn sie nicht ausgewählt ist.
+        [Fact]
+        public void ImportAnalysisMarksANegativeNewBalanceRedOnAnUnselectedRow()
+        {
+            Statistik<ImportAnalyseForm>(520004, NORD, "", f =>
+            {
+                GridControl grid = Feld<GridControl>(f, "grImportAbr");
+                GridView view = (GridView)grid.MainView;
+                view.SetRowCellValue(0, "GuthabenNeu", -5.0);
+                view.ClearSelection();
+                DataGridViewCellFormattingEventArgs zelle = new DataGridViewCellFormattingEventArgs(0, 0, null, typeof(string), new DataGridViewCellStyle());
+                Rufe(grid.Controls.OfType<DataGridView>().Single(), typeof(DataGridView), "OnCellFormatting", zelle);
+                Assert.Equal(Color.Red, zelle.CellStyle.BackColor);
+            });
         }
 
         [Fact]

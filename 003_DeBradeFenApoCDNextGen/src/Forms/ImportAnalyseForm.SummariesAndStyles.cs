@@ -32,9 +32,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
       /// <summary> Bei negativen Guthaben die werde für digitalen Druck rot markiert </summary>
       private void gvImportAbr_RowCellStyle(object sender, RowCellStyleEventArgs e)
       {
-         // Only selected rows are colored; unselected rows keep their default appearance
-         // regardless of balance.
-         if (gvImportAbr.IsRowSelected(e.RowHandle))
+         // Every row but the selected one is colored by its balance; the selected row keeps its
+         // selection appearance.
+         if (!gvImportAbr.IsRowSelected(e.RowHandle))
          {
             double guthaben = 0;
             try
