@@ -308,6 +308,26 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             });
         }
 
+        // Die Gruppe aus Nord (206,49 EUR, 3 Rezepte) und Süd (90,00 EUR, 1 Rezept): ihre Quoten folgen aus ihren Summen.
+        [Fact]
+        public void PharmacyRennerComputesTheRatiosOfAGroupFromItsSums()
+        {
+            Statistikdaten.Gruppe(true);
+            try
+            {
+                Statistik<ApothekenRennerstatistikForm>(550002, BEIDE, "", f =>
+                {
+                    const string gruppe = "Gruppenname = 'Statistik-Gruppe'";
+                    Assert.Equal(296.49 / 4, Wert(f, "grApothekenGrpGrp", gruppe, "Rezeptwert_Q"), 2);
+                    Assert.Equal(1.0, Wert(f, "grApothekenGrpGrp", gruppe, "VerordnungenRezept"), 2);
+                });
+            }
+            finally
+            {
+                Statistikdaten.Gruppe(false);
+            }
+        }
+
         [Fact]
         public void SiteRennerSumsTheTurnoverOfASite()
         {

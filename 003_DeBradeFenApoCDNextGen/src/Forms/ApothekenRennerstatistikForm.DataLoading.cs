@@ -334,7 +334,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             {
                                 GrpGrpAuswertSatz grpGrpSatz;
                                 // The first record of a group creates its entry with the record's
-                                // values; later records are added onto it.
+                                // values; later records are added onto it, and the ratios are
+                                // recomputed from the running sums.
                                 if (this.grpGrpDatenDIC.TryGetValue(apoGrNr, out grpGrpSatz))
                                 {
                                     grpGrpSatz.Umsatz += auswertSatz.Umsatz;
@@ -343,11 +344,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                     grpGrpSatz.Rezeptanzahl += auswertSatz.Rezeptanzahl;
                                     grpGrpSatz.RohgewinnNetto += auswertSatz.RohgewinnNetto;
                                     grpGrpSatz.Verordnungen += auswertSatz.Verordnungen;
-                                    grpGrpSatz.VerordnungenRezept += auswertSatz.VerordnungenRezept;
-                                    grpGrpSatz.Rezeptwert_Q += auswertSatz.Rezeptwert_Q;
+                                    if (grpGrpSatz.Rezeptanzahl != 0) grpGrpSatz.VerordnungenRezept = (double)grpGrpSatz.Verordnungen / grpGrpSatz.Rezeptanzahl;
+                                    if (grpGrpSatz.Rezeptanzahl != 0) grpGrpSatz.Rezeptwert_Q = grpGrpSatz.Umsatz / grpGrpSatz.Rezeptanzahl;
                                     grpGrpSatz.UmsatzSpr += auswertSatz.UmsatzSpr;
                                     grpGrpSatz.RezeptanzahlSpr += auswertSatz.RezeptanzahlSpr;
-                                    grpGrpSatz.Rezeptwert_QSpr += auswertSatz.Rezeptwert_QSpr;
+                                    if (grpGrpSatz.RezeptanzahlSpr != 0) grpGrpSatz.Rezeptwert_QSpr = grpGrpSatz.UmsatzSpr / grpGrpSatz.RezeptanzahlSpr;
                                 }
                                 else
                                     this.grpGrpDatenDIC.Add(apoGrNr, new GrpGrpAuswertSatz(apoGrNr, auswertSatz.Umsatz, auswertSatz.UmsatzOSpr, auswertSatz.Packungsanzahl, auswertSatz.Rezeptanzahl, auswertSatz.RohgewinnNetto, auswertSatz.Verordnungen, auswertSatz.VerordnungenRezept, auswertSatz.Rezeptwert_Q, auswertSatz.UmsatzSpr, auswertSatz.RezeptanzahlSpr, auswertSatz.Rezeptwert_QSpr));
