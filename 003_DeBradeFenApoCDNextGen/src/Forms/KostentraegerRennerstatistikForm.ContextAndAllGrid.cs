@@ -96,12 +96,12 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         }
 
         private void EnableDisableContextButtons() {
-            // The Bundesland checkbox also sets both cost-bearer checkboxes to its own state, so
-            // neither can differ from it here.
+            // The Bundesland checkbox enables the Bundesland selection and both cost-bearer
+            // checkboxes; their checked state stays as the user set it.
             if (allSpecifiedBundesland.Checked)
-                cbBundesland.Enabled = checkIsKostentraeger.Checked = checkIsNotKostentraeger.Checked = true;
+                cbBundesland.Enabled = checkIsKostentraeger.Enabled = checkIsNotKostentraeger.Enabled = true;
             else
-                cbBundesland.Enabled = checkIsKostentraeger.Checked = checkIsNotKostentraeger.Checked = false;
+                cbBundesland.Enabled = checkIsKostentraeger.Enabled = checkIsNotKostentraeger.Enabled = false;
 
             dtFrom.Enabled = dtTo.Enabled = allSpecifiedZeitraum.Checked;
             // Assigning a group needs at least one selected row in the master-data grid.
