@@ -590,6 +590,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 						// The table is emptied only after a successful transfer. After a failure
 						// the rows stay and are sent on the next attempt.
 						SendM16Data.TruncateTableSendM16Data();
+						listOfChangedMuster16Ids.Clear();
 						isOneOrMoreM16IdChanged = false;
 						WSTools.updateAlleAuftrageMitStatus(WSTools.getAlleAuftrageFromSendM16Data(tansaktions_nrs), new LocalStatus(6));
 						// isAlleM16IdsErfasst is false when at least one changed item was neither reset to M16
@@ -616,9 +617,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 						{
 							return false;
 						}
-						// Retrying calls this method again. listOfChangedMuster16Ids was already
-						// cleared, so the retry only resends what is in the table. Each "Yes" adds
-						// one level of recursion.
+						// Retrying calls this method again. listOfChangedMuster16Ids is still
+						// filled, so the retry writes the same rows again and sees the same flag.
+						// Each "Yes" adds one level of recursion.
 						return isMuster16IdUebertragungErfolgreich(isWindowClosing);
 					}
 				}
@@ -644,9 +645,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
 				}
 				new SendM16Data(changedImage.ImageId, changedImage.getAuftragsId(), auftrag.ApoIK, changedImage.getMuster16Id(), changedImage.getTypeOfRecog()).insertOrUpdate();
 			}
-			// Clearing the list makes each change get written only once, even when the transfer is
-			// retried.
-			listOfChangedMuster16Ids.Clear();
+			// The list is cleared only after a successful transfer, so a retry writes the same rows
+			// again and computes the same flag.
 			return isFlagMuster16Erfassung;
 		}
 
