@@ -551,20 +551,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             }
 
 
-            // In cent mode the editors already hold whole cents and are taken as-is. These
-            // conversions have no try, so a value that cannot be converted throws out of the
-            // method.
+            // In cent mode the editors already hold whole cents and are taken as-is. A value that
+            // cannot be converted counts as 0, as in euro mode.
             if( ApoKonfig.isBetraegeInCent ) {
-                currentFlatRezept.gesamtZuzahlung = Convert.ToInt32( teZuzahlung.EditValue );
-                currentFlatRezept.gesamtBrutto = Convert.ToInt32( teGesamtBrutto.EditValue );
+                currentFlatRezept.gesamtZuzahlung = CallanixGuiHelper.ToInt32OrZero( teZuzahlung.EditValue );
+                currentFlatRezept.gesamtBrutto = CallanixGuiHelper.ToInt32OrZero( teGesamtBrutto.EditValue );
 
-                currentFlatRezept.taxe1 = Convert.ToInt32( teTaxe1.EditValue );
-                currentFlatRezept.taxe2 = Convert.ToInt32( teTaxe2.EditValue );
-                currentFlatRezept.taxe3 = Convert.ToInt32( teTaxe3.EditValue );
-                currentFlatRezept.taxe4 = Convert.ToInt32( teTaxe4.EditValue );
-                currentFlatRezept.taxe5 = Convert.ToInt32( teTaxe5.EditValue );
-                currentFlatRezept.taxe6 = Convert.ToInt32( teTaxe6.EditValue );
-                currentFlatRezept.taxe7 = Convert.ToInt32( teTaxe7.EditValue );
+                currentFlatRezept.taxe1 = CallanixGuiHelper.ToInt32OrZero( teTaxe1.EditValue );
+                currentFlatRezept.taxe2 = CallanixGuiHelper.ToInt32OrZero( teTaxe2.EditValue );
+                currentFlatRezept.taxe3 = CallanixGuiHelper.ToInt32OrZero( teTaxe3.EditValue );
+                currentFlatRezept.taxe4 = CallanixGuiHelper.ToInt32OrZero( teTaxe4.EditValue );
+                currentFlatRezept.taxe5 = CallanixGuiHelper.ToInt32OrZero( teTaxe5.EditValue );
+                currentFlatRezept.taxe6 = CallanixGuiHelper.ToInt32OrZero( teTaxe6.EditValue );
+                currentFlatRezept.taxe7 = CallanixGuiHelper.ToInt32OrZero( teTaxe7.EditValue );
             } else {
 
                 try {
