@@ -126,10 +126,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
             // On failure nothing is decoded and null is returned.
             if (ws.IsErfolgreich)
             {
-                using (var ms = new MemoryStream(tiffDaten))
-                {
-                    return new Bitmap(ms);
-                }
+                // The stream stays open: GDI+ reads the image from it for as long as the bitmap lives.
+                return new Bitmap(new MemoryStream(tiffDaten));
             }
             return null;
         }

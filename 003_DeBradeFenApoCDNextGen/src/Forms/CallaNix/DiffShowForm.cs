@@ -388,10 +388,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms.CallaNix
         return null;
       }
 
-      using (System.IO.MemoryStream imgDatei = new System.IO.MemoryStream(tiffDaten))
-      {
-        return new Bitmap(imgDatei);
-      }
+      // The stream stays open: GDI+ reads the image from it for as long as the bitmap lives.
+      return new Bitmap(new System.IO.MemoryStream(tiffDaten));
     }
 
 
