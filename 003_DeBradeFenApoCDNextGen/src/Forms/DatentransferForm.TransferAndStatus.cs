@@ -476,10 +476,9 @@ public partial class DatentransferForm : XtraForm, GuiIF
                         }
                         else
                         {
-                            // This indexer throws if the disc had no Info.txt for this IK, because
-                            // only IKs with a name file are put into the dictionary. The outer
-                            // catch then treats it as a transfer error.
-                            pseudoApothekenGruppeForApoIK.ApoGruppenname = apoIKApoNameDVDDIC[auftrag.ApoIK.ToString()];
+                            // Only IKs with an Info.txt on the disc are in the dictionary; without
+                            // one the group takes the pharmacy's name, as a new pseudo group does.
+                            pseudoApothekenGruppeForApoIK.ApoGruppenname = apoIKApoNameDVDDIC.TryGetValue(auftrag.ApoIK.ToString(), out string infoApoName) ? infoApoName : apotheke.ApoName;
                             pseudoApothekenGruppeForApoIK.Update();
                         }
                     }
