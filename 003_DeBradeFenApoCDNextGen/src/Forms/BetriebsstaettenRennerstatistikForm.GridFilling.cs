@@ -184,7 +184,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
               {
                 GrpGrpAuswertSatz lGrpGrpAuswertSatz;
                 // The first practice of a group creates its entry with that practice's values, and
-                // later practices are added to it. Zuzahlung is not part of the group sums.
+                // later practices are added to it, and the ratios are recomputed from the running
+                // sums. Zuzahlung is not part of the group sums.
                 if (this.grpGrpDatenDIC.TryGetValue(lGrNr, out lGrpGrpAuswertSatz))
                 {
                   lGrpGrpAuswertSatz.Umsatz += lBetriebsstaettenAuswertSatz.Umsatz;
@@ -192,11 +193,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                   lGrpGrpAuswertSatz.Rezeptanzahl += lBetriebsstaettenAuswertSatz.Rezeptanzahl;
                   lGrpGrpAuswertSatz.RohgewinnNetto += lBetriebsstaettenAuswertSatz.RohgewinnNetto;
                   lGrpGrpAuswertSatz.Verordnungen += lBetriebsstaettenAuswertSatz.Verordnungen;
-                  lGrpGrpAuswertSatz.VerordnungenRezept += lBetriebsstaettenAuswertSatz.VerordnungenRezept;
-                  lGrpGrpAuswertSatz.Rezeptwert_Q += lBetriebsstaettenAuswertSatz.Rezeptwert_Q;
+                  if (lGrpGrpAuswertSatz.Rezeptanzahl != 0) lGrpGrpAuswertSatz.VerordnungenRezept = (double)lGrpGrpAuswertSatz.Verordnungen / lGrpGrpAuswertSatz.Rezeptanzahl;
+                  if (lGrpGrpAuswertSatz.Rezeptanzahl != 0) lGrpGrpAuswertSatz.Rezeptwert_Q = lGrpGrpAuswertSatz.Umsatz / lGrpGrpAuswertSatz.Rezeptanzahl;
                   lGrpGrpAuswertSatz.UmsatzSpr += lBetriebsstaettenAuswertSatz.UmsatzSpr;
                   lGrpGrpAuswertSatz.RezeptanzahlSpr += lBetriebsstaettenAuswertSatz.RezeptanzahlSpr;
-                  lGrpGrpAuswertSatz.Rezeptwert_QSpr += lBetriebsstaettenAuswertSatz.Rezeptwert_QSpr;
+                  if (lGrpGrpAuswertSatz.RezeptanzahlSpr != 0) lGrpGrpAuswertSatz.Rezeptwert_QSpr = lGrpGrpAuswertSatz.UmsatzSpr / lGrpGrpAuswertSatz.RezeptanzahlSpr;
                 }
                 else
                 {
