@@ -344,8 +344,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                     grpGrpSatz.Rezeptanzahl += auswertSatz.Rezeptanzahl;
                                     grpGrpSatz.RohgewinnNetto += auswertSatz.RohgewinnNetto;
                                     grpGrpSatz.Verordnungen += auswertSatz.Verordnungen;
-                                    if (grpGrpSatz.Rezeptanzahl != 0) grpGrpSatz.VerordnungenRezept = (double)grpGrpSatz.Verordnungen / grpGrpSatz.Rezeptanzahl;
-                                    if (grpGrpSatz.Rezeptanzahl != 0) grpGrpSatz.Rezeptwert_Q = grpGrpSatz.Umsatz / grpGrpSatz.Rezeptanzahl;
+                                    if (grpGrpSatz.Rezeptanzahl != 0)
+                                    {
+                                        grpGrpSatz.VerordnungenRezept = (double)grpGrpSatz.Verordnungen / grpGrpSatz.Rezeptanzahl;
+                                        grpGrpSatz.Rezeptwert_Q = grpGrpSatz.Umsatz / grpGrpSatz.Rezeptanzahl;
+                                    }
                                     grpGrpSatz.UmsatzSpr += auswertSatz.UmsatzSpr;
                                     grpGrpSatz.RezeptanzahlSpr += auswertSatz.RezeptanzahlSpr;
                                     if (grpGrpSatz.RezeptanzahlSpr != 0) grpGrpSatz.Rezeptwert_QSpr = grpGrpSatz.UmsatzSpr / grpGrpSatz.RezeptanzahlSpr;

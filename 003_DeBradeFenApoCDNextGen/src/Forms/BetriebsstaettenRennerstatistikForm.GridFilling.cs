@@ -193,8 +193,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                   lGrpGrpAuswertSatz.Rezeptanzahl += lBetriebsstaettenAuswertSatz.Rezeptanzahl;
                   lGrpGrpAuswertSatz.RohgewinnNetto += lBetriebsstaettenAuswertSatz.RohgewinnNetto;
                   lGrpGrpAuswertSatz.Verordnungen += lBetriebsstaettenAuswertSatz.Verordnungen;
-                  if (lGrpGrpAuswertSatz.Rezeptanzahl != 0) lGrpGrpAuswertSatz.VerordnungenRezept = (double)lGrpGrpAuswertSatz.Verordnungen / lGrpGrpAuswertSatz.Rezeptanzahl;
-                  if (lGrpGrpAuswertSatz.Rezeptanzahl != 0) lGrpGrpAuswertSatz.Rezeptwert_Q = lGrpGrpAuswertSatz.Umsatz / lGrpGrpAuswertSatz.Rezeptanzahl;
+                  if (lGrpGrpAuswertSatz.Rezeptanzahl != 0)
+                  {
+                    lGrpGrpAuswertSatz.VerordnungenRezept = (double)lGrpGrpAuswertSatz.Verordnungen / lGrpGrpAuswertSatz.Rezeptanzahl;
+                    lGrpGrpAuswertSatz.Rezeptwert_Q = lGrpGrpAuswertSatz.Umsatz / lGrpGrpAuswertSatz.Rezeptanzahl;
+                  }
                   lGrpGrpAuswertSatz.UmsatzSpr += lBetriebsstaettenAuswertSatz.UmsatzSpr;
                   lGrpGrpAuswertSatz.RezeptanzahlSpr += lBetriebsstaettenAuswertSatz.RezeptanzahlSpr;
                   if (lGrpGrpAuswertSatz.RezeptanzahlSpr != 0) lGrpGrpAuswertSatz.Rezeptwert_QSpr = lGrpGrpAuswertSatz.UmsatzSpr / lGrpGrpAuswertSatz.RezeptanzahlSpr;
