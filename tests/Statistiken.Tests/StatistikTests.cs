@@ -312,19 +312,19 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         [Fact]
         public void PharmacyRennerComputesTheRatiosOfAGroupFromItsSums()
         {
-            Statistikdaten.Gruppe(true);
+            Apothekengruppe gruppe = Statistikdaten.Gruppe();
             try
             {
                 Statistik<ApothekenRennerstatistikForm>(550002, BEIDE, "", f =>
                 {
-                    const string gruppe = "Gruppenname = 'Statistik-Gruppe'";
-                    Assert.Equal(296.49 / 4, Wert(f, "grApothekenGrpGrp", gruppe, "Rezeptwert_Q"), 2);
-                    Assert.Equal(1.0, Wert(f, "grApothekenGrpGrp", gruppe, "VerordnungenRezept"), 2);
+                    const string zeile = "Gruppenname = 'Statistik-Gruppe'";
+                    Assert.Equal(296.49 / 4, Wert(f, "grApothekenGrpGrp", zeile, "Rezeptwert_Q"), 2);
+                    Assert.Equal(1.0, Wert(f, "grApothekenGrpGrp", zeile, "VerordnungenRezept"), 2);
                 });
             }
             finally
             {
-                Statistikdaten.Gruppe(false);
+                gruppe.Delete();
             }
         }
 

@@ -122,23 +122,14 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         }
 
         /// <summary>
-        /// Legt die Apothekengruppe "Statistik-Gruppe" aus Nord und Süd an oder löscht sie wieder.
+        /// Legt die Apothekengruppe "Statistik-Gruppe" aus Nord und Süd an; Delete entfernt sie wieder.
         /// </summary>
-        internal static void Gruppe(bool isAnlegen)
+        internal static Apothekengruppe Gruppe()
         {
-            if (isAnlegen)
-            {
-                Apothekengruppe gruppe = Apothekengruppe.createNewUserApothekengruppeInDerDatenbank("Statistik-Gruppe", "", true, 0);
-                gruppe.addApothekenMitglied(IK_NORD);
-                gruppe.addApothekenMitglied(IK_SUED);
-                return;
-            }
-            using (SqlConnection con = DBWork.getConnectionForCatalogSTAMM())
-            {
-                con.Open();
-                Datenbank.Sql(con, "DELETE FROM ApothekengruppeZuord WHERE ApoGrNr IN (SELECT ApoGrNr FROM Apothekengruppe WHERE ApoGruppenname = 'Statistik-Gruppe')");
-                Datenbank.Sql(con, "DELETE FROM Apothekengruppe WHERE ApoGruppenname = 'Statistik-Gruppe'");
-            }
+            Apothekengruppe gruppe = Apothekengruppe.createNewUserApothekengruppeInDerDatenbank("Statistik-Gruppe", "", true, 0);
+            gruppe.addApothekenMitglied(IK_NORD);
+            gruppe.addApothekenMitglied(IK_SUED);
+            return gruppe;
         }
 
         /// <summary>
