@@ -54,6 +54,10 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 HIMIAntragPos.doDeleteAllAntragPosForAntragNr(ANLAGE_3);
                 HIMIAntragKopf.doDeleteAntragKopfForKundenNr(KUNDEN_NR);
             }
+            if (DBWork.isTableExistingInCatalog("ok_hipo_antragpos", "PFLHIMI"))
+            {
+                Datenbank.Sql(DBWork.getConnectionForCatalogPFLHIMI(), "DELETE FROM ok_hipo_antragpos WHERE id IN (SELECT id FROM ok_hipo_antrag WHERE kundenNr = @kunde)", "@kunde", KUNDEN_NR);
+            }
             if (DBWork.isTableExistingInCatalog("ok_hipo_antrag", "PFLHIMI"))
             {
                 Datenbank.Sql(DBWork.getConnectionForCatalogPFLHIMI(), "DELETE FROM ok_hipo_antrag WHERE kundenNr = @kunde", "@kunde", KUNDEN_NR);
@@ -164,12 +168,16 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         }
 
         [Fact]
-        public void Anlage2ReportStoresThePG51CoPaymentRoundedToTheCent()
+        public void Anlage2ReportStoresThePG51CoPaymentRoundedToTheCentAndItsPositions()
         {
             Speichere(ANLAGE_2, 2, "2025.05", new DateTime(2025, 5, 6), 0);
             // 0,29 € liegt als Gleitkommazahl knapp unter 29 Cent.
             new HIMIAnlage2Report(new PflegeUtils()).Setup(ANLAGE_2, 1, "25,00 €", 0, "25,00 €", 0.29, false, false, false, 0, 0, new DateTime(1940, 2, 24));
-            Assert.Equal(29, Antrag.GetAlleDerLetzten30Tage().Single(a => a.kundenNr == KUNDEN_NR).eigenanteilPG51InCent);
+            Antrag antrag = Antrag.GetAlleDerLetzten30Tage().Single(a => a.kundenNr == KUNDEN_NR);
+            Assert.Equal(29, antrag.eigenanteilPG51InCent);
+            // Die gelieferte Position geht mit der Nummer des Barcodes an das Rechenzentrum.
+            AntragPositionen position = Assert.Single(AntragPositionen.GetAlleDerLetzten30TageForId(antrag.id));
+            Assert.Equal("54.99.01.0001/2/2", position.artikelNr + "/" + position.anlage + "/" + position.anzahl);
         }
     }
 }

@@ -356,13 +356,16 @@ namespace De.BradeFen.ApoCDNextGen.Reports
                         // Vorbereitung Speicherung in ok_hipo_antragpos-Tabelle
                         AntragPositionen lineToInsert = new AntragPositionen(id, 2, antragKopf, pos, gesamtPreis);
 
-                        // The collected positions are only kept in this list; nothing in this
-                        // method writes them out.
                         insertAntragPos.Add(lineToInsert);
                     }
                 }
 
             }
+
+            // The collected positions are stored under the barcode id; like the Antrag insert,
+            // a failure is passed on to the caller.
+            foreach (AntragPositionen aP in insertAntragPos)
+                aP.insert();
         }
 
         private void HIMIAnlage2Report_AfterPrint(object sender, EventArgs e)
