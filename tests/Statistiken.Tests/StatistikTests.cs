@@ -308,6 +308,20 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             });
         }
 
+        // Ein Filter auf dem Reiter Renner lässt alle Apotheken stehen, die ihn erfüllen (Nord 69,6 %, Süd 30,4 % des Umsatzes).
+        [Fact]
+        public void PharmacyRennerFilterKeepsEveryPharmacyThatMeetsIt()
+        {
+            Statistik<ApothekenRennerstatistikForm>(550002, BEIDE, "", f =>
+            {
+                GridView view = (GridView)Feld<GridControl>(f, "grAlleApotheken").MainView;
+                Feld<ComboBoxEdit>(f, "cbFilter").SelectedIndex = 2;
+                Feld<TextEdit>(f, "edFilterValue").Text = "10";
+                Warte(() => view.ActiveFilter.NonColumnFilter.Length > 0);
+                Assert.Equal(2, view.DataRowCount);
+            });
+        }
+
         // Die Gruppe aus Nord (206,49 EUR, 3 Rezepte) und Süd (90,00 EUR, 1 Rezept): ihre Quoten folgen aus ihren Summen.
         [Fact]
         public void PharmacyRennerComputesTheRatiosOfAGroupFromItsSums()

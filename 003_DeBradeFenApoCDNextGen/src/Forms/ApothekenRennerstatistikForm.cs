@@ -1088,20 +1088,22 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 case 0:
                     // On the first tab, only the rows of the own pharmacy are summed into the
-                    // comparison totals. The filter stays on the grid afterwards.
+                    // comparison totals. The user's filter is put back on the grid afterwards.
                     string eigeneApoFilter = "ApoIK = '" + apoIK + "'";
+                    string benutzerFilter = gvAlleApotheken.ActiveFilterString;
                     for (gvAlleApotheken.ActiveFilterString = eigeneApoFilter; rowIndex < gvAlleApotheken.DataRowCount; ++rowIndex)
                     {
-                        kumuUmsatz_VGesamt += Convert.ToDouble(gvAlleApotheken.GetRowCellValue(rowIndex, "Umsatz"));
-                        kumuUmsatzOSpr_VGesamt += Convert.ToDouble(gvAlleApotheken.GetRowCellValue(rowIndex, "UmsatzOSpr"));
-                        kumuUmsatzSpr_VGesamt += Convert.ToDouble(gvAlleApotheken.GetRowCellValue(rowIndex, "UmsatzSpr"));
+                        kumuUmsatz_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "Umsatz") as double? ?? 0.0;
+                        kumuUmsatzOSpr_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "UmsatzOSpr") as double? ?? 0.0;
+                        kumuUmsatzSpr_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "UmsatzSpr") as double? ?? 0.0;
                         // Counts are added as ints.
-                        kumuPackungsanzahl_VGesamt += Convert.ToInt32(gvAlleApotheken.GetRowCellValue(rowIndex, "Packungsanzahl"));
-                        kumuRezeptanzahl_VGesamt += Convert.ToInt32(gvAlleApotheken.GetRowCellValue(rowIndex, "Rezeptanzahl"));
-                        kumuVerordnungen_VGesamt += Convert.ToInt32(gvAlleApotheken.GetRowCellValue(rowIndex, "Verordnungen"));
-                        kumuRohgewinnNetto_VGesamt += Convert.ToDouble(gvAlleApotheken.GetRowCellValue(rowIndex, "RohgewinnNetto"));
-                        kumuRezeptanzahlSpr_VGesamt += Convert.ToInt32(gvAlleApotheken.GetRowCellValue(rowIndex, "RezeptanzahlSpr"));
+                        kumuPackungsanzahl_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "Packungsanzahl") as int? ?? 0;
+                        kumuRezeptanzahl_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "Rezeptanzahl") as int? ?? 0;
+                        kumuVerordnungen_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "Verordnungen") as int? ?? 0;
+                        kumuRohgewinnNetto_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "RohgewinnNetto") as double? ?? 0.0;
+                        kumuRezeptanzahlSpr_VGesamt += gvAlleApotheken.GetRowCellValue(rowIndex, "RezeptanzahlSpr") as int? ?? 0;
                     }
+                    gvAlleApotheken.ActiveFilterString = benutzerFilter;
                     // Returns after summing.
                     return;
                 case 1:
