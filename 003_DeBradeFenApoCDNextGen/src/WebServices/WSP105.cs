@@ -61,6 +61,17 @@ namespace De.BradeFen.ApoCDNextGen.WebServices
           if (dienstResponse.DienstObject.P105KundenstammBase64ZipXML != null)
             kundenstammdatenList = new XML2Entity<P105Kundenstammdaten>(dienstResponse.DienstObject.P105KundenstammBase64ZipXML).getListOfTypes();
         }
+        else
+        {
+          this.isWartungsMessage = true;
+          if (!isSilent)
+          {
+            if (dienstResponse.DienstInfoMessage.UserInterfaceMessage.Equals(""))
+              CancelMessageBox.ShowBox(owner, dienstResponse.DienstInfoMessage.AbortMessage, "Abbruch");
+            else
+              InfoMessageBox.ShowBox(owner, dienstResponse.DienstInfoMessage.UserInterfaceMessage, "Hinweis");
+          }
+        }
       }
       catch (wsUserException ex)
       {
