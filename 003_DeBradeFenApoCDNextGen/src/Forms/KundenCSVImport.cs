@@ -132,13 +132,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 // here catches it, so the import stops at that row.
                 kassenIK = Convert.ToInt32(wert[0]);
 
+                // Uses columns 3, 4, 6, 7, 10, 11 and 12, so every row needs at least 13 fields. A
+                // shorter row throws IndexOutOfRangeException. The row is read before the stored
+                // fund is deleted, so a row that throws here leaves that fund in place.
+                PflegeKassen lhPflege = new PflegeKassen(kassenIK, Convert.ToInt32(wert[3]),wert[6], wert[7], wert[4], wert[10], wert[11], wert[12], "", "", "", "", "", "");
+
                 // Delete then insert, so a repeated IK in the file leaves only its last row.
                 if (PflegeKassen.isPflegeKassenIKExists(kassenIK)) 
                     PflegeKassen.doDeletePflegeKasse(kassenIK);
 
-                // Uses columns 3, 4, 6, 7, 10, 11 and 12, so every row needs at least 13 fields. A
-                // shorter row throws IndexOutOfRangeException.
-                PflegeKassen lhPflege = new PflegeKassen(kassenIK, Convert.ToInt32(wert[3]),wert[6], wert[7], wert[4], wert[10], wert[11], wert[12], "", "", "", "", "", "");
                 lhPflege.DoInsertPflegeKassen();
 
 
