@@ -288,6 +288,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             {
                 if (MessageBox.Show("Daten sind nicht gespeichert. Trotzdem abbrechen?", messageBoxCaption, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.OK)
                     e.Cancel = true;
+                else if ((modus == MODE_NEW) && (!edKassenIK.Enabled))
+                    // The bare record that edIK_Leave inserted for the new IK is not kept.
+                    Kassen.doDeleteKasse(kassenIK);
             }
         }
 

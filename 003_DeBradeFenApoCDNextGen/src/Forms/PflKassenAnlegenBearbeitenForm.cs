@@ -296,6 +296,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 {
                     e.Cancel = true;
                 }
+                else if ((modus == MODE_NEW) && (!edKassenIK.Enabled))
+                {
+                    // The empty record that edIK_Leave inserted for the new identifier is not kept.
+                    PflegeKassen.doDeletePflegeKasse(kassenIK);
+                }
             }
         }
 
