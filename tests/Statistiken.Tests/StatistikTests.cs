@@ -322,6 +322,31 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             });
         }
 
+        // Ein Filter, eingegeben auf dem Reiter Apothekengruppen, lässt dessen Grid heil: sortiert zeigt es die Gruppe weiter.
+        [Fact]
+        public void PharmacyRennerFilterOnTheGroupTabLeavesTheGroupGridWorking()
+        {
+            Apothekengruppe gruppe = Statistikdaten.Gruppe();
+            try
+            {
+                Statistik<ApothekenRennerstatistikForm>(550002, BEIDE, "", f =>
+                {
+                    GridView alle = (GridView)Feld<GridControl>(f, "grAlleApotheken").MainView;
+                    GridView gruppen = (GridView)Feld<GridControl>(f, "grApothekenGrpGrp").MainView;
+                    Feld<XtraTabControl>(f, "tcTabControl").SelectedTabPage = Feld<XtraTabPage>(f, "tpApothekenGrp");
+                    Feld<ComboBoxEdit>(f, "cbFilter").SelectedIndex = 2;
+                    Feld<TextEdit>(f, "edFilterValue").Text = "10";
+                    Warte(() => alle.ActiveFilter.NonColumnFilter.Length > 0);
+                    gruppen.Columns["Umsatz"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                    Assert.Equal(1, gruppen.DataRowCount);
+                });
+            }
+            finally
+            {
+                gruppe.Delete();
+            }
+        }
+
         // Die Gruppe aus Nord (206,49 EUR, 3 Rezepte) und Süd (90,00 EUR, 1 Rezept): ihre Quoten folgen aus ihren Summen.
         [Fact]
         public void PharmacyRennerComputesTheRatiosOfAGroupFromItsSums()

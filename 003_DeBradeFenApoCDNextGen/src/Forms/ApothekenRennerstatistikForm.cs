@@ -1108,19 +1108,29 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     return;
                 case 1:
                     string gruppenFilter = "IsApotheken='x' or IsApotheken='e'";
+                    string gruppenBenutzerFilter = gvApothekenGrpGrp.ActiveFilterString;
                     // The second tab sums the group rows with the same filter as
-                    // calculateSumGrpGrpGridView.
-                    for (gvApothekenGrpGrp.ActiveFilterString = gruppenFilter; rowIndex < gvApothekenGrpGrp.DataRowCount; ++rowIndex)
+                    // calculateSumGrpGrpGridView. The group table built by fillGrids has no
+                    // IsApotheken column, so reading the rows with this filter can throw; the
+                    // grid's own filter is put back in either case.
+                    try
                     {
-                        // The group sum columns are added up here.
-                        kumuUmsatz_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "UmsatzSumme"));
-                        kumuUmsatzOSpr_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "UmsatzOSprSumme"));
-                        kumuUmsatzSpr_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "UmsatzSprSumme"));
-                        kumuPackungsanzahl_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "PackungsanzahlSumme"));
-                        kumuRezeptanzahl_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RezeptanzahlSumme"));
-                        kumuVerordnungen_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "VerordnungenSumme"));
-                        kumuRohgewinnNetto_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RohgewinnNettoSumme"));
-                        kumuRezeptanzahlSpr_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RezeptanzahlSprSumme"));
+                        for (gvApothekenGrpGrp.ActiveFilterString = gruppenFilter; rowIndex < gvApothekenGrpGrp.DataRowCount; ++rowIndex)
+                        {
+                            // The group sum columns are added up here.
+                            kumuUmsatz_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "UmsatzSumme"));
+                            kumuUmsatzOSpr_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "UmsatzOSprSumme"));
+                            kumuUmsatzSpr_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "UmsatzSprSumme"));
+                            kumuPackungsanzahl_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "PackungsanzahlSumme"));
+                            kumuRezeptanzahl_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RezeptanzahlSumme"));
+                            kumuVerordnungen_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "VerordnungenSumme"));
+                            kumuRohgewinnNetto_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RohgewinnNettoSumme"));
+                            kumuRezeptanzahlSpr_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RezeptanzahlSprSumme"));
+                        }
+                    }
+                    finally
+                    {
+                        gvApothekenGrpGrp.ActiveFilterString = gruppenBenutzerFilter;
                     }
                     // Returns after summing.
                     return;
