@@ -38,7 +38,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         /// </summary>
         private DataTable dtAlleApothekenKumuApotheken = new DataTable();
         /// <summary>
-        /// Group rows. This table is not recreated per load, so rows accumulate across calls.
+        /// Group rows; emptied before every build of the groups.
         /// </summary>
         private DataTable dtApothekenGrpGrp = new DataTable();
         private GridControl activeGrid;
@@ -424,7 +424,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                         gvAlleApotheken.ActiveFilter.Clear();
                     else if (cbFilter.SelectedIndex == 6)
-                        gvAlleApotheken.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                        gvAlleApotheken.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                     else if (cbFilter.SelectedIndex == 2)
                         gvAlleApotheken.ActiveFilter.NonColumnFilter = "UmsatzAnteil>=" + filterValue;
                     else if (cbFilter.SelectedIndex == 3)
@@ -456,7 +456,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         if (cbFilter.SelectedIndex > -1 && cbFilter.SelectedIndex != 9)
                             bandedGridView6.ActiveFilter.NonColumnFilter = "UmsatzAnteil>=" + filterValue;
                         else if (cbFilter.SelectedIndex == 9)
-                            bandedGridView6.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                            bandedGridView6.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
 
                         // Recalculates the totals for the tab with the new filter.
                         calculateSumAll(gvAlleApotheken);
@@ -489,7 +489,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuAlle.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuAlle.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuAlle.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 2)
                                 gvKumuAlle.ActiveFilter.NonColumnFilter = "UmsatzAnteil>=" + filterValue;
                             else if (cbFilter.SelectedIndex == 3)
@@ -519,7 +519,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuPackungsanzahl.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuPackungsanzahl.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuPackungsanzahl.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 2)
                                 gvKumuPackungsanzahl.ActiveFilter.NonColumnFilter = "PackungsanzahlAnteil_V>=" + filterValue;
                             else
@@ -539,7 +539,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuUmsatz.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuUmsatz.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuUmsatz.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 2)
                                 gvKumuUmsatz.ActiveFilter.NonColumnFilter = "UmsatzAnteil_V>=" + filterValue;
                             else
@@ -559,7 +559,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuRezeptanzahl.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuRezeptanzahl.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuRezeptanzahl.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 3)
                                 gvKumuRezeptanzahl.ActiveFilter.NonColumnFilter = "RezeptanzahlAnteil_V>=" + filterValue;
                             else
@@ -579,7 +579,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuRezeptwert_Q.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuRezeptwert_Q.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuRezeptwert_Q.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 2)
                                 gvKumuRezeptwert_Q.ActiveFilter.NonColumnFilter = "Rezeptwert_Q_V<=" + filterValue;
                             else
@@ -599,7 +599,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuVerordnungen.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuVerordnungen.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuVerordnungen.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 5)
                                 gvKumuVerordnungen.ActiveFilter.NonColumnFilter = "VerordnungenAnteil_V>=" + filterValue;
                             else
@@ -619,7 +619,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuVerordnungenRezept.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuVerordnungenRezept.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuVerordnungenRezept.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 5)
                                 gvKumuVerordnungenRezept.ActiveFilter.NonColumnFilter = "VerordnungenRezeptAnteil_V>=" + filterValue;
                             else
@@ -639,7 +639,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuRohgewinnNetto.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuRohgewinnNetto.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuRohgewinnNetto.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 4)
                                 gvKumuRohgewinnNetto.ActiveFilter.NonColumnFilter = "RohgewinnNetto_V<=" + filterValue;
                             else
@@ -659,7 +659,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuUmsatzSpr.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuUmsatzSpr.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuUmsatzSpr.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 2)
                                 gvKumuUmsatzSpr.ActiveFilter.NonColumnFilter = "UmsatzSprAnteil_V >=" + filterValue;
                             else
@@ -679,7 +679,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuRezeptanzahlSpr.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuRezeptanzahlSpr.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuRezeptanzahlSpr.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 3)
                                 gvKumuRezeptanzahlSpr.ActiveFilter.NonColumnFilter = "RezeptanzahlSprAnteil_V >=" + filterValue;
                             else
@@ -699,7 +699,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                             if (cbFilter.SelectedIndex == 0 || cbFilter.SelectedIndex == 1)
                                 gvKumuRezeptwert_QSpr.ActiveFilter.Clear();
                             else if (cbFilter.SelectedIndex == 6)
-                                gvKumuRezeptwert_QSpr.ActiveFilter.NonColumnFilter = "Aktiv=Apotheke";
+                                gvKumuRezeptwert_QSpr.ActiveFilter.NonColumnFilter = "Aktiv='Apotheke'";
                             else if (cbFilter.SelectedIndex == 2)
                                 gvKumuRezeptwert_QSpr.ActiveFilter.NonColumnFilter = "RezeptwertQSpr_V <=" + filterValue;
                             else
@@ -1048,8 +1048,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             // Row index for the loop.
             int rowIndex = 0;
             // Only rows with IsApotheken 'x' or 'e' are added to the group comparison totals. The
-            // assignment also leaves this filter active on the grid.
+            // grid's own filter is put back afterwards.
             string filter = "IsApotheken='x' or IsApotheken='e'";
+            string gruppenBenutzerFilter = gvApothekenGrpGrp.ActiveFilterString;
             // The filter is set before the rows are counted.
             for (gvApothekenGrpGrp.ActiveFilterString = filter; rowIndex < gvApothekenGrpGrp.DataRowCount; ++rowIndex)
             {
@@ -1062,6 +1063,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 kumuRohgewinnNetto_VGesamt += Convert.ToDouble(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RohgewinnNettoSumme"));
                 kumuRezeptanzahlSpr_VGesamt += Convert.ToInt32(gvApothekenGrpGrp.GetRowCellValue(rowIndex, "RezeptanzahlSprSumme"));
             }
+            gvApothekenGrpGrp.ActiveFilterString = gruppenBenutzerFilter;
         }
 
         /// <summary>
@@ -1261,9 +1263,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     // umsatzSprSumme.
                     umsatzSumme += Convert.ToDouble(row["Umsatz"]) + Convert.ToDouble(row["UmsatzSpr"]);
                     umsatzSprSumme += Convert.ToDouble(row["UmsatzSpr"]);
-                    // This adds the running difference of the two totals on every row, not the
-                    // current row's own value.
-                    umsatzOSprSumme += Convert.ToDouble(umsatzSumme - umsatzSprSumme);
+                    umsatzOSprSumme += Convert.ToDouble(row["UmsatzOSpr"]);
                     // Counts are summed as ints.
                     packungsanzahlSumme += Convert.ToInt32(row["Packungsanzahl"]);
                     rezeptanzahlSumme += Convert.ToInt32(row["Rezeptanzahl"]);
@@ -1304,10 +1304,9 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // For example, 20 out of a Spr. total of 200 gives 10.
                         if (umsatzSprSumme != 0.0)
                             umsatzSprAnteil = Convert.ToDouble((Convert.ToDouble(row["UmsatzSpr"]) / umsatzSprSumme) * 100.0);
-                        // For comparison rows, this value is Umsatz itself rather than a
-                        // percentage.
+                        // Share without Spr., and 0 when its total is zero.
                         if (umsatzOSprSumme != 0.0)
-                            umsatzOSprAnteil = (Convert.ToDouble(row["Umsatz"]) + Convert.ToDouble(row["UmsatzSpr"])) - Convert.ToDouble(row["UmsatzSpr"]);
+                            umsatzOSprAnteil = Convert.ToDouble((Convert.ToDouble(row["UmsatzOSpr"]) / umsatzOSprSumme) * 100.0);
                         // Spr. prescription share, and 0 when its total is zero.
                         if (rezeptanzahlSprSumme != 0)
                             rezeptanzahlSprAnteil = Convert.ToDouble((Convert.ToInt32(row["RezeptanzahlSpr"]) / (double)rezeptanzahlSprSumme) * 100.0);
@@ -1907,6 +1906,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (dataRowList.Length == 0)
                 return false;
 
+            // Rows of an earlier load are removed before the groups are built again.
+            dtApothekenGrpGrp.Rows.Clear();
             foreach (DataRow gruppenRow in dataRowList)
             {
                 // Each average group supplies its own totals, which are the reference for its
