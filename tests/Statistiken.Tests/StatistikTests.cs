@@ -199,6 +199,26 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Statistik<ArztUmsatzentwicklungsForm>(funcNr, BEIDE, eintrag, f => Assert.Equal(packungen, Wert(f, "myGrid", "Periode = 201805", "Packungen")));
         }
 
+        // Der Druck auf der Quartalsansicht nennt den dort gewählten Arzt, nicht den der Monatsansicht.
+        [Fact]
+        public void TurnoverDevelopmentPrintNamesTheDoctorOfTheActivePeriodTab()
+        {
+            string kopf = null, erwartet = null;
+            Statistik<ArztUmsatzentwicklungsForm>(510006, BEIDE, "Statistik-Arzt", f =>
+            {
+                Feld<XtraTabControl>(f, "tabZeitraum").SelectedTabPage = Feld<XtraTabPage>(f, "pageQuartal");
+                XtraTabControl quartal = Feld<XtraTabControl>(f, "tabQuartal");
+                quartal.SelectedTabPageIndex = 1;
+                erwartet = quartal.SelectedTabPage.Text + " - " + Feld<XtraTabControl>(f, "tabDetails").SelectedTabPage.Text;
+                Klick(Feld<PictureBox>(f, "pbDrucken"));
+                using (PrintPreviewForm vorschau = Application.OpenForms.OfType<PrintPreviewForm>().Single())
+                {
+                    kopf = Feld<Label>(vorschau, "labKopf").Text;
+                }
+            }, b => b.Eingabe<PrintPreviewForm>(f => false));
+            Assert.Contains(erwartet, kopf);
+        }
+
         [Fact]
         public void PharmacyTurnoverDevelopmentCountsThePacksPerMonth()
         {

@@ -285,7 +285,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
 
         private void pbDrucken_Click(object sender, System.EventArgs e)
         {
-            string subTitle = this.cbTypeOfKennzahlen.Text + CRLF + this.tabMonat.SelectedTabPage.Text + " - " + this.tabDetails.SelectedTabPage.Text;
+            string subTitle = this.cbTypeOfKennzahlen.Text + CRLF + this.getBezeichnungFromActivePage() + " - " + this.tabDetails.SelectedTabPage.Text;
             new PrintPreviewForm(this.myGrid, this.tabZeitraum.SelectedTabPage.Text, subTitle, this.auswahlZeitraumApo.getDistincteApothekenAsApoIK()).Show();
         }
 
