@@ -100,6 +100,29 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         }
 
         [Fact]
+        public void ChosenYearChecksItsMonthsAndTheYearRadio()
+        {
+            Bediener.Run(b =>
+            {
+                using (Hauptfenster h = new Hauptfenster("Daten-Bestand", 200008))
+                {
+                    Schritte<DatenbestaendeVerwaltungForm>(b, f =>
+                    {
+                        XtraTabControl reiter = Bediener.Feld<XtraTabControl>(f, "apoTabControl");
+                        reiter.SelectedTabPage = reiter.TabPages.Cast<XtraTabPage>().Single(p => p.Name == Testdaten.APO_NAME);
+                        CheckedListBoxControl monate = Feld<CheckedListBoxControl>(f, "ersteSchrittListBox" + Testdaten.APO_NAME);
+                        monate.SelectedIndex = 0;
+                        ComboBox jahr = Feld<ComboBox>(f, "cbEditJahr" + Testdaten.APO_NAME);
+                        jahr.SelectedIndex = jahr.Items.IndexOf("2026");
+                        Assert.True(Feld<RadioButton>(f, "jahrSelct" + Testdaten.APO_NAME).Checked);
+                        Assert.Equal(new object[] { "2026 Oktober" }, monate.CheckedItems.Cast<object>().Select(i => i.ToString()));
+                    });
+                    h.Oeffne(200008);
+                }
+            });
+        }
+
+        [Fact]
         public void BackupFileHoldsTheCatalog()
         {
             string verzeichnis = Path.Combine(Path.GetTempPath(), "Daten-Sicherung-" + Guid.NewGuid().ToString("N"));

@@ -578,22 +578,21 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     //Monat setzt Key als "MM Jahr" => "Mai 2010"
                     if (chkLst.SelectedIndex != -1)
                     {
+                        foreach (Control nonCntrRdBtn in controls)
+                        {
+                            // Checking the year radio button fires its CheckedChanged, and that
+                            // handler unchecks all months, so it is checked before the months.
+                            if (nonCntrRdBtn is RadioButton && nonCntrRdBtn.Name == "jahrSelct" + apoTabControl.SelectedTabPage.Name)
+                            {
+                                this.setControlStatus(nonCntrRdBtn, true);
+                            }
+                        }
                         //Suche die Stelle der Jahr- oder Monat-Auswahl und selectiere die richtige Stelle in der List
                         for (int i = 0; i <= chkLst.Items.Count - 1; i++)
                         {
                             if (chkLst.Items[i].ToString().Contains(entry))
                             {
                                 chkLst.SetItemChecked(i, true);
-                            }
-                        }
-                        foreach (Control nonCntrRdBtn in controls)
-                        {
-                            // Checking the year radio button fires its CheckedChanged, and that
-                            // handler unchecks all months again; the order of these steps decides
-                            // which boxes end up checked.
-                            if (nonCntrRdBtn is RadioButton && nonCntrRdBtn.Name == "jahrSelct" + apoTabControl.SelectedTabPage.Name)
-                            {
-                                this.setControlStatus(nonCntrRdBtn, true);
                             }
                         }
                     }
