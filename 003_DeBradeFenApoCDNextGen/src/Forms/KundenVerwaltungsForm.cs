@@ -960,9 +960,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         return;
       }
       this.tiSearch.Enabled = true;
-      this.sqlStmSearch = "SELECT " + this.selectedFields + " FROM Stamm..Kunden Kd" + insKd105OnlyFrom + " WHERE 1 = 1 ";
+      this.sqlStmSearch = "SELECT " + this.selectedFields + " FROM Stamm..Kunden Kd" + insKd105OnlyFrom + insKundenGrpZuordFilterJoin + " WHERE 1 = 1 ";
       if (!string.IsNullOrEmpty(p105OnlyWhereBedingung))
         this.sqlStmSearch += p105OnlyWhereBedingung;
+      if (!string.IsNullOrEmpty(insKundenGrpZuordFilterWhere))
+        this.sqlStmSearch += insKundenGrpZuordFilterWhere;
       this.sqlStmSearch += this.GetIsAmLebenSQLWhereBedingung();
       // The date text is written in the invariant yyyyMMdd form, which the SQL server reads the
       // same way whatever its language setting.
