@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using De.BradeFen.ApoCDNextGen.Forms;
 using De.BradeFen.CommonLib.Objects;
+using De.BradeFen.DBCoreLib;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -22,6 +23,92 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         {
             Bediener.Feld<TextEdit>(f, "edKassenName").Text = name;
             Assert.Equal(1, Bediener.Feld<GridView>(f, "gvKassen").RowCount);
+        }
+
+        private static void LegeKundeAn(int nr, DateTime geburtstag)
+        {
+            new Kunden(nr, 2, "", "", "Stamm-Geburtstagskunde", "", "", "", "", "", "", geburtstag, "", "", "", "", DateTime.MinValue, true,
+                       DateTime.Now, 0, DateTime.MinValue, 0, 0, false, 0, false, false).doInsertKunden();
+        }
+
+        /// <summary>
+        /// Bearbeitet auf dem Reiter die Zeile bei PFLEGEKASSE (dieselbe Nummer steht auch bei KASSE)
+        /// und setzt ihr Bis-Datum.
+        /// </summary>
+        private static void BearbeiteZeile(KundenAnlegenBearbeitenForm f, string reiter, string art)
+        {
+            Bediener.Feld<XtraTabControl>(f, "tcTabControl").SelectedTabPage = Bediener.Feld<XtraTabPage>(f, reiter);
+            GridView zeilen = Bediener.Feld<GridView>(f, art + "VersNrView");
+            zeilen.FocusedRowHandle = Enumerable.Range(0, zeilen.RowCount).Single(i => Convert.ToInt32(zeilen.GetRowCellValue(i, art + "KassenIK")) == PFLEGEKASSE);
+            Klicke(Bediener.Feld<SimpleButton>(f, "bt" + art + "VersNrEdit"));
+            Assert.Equal(PFLEGEKASSE.ToString(), Bediener.Feld<ButtonEdit>(f, "ed" + art + "KassenIK").Text);
+            Bediener.Feld<DateEdit>(f, "ed" + art + "Datum_Bis").DateTime = new DateTime(2022, 6, 30);
+            Klicke(Bediener.Feld<SimpleButton>(f, "bt" + art + "VersNrSave"));
+        }
+
+        [Fact]
+        public void TheBirthdaySearchKeepsTheGroupFilterAndAnEditedInsuranceRowIsTheFocusedOne()
+        {
+            const int KUNDE = 320210;
+            DateTime geburtstag = new DateTime(1903, 2, 1);
+            LegeKundeAn(KUNDE, geburtstag);
+            LegeKundeAn(KUNDE + 1, geburtstag);
+            KundenGrp gruppe = new KundenGrp(KundenGrp.getNewGrNr(), "Stamm-Filtergruppe", "");
+            gruppe.DoInsertKundenGrp();
+            new KundenGrpZuord(gruppe.GrNr, KUNDE, "").DoInsertKundenGrpZuord();
+            DateTime ab = new DateTime(2020, 1, 1);
+            foreach (int ik in new[] { KASSE, PFLEGEKASSE })
+            {
+                new VersichertenNr(KUNDE, "T200000002", ik, ab, new DateTime(2020, 12, 31), false).doInsertVersichertenNr();
+                new PflVersichertenNr(KUNDE, "T200000002", ik, ab, new DateTime(2020, 12, 31), false).doInsertPflVersichertenNr();
+            }
+            try
+            {
+                Lauf(b =>
+                {
+                    Schritte<KundenGrpZuordFilterForm>(b, f =>
+                    {
+                        CheckedListBoxControl gruppen = Bediener.Feld<CheckedListBoxControl>(f, "clbKundenGrp");
+                        gruppen.SetItemChecked(Enumerable.Range(0, gruppen.ItemCount).Single(i => gruppen.GetItemText(i) == gruppe.ToString()), true);
+                        Klicke(Feld<SimpleButton>(f, "Filtern"));
+                    });
+                    Schritte<KundenVerwaltungsForm>(b, f =>
+                    {
+                        Klicke(Bediener.Feld<SimpleButton>(f, "btFilterKundenGrpZuord"));
+                        DateEdit suche = Bediener.Feld<DateEdit>(f, "edGeburtstag");
+                        suche.Focus();
+                        suche.DateTime = geburtstag;
+                        Bediener.Feld<TextEdit>(f, "edName").Focus();
+                        GridView kunden = Bediener.Feld<GridView>(f, "viewKunden");
+                        Warte(() => !Bediener.Feld<Timer>(f, "tiSearch").Enabled);
+                        Assert.Equal(new[] { KUNDE }, Enumerable.Range(0, kunden.RowCount).Select(i => Convert.ToInt32(kunden.GetRowCellValue(i, "KundenNr"))));
+                        Klicke(Bediener.Feld<SimpleButton>(f, "btEdit"));
+                    });
+                    Schritte<KundenAnlegenBearbeitenForm>(b, f =>
+                    {
+                        BearbeiteZeile(f, "tpVersNr", "");
+                        BearbeiteZeile(f, "tpPflVersNr", "Pfl");
+                        f.Close();
+                    });
+                    using (Hauptfenster h = new Hauptfenster("Stamm-Kunden", 200006))
+                    {
+                        h.Oeffne(200006);
+                    }
+                });
+                Func<string, int, object> bis = (art, ik) => Datenbank.Sql(DBWork.getConnectionForCatalogSTAMM(),
+                    "SELECT " + art + "Datum_Bis FROM " + art + "VersichertenNr WHERE KundenNr = @nr AND " + art + "KassenIK = @ik", "@nr", KUNDE, "@ik", ik);
+                Assert.Equal(new object[] { new DateTime(2020, 12, 31), new DateTime(2022, 6, 30), new DateTime(2020, 12, 31), new DateTime(2022, 6, 30) },
+                             new[] { bis("", KASSE), bis("", PFLEGEKASSE), bis("Pfl", KASSE), bis("Pfl", PFLEGEKASSE) });
+            }
+            finally
+            {
+                KundenGrpZuord.doDeleteAllKundenGrpZuordByKundenNr(KUNDE);
+                KundenGrp.doDeleteKundenGrp(gruppe.GrNr);
+                VersichertenNr.doDeleteAllVersNr(KUNDE);
+                PflVersichertenNr.doDeleteAllPflVersNr(KUNDE);
+                Kunden.doDeleteKunde(KUNDE);
+                Kunden.doDeleteKunde(KUNDE + 1);
+            }
         }
 
         [Fact]

@@ -316,9 +316,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             pflVersNrModus = 2;
             PflVersNrSetControls();
             DataRow row = PflVersNrView.GetDataRow(PflVersNrView.FocusedRowHandle);
-            // The row is looked up by customer and number only, without the IK, unlike the
-            // health-insurance edit.
-            PflVersichertenNr vers = PflVersichertenNr.getPflVersichertenNrForNr(KundenNr, row["PflVersNr"].ToString());
+            // The row is looked up by customer, number and IK, as in the health-insurance edit.
+            PflVersichertenNr vers = PflVersichertenNr.getPflVersichertenNrForNrKassenIK(KundenNr, row["PflVersNr"].ToString(), (int)row["PflKassenIK"]);
 
             edPflVersNr.Text = vers.PflVersNr;
             if (vers.PflKassenIK > 0)

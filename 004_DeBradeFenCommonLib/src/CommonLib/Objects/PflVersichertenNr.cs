@@ -52,6 +52,11 @@ namespace De.BradeFen.CommonLib.Objects
             return lade(" WHERE KundenNr = @nr AND PflVersNr = @versNr", "@nr", kundenNr, "@versNr", pflVersNr).FirstOrDefault();
         }
 
+        public static PflVersichertenNr getPflVersichertenNrForNrKassenIK(int kundenNr, string pflVersNr, int pflKassenIK)
+        {
+            return lade(" WHERE KundenNr = @nr AND PflVersNr = @versNr AND PflKassenIK = @ik", "@nr", kundenNr, "@versNr", pflVersNr, "@ik", pflKassenIK).FirstOrDefault();
+        }
+
         public static bool isPflVersNrExists(string pflVersNr, out int kundenNr)
         {
             PflVersichertenNr treffer = lade(" WHERE PflVersNr = @versNr ORDER BY IsAktuell DESC, KundenNr", "@versNr", pflVersNr).FirstOrDefault();
@@ -86,13 +91,13 @@ namespace De.BradeFen.CommonLib.Objects
         }
 
         /// <summary>
-        /// Schreibt Kasse und Gültigkeit; mit isAktuelleBestimmen wird danach die aktuelle Nummer
-        /// des Kunden neu bestimmt.
+        /// Schreibt die Gültigkeit der Nummer bei der Kasse; mit isAktuelleBestimmen wird danach die
+        /// aktuelle Nummer des Kunden neu bestimmt.
         /// </summary>
         public bool doUpdatePflVersichertenNr(bool isAktuelleBestimmen)
         {
             bool ok = StammSql.Ausfuehren("UPDATE PflVersichertenNr SET PflKassenIK = @ik, PflDatum_Ab = @ab, PflDatum_Bis = @bis "
-                                          + "WHERE KundenNr = @nr AND PflVersNr = @versNr",
+                                          + "WHERE KundenNr = @nr AND PflVersNr = @versNr AND PflKassenIK = @ik",
                 "@ik", PflKassenIK, "@ab", Tools.setNullOrValue(PflDatum_Ab), "@bis", Tools.setNullOrValue(PflDatum_Bis),
                 "@nr", KundenNr, "@versNr", PflVersNr) > 0;
             if (isAktuelleBestimmen)

@@ -134,12 +134,12 @@ namespace De.BradeFen.CommonLib.Objects
         }
 
         /// <summary>
-        /// Schreibt Kasse und Gültigkeit der Nummer des Kunden; mit isAktuelleBestimmen wird danach
+        /// Schreibt die Gültigkeit der Nummer des Kunden bei der Kasse; mit isAktuelleBestimmen wird danach
         /// die aktuelle Nummer des Kunden neu bestimmt.
         /// </summary>
         public bool doUpdateVersichertenNr(bool isAktuelleBestimmen)
         {
-            bool ok = StammSql.Ausfuehren("UPDATE VersichertenNr SET KassenIK = @ik, Datum_Ab = @ab, Datum_Bis = @bis WHERE KundenNr = @nr AND VersNr = @versNr",
+            bool ok = StammSql.Ausfuehren("UPDATE VersichertenNr SET KassenIK = @ik, Datum_Ab = @ab, Datum_Bis = @bis WHERE KundenNr = @nr AND VersNr = @versNr AND KassenIK = @ik",
                 "@ik", KassenIK, "@ab", Tools.setNullOrValue(Datum_Ab), "@bis", Tools.setNullOrValue(Datum_Bis), "@nr", KundenNr, "@versNr", VersNr) > 0;
             if (isAktuelleBestimmen)
             {
