@@ -259,19 +259,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             start = MessageBox.Show("Neue Kundendaten importieren?" + Tools.IIFString(lblnAltKundenDel, "\r\n(Alte Kundendaten werden gelöscht.)",""), "CSV-Import", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
             if (start!=DialogResult.OK) return;
 
-            // alte Kundendaten löschen
-            if (lblnAltKundenDel)
-            {
-                // Deletes the customers, insurance numbers, care insurance numbers and group
-                // assignments before the import. Customer groups themselves are kept and later
-                // updated or inserted.
-                Kunden.doDeleteAllKunden();
-                VersichertenNr.doDeleteAllVersichertenNr();
-                PflVersichertenNr.doDeleteAllPflVersichertenNr();
-                KundenGrpZuord.doDeleteAllKundenGrpZuord();
-            }
-
-
             this.Cursor = Cursors.WaitCursor;
             Splash.ShowSplash("Kundendaten werden importiert", Size, Location);
 
@@ -285,6 +272,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             int linesCount = 0;
             int recNow = 0;
             int recOK = 0;
+            bool lblnFehler = false;
 
             try
             {
@@ -301,9 +289,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                 if (lblnKundenGroupKunden) 
                     srKundenZuord = new StreamReader(strPath + @"\XL-VZuord.csv",System.Text.Encoding.Default, true);
 
+                // alte Kundendaten löschen
+                if (lblnAltKundenDel)
+                {
+                    // Deletes the customers, insurance numbers, care insurance numbers and group
+                    // assignments once the files are open, before the import. Customer groups
+                    // themselves are kept and later updated or inserted.
+                    Kunden.doDeleteAllKunden();
+                    VersichertenNr.doDeleteAllVersichertenNr();
+                    PflVersichertenNr.doDeleteAllPflVersichertenNr();
+                    KundenGrpZuord.doDeleteAllKundenGrpZuord();
+                }
+
                 Kunden lhKunden=null;
-                // Declared outside the loop, so a row whose lookup throws keeps the value found
-                // for the previous row.
                 int lngKundenNrFound = 0;
                 int intMode = 0;
                 int intKundenGrp;
@@ -419,18 +417,19 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     try
                     {
                         // Matches existing customers by columns 1, 2 and the birth date. If the
-                        // call throws, the number found for the previous row is reused.
+                        // call throws, the row is skipped.
                         lngKundenNrFound = Kunden.isNameVornameGeburtstagExists(versNr, nachname, geburtstag);
                     }
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message + " " + versNr + " " + nachname + " " + vsnr);
+                        continue;
                     }
 
                     
                     // The end date of an insurance number that is being replaced and the start
-                    // date of the new one. With no creation date the end is DateTime.MaxValue.
-                    DateTime dateTill = (dateAngelegtAm == DateTime.MinValue) ? DateTime.MaxValue : dateAngelegtAm;
+                    // date of the new one. With no creation date it is today.
+                    DateTime dateTill = (dateAngelegtAm == DateTime.MinValue) ? DateTime.Today : dateAngelegtAm;
 
                     // Ermitteln ob der Kunde bereits exisiert
                     if (lngKundenNrFound > 0)
@@ -439,7 +438,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // Keeps the earlier of the stored and the imported creation date. For
                         // example, stored 2001-03-01 and imported 2005-06-01 gives 2001-03-01. A
                         // missing import date (MinValue) always gives way to the stored date.
-                        if (lhKunden.AngelegtAm < dateAngelegtAm)
+                        if (dateAngelegtAm == DateTime.MinValue || lhKunden.AngelegtAm < dateAngelegtAm)
                         {
                             dateAngelegtAm = lhKunden.AngelegtAm;
                         }
@@ -491,11 +490,32 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     bool aktuell = wert[15].ToUpper() == "WAHR" || wert[15] == "";
 
                     // The row must have at least 16 fields because columns 13 and 15 are read
-                    // without a guard.
-                    lhKunden = new Kunden(lngKundenNrFound, anrede, titel, nachname, versNr, strasse, plz, ort, "", 
-                                            "", "", geburtstag, "", "", "", 
-                                            wert[13], lastKassenKundenBezug, aktuell, dateAngelegtAm, 0,
-                                            SqlDateTime.MinValue.Value, 0, gewicht, wert[6] == "J", 0, ausDrucken, false);
+                    // without a guard. A stored customer keeps the fields the file does not hold.
+                    if (intMode == MODE_INSERT)
+                    {
+                        lhKunden = new Kunden(lngKundenNrFound, anrede, titel, nachname, versNr, strasse, plz, ort, "", 
+                                                "", "", geburtstag, "", "", "", 
+                                                wert[13], lastKassenKundenBezug, aktuell, dateAngelegtAm, 0,
+                                                SqlDateTime.MinValue.Value, 0, gewicht, wert[6] == "J", 0, ausDrucken, false);
+                    }
+                    else
+                    {
+                        lhKunden.Sex = anrede;
+                        lhKunden.Titel = titel;
+                        lhKunden.Vorname = nachname;
+                        lhKunden.Nachname = versNr;
+                        lhKunden.Strasse = strasse;
+                        lhKunden.Plz = plz;
+                        lhKunden.Ort = ort;
+                        lhKunden.Geburtstag = geburtstag;
+                        lhKunden.Bemerkung = wert[13];
+                        lhKunden.LastRezept = lastKassenKundenBezug;
+                        lhKunden.IsAmLeben = aktuell;
+                        lhKunden.AngelegtAm = dateAngelegtAm;
+                        lhKunden.ApothekenCardNr = gewicht;
+                        lhKunden.IsHausApoModel = wert[6] == "J";
+                        lhKunden.IsEinwilligung = ausDrucken;
+                    }
 
                     // neue VSNR hinzufügen
                     if (!VersichertenNr.isVersNrKundenNrExists(vsnr, lngKundenNrFound))
@@ -622,8 +642,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         // die interne KundenNr über die VSNR ermitteln;
 
 
-                        VersichertenNr.isVersNrExists(vsnr, ref lngKundenNr);
-                        if (lngKundenNr != 0)
+                        if (VersichertenNr.isVersNrExists(vsnr, ref lngKundenNr))
                         {
                             // Skips pairs that already exist, so running the import twice adds no
                             // duplicates.
@@ -640,9 +659,10 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             }
             catch (Exception ex)
             {
-                // Exceptions are only logged. The code after the try block still runs, closes the
-                // splash and shows the summary.
+                // Exceptions are logged and make the summary report UNVOLLSTÄNDIG. The code after
+                // the try block still runs, closes the splash and shows the summary.
                 Tools.doFehlerLog("KundenCSVImport","btKundenImport_Click",ex);
+                lblnFehler = true;
             }
             finally
             {
@@ -657,7 +677,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             bar.Position = bar.Properties.Maximum;
             Splash.Fadeout();
             this.Cursor = Cursors.Default;
-            MessageBox.Show("Kundendaten-Datenimport " + (recNow==linesCount ? "ERFOLGREICH":"UNVOLLSTÄNDIG") + " beendet.\r\n" + recOK.ToString() + " Datensätze von gesamt/gelesen " + linesCount.ToString() + " / " + recNow.ToString() + " importiert.", "CSV-Import", MessageBoxButtons.OK, recNow==linesCount ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+            MessageBox.Show("Kundendaten-Datenimport " + (recNow==linesCount && !lblnFehler ? "ERFOLGREICH":"UNVOLLSTÄNDIG") + " beendet.\r\n" + recOK.ToString() + " Datensätze von gesamt/gelesen " + linesCount.ToString() + " / " + recNow.ToString() + " importiert.", "CSV-Import", MessageBoxButtons.OK, recNow==linesCount && !lblnFehler ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
         }
 
         /// <summary>
