@@ -98,17 +98,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         return;
       }
 
-      if (bKompletterAufbau)
-      {
-        // Customers and their insurance numbers, care insurance numbers and group assignments are
-        // all deleted before the file is even opened. An import that fails later leaves the tables
-        // empty.
-        Kunden.doDeleteAllKunden();
-        VersichertenNr.doDeleteAllVersichertenNr(); //Versichertennrn. für Kunden löschen
-        PflVersichertenNr.doDeleteAllPflVersichertenNr(); //Pflegeversichertennrn. für Kunden löschen
-        KundenGrpZuord.doDeleteAllKundenGrpZuord(); //Gruppen für Kunden löschen
-      }
-
       this.Cursor = Cursors.WaitCursor;
       Splash.ShowSplash("Kundendaten werden importiert", Size, Location);
 
@@ -191,6 +180,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (parts[ii] == "ZUSATZ") { idxZUSATZ = ii; }
             if (parts[ii] == "BEMERK 1") { idxBEMERK1 = ii; }
           }
+        }
+
+        if (bKompletterAufbau && idxKDNNR >= 0)
+        {
+          // Customers and their insurance numbers, care insurance numbers and group assignments are
+          // all deleted once the file is open and its header holds the customer number. An import
+          // that fails in a later row leaves the rows after it missing.
+          Kunden.doDeleteAllKunden();
+          VersichertenNr.doDeleteAllVersichertenNr(); //Versichertennrn. für Kunden löschen
+          PflVersichertenNr.doDeleteAllPflVersichertenNr(); //Pflegeversichertennrn. für Kunden löschen
+          KundenGrpZuord.doDeleteAllKundenGrpZuord(); //Gruppen für Kunden löschen
         }
 
         // The header scan result for BEMERK 1 is always overwritten here: the remark block is
@@ -316,7 +316,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             KundenItem = Kunden.getKundenForNr(iKdnNr);
             // For an existing customer, the earlier of the stored and the imported creation date
             // is kept. A later import therefore never moves the creation date forward.
-            if (KundenItem.AngelegtAm < dtAngelegtAm)
+            if (dtAngelegtAm == System.DateTime.MinValue || KundenItem.AngelegtAm < dtAngelegtAm)
             {       // das minimale Anlagedatum für die Kundenmenge wird verwendet, falls 
                     // beim nachträglichen Zufüegen von Kundendaten das Anlagedatum spezifiziert wird
               dtAngelegtAm = KundenItem.AngelegtAm;
@@ -344,9 +344,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             dtGebDatum = dtMin;
           }
 
-          // A fresh object is always built from the file. In update mode, the customer fields not
-          // in the CSV are written with these defaults instead of the stored values.
-          KundenItem = new Kunden(iKdnNr,
+          // A new customer is built from the file. A stored customer gets the file's fields and
+          // keeps the stored values of the fields the CSV does not hold.
+          if (mode == MODE_INSERT)
+          {
+            KundenItem = new Kunden(iKdnNr,
                                            btAnrede,
                                            GetPart(parts, idxANREDE),
                                            strVorname,
@@ -373,6 +375,25 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                            0,
                                            bPflegeversicherung,
                                            bKsKunden);
+          }
+          else
+          {
+            KundenItem.Sex = btAnrede;
+            KundenItem.Titel = GetPart(parts, idxANREDE);
+            KundenItem.Vorname = strVorname;
+            KundenItem.Nachname = strName;
+            KundenItem.Strasse = GetPart(parts, idxSTRASSE);
+            KundenItem.Plz = GetPart(parts, idxPLZ);
+            KundenItem.Ort = GetPart(parts, idxORT);
+            KundenItem.Telefon = GetPart(parts, idxTELEFON);
+            KundenItem.Fax = GetPart(parts, idxTELEFAX);
+            KundenItem.EMail = GetPart(parts, idxEMAIL);
+            KundenItem.Geburtstag = dtGebDatum;
+            KundenItem.Bemerkung = strMulti;
+            KundenItem.AngelegtAm = dtAngelegtAm;
+            KundenItem.ApothekenCardNr = i64Versicherung;
+            KundenItem.IsHausApoModel = idxHAUSAPO >= 0 && parts[idxHAUSAPO].Trim() != "0";
+          }
 
           // A new insurance number is inserted only if it is non-empty and not already linked to
           // this customer number, so re-imports do not duplicate it.
@@ -511,12 +532,6 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         return;
       }
 
-      if (bKompletterAufbau)
-      {
-        Arzt.doDeleteAllArzt();
-        ArztGrpZuord.doDeleteAllArztGrpZuord();
-      }
-
       int linienCounter = 1;      // um 1 erhöht wegen Überschriften-Zeile
       int importCounter = 0;
 
@@ -597,6 +612,11 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                               MessageBoxIcon.Error);
               return;
             }
+          }
+          if (bKompletterAufbau && idxARZTNR >= 0)
+          {
+            Arzt.doDeleteAllArzt();
+            ArztGrpZuord.doDeleteAllArztGrpZuord();
           }
           // When a BEMERK 1 header exists, the remark block is always taken to start two columns
           // after ZUSATZ, not at the header's own index.
@@ -743,7 +763,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             if (Arzt.isArztNrExists(iArztNr.ToString()))
             {
               arzt = Arzt.getArztForNr(iArztNr.ToString());
-              if (arzt.AngelegtAm < dtAngelegtAm)
+              if (dtAngelegtAm == System.DateTime.MinValue || arzt.AngelegtAm < dtAngelegtAm)
               {       // das minimale Anlagedatum für die Kundenmenge wird verwendet, falls 
                       // beim nachträglichen Zufüegen von Kundendaten das Anlagedatum spezifiziert wird
                 dtAngelegtAm = arzt.AngelegtAm;
@@ -773,15 +793,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                                   idxTELEFAX >= 0 ? parts[idxTELEFAX] : "",
                                   idxEMAIL >= 0 ? parts[idxEMAIL] : "",
                                   dtGebDatum,
-                                  "",
-                                  "",
-                                  "",
+                                  mode == MODE_UPDATE ? arzt.AnspVorname : "",
+                                  mode == MODE_UPDATE ? arzt.AnspNachname : "",
+                                  mode == MODE_UPDATE ? arzt.AnspTelefon : "",
                                   strMulti,
                                   idxFACHGEBIET >= 0 ? parts[idxFACHGEBIET] : "",
                                   dtAngelegtAm,
-                                  0,
-                                  SqlDateTime.MinValue.Value,
-                                  0);
+                                  mode == MODE_UPDATE ? arzt.AngelegtVon : 0,
+                                  mode == MODE_UPDATE ? arzt.BearbeitetAm : SqlDateTime.MinValue.Value,
+                                  mode == MODE_UPDATE ? arzt.BearbeitetVon : 0);
 
             try
             {
@@ -810,6 +830,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         catch (Exception ex)
         {
           Tools.doFehlerLog("WaWiCSVImport", "btArztImport_Click", ex);
+          MessageBox.Show(ex.Message, "CSV-Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         finally
         {
