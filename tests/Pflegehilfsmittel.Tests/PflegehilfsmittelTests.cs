@@ -10,6 +10,7 @@ using De.BradeFen.CommonLib.Objects.Online.HimiAnlage2u4;
 using De.BradeFen.CommonLib.Objects.P105;
 using De.BradeFen.CommonLib.Objects.P105.Anlage3;
 using De.BradeFen.DBCoreLib;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Xunit;
@@ -165,6 +166,32 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             Assert.Equal(VERS_NR, Bediener.Feld<XRLabel>(anlage3, "lbVersNr").Text);
             Assert.Equal(PFLEGEKASSE + " Himi-Pflegekasse", Bediener.Feld<XRLabel>(anlage3, "labKassenIKundKassenName").Text);
             Assert.Equal("2", Zelle(anlage3, "lbAnzahl1"));
+        }
+
+        [Fact]
+        public void ClearingTheFreelyPricedPG51PriceOfAnAnlage2CountsItAsZero()
+        {
+            // Im Versorgungsmonat 05/2021 (freie Preisgestaltung) sind die Preise von Hand einzugeben.
+            Speichere(ANLAGE_2, 2, "2021.05", new DateTime(2021, 5, 6), 0);
+            string summe = null;
+            Bedienung.Lauf(b =>
+            {
+                b.Eingabe<Anlage2AnlegenBearbeitenForm>(f =>
+                {
+                    Bediener.Feld<SpinEdit>(f, "edPreisBrutto10").Text = "";
+                    summe = Bediener.Feld<LabelControl>(f, "labGesamtPreis10").Text;
+                    f.Close();
+                    return true;
+                });
+                using (new Hauptfenster("Himi-Pflege", 700003))
+                using (Anlage2AnlegenBearbeitenForm anlage2 = new Anlage2AnlegenBearbeitenForm { formType = 1, modus = 2 })
+                {
+                    Assert.Equal(DialogResult.OK, anlage2.SetupUI(KUNDEN_NR, ANLAGE_2, 1, VERS_NR));
+                    Assert.False(Bediener.Feld<SpinEdit>(anlage2, "edPreisBrutto10").ReadOnly);
+                    anlage2.ShowDialog();
+                }
+            });
+            Assert.Equal($"{0d:c}", summe);
         }
 
         [Fact]

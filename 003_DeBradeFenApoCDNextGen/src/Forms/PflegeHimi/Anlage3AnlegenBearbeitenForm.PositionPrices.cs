@@ -564,8 +564,15 @@ namespace De.BradeFen.ApoCDNextGen.Forms.PflegeHimi
     private double getPreisPG51()
     {
       double preisBrutto = 0.0;
-      if (!string.IsNullOrEmpty(this.edPreisBrutto12.EditValue.ToString()))
-        preisBrutto = double.Parse(this.edPreisBrutto12.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
+      try
+      {
+        if (!string.IsNullOrEmpty(this.edPreisBrutto12.EditValue.ToString()))
+          preisBrutto = double.Parse(this.edPreisBrutto12.EditValue.ToString(), System.Globalization.NumberStyles.Currency);
+      }
+      catch
+      {
+        return 0.0;
+      }
       // warenwertPG51 keeps the full value before halving. On a parse error it stays the raw unit
       // price.
       this.warenwertPG51 = preisBrutto;
