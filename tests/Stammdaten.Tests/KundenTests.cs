@@ -137,7 +137,8 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                             reiter.SelectedTabPage = Bediener.Feld<XtraTabPage>(f, "tpVersNr");
                             Klicke(Bediener.Feld<SimpleButton>(f, "btVersNrNew"));
                             Tippe(Bediener.Feld<TextEdit>(f, "edVersNr"), "T200000001", Bediener.Feld<ButtonEdit>(f, "edKassenIK"));
-                            KlickeAuswahl(Bediener.Feld<ButtonEdit>(f, "edKassenIK"));
+                            // Eine IK mit Buchstaben öffnet beim Verlassen die Kassenauswahl.
+                            Tippe(Bediener.Feld<ButtonEdit>(f, "edKassenIK"), "12a", Bediener.Feld<TextEdit>(f, "edVersNr"));
                             Klicke(Bediener.Feld<SimpleButton>(f, "btVersNrSave"));
 
                             reiter.SelectedTabPage = Bediener.Feld<XtraTabPage>(f, "tpPflVersNr");

@@ -547,13 +547,14 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             int kassenIK;
             if (!String.IsNullOrEmpty(edKassenIK.Text))
             {
-                kassenIK = Convert.ToInt32(edKassenIK.Text);
+                int.TryParse(edKassenIK.Text, out kassenIK);
             }
             else
             {
                 kassenIK = 0;
             }
-            // An empty or zero IK opens the insurer picker instead of an error. Focus stays here.
+            // An empty, zero or non-numeric IK opens the insurer picker instead of an error. Focus
+            // stays here.
             if (kassenIK == 0)
             {
                 edKassenIK_ButtonClick(sender, null);
@@ -663,7 +664,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
             int pflKassenIK;
             if (!String.IsNullOrEmpty(edPflKassenIK.Text))
             {
-                pflKassenIK = Convert.ToInt32(edPflKassenIK.Text);
+                int.TryParse(edPflKassenIK.Text, out pflKassenIK);
             }
             else
             {
