@@ -183,12 +183,15 @@ namespace De.BradeFen.ApoCDNextGen.Tests
         }
 
         /// <summary>
-        /// Trägt im nächsten Dateidialog von Mono den Dateinamen ein und speichert.
+        /// Trägt im nächsten Dateidialog von Mono den Dateinamen ein und speichert; was der Bediener
+        /// bisher beim ersten Sehen tat, tut er weiter.
         /// </summary>
         internal static void SpeichereUnter(Bediener b, string datei)
         {
+            Action<Form> bisher = b.BeimErstenSehen;
             b.BeimErstenSehen = f =>
             {
+                bisher(f);
                 if (f.GetType().Name == "DialogForm")
                 {
                     CommonDialog dialog = Bediener.Feld<CommonDialog>(f, "owner");

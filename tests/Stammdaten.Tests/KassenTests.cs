@@ -68,14 +68,7 @@ namespace De.BradeFen.ApoCDNextGen.Tests
                 Lauf(b =>
                 {
                     // Die Frage vor dem Import bejahen wie sonst, im Dateidialog die Datei wählen.
-                    Action<Form> meldungen = b.BeimErstenSehen;
                     SpeichereUnter(b, datei);
-                    Action<Form> dateidialog = b.BeimErstenSehen;
-                    b.BeimErstenSehen = f =>
-                    {
-                        meldungen(f);
-                        dateidialog(f);
-                    };
                     Schritte<KundenCSVImport>(b, f =>
                     {
                         // Die leere Kassenart bricht den Import ab wie bisher.

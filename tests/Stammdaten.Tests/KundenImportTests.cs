@@ -48,13 +48,11 @@ namespace De.BradeFen.ApoCDNextGen.Tests
             string gesehen = "";
             Lauf(b =>
             {
-                Action<Form> meldungen = b.BeimErstenSehen;
                 SpeichereUnter(b, Path.Combine(ordner, datei));
-                Action<Form> dateidialog = b.BeimErstenSehen;
+                Action<Form> meldungenUndDateidialog = b.BeimErstenSehen;
                 b.BeimErstenSehen = f =>
                 {
-                    meldungen(f);
-                    dateidialog(f);
+                    meldungenUndDateidialog(f);
                     if (!loeschen && b.Gesehen.Last().StartsWith("MessageBox: Alte "))
                     {
                         f.DialogResult = DialogResult.No;
