@@ -336,6 +336,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
         {
             try
             {
+                bool isGespeichert = false;
                 // Export options are set by view type as in the text export.
                 if (activeGrid.ViewCollection[0].GetType().ToString().Contains("BandedGridView"))
                 {
@@ -349,6 +350,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     {
                         // Exported under the PDF dialog's file name.
                         gridView.ExportToPdf(savePdfFileDialog.FileName);
+                        isGespeichert = true;
                         // Restored after saving.
                         gridView.OptionsPrint.AutoWidth = true;
                         gridView.OptionsPrint.PrintBandHeader = true;
@@ -363,17 +365,17 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     if (savePdfFileDialog.ShowDialog() == DialogResult.OK)
                     {
                         gridView.ExportToPdf(savePdfFileDialog.FileName);
+                        isGespeichert = true;
                         // Restored after saving.
                         gridView.OptionsPrint.AutoWidth = true;
                     }
                 }
 
-                // The question is asked after the dialog in every case. The file shown is the
-                // chosen name with ".pdf" appended.
-                if (MessageBox.Show("Datei ansehen?", "PDF Anzeigen",
+                // The question is asked only after a file was saved, and shows the saved file.
+                if (isGespeichert && MessageBox.Show("Datei ansehen?", "PDF Anzeigen",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) ==
                     DialogResult.Yes)
-                    Tools.ShowPdf($"{savePdfFileDialog.FileName}.pdf");
+                    Tools.ShowPdf(savePdfFileDialog.FileName);
             }
             catch (Exception)
             {
@@ -1397,9 +1399,8 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                     if (rezeptanzahlSprSumme != 0)
                         rezeptanzahlSprAnteil = Convert.ToDouble((Convert.ToInt32(row["RezeptanzahlSpr"]) / (double)rezeptanzahlSprSumme) * 100.0);
 
-                    // For the own pharmacy, the UmsatzOSpr column is total sales minus Spr. sales
-                    // minus this row's Spr. sales. Its last column, the combined share, is always
-                    // 0.
+                    // For the own pharmacy, the UmsatzOSpr column is its own sales without Spr. Its
+                    // last column, the combined share, is always 0.
                     eigeneApoTable.Rows.Add(Convert.ToInt32(row["ApoIK"]),
                         row["ApoName"].ToString().Trim(),
                         Convert.ToDouble(row["Umsatz"]) + Convert.ToDouble(row["UmsatzSpr"]),
@@ -1414,7 +1415,7 @@ namespace De.BradeFen.ApoCDNextGen.Forms
                         ort,
                         "Apotheke",
                         Convert.ToDouble(row["UmsatzSpr"]),
-                        Convert.ToDouble((umsatzSumme - umsatzSprSumme) - Convert.ToDouble(row["UmsatzSpr"])),
+                        Convert.ToDouble(row["UmsatzOSpr"]),
                         Convert.ToDouble(row["RohgewinnNetto"]),
                         Convert.ToInt32(row["RezeptanzahlSpr"]),
                         umsatzSprAnteil,
